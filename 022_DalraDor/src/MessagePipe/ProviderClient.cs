@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using DalraDor.MessagePackShare;
+using UnityEngine;
+using Cysharp.Threading.Tasks;
+using MessagePipe;
+
+namespace DalraDor.MessagePipe;
+
+public class ProviderClient<TKey, TMessage> : ProviderBase<TKey, TMessage>
+{
+    public IDistributedPublisher<TKey, TMessage> Publisher { get; private set; }
+
+    public ProviderClient()
+    {
+    }
+
+    /// <summary>
+    /// Only stores the host; connecting happens later through Start in the base class.
+    /// </summary>
+    public ProviderClient(HostAddress host)
+    {
+        this._host = host;
+    }
+
+    public override bool Start()
+    {
+        return base.Start();
+    }
+
+    public async Task PublishAsync(TKey key, TMessage message, CancellationToken token)
+    {
+        // Publisher is never assigned in this class; it must be set before this call, or a
+        // NullReferenceException is thrown. The token is forwarded so cancellation stops the
+        // publish.
+        await this.Publisher.PublishAsync(key, message, token).AsUniTask();
+    }
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+
+namespace DalraDor.Module.DalraDor2
+{
+    public partial class Cs2Data
+    {
+        public partial struct VramData
+        {
+            public string key;
+
+            public Vector2Int VramPosition;
+
+            public Vector2Int VramSize;
+
+            /// <summary>
+            /// Base and Position carry a third integer axis, unlike the two-dimensional
+            /// VramPosition and VramSize.
+            /// </summary>
+            public Vector3Int Base;
+
+            public Vector3Int Position;
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using System;
+using Type = Il2CppSystem.Type;
+
+#nullable disable
+namespace MessagePack.Formatters
+{
+  public sealed partial class ConcurrentBagFormatter<T> : 
+    CollectionFormatterBase<T, global::Il2CppSystem.Collections.Concurrent.ConcurrentBag<T>>
+  {
+    /// <summary>
+    /// Resolves the native bag formatter class closed over T and caches its method handles. T's
+    /// native class must be registered before this runs.
+    /// </summary>
+    static ConcurrentBagFormatter()
+    {
+      // Closes the open native type over T's native type and stores the class pointer for this
+      // managed type.
+      Il2CppClassPointerStore<ConcurrentBagFormatter<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Formatters", "ConcurrentBagFormatter`1"))).MakeGenericType(new Il2CppReferenceArray<Type>(new Type[1]
+      {
+        Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+      })).TypeHandle.value);
+      // Runs the native static initializer before any handle lookup or allocation.
+      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConcurrentBagFormatter<T>>.NativeClassPtr);
+      // Handles are looked up by metadata token on the closed class, so the tokens must match the
+      // loaded native assembly.
+      ConcurrentBagFormatter<T>.NativeMethodInfoPtr_GetCount_Protected_Virtual_Nullable_1_Int32_ConcurrentBag_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentBagFormatter<T>>.NativeClassPtr, 100664357U);
+      ConcurrentBagFormatter<T>.NativeMethodInfoPtr_Add_Protected_Virtual_Void_ConcurrentBag_1_T_Int32_T_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentBagFormatter<T>>.NativeClassPtr, 100664358U);
+      ConcurrentBagFormatter<T>.NativeMethodInfoPtr_Create_Protected_Virtual_ConcurrentBag_1_T_Int32_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentBagFormatter<T>>.NativeClassPtr, 100664359U);
+      ConcurrentBagFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentBagFormatter<T>>.NativeClassPtr, 100664360U);
+    }
+
+    public unsafe override global::Il2CppSystem.Nullable<int> GetCount(
+      global::Il2CppSystem.Collections.Concurrent.ConcurrentBag<T> sequence)
+    {
+      // Throws if this wrapper has no native object behind it.
+      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr exc;
+      IntPtr* intPtrPtr = stackalloc IntPtr[1];
+      *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) sequence);
+      // Forwards the count request for the bag to the native override.
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConcurrentBagFormatter<T>.NativeMethodInfoPtr_GetCount_Protected_Virtual_Nullable_1_Int32_ConcurrentBag_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
+      return new global::Il2CppSystem.Nullable<int>(num);
+    }
+
+    /// <summary>
+    /// Allocates the native object, then runs its native parameterless constructor on it.
+    /// </summary>
+    public unsafe ConcurrentBagFormatter()
+      : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConcurrentBagFormatter<T>>.NativeClassPtr))
+    {
+      IntPtr exc;
+      IntPtr* param = (IntPtr*) null;
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConcurrentBagFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out exc);
+      Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Wraps an existing native object and runs no native constructor.
+    /// </summary>
+    public ConcurrentBagFormatter(IntPtr pointer)
+      : base(pointer)
+    {
+    }
+  }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace MessagePack.Formatters;
+
+public sealed partial class InterfaceCollectionFormatter<T> : CollectionFormatterBase<T, Il2CppArrayBase<T>, Il2CppSystem.Collections.Generic.ICollection<T>>
+{
+	/// <summary>
+	/// The native Complete turns the intermediate array into the collection interface result.
+	/// </summary>
+	public unsafe override Il2CppSystem.Collections.Generic.ICollection<T> Complete(Il2CppArrayBase<T> intermediateCollection)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		// Holds the one argument passed to the native method.
+		IntPtr* intPtr = stackalloc IntPtr[(int)checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(IntPtr))];
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(intermediateCollection);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Protected_Virtual_ICollection_1_T_Il2CppArrayBase_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		// Any exception from the native side is thrown here as a managed exception.
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		IntPtr pointer = intPtr2;
+		Il2CppSystem.Collections.Generic.ICollection<T> result;
+		// A zero pointer maps to null; only non-zero pointers are wrapped through the pool.
+		if (intPtr2 == (IntPtr)0)
+		{
+			result = null;
+		}
+		else
+		{
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<T>>(pointer);
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Allocates the native object and then calls its native parameterless constructor, rethrowing
+	/// any failure.
+	/// </summary>
+	public unsafe InterfaceCollectionFormatter()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InterfaceCollectionFormatter<T>>.NativeClassPtr))
+	{
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>
+	/// Wraps an existing native pointer; no native constructor runs.
+	/// </summary>
+	public InterfaceCollectionFormatter(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	/// <summary>
+	/// Binds the native class closed over T and looks up each wrapped method by token so the calls
+	/// above have targets.
+	/// </summary>
+	static InterfaceCollectionFormatter()
+	{
+		Il2CppClassPointerStore<InterfaceCollectionFormatter<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Formatters", "InterfaceCollectionFormatter`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+		// Initializes the native class before any of its methods are resolved.
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InterfaceCollectionFormatter<T>>.NativeClassPtr);
+		NativeMethodInfoPtr_Add_Protected_Virtual_Void_Il2CppArrayBase_1_T_Int32_T_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceCollectionFormatter<T>>.NativeClassPtr, 100664283);
+		NativeMethodInfoPtr_Create_Protected_Virtual_Il2CppArrayBase_1_T_Int32_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceCollectionFormatter<T>>.NativeClassPtr, 100664284);
+		NativeMethodInfoPtr_Complete_Protected_Virtual_ICollection_1_T_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceCollectionFormatter<T>>.NativeClassPtr, 100664285);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceCollectionFormatter<T>>.NativeClassPtr, 100664286);
+	}
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Buffers;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using System.Runtime.CompilerServices;
+
+#nullable disable
+
+namespace MessagePack.Formatters;
+
+public sealed partial class ReadOnlyMemoryFormatter<T> : Il2CppSystem.Object
+{
+    /// <summary>
+    /// Closes the native generic definition over T; T needs a registered native class for this to
+    /// succeed.
+    /// </summary>
+    static ReadOnlyMemoryFormatter()
+    {
+        // Static state is per closed type, so every T resolves and caches its own class and method
+        // handles.
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<MessagePack.Formatters.ReadOnlyMemoryFormatter<T>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Formatters", "ReadOnlyMemoryFormatter`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] {Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))})).TypeHandle.value);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MessagePack.Formatters.ReadOnlyMemoryFormatter<T>>.NativeClassPtr);
+        // Tokens must match the loaded MessagePack.dll build to reach the right methods.
+        MessagePack.Formatters.ReadOnlyMemoryFormatter<T>.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ReadOnlyMemory_1_T_MessagePackSerializerOptions_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MessagePack.Formatters.ReadOnlyMemoryFormatter<T>>.NativeClassPtr, 100664221);
+        MessagePack.Formatters.ReadOnlyMemoryFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ReadOnlyMemory_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MessagePack.Formatters.ReadOnlyMemoryFormatter<T>>.NativeClassPtr, 100664222);
+        MessagePack.Formatters.ReadOnlyMemoryFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<MessagePack.Formatters.ReadOnlyMemoryFormatter<T>>.NativeClassPtr, 100664223);
+    }
+
+    /// <summary>
+    /// Forwards to native Serialize; writer and value must be non-null while options may be null.
+    /// </summary>
+    public unsafe void Serialize(ref global::MessagePack.MessagePackWriter writer, global::Il2CppSystem.ReadOnlyMemory<T> value, global::MessagePack.MessagePackSerializerOptions options)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __il2cpp_native_ex__ = default(System.IntPtr);
+        var __args = stackalloc System.IntPtr[3];
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+        *(System.IntPtr*)((nuint)__args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(global::System.IntPtr)))) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+        *(System.IntPtr*)((nuint)__args + checked((nuint)2u * (nuint)unchecked((uint)sizeof(global::System.IntPtr)))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+        var ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MessagePack.Formatters.ReadOnlyMemoryFormatter<T>.NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ReadOnlyMemory_1_T_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __il2cpp_native_ex__);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_native_ex__);
+    }
+
+    /// <summary>
+    /// Forwards to native Deserialize and wraps the result for this T.
+    /// </summary>
+    public unsafe global::Il2CppSystem.ReadOnlyMemory<T> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var __il2cpp_native_ex__ = default(System.IntPtr);
+        var __args = stackalloc System.IntPtr[2];
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(reader);
+        *(System.IntPtr*)((nuint)__args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(global::System.IntPtr)))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+        var ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MessagePack.Formatters.ReadOnlyMemoryFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ReadOnlyMemory_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __il2cpp_native_ex__);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__il2cpp_native_ex__);
+        return new global::Il2CppSystem.ReadOnlyMemory<T>(____result);
+    }
+
+    /// <summary>
+    /// Allocates and natively constructs an object for this closed type; no shared Instance exists
+    /// here.
+    /// </summary>
+    public unsafe ReadOnlyMemoryFormatter() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MessagePack.Formatters.ReadOnlyMemoryFormatter<T>>.NativeClassPtr))
+    {
+        var il2cpp_native_ex___ = default(System.IntPtr);
+        void** __args = null;
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MessagePack.Formatters.ReadOnlyMemoryFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out il2cpp_native_ex___);
+        // Converts a native constructor exception into a managed one.
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cpp_native_ex___);
+    }
+
+    /// <summary>
+    /// Wraps a native object that already exists, skipping the native constructor.
+    /// </summary>
+    public ReadOnlyMemoryFormatter(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
+}

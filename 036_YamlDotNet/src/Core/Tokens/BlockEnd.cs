@@ -1,0 +1,62 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+
+namespace YamlDotNet.Core.Tokens;
+
+/// <summary>
+/// Managed proxy for the native BlockEnd token; it has no state of its own beyond its marks.
+/// </summary>
+public sealed class BlockEnd : Token
+{
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0;
+
+	static BlockEnd()
+	{
+		// The class pointer must be set before the constructor lookups that read it.
+		Il2CppClassPointerStore<BlockEnd>.NativeClassPtr = IL2CPP.GetIl2CppClass("YamlDotNet.dll", "YamlDotNet.Core.Tokens", "BlockEnd");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BlockEnd>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlockEnd>.NativeClassPtr, 100664870);
+		NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlockEnd>.NativeClassPtr, 100664871);
+	}
+
+	/// <summary>
+	/// Allocates the native object, then runs the parameterless native constructor with no
+	/// arguments.
+	/// </summary>
+	public unsafe BlockEnd()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BlockEnd>.NativeClassPtr))
+	{
+		IntPtr intPtr = default(IntPtr);
+		void*** obj = null;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Both marks are passed as object pointers in declaration order: start, then end.
+	/// </summary>
+	public unsafe BlockEnd(Mark start, Mark end)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BlockEnd>.NativeClassPtr))
+	{
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(start);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(end);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without running any native constructor.
+	/// </summary>
+	public BlockEnd(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,288 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using YamlDotNet.Core;
+using YamlDotNet.Core.Events;
+using YamlDotNet.Serialization;
+using YamlDotNet.Serialization.NodeTypeResolvers;
+
+namespace YamlDotNet.RepresentationModel
+{
+	/// <summary>
+	/// Represents a YAML !!seq.
+	/// </summary>
+	public sealed class YamlSequenceNode : YamlNode, IEnumerable<YamlNode>, IYamlConvertible
+	{
+		private readonly IList<YamlNode> children = new List<YamlNode>();
+
+		/// <summary>
+		/// Gets the children of the current node.
+		/// </summary>
+		public IList<YamlNode> Children => children;
+
+		/// <summary>
+		/// Gets or sets the style of the current node.
+		/// </summary>
+		public SequenceStyle Style { get; set; }
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="YamlSequenceNode"/> class.
+		/// </summary>
+		/// <param name="parser">The <see cref="YamlDotNet.Core.IParser"/> to load the node from.</param>
+		/// <param name="state">The state of the document that contains the current node.</param>
+		internal YamlSequenceNode(YamlDotNet.Core.IParser parser, DocumentLoadingState state)
+#nullable disable
+		{
+			Load(parser, state);
+		}
+#nullable enable
+
+		/// <summary>
+		/// Loads the current node from the events provided by a <see cref="YamlDotNet.Core.IParser"/>.
+		/// </summary>
+		/// <param name="parser">The <see cref="YamlDotNet.Core.IParser"/> to load the node from.</param>
+		/// <param name="state">The state of the document that contains the current node.</param>
+		private void Load(YamlDotNet.Core.IParser parser, DocumentLoadingState state)
+		{
+			var seq = parser.Expect<YamlDotNet.Core.Events.SequenceStart>();
+
+			// The parsed style is kept so the node is written back with the same style.
+			Style = seq.Style;
+
+#nullable disable
+			// Consumes child nodes until the matching SequenceEnd is consumed, so nested sequences
+			// end at their own end event. An empty sequence adds no children.
+			while (!parser.TryConsume<YamlDotNet.Core.Events.SequenceEnd>(out var end))
+			{
+				var child = CreateNode(parser, end, state);
+				children.Add(child);
+			}
+#nullable enable
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="YamlSequenceNode"/> class.
+		/// </summary>
+		public YamlSequenceNode()
+		{
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="YamlSequenceNode"/> class.
+		/// </summary>
+		/// <param name="children">The child nodes that are contained by this instance.</param>
+		public YamlSequenceNode(IEnumerable<YamlNode> children)
+		{
+			if (children is null)
+			{
+				throw new ArgumentNullException(nameof(children));
+			}
+
+			// Each item goes through Add, so a null item throws ArgumentNullException.
+			foreach (var child in children)
+			{
+				Add(child);
+			}
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="YamlSequenceNode"/> class.
+		/// </summary>
+		/// <param name="children">The child nodes that are contained by this instance.</param>
+		public YamlSequenceNode(params YamlNode[] children) : this((IEnumerable<YamlNode>)children)
+		{
+		}
+
+		/// <summary>
+		/// Adds a new child to the node.
+		/// </summary>
+		public void Add(YamlNode child)
+		{
+			// Null children are rejected, so every item in children is non-null when added here.
+			children.Add(child ?? throw new ArgumentNullException(nameof(child)));
+		}
+
+		/// <summary>
+		/// Adds a new child to the node.
+		/// </summary>
+		public void Add(string child)
+		{
+			// The text is wrapped in a new scalar node. This overload does not check for null
+			// itself.
+			children.Add(new YamlScalarNode(child));
+		}
+
+		/// <summary>
+		/// Resolves the aliases that could not be resolved when the node was created.
+		/// </summary>
+		/// <param name="state">The <see cref="DocumentLoadingState"/> associated with the document that contains the node.</param>
+		internal override void ResolveAliases(DocumentLoadingState state)
+		{
+			// ResolveAlias may swap the child through the ref, so each result is written back at
+			// the same index to keep the order.
+			var count = children.Count;
+			for (var i = 0; i < count; ++i)
+			{
+				var child = children[i];
+				state.ResolveAlias(ref child);
+				children[i] = child;
+			}
+		}
+
+		/// <summary>
+		/// Emits the node with the specified <see cref="YamlDotNet.Core.IEmitter"/>.
+		/// </summary>
+		/// <param name="emitter">The emitter.</param>
+		/// <param name="state">The state of the document that contains this node.</param>
+		internal override void Emit(YamlDotNet.Core.IEmitter emitter, EmitterState state)
+		{
+			// The SequenceStart and SequenceEnd events enclose the children, which are written in
+			// list order.
+			emitter.Emit(new YamlDotNet.Core.Events.SequenceStart(Anchor, Tag, Style));
+
+			foreach (var item in children)
+			{
+				item.Emit(emitter, state);
+			}
+
+			emitter.Emit(new YamlDotNet.Core.Events.SequenceEnd());
+		}
+
+		/// <summary>
+		/// Accepts the specified visitor by calling the appropriate Visit method on it.
+		/// </summary>
+		/// <param name="visitor">
+		/// A <see cref="IYamlVisitor"/>.
+		/// </param>
+		public override void Accept(IYamlVisitor visitor)
+		{
+			visitor.Visit(this);
+		}
+
+		/// <summary>
+		/// Determines whether the specified <see cref="object"/>, is equal to this instance.
+		/// </summary>
+		/// <param name="obj">The <see cref="object"/> to compare with this instance.</param>
+		/// <returns>
+		///   <c>true</c> if the specified <see cref="object"/> is equal to this instance; otherwise, <c>false</c>.
+		/// </returns>
+		public override bool Equals(object? obj)
+		{
+			var other = obj as YamlSequenceNode;
+			// Equality is by content: the same tag, the same count and equal children in the same
+			// order. Anchor and Style are not compared.
+			if (other is null || children.Count != other.children.Count || !Equals(tag, other.tag))
+			{
+				return false;
+			}
+
+			for (var i = 0; i < children.Count; ++i)
+			{
+				if (!children[i].Equals(other.children[i]))
+				{
+					return false;
+				}
+			}
+
+			return true;
+		}
+
+		/// <summary>
+		/// Returns a hash code for this instance.
+		/// </summary>
+		/// <returns>
+		/// A hash code for this instance, suitable for use in hashing algorithms and data structures like a hash table.
+		/// </returns>
+		public override int GetHashCode()
+		{
+			// Uses only the tag and the children, the same inputs Equals compares, so equal nodes
+			// hash alike. For example, with no tag and child hashes 1 and 2: (0*397)^1 = 1, then
+			// (1*397)^2 = 399.
+			var hashCode = 0;
+			var count = children.Count;
+			// Multiplying by 397 can overflow, and unchecked lets it wrap instead of throwing.
+			unchecked
+			{
+				if (tag is not null)
+				{
+					hashCode += tag.GetHashCode();
+				}
+
+				for (var i = 0; i < count; ++i)
+				{
+					hashCode = (hashCode * 397) ^ children[i].GetHashCode();
+				}
+			}
+
+			return hashCode;
+		}
+
+		/// <summary>
+		/// This is a lazy iterator. The depth is raised when enumeration starts and lowered only
+		/// once every child has been enumerated.
+		/// </summary>
+		internal override IEnumerable<YamlNode> SafeAllNodes(RecursionLevel level)
+		{
+			// The depth is raised before descending, so deeply nested or self-referencing content
+			// reaches the RecursionLevel limit.
+			level.Increment();
+			foreach (var child in children)
+			{
+				foreach (var node in child.SafeAllNodes(level))
+				{
+					yield return node;
+				}
+			}
+			level.Decrement();
+		}
+
+		/// <summary>
+		/// Gets the type of the node.
+		/// </summary>
+		public override YamlNodeType NodeType => YamlNodeType.Sequence;
+
+		/// <summary>
+		/// Builds the text form of the node and its children.
+		/// </summary>
+		internal override string ToString(RecursionLevel level)
+		{
+			// Same depth tracking as SafeAllNodes. Children ["a", "b"] render as "[a, b]", and an
+			// empty sequence renders as "[]".
+			level.Increment();
+			var buffer = new System.Text.StringBuilder("[", 1024);
+			var count = children.Count;
+			for (var i = 0; i < count; ++i)
+			{
+				buffer.Append(children[i].ToString(level));
+				// The separator goes only between items, never after the last one.
+				if (i < (count - 1))
+				{
+					buffer.Append(", ");
+				}
+			}
+
+			buffer.Append(']');
+			level.Decrement();
+			return buffer.ToString();
+		}
+
+		/// <summary>
+		/// Returns an enumerator over the children of the node.
+		/// </summary>
+		public IEnumerator<YamlNode> GetEnumerator() => children.GetEnumerator();
+
+#nullable disable
+		IEnumerator IEnumerable.GetEnumerator() => children.GetEnumerator();
+#nullable enable
+
+		void IYamlConvertible.Read(YamlDotNet.Core.IParser parser, Type expectedType, ObjectDeserializer nestedObjectDeserializer)
+#nullable disable
+		{
+			Load(parser, null);
+		}
+#nullable enable
+
+		void IYamlConvertible.Write(YamlDotNet.Core.IEmitter emitter, ObjectSerializer nestedObjectSerializer) => Emit(emitter);
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace Twity.DataModels.Core
+{
+    /// <summary>
+    /// Class that represents a Tweet object with user and with retweeted status if there are.
+    /// </summary>
+    [Serializable]
+    public class Tweet : TweetObjectWithUser
+    {
+        /// <summary>
+        /// Typed as the base class, so an embedded message has no retweeted_status of its own.
+        /// </summary>
+        public TweetObjectWithUser retweeted_status { get; set; }
+    }
+}
