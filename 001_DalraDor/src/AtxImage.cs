@@ -68,7 +68,7 @@ namespace DalraDor
 				// argument is built.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_texture2D_Public_get_List_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_texture2D_Public_get_List_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A native null comes back as null instead of a wrapper around a zero pointer.
 				if (result == IntPtr.Zero)
@@ -85,7 +85,7 @@ namespace DalraDor
 				// A null list is passed through as a zero pointer rather than rejected, so the
 				// native setter decides what null means.
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_texture2D_Private_set_Void_List_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_texture2D_Private_set_Void_List_1_Texture2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -98,7 +98,7 @@ namespace DalraDor
 			// class is looked up first; calling the token's method directly would skip a subclass
 			// override.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -108,7 +108,7 @@ namespace DalraDor
 			// resolving an override, so a subclass override of it is never reached from here.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeFromUnlock_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeFromUnlock_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -116,7 +116,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Lock_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Lock_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -124,7 +124,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unlock_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unlock_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -138,7 +138,7 @@ namespace DalraDor
 			// The runtime object may be a subclass with its own AddImage, so the slot is resolved
 			// on the instance before invoking.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddImage_Protected_Virtual_Boolean_String_Il2CppStructArray_1_Byte_0);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the bool boxed, so the result is unboxed and read in place;
 			// a null result here would fault rather than yield false.
@@ -152,7 +152,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetName_Public_Virtual_Void_String_0);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -163,7 +163,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddName_Public_Virtual_Void_String_0);
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -175,7 +175,7 @@ namespace DalraDor
 		public unsafe AtxImage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AtxImage>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -23,7 +23,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(AtxImageForTask.NativeMethodInfoPtr_Apply_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(AtxImageForTask.NativeMethodInfoPtr_Apply_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Rethrows a native exception as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -66,7 +66,7 @@ namespace DalraDor
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
 			// Resolves the override on the native object's actual class, so a subclass's AddImage
 			// runs. The returned bool comes back boxed and is unboxed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AtxImageForTask.NativeMethodInfoPtr_AddImage_Public_Virtual_Boolean_String_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AtxImageForTask.NativeMethodInfoPtr_AddImage_Public_Virtual_Boolean_String_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -78,7 +78,7 @@ namespace DalraDor
 		public unsafe AtxImageForTask() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AtxImageForTask>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(AtxImageForTask.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(AtxImageForTask.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

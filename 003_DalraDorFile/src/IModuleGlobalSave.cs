@@ -42,7 +42,7 @@ public class IModuleGlobalSave : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
         // A null folder is passed to the native method as a null pointer and is not rejected on
         // the managed side.
         parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(folder);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnModuleGlobalSave_Public_Abstract_Virtual_New_Void_StreamFolder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnModuleGlobalSave_Public_Abstract_Virtual_New_Void_StreamFolder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
         // A native exception is rethrown as a managed one; without this check a failed save would
         // go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,7 +54,7 @@ public class IModuleGlobalSave : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
         System.IntPtr exc = default(System.IntPtr);
         IntPtr* parameters = stackalloc IntPtr[1];
         parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(folder);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnModuleGlobalLoad_Public_Abstract_Virtual_New_Void_StreamFolder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnModuleGlobalLoad_Public_Abstract_Virtual_New_Void_StreamFolder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

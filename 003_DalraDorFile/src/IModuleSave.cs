@@ -39,7 +39,7 @@ public class IModuleSave : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         IntPtr* parameters = stackalloc IntPtr[1];
         // A null folder goes through as a null native pointer.
         parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(folder);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnModuleSave_Public_Abstract_Virtual_New_Void_StreamFolder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnModuleSave_Public_Abstract_Virtual_New_Void_StreamFolder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
         // Native failures come back in exc and are thrown here as managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -50,7 +50,7 @@ public class IModuleSave : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         System.IntPtr exc = default(System.IntPtr);
         IntPtr* parameters = stackalloc IntPtr[1];
         parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(folder);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnModuleLoad_Public_Abstract_Virtual_New_Void_StreamFolder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnModuleLoad_Public_Abstract_Virtual_New_Void_StreamFolder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

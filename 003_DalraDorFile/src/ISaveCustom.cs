@@ -22,7 +22,7 @@ namespace DalraDor.File
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
 			// Virtual lookup is needed because the native method is abstract. Invoking the method
 			// info directly would not reach the implementing class.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISaveCustom.NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_Boolean_MemoryStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISaveCustom.NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_Boolean_MemoryStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Any exception thrown on the native side surfaces here, before the return value is
 			// unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -38,7 +38,7 @@ namespace DalraDor.File
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
 			// Same dispatch as Deserialize. The stream is written through the native object, so
 			// the caller keeps ownership of it.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISaveCustom.NativeMethodInfoPtr_Serialize_Public_Abstract_Virtual_New_Boolean_MemoryStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISaveCustom.NativeMethodInfoPtr_Serialize_Public_Abstract_Virtual_New_Boolean_MemoryStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}

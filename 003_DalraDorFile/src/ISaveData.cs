@@ -42,7 +42,7 @@ public class ISaveData : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         System.IntPtr exc = default(System.IntPtr);
         IntPtr* parameters = stackalloc IntPtr[1];
         parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSaveData_Public_Abstract_Virtual_New_Void_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSaveData_Public_Abstract_Virtual_New_Void_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -57,7 +57,7 @@ public class ISaveData : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         IntPtr* parameters = stackalloc IntPtr[1];
         parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
         // Dispatches through the native virtual table so the object's own override runs.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLoadData_Public_Abstract_Virtual_New_Boolean_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLoadData_Public_Abstract_Virtual_New_Boolean_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
         // The exception check must come before the unbox, because a failed call may give a null
         // result.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -73,7 +73,7 @@ public class ISaveData : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);
         IntPtr* parameters = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSavePackKeys_Public_Abstract_Virtual_New_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSavePackKeys_Public_Abstract_Virtual_New_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The object pool may hand back an existing wrapper for the same native pointer.
         return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<System.String>>(ret);
@@ -87,7 +87,7 @@ public class ISaveData : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default(System.IntPtr);
         IntPtr* parameters = null;
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAfterLoad_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAfterLoad_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result is read only once the exception check has passed.
         return *(Boolean*) IL2CPP.il2cpp_object_unbox(ret);
@@ -104,7 +104,7 @@ public class ISaveData : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         IntPtr* parameters = stackalloc IntPtr[2];
         parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
         parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(text);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugData_Public_Abstract_Virtual_New_Void_SaveBuffer_SaveDebugText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugData_Public_Abstract_Virtual_New_Void_SaveBuffer_SaveDebugText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
         // A native exception is thrown here and not swallowed.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -37,7 +37,7 @@ public class ISaveDataGroup : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBas
         IntPtr* parameters = stackalloc IntPtr[1];
         parameters[0] = IL2CPP.ManagedStringToIl2Cpp(name);
         // Virtual dispatch on the native object picks the group's own override.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSaveData_Public_Abstract_Virtual_New_SaveBuffer_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSaveData_Public_Abstract_Virtual_New_SaveBuffer_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero result is returned as null, so a group with nothing to save gives no buffer.
         return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.File.SaveBuffer>(ret);
@@ -54,7 +54,7 @@ public class ISaveDataGroup : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBas
         IntPtr* parameters = stackalloc IntPtr[2];
         parameters[0] = IL2CPP.ManagedStringToIl2Cpp(name);
         parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLoadData_Public_Abstract_Virtual_New_Boolean_String_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLoadData_Public_Abstract_Virtual_New_Boolean_String_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
         // The exception check comes before the unbox, because a failed call leaves nothing valid
         // to unbox.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -17,7 +17,7 @@ namespace DalraDor.File
 			IntPtr intPtr = default(IntPtr);
 			// GetSignature takes no arguments, so a null argument array is passed.
 			IntPtr* value = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISaveSignature.NativeMethodInfoPtr_GetSignature_Public_Abstract_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISaveSignature.NativeMethodInfoPtr_GetSignature_Public_Abstract_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A null native string converts to a null managed string.
 			return IL2CPP.Il2CppStringToManaged(intPtr2);

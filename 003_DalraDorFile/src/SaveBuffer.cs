@@ -28,7 +28,7 @@ namespace DalraDor.File
                 // exception object here; otherwise it stays zero.
                 var __exception__ = IntPtr.Zero;
                 // The getter takes no arguments, so a null argument array is passed.
-                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PackedDataBuffer_Public_get_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) null, ref __exception__);
+                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PackedDataBuffer_Public_get_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) null, out __exception__);
                 // This check must come before the result is used. When the native call throws, the
                 // result is not a valid object. The check turns the native exception into a
                 // managed Il2CppException.
@@ -48,7 +48,7 @@ namespace DalraDor.File
                 // for a null value rather than throwing. A null value therefore reaches the native
                 // setter as a null reference.
                 __params__[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PackedDataBuffer_Private_set_Void_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) __params__, ref __exception__);
+                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PackedDataBuffer_Private_set_Void_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) __params__, out __exception__);
                 Il2CppException.RaiseExceptionIfNecessary(__exception__);
             }
         }
@@ -62,7 +62,7 @@ namespace DalraDor.File
             {
                 var il2cppPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception__ = IntPtr.Zero;
-                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataBuffer_Public_get_Dictionary_2_String_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) null, ref __exception__);
+                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataBuffer_Public_get_Dictionary_2_String_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) null, out __exception__);
                 Il2CppException.RaiseExceptionIfNecessary(__exception__);
                 return __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppStructArray<Byte>>>(__result__);
             }
@@ -72,7 +72,7 @@ namespace DalraDor.File
                 var __exception__ = IntPtr.Zero;
                 var __params__ = stackalloc IntPtr[1];
                 __params__[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DataBuffer_Private_set_Void_Dictionary_2_String_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) __params__, ref __exception__);
+                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_DataBuffer_Private_set_Void_Dictionary_2_String_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) __params__, out __exception__);
                 Il2CppException.RaiseExceptionIfNecessary(__exception__);
             }
         }
@@ -82,7 +82,7 @@ namespace DalraDor.File
             {
                 var il2cppPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception__ = IntPtr.Zero;
-                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PackKeys_Public_get_List_1_String_0, il2cppPointer, (void**) null, ref __exception__);
+                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PackKeys_Public_get_List_1_String_0, il2cppPointer, (void**) null, out __exception__);
                 Il2CppException.RaiseExceptionIfNecessary(__exception__);
                 return __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(__result__);
             }
@@ -92,7 +92,7 @@ namespace DalraDor.File
                 var __exception__ = IntPtr.Zero;
                 var __params__ = stackalloc IntPtr[1];
                 __params__[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PackKeys_Private_set_Void_List_1_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PackKeys_Private_set_Void_List_1_String_0, il2cppPointer, (void**) __params__, out __exception__);
                 Il2CppException.RaiseExceptionIfNecessary(__exception__);
             }
         }
@@ -107,7 +107,7 @@ namespace DalraDor.File
                 var __exception__ = IntPtr.Zero;
                 var __params__ = stackalloc IntPtr[1];
                 __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
-                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Il2CppStructArray_1_Byte_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Il2CppStructArray_1_Byte_String_0, il2cppPointer, (void**) __params__, out __exception__);
                 Il2CppException.RaiseExceptionIfNecessary(__exception__);
                 return __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<Byte>>(__result__);
             }
@@ -120,7 +120,7 @@ namespace DalraDor.File
                 var __params__ = stackalloc IntPtr[2];
                 __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
                 __params__[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Item_Public_set_Void_String_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) __params__, ref __exception__);
+                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Item_Public_set_Void_String_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) __params__, out __exception__);
                 Il2CppException.RaiseExceptionIfNecessary(__exception__);
             }
         }
@@ -130,7 +130,7 @@ namespace DalraDor.File
             {
                 var il2cppPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception__ = IntPtr.Zero;
-                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_get_IList_1_String_0, il2cppPointer, (void**) null, ref __exception__);
+                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_get_IList_1_String_0, il2cppPointer, (void**) null, out __exception__);
                 Il2CppException.RaiseExceptionIfNecessary(__exception__);
                 return __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<string>>(__result__);
             }
@@ -141,7 +141,7 @@ namespace DalraDor.File
             {
                 var il2cppPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception__ = IntPtr.Zero;
-                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsError_Public_get_Boolean_0, il2cppPointer, (void**) null, ref __exception__);
+                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsError_Public_get_Boolean_0, il2cppPointer, (void**) null, out __exception__);
                 Il2CppException.RaiseExceptionIfNecessary(__exception__);
                 // A bool result comes back boxed, so it is unboxed and then dereferenced. The
                 // exception check above throws before this line runs for a failed call.
@@ -154,7 +154,7 @@ namespace DalraDor.File
             {
                 var il2cppPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception__ = IntPtr.Zero;
-                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Errors_Public_get_ICollection_1_String_0, il2cppPointer, (void**) null, ref __exception__);
+                var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Errors_Public_get_ICollection_1_String_0, il2cppPointer, (void**) null, out __exception__);
                 Il2CppException.RaiseExceptionIfNecessary(__exception__);
                 return __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<string>>(__result__);
             }
@@ -163,7 +163,7 @@ namespace DalraDor.File
         {
             var il2cppPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception__ = IntPtr.Zero;
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearError_Public_Void_0, il2cppPointer, (void**) null, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearError_Public_Void_0, il2cppPointer, (void**) null, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         public void AddError(string str)
@@ -172,7 +172,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(str);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddError_Public_Void_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddError_Public_Void_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         public void AddErrorWithIndent(Il2CppSystem.Collections.Generic.ICollection<string> strs)
@@ -181,7 +181,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr(strs);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddErrorWithIndent_Public_Void_ICollection_1_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddErrorWithIndent_Public_Void_ICollection_1_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         public void DebugError(SaveBuffer buffer)
@@ -190,7 +190,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) buffer);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugError_Public_Void_SaveBuffer_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugError_Public_Void_SaveBuffer_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         public void DebugKey(string key)
@@ -199,7 +199,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugKey_Public_Void_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugKey_Public_Void_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         /// <summary>
@@ -211,7 +211,7 @@ namespace DalraDor.File
         public SaveBuffer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveBuffer>.NativeClassPtr))
         {
             var __exception__ = IntPtr.Zero;
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         public void Remove(string key)
@@ -220,14 +220,14 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Void_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Void_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         public Il2CppStructArray<Byte> ToByteArray()
         {
             var il2cppPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception__ = IntPtr.Zero;
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToByteArray_Public_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) null, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToByteArray_Public_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) null, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<Byte>>(__result__);
         }
@@ -240,7 +240,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromByteArray_Public_Static_SaveBuffer_Il2CppStructArray_1_Byte_0, default(IntPtr), (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromByteArray_Public_Static_SaveBuffer_Il2CppStructArray_1_Byte_0, default(IntPtr), (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<SaveBuffer>(__result__);
         }
@@ -255,7 +255,7 @@ namespace DalraDor.File
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
             // The open generic method cannot be invoked as it stands. The pointer comes from the
             // per-T store, which closes it over T.
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ObjectFromByteArray_Public_Static_T_Il2CppStructArray_1_Byte_0<T>.Pointer, default(IntPtr), (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ObjectFromByteArray_Public_Static_T_Il2CppStructArray_1_Byte_0<T>.Pointer, default(IntPtr), (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             // Turns the returned object pointer into T.
             return IL2CPP.PointerToValueGeneric<T>(__result__, false, true);
@@ -264,7 +264,7 @@ namespace DalraDor.File
         {
             var il2cppPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception__ = IntPtr.Zero;
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPackKeys_Public_Void_0, il2cppPointer, (void**) null, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPackKeys_Public_Void_0, il2cppPointer, (void**) null, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         public void AddPackKeys(Il2CppSystem.Collections.Generic.IList<string> keys)
@@ -273,7 +273,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr(keys);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPackKeys_Public_Void_IList_1_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPackKeys_Public_Void_IList_1_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         /// <summary>
@@ -284,7 +284,7 @@ namespace DalraDor.File
         {
             var il2cppPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception__ = IntPtr.Zero;
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pack_Public_Boolean_0, il2cppPointer, (void**) null, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pack_Public_Boolean_0, il2cppPointer, (void**) null, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return *(Boolean*) IL2CPP.il2cpp_object_unbox(__result__);
         }
@@ -298,7 +298,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) stream);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pack_Ver_110_Private_Boolean_Stream_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pack_Ver_110_Private_Boolean_Stream_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return *(Boolean*) IL2CPP.il2cpp_object_unbox(__result__);
         }
@@ -308,7 +308,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) stream);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pack_Ver_First_Private_Boolean_Stream_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pack_Ver_First_Private_Boolean_Stream_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return *(Boolean*) IL2CPP.il2cpp_object_unbox(__result__);
         }
@@ -316,7 +316,7 @@ namespace DalraDor.File
         {
             var il2cppPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception__ = IntPtr.Zero;
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unpack_Public_Boolean_0, il2cppPointer, (void**) null, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unpack_Public_Boolean_0, il2cppPointer, (void**) null, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return *(Boolean*) IL2CPP.il2cpp_object_unbox(__result__);
         }
@@ -326,7 +326,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) stream);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unpack_Ver_110_Private_Boolean_Stream_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unpack_Ver_110_Private_Boolean_Stream_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return *(Boolean*) IL2CPP.il2cpp_object_unbox(__result__);
         }
@@ -336,7 +336,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) stream);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unpack_Ver_First_Private_Boolean_Stream_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unpack_Ver_First_Private_Boolean_Stream_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return *(Boolean*) IL2CPP.il2cpp_object_unbox(__result__);
         }
@@ -347,7 +347,7 @@ namespace DalraDor.File
             var __params__ = stackalloc IntPtr[2];
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) stream);
             __params__[1] = IL2CPP.ManagedStringToIl2Cpp(str);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteString_Protected_Void_Stream_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteString_Protected_Void_Stream_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         public string ReadString(Il2CppSystem.IO.Stream stream)
@@ -356,7 +356,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) stream);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadString_Protected_String_Stream_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadString_Protected_String_Stream_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             // The native string is converted to a .NET string. A zero result gives null, not an
             // empty string.
@@ -368,7 +368,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) stream);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadLength_Protected_Int32_Stream_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadLength_Protected_Int32_Stream_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             // An int result comes back boxed, so it is unboxed in the same way as a bool.
             return *(Int32*) IL2CPP.il2cpp_object_unbox(__result__);
@@ -384,7 +384,7 @@ namespace DalraDor.File
             var __params__ = stackalloc IntPtr[2];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
             __params__[1] = IL2CPP.ManagedStringToIl2Cpp(value);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetString_Public_Void_String_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetString_Public_Void_String_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         public string GetString(string key)
@@ -393,7 +393,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetString_Public_String_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetString_Public_String_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             // A zero result gives null, not an empty string.
             return IL2CPP.Il2CppStringToManaged(__result__);
@@ -404,7 +404,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBool_Public_Boolean_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBool_Public_Boolean_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return *(Boolean*) IL2CPP.il2cpp_object_unbox(__result__);
         }
@@ -414,7 +414,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInt_Public_Int32_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInt_Public_Int32_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return *(Int32*) IL2CPP.il2cpp_object_unbox(__result__);
         }
@@ -424,7 +424,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloat_Public_Single_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloat_Public_Single_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             // A float result is boxed as Single and unboxed here.
             return *(Single*) IL2CPP.il2cpp_object_unbox(__result__);
@@ -440,7 +440,7 @@ namespace DalraDor.File
             var __params__ = stackalloc IntPtr[2];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
             __params__[1] = IL2CPP.Il2CppObjectBaseToPtr(array);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIntArray_Public_Void_String_Il2CppStructArray_1_Int32_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIntArray_Public_Void_String_Il2CppStructArray_1_Int32_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         public Il2CppStructArray<int> GetIntArray(string key)
@@ -449,7 +449,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIntArray_Public_Il2CppStructArray_1_Int32_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIntArray_Public_Il2CppStructArray_1_Int32_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(__result__);
         }
@@ -460,7 +460,7 @@ namespace DalraDor.File
             var __params__ = stackalloc IntPtr[2];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
             __params__[1] = IL2CPP.Il2CppObjectBaseToPtr(array);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFloatArray_Public_Void_String_Il2CppStructArray_1_Single_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFloatArray_Public_Void_String_Il2CppStructArray_1_Single_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         public Il2CppStructArray<float> GetFloatArray(string key)
@@ -469,7 +469,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloatArray_Public_Il2CppStructArray_1_Single_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFloatArray_Public_Il2CppStructArray_1_Single_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<float>>(__result__);
         }
@@ -480,7 +480,7 @@ namespace DalraDor.File
             var __params__ = stackalloc IntPtr[2];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
             __params__[1] = IL2CPP.Il2CppObjectBaseToPtr(array);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetByteArray_Public_Void_String_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetByteArray_Public_Void_String_Il2CppStructArray_1_Byte_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
         public Il2CppStructArray<Byte> GetByteArray(string key)
@@ -489,7 +489,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.ManagedStringToIl2Cpp(key);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetByteArray_Public_Il2CppStructArray_1_Byte_String_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetByteArray_Public_Il2CppStructArray_1_Byte_String_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return __result__ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<Byte>>(__result__);
         }
@@ -504,7 +504,7 @@ namespace DalraDor.File
             var __exception__ = IntPtr.Zero;
             var __params__ = stackalloc IntPtr[1];
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) obj);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLoadDataProcess_Public_Boolean_ISaveData_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLoadDataProcess_Public_Boolean_ISaveData_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
             return *(Boolean*) IL2CPP.il2cpp_object_unbox(__result__);
         }
@@ -519,7 +519,7 @@ namespace DalraDor.File
             var __params__ = stackalloc IntPtr[2];
             __params__[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) obj);
             __params__[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) text);
-            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDebugDataProcess_Public_Void_ISaveData_SaveDebugText_0, il2cppPointer, (void**) __params__, ref __exception__);
+            var __result__ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDebugDataProcess_Public_Void_ISaveData_SaveDebugText_0, il2cppPointer, (void**) __params__, out __exception__);
             Il2CppException.RaiseExceptionIfNecessary(__exception__);
         }
 

@@ -49,7 +49,7 @@ namespace DalraDor.File
 		public unsafe SaveDebugText() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveDebugText>.NativeClassPtr))
 		{
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -66,7 +66,7 @@ namespace DalraDor.File
 			{
 				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_List_1_String_0, self, null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_List_1_String_0, self, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero native result maps to null rather than a wrapper.
 				return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<System.String>>(result);
@@ -79,7 +79,7 @@ namespace DalraDor.File
 				// A null value is passed through as a zero pointer, so the native setter receives
 				// null.
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Private_set_Void_List_1_String_0, self, (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Private_set_Void_List_1_String_0, self, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -88,7 +88,7 @@ namespace DalraDor.File
 		{
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, self, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, self, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -96,7 +96,7 @@ namespace DalraDor.File
 		{
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IncrementIndent_Public_Void_0, self, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IncrementIndent_Public_Void_0, self, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -104,7 +104,7 @@ namespace DalraDor.File
 		{
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DecrementIndent_Public_Void_0, self, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DecrementIndent_Public_Void_0, self, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -116,7 +116,7 @@ namespace DalraDor.File
 			// The managed string is converted to a native string before the call; the native side
 			// sees only the copy.
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_String_0, self, (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_String_0, self, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -32,7 +32,7 @@ namespace DalraDor.File
         {
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // The constructor body runs the native constructor on the object allocated in the base
             // call, so a native object is created first and then initialised, in that order.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc); return;
@@ -48,7 +48,7 @@ namespace DalraDor.File
             IntPtr* args = stackalloc IntPtr[2];
             *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
             *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(obj);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Boolean_String_ISaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Boolean_String_ISaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns its bool boxed, so the result is read through
             // il2cpp_object_unbox; a zero return pointer is not checked here.
@@ -63,7 +63,7 @@ namespace DalraDor.File
             *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
             // Returns the native bool as reported for this key; a null key is passed as a zero
             // string pointer.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -73,7 +73,7 @@ namespace DalraDor.File
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this); // IL2CPP's il2cpp_runtime_invoke currently doesn't check 'this' for null; NullReferenceException has to be thrown manually
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSave_Public_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSave_Public_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer means the native side returned no array, which maps to null;
             // otherwise the pooled wrapper for that native object is returned.
@@ -87,7 +87,7 @@ namespace DalraDor.File
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(saveData);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLoad_Public_Boolean_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLoad_Public_Boolean_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -98,7 +98,7 @@ namespace DalraDor.File
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(saveData);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPreviewLoad_Public_Boolean_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPreviewLoad_Public_Boolean_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -110,7 +110,7 @@ namespace DalraDor.File
             IntPtr* args = stackalloc IntPtr[2];
             *args = IL2CPP.Il2CppObjectBaseToPtr(saveData);
             *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(text);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDebug_Public_Void_Il2CppStructArray_1_Byte_SaveDebugText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDebug_Public_Void_Il2CppStructArray_1_Byte_SaveDebugText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -121,7 +121,7 @@ namespace DalraDor.File
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(saveData);
             // The void native method still returns a pointer, which is ignored.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSaveDataObject_Public_Void_ISaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSaveDataObject_Public_Void_ISaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc); return;
         }
 

@@ -65,7 +65,7 @@ namespace DalraDor.File
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* value = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveSignature.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveSignature.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -75,7 +75,7 @@ namespace DalraDor.File
 			IntPtr* value = stackalloc IntPtr[1];
 			*value = IL2CPP.ManagedStringToIl2Cpp(signatureStr);
 			// A static method has no instance, so IntPtr.Zero is passed as the target.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveSignature.NativeMethodInfoPtr_CreateSignature_Public_Static_SaveSignatureBase_String_0, IntPtr.Zero, (void**)value, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveSignature.NativeMethodInfoPtr_CreateSignature_Public_Static_SaveSignatureBase_String_0, IntPtr.Zero, (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			SaveSignatureBase result;

@@ -143,7 +143,7 @@ public class SaveSignatureBase : Il2CppSystem.Object
 			nint* intPtr = null;
 			// Protected native getter invoked directly, without virtual dispatch. A native
 			// exception comes back in val and is rethrown before the boxed result is unboxed.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExtraLength_Protected_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExtraLength_Protected_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(long*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -185,7 +185,7 @@ public class SaveSignatureBase : Il2CppSystem.Object
 	{
 		nint val = default(nint);
 		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -197,7 +197,7 @@ public class SaveSignatureBase : Il2CppSystem.Object
 		*args = IL2CPP.Il2CppObjectBaseToPtr(inData);
 		// Dispatches through the native vtable so a native subclass override runs even when called
 		// through this base wrapper.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryReadHeader_Public_Virtual_New_Boolean_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref val);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryReadHeader_Public_Virtual_New_Boolean_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The native result is a boxed bool. Unboxing is only valid after the exception check
 		// above.
@@ -209,7 +209,7 @@ public class SaveSignatureBase : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint val = default(nint);
 		nint* intPtr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Deserialize_Public_Virtual_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Deserialize_Public_Virtual_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// Converts the native object pointer back to a managed wrapper of type T.
 		return IL2CPP.PointerToValueGeneric<T>(num, false, true);
@@ -227,7 +227,7 @@ public class SaveSignatureBase : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtr(readStream)
 		};
 		// Non-virtual call: this always runs the base native implementation.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOutputData_Protected_Il2CppStructArray_1_Byte_String_MemoryStream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref val);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOutputData_Protected_Il2CppStructArray_1_Byte_String_MemoryStream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		nint num2 = num;
 		Il2CppStructArray<byte> result;
@@ -246,7 +246,7 @@ public class SaveSignatureBase : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint val = default(nint);
 		nint* intPtr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDeserializeMemoryStream_Protected_MemoryStream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDeserializeMemoryStream_Protected_MemoryStream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		nint num2 = num;
 		MemoryStream result;

@@ -62,7 +62,7 @@ public class SaveSignatureCustom : SaveSignatureBase
 	{
 		IntPtr val = default(IntPtr);
 		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -74,7 +74,7 @@ public class SaveSignatureCustom : SaveSignatureBase
 		*args = IL2CPP.Il2CppObjectBaseToPtr(inData);
 		// Still resolved virtually, so a further native subclass override would take precedence
 		// over this one.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryReadHeader_Public_Virtual_Boolean_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref val);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryReadHeader_Public_Virtual_Boolean_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 	}
@@ -86,7 +86,7 @@ public class SaveSignatureCustom : SaveSignatureBase
 		IntPtr* intPtr = null;
 		// Uses this class's generic method handle; the native virtual lookup then selects the most
 		// derived override for this object.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Deserialize_Public_Virtual_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref val);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Deserialize_Public_Virtual_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return IL2CPP.PointerToValueGeneric<T>(num, false, true);
 	}

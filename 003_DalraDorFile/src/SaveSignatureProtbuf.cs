@@ -39,7 +39,7 @@ public class SaveSignatureProtbuf : SaveSignatureBase
 	{
 		IntPtr exc = default(IntPtr);
 		void** args = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -52,7 +52,7 @@ public class SaveSignatureProtbuf : SaveSignatureBase
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(inData);
 		// Resolves the method through the object's runtime type, so a native override is the one
 		// that runs.
-		IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryReadHeader_Public_Virtual_Boolean_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryReadHeader_Public_Virtual_Boolean_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the bool boxed, so it is unboxed here.
 		return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
@@ -64,7 +64,7 @@ public class SaveSignatureProtbuf : SaveSignatureBase
 		IntPtr exc = default(IntPtr);
 		void** args = null;
 		// The generic method pointer is instantiated separately for each T.
-		IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Deserialize_Public_Virtual_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Deserialize_Public_Virtual_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.PointerToValueGeneric<T>(ptr, false, true);
 	}

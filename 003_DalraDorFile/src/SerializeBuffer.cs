@@ -28,7 +28,7 @@ public class SerializeBuffer : Il2CppSystem.Object
 				// runtime_invoke returns the bool boxed. A native exception is reported through
 				// exc instead, and the next line rethrows it as a managed exception before the
 				// unbox can touch a null result.
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsClose_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsClose_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -42,7 +42,7 @@ public class SerializeBuffer : Il2CppSystem.Object
 			unsafe
 			{
 				nint exc = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOpenRead_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOpenRead_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -56,7 +56,7 @@ public class SerializeBuffer : Il2CppSystem.Object
 			unsafe
 			{
 				nint exc = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOpenWrite_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOpenWrite_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -70,7 +70,7 @@ public class SerializeBuffer : Il2CppSystem.Object
 			unsafe
 			{
 				nint exc = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -84,7 +84,7 @@ public class SerializeBuffer : Il2CppSystem.Object
 			unsafe
 			{
 				nint exc = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -254,7 +254,7 @@ public class SerializeBuffer : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SerializeBuffer>.NativeClassPtr))
 	{
 		nint exc = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -263,14 +263,14 @@ public class SerializeBuffer : Il2CppSystem.Object
 		nint exc = 0;
 		// The slot is resolved on the object's own native class, so a native override runs. The
 		// other wrappers call their method pointer directly, without a virtual lookup.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe bool OpenWrite()
 	{
 		nint exc = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenWrite_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenWrite_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -282,7 +282,7 @@ public class SerializeBuffer : Il2CppSystem.Object
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stream);
 		nint exc = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenRead_Public_Boolean_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenRead_Public_Boolean_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -294,7 +294,7 @@ public class SerializeBuffer : Il2CppSystem.Object
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(buffer);
 		nint exc = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenRead_Public_Boolean_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenRead_Public_Boolean_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -302,14 +302,14 @@ public class SerializeBuffer : Il2CppSystem.Object
 	public unsafe void Close()
 	{
 		nint exc = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe Il2CppStructArray<byte> GetBuffer()
 	{
 		nint exc = 0;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuffer_Public_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuffer_Public_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		Il2CppStructArray<byte> result;
 		// A zero return means the native method gave back null. Only a non-zero pointer is wrapped
@@ -334,7 +334,7 @@ public class SerializeBuffer : Il2CppSystem.Object
 			// Each T gets its own generic method instance, cached in a static field of the nested
 			// store class. The first call for a T builds it through reflection, and later calls
 			// reuse that pointer.
-			nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Read_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Read_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed from runtime_invoke and are unboxed here.
 			// Reference results are wrapped, or null when the pointer is 0.
@@ -347,7 +347,7 @@ public class SerializeBuffer : Il2CppSystem.Object
 		nint exc = 0;
 		// This calls a method the native class marks private, through its pointer. Which bytes it
 		// consumes depends on the native read position.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadByte_Private_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadByte_Private_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(byte*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -355,7 +355,7 @@ public class SerializeBuffer : Il2CppSystem.Object
 	public unsafe int ReadLength()
 	{
 		nint exc = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadLength_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadLength_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}

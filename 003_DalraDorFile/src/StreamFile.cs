@@ -40,7 +40,7 @@ public class StreamFile : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** num = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exc);
 			// Any exception thrown by the native getter is rethrown here before the result is
 			// converted.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -51,7 +51,7 @@ public class StreamFile : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(value) };
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FileName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FileName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -63,7 +63,7 @@ public class StreamFile : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** num = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StreamData_Public_get_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StreamData_Public_get_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			// A zero pointer means the native array is null; the pool otherwise returns a wrapper
@@ -76,7 +76,7 @@ public class StreamFile : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// A null value passes a zero pointer, which clears the native array.
 			IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StreamData_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StreamData_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -86,7 +86,7 @@ public class StreamFile : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(fileName) };
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -102,7 +102,7 @@ public class StreamFile : Il2CppSystem.Object
 			IL2CPP.ManagedStringToIl2Cpp(fileName),
 			IL2CPP.ManagedStringToIl2Cpp(dirPath)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteZip_Public_Boolean_ZipOutputStream_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteZip_Public_Boolean_ZipOutputStream_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native method returns its bool boxed, so the result pointer is unboxed and read as a
 		// bool; a null result here would be dereferenced, as no zero check is made.
@@ -121,7 +121,7 @@ public class StreamFile : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtr(entry),
 			IL2CPP.ManagedStringToIl2Cpp(path)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExtractCreate_Public_Boolean_ZipInputStream_ZipEntry_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExtractCreate_Public_Boolean_ZipInputStream_ZipEntry_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -133,7 +133,7 @@ public class StreamFile : Il2CppSystem.Object
 		// The method pointer comes from the per-T generic store, not the open
 		// NativeMethodInfoPtr_Deserialize field, because a generic method must be closed over T
 		// before the runtime can invoke it.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Deserialize_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Deserialize_Public_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// valueTypeWouldBeBoxed is true because the runtime returns results as objects; with T
 		// constrained to a class this reads the reference and wraps it.

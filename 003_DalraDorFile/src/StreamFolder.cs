@@ -87,7 +87,7 @@ namespace DalraDor.File
 			get
 			{
 				nint exception = default(nint);
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Folders_Public_get_Dictionary_2_String_StreamFolder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Folders_Public_get_Dictionary_2_String_StreamFolder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero pointer means the native property holds no dictionary and maps to null;
 				// otherwise the pool returns a wrapper for that native object.
@@ -99,7 +99,7 @@ namespace DalraDor.File
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				nint exception = default(nint);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Folders_Private_set_Void_Dictionary_2_String_StreamFolder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Folders_Private_set_Void_Dictionary_2_String_StreamFolder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -109,7 +109,7 @@ namespace DalraDor.File
 			get
 			{
 				nint exception = default(nint);
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Files_Public_get_Dictionary_2_String_StreamFile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Files_Public_get_Dictionary_2_String_StreamFile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Dictionary<string, StreamFile> result = ((num != 0) ? Il2CppObjectPool.Get<Dictionary<string, StreamFile>>(num) : null);
 				return result;
@@ -119,7 +119,7 @@ namespace DalraDor.File
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				nint exception = default(nint);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Files_Private_set_Void_Dictionary_2_String_StreamFile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Files_Private_set_Void_Dictionary_2_String_StreamFile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -128,28 +128,28 @@ namespace DalraDor.File
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StreamFolder>.NativeClassPtr))
 		{
 			nint exception = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe void Clear()
 		{
 			nint exception = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe void ClearFolder()
 		{
 			nint exception = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearFolder_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearFolder_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe void ClearFile()
 		{
 			nint exception = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearFile_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearFile_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -158,7 +158,7 @@ namespace DalraDor.File
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 			nint exception = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFolder_Public_StreamFolder_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFolder_Public_StreamFolder_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			StreamFolder result = ((num != 0) ? Il2CppObjectPool.Get<StreamFolder>(num) : null);
 			return result;
@@ -172,7 +172,7 @@ namespace DalraDor.File
 			// whatever happens then is up to the native method.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(folder);
 			nint exception = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFolder_Public_StreamFolder_String_StreamFolder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFolder_Public_StreamFolder_String_StreamFolder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			StreamFolder result = ((num != 0) ? Il2CppObjectPool.Get<StreamFolder>(num) : null);
 			return result;
@@ -183,7 +183,7 @@ namespace DalraDor.File
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 			nint exception = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFile_Public_StreamFile_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFile_Public_StreamFile_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			StreamFile result = ((num != 0) ? Il2CppObjectPool.Get<StreamFile>(num) : null);
 			return result;
@@ -195,7 +195,7 @@ namespace DalraDor.File
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(path);
 			nint exception = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFile_Public_StreamFile_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFile_Public_StreamFile_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			StreamFile result = ((num != 0) ? Il2CppObjectPool.Get<StreamFile>(num) : null);
 			return result;
@@ -208,7 +208,7 @@ namespace DalraDor.File
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(entry);
 			ptr[2] = IL2CPP.ManagedStringToIl2Cpp(name);
 			nint exception = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFile_Public_Boolean_ZipInputStream_ZipEntry_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFile_Public_Boolean_ZipInputStream_ZipEntry_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native method returns its bool boxed, so the result is unboxed; a null return
 			// here would be dereferenced without a check.
@@ -223,7 +223,7 @@ namespace DalraDor.File
 			// order.
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(path);
 			nint exception = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteZip_Public_Boolean_ZipOutputStream_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteZip_Public_Boolean_ZipOutputStream_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -236,7 +236,7 @@ namespace DalraDor.File
 			// The third slot carries the destination path as a native string.
 			ptr[2] = IL2CPP.ManagedStringToIl2Cpp(path);
 			nint exception = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExtractCreate_Public_Boolean_ZipInputStream_ZipEntry_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExtractCreate_Public_Boolean_ZipInputStream_ZipEntry_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -251,7 +251,7 @@ namespace DalraDor.File
 			// call.
 			nint ptr3 = MethodInfoStoreGeneric_Deserialize_Public_T_String_0<T>.Pointer;
 			nint exception = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(ptr3, ptr2, (void**)ptr, ref exception);
+			nint num = IL2CPP.il2cpp_runtime_invoke(ptr3, ptr2, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The returned pointer is converted according to T, which the constraint limits to
 			// reference types with a parameterless constructor.
@@ -263,7 +263,7 @@ namespace DalraDor.File
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(path);
 			nint exception = default(nint);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplitPath_Private_ValueTuple_2_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SplitPath_Private_ValueTuple_2_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed value tuple; wrapping the pointer gives the pair of
 			// strings the path was split into.

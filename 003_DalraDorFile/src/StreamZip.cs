@@ -40,7 +40,7 @@ namespace DalraDor.File
                 // built.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(StreamZip.NativeMethodInfoPtr_get_RootFolder_Public_get_StreamFolder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(StreamZip.NativeMethodInfoPtr_get_RootFolder_Public_get_StreamFolder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero result means the native getter returned null. Any other pointer is
                 // wrapped through the object pool.
@@ -52,7 +52,7 @@ namespace DalraDor.File
                 nint exception = default;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(StreamZip.NativeMethodInfoPtr_set_RootFolder_Private_set_Void_StreamFolder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(StreamZip.NativeMethodInfoPtr_set_RootFolder_Private_set_Void_StreamFolder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -64,7 +64,7 @@ namespace DalraDor.File
         public unsafe StreamZip() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StreamZip>.NativeClassPtr))
         {
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(StreamZip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(StreamZip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -72,7 +72,7 @@ namespace DalraDor.File
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(StreamZip.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(StreamZip.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -82,7 +82,7 @@ namespace DalraDor.File
             nint exception = default;
             nint* args = stackalloc nint[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(FileName);
-            nint result = IL2CPP.il2cpp_runtime_invoke(StreamZip.NativeMethodInfoPtr_Write_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(StreamZip.NativeMethodInfoPtr_Write_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // runtime_invoke returns value types boxed, so the bool is read from the unboxed data.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -94,7 +94,7 @@ namespace DalraDor.File
             nint exception = default;
             nint* args = stackalloc nint[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(FileName);
-            nint result = IL2CPP.il2cpp_runtime_invoke(StreamZip.NativeMethodInfoPtr_Read_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(StreamZip.NativeMethodInfoPtr_Read_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -111,7 +111,7 @@ namespace DalraDor.File
             *args = IL2CPP.ManagedStringToIl2Cpp(path);
             // The instantiated method pointer comes from the nested store, which is built once per
             // T.
-            nint result = IL2CPP.il2cpp_runtime_invoke(StreamZip.MethodInfoStoreGeneric_Deserialize_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(StreamZip.MethodInfoStoreGeneric_Deserialize_Public_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // This turns the returned native pointer into a managed T.
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);

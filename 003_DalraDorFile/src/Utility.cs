@@ -39,7 +39,7 @@ namespace DalraDor.File
             *args = IL2CPP.ManagedStringToIl2Cpp(srcPath);
             // Static method, so the instance argument is zero. The result is a native string
             // pointer turned into a managed string.
-            nint result = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_NormalizePath_Public_Static_String_String_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_NormalizePath_Public_Static_String_String_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -49,7 +49,7 @@ namespace DalraDor.File
             nint exception = default;
             nint* args = stackalloc nint[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(path);
-            nint result = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_IsDirectoryPath_Public_Static_Boolean_String_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_IsDirectoryPath_Public_Static_Boolean_String_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boxed bool result is unboxed and its first byte read.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -63,7 +63,7 @@ namespace DalraDor.File
             // destination changes the call.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(srcPath);
             args[1] = IL2CPP.ManagedStringToIl2Cpp(dstPath);
-            nint result = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_EqualsPath_Public_Static_Boolean_String_String_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_EqualsPath_Public_Static_Boolean_String_String_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -76,7 +76,7 @@ namespace DalraDor.File
             // signature.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(baseDir);
             args[1] = IL2CPP.ManagedStringToIl2Cpp(path);
-            nint result = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_GetRelativePath_Public_Static_String_String_String_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_GetRelativePath_Public_Static_String_String_String_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -86,7 +86,7 @@ namespace DalraDor.File
             nint exception = default;
             nint* args = stackalloc nint[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(dir);
-            nint result = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_GetParentDir_Public_Static_String_String_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_GetParentDir_Public_Static_String_String_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -104,7 +104,7 @@ namespace DalraDor.File
             // A value-type argument is passed as a pointer to its data, so the boxed Nullable is
             // unboxed rather than passed as an object.
             args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(option));
-            nint result = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_EnumerateFiles_Public_Static_Il2CppStringArray_String_String_Nullable_1_SearchOption_0, (nint)0, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_EnumerateFiles_Public_Static_Il2CppStringArray_String_String_Nullable_1_SearchOption_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result becomes null. Otherwise the native string array is wrapped through the
             // pool.
@@ -117,7 +117,7 @@ namespace DalraDor.File
         public unsafe Utility() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Utility>.NativeClassPtr))
         {
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

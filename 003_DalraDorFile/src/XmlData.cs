@@ -100,7 +100,7 @@ public class XmlData : Il2CppSystem.Object
 			void** ptr = null;
 			// With no arguments the argument array pointer stays null. A non-zero exception
 			// pointer is turned into a managed throw on the next line, before the result is used.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Document_Public_get_XDocument_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Document_Public_get_XDocument_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.Xml.Linq.XDocument result;
@@ -127,7 +127,7 @@ public class XmlData : Il2CppSystem.Object
 			// overflow instead of reserving too little.
 			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Document_Protected_set_Void_XDocument_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Document_Protected_set_Void_XDocument_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -138,7 +138,7 @@ public class XmlData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RelativePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RelativePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero native string comes back as null.
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -150,7 +150,7 @@ public class XmlData : Il2CppSystem.Object
 			int num = 1;
 			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RelativePath_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RelativePath_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -161,7 +161,7 @@ public class XmlData : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_XmlPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_XmlPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -172,7 +172,7 @@ public class XmlData : Il2CppSystem.Object
 			int num = 1;
 			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_XmlPath_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_XmlPath_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -186,7 +186,7 @@ public class XmlData : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	/// <summary>
@@ -200,7 +200,7 @@ public class XmlData : Il2CppSystem.Object
 		int num = 1;
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(relativePath);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	public unsafe XmlData(string currentPath, string relativePath)
@@ -211,7 +211,7 @@ public class XmlData : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(currentPath);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(relativePath);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	public virtual unsafe void SetRootName()
@@ -221,7 +221,7 @@ public class XmlData : Il2CppSystem.Object
 		void** ptr = null;
 		// The method is resolved against the object's runtime type before invoking, so an override
 		// in a native subclass runs instead of this base implementation.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetRootName_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetRootName_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	public unsafe void SetRootname(string name)
@@ -231,7 +231,7 @@ public class XmlData : Il2CppSystem.Object
 		int num = 1;
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRootname_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRootname_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	public virtual unsafe void SetCurrentPath()
@@ -241,7 +241,7 @@ public class XmlData : Il2CppSystem.Object
 		void** ptr = null;
 		// Resolved virtually for the same reason as SetRootName; a direct invoke would always run
 		// the base version.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetCurrentPath_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetCurrentPath_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	public unsafe void SetCurrentPath(string path)
@@ -251,7 +251,7 @@ public class XmlData : Il2CppSystem.Object
 		int num = 1;
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCurrentPath_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCurrentPath_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	public unsafe void LoadDocument(string relativePath)
@@ -261,7 +261,7 @@ public class XmlData : Il2CppSystem.Object
 		int num = 1;
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(relativePath);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadDocument_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadDocument_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	/// <summary>
@@ -275,7 +275,7 @@ public class XmlData : Il2CppSystem.Object
 		int num = 1;
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(relativePath);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveDocument_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveDocument_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native method returns its bool boxed, so the result pointer is unboxed and read as a
 		// bool. A null result pointer here would be dereferenced, not mapped to false.
@@ -288,7 +288,7 @@ public class XmlData : Il2CppSystem.Object
 		int num = 1;
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(xpath);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElement_Public_XElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElement_Public_XElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Xml.Linq.XElement result;
@@ -310,7 +310,7 @@ public class XmlData : Il2CppSystem.Object
 		int num = 1;
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(xpath);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElements_Public_Il2CppReferenceArray_1_XElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElements_Public_Il2CppReferenceArray_1_XElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppReferenceArray<Il2CppSystem.Xml.Linq.XElement> result;
@@ -332,7 +332,7 @@ public class XmlData : Il2CppSystem.Object
 		int num = 1;
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
@@ -343,7 +343,7 @@ public class XmlData : Il2CppSystem.Object
 		int num = 1;
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(elm);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRoot_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRoot_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	public unsafe void WriteString(string path, string value)
@@ -354,7 +354,7 @@ public class XmlData : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(path);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteString_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteString_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	public unsafe void CreateRoot()
@@ -362,7 +362,7 @@ public class XmlData : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateRoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 	public unsafe Il2CppSystem.ValueTuple<Il2CppSystem.Xml.Linq.XElement, string> GetStoreNode(string path)
@@ -372,7 +372,7 @@ public class XmlData : Il2CppSystem.Object
 		int num = 1;
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStoreNode_Private_ValueTuple_2_XElement_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStoreNode_Private_ValueTuple_2_XElement_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The returned pointer is handed to the tuple wrapper as is, with no zero check, so
 		// callers get a wrapper even when the native side returned nothing.
@@ -386,7 +386,7 @@ public class XmlData : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((nuint)num) * (nuint)sizeof(IntPtr))];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(parent);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(childName);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetChild_Private_XElement_XElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetChild_Private_XElement_XElement_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Xml.Linq.XElement result;

@@ -18,7 +18,7 @@ namespace DalraDor.Image
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr_get_Parent_Public_get_PatternCollection_0, intPtr, null, ref zero);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr_get_Parent_Public_get_PatternCollection_0, intPtr, null, out zero);
 				// runtime_invoke reports a native exception through the out slot, not by throwing.
 				// This turns it into a managed throw before the return pointer is used.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -32,7 +32,7 @@ namespace DalraDor.Image
 				// The argument array holds one pointer per native parameter, in declaration order.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr_set_Parent_Internal_set_Void_PatternCollection_0, intPtr, (void**)ptr, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr_set_Parent_Internal_set_Void_PatternCollection_0, intPtr, (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -107,7 +107,7 @@ namespace DalraDor.Image
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr_get_Position_Public_get_Vector2_0, intPtr, null, ref zero);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr_get_Position_Public_get_Vector2_0, intPtr, null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// Value-type results come back boxed, so the Vector2 is copied out of the box.
 				return *(Vector2*)IL2CPP.il2cpp_object_unbox(obj);
@@ -134,7 +134,7 @@ namespace DalraDor.Image
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr_get_Pivot_Public_get_Vector2_0, intPtr, null, ref zero);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr_get_Pivot_Public_get_Vector2_0, intPtr, null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(Vector2*)IL2CPP.il2cpp_object_unbox(obj);
 			}
@@ -150,7 +150,7 @@ namespace DalraDor.Image
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = zero;
 			// obj serves only as the exception slot for the constructor call.
-			IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -160,7 +160,7 @@ namespace DalraDor.Image
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(node);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr_LoadSprite_Public_Boolean_NodeObject_0, intPtr, (void**)ptr, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr_LoadSprite_Public_Boolean_NodeObject_0, intPtr, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -173,7 +173,7 @@ namespace DalraDor.Image
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(node);
 			// The method is resolved against the runtime type of this object, so a native override
 			// of Setup runs instead of the base version.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Pattern.NativeMethodInfoPtr_Setup_Public_Virtual_New_Boolean_NodeObject_0), intPtr, (void**)ptr, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Pattern.NativeMethodInfoPtr_Setup_Public_Virtual_New_Boolean_NodeObject_0), intPtr, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -188,7 +188,7 @@ namespace DalraDor.Image
 			// Managed strings are converted to native strings on every call.
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(nodeX);
 			ptr[2] = IL2CPP.ManagedStringToIl2Cpp(nodeY);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr_LoadPoint_Protected_Nullable_1_Vector2_NodeObject_String_String_0, intPtr, (void**)ptr, ref zero);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Pattern.NativeMethodInfoPtr_LoadPoint_Protected_Nullable_1_Vector2_NodeObject_String_String_0, intPtr, (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The returned pointer goes to the Nullable wrapper as is, without the unboxing used
 			// for Position and Pivot.

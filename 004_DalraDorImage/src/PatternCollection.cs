@@ -48,7 +48,7 @@ namespace DalraDor.Image
 				nint intPtr = default(nint);
 				void* ptr = null;
 				// A parameterless native method gets a null argument array.
-				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_get_RootPatternSet_Public_get_PatternSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_get_RootPatternSet_Public_get_PatternSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				// The exception slot is checked before the result is used, so a native throw never
 				// returns a half-read value.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -63,7 +63,7 @@ namespace DalraDor.Image
 				nint intPtr = default(nint);
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_set_RootPatternSet_Protected_set_Void_PatternSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_set_RootPatternSet_Protected_set_Void_PatternSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -75,7 +75,7 @@ namespace DalraDor.Image
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = default(nint);
 				void* ptr = null;
-				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_get_TextureIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_get_TextureIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Value-type results come back boxed, so the int is read out of the unboxed
 				// payload.
@@ -90,7 +90,7 @@ namespace DalraDor.Image
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = default(nint);
 				void* ptr = null;
-				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_get_Patterns_Public_get_IReadOnlyList_1_Pattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_get_Patterns_Public_get_IReadOnlyList_1_Pattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				nint intPtr3 = intPtr2;
 				return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<IReadOnlyList<Pattern>>(intPtr3);
@@ -104,7 +104,7 @@ namespace DalraDor.Image
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = default(nint);
 				void* ptr = null;
-				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_get_PatternNames_Public_get_ICollection_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_get_PatternNames_Public_get_ICollection_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				nint intPtr3 = intPtr2;
 				return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<ICollection<string>>(intPtr3);
@@ -118,7 +118,7 @@ namespace DalraDor.Image
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = default(nint);
 				void* ptr = null;
-				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -136,7 +136,7 @@ namespace DalraDor.Image
 				nint intPtr = default(nint);
 				nint* ptr = stackalloc nint[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_get_Item_Public_get_Pattern_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_get_Item_Public_get_Pattern_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				nint intPtr3 = intPtr2;
 				return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Pattern>(intPtr3);
@@ -152,7 +152,7 @@ namespace DalraDor.Image
 			nint intPtr = default(nint);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(rootPatternSet);
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr__ctor_Public_Void_PatternSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr__ctor_Public_Void_PatternSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -161,7 +161,7 @@ namespace DalraDor.Image
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr = default(nint);
 			void* ptr = null;
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -173,7 +173,7 @@ namespace DalraDor.Image
 			// Slot order must follow the native signature: name first, then pattern.
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(name);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(pattern);
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_Add_Public_Void_String_Pattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(PatternCollection.NativeMethodInfoPtr_Add_Public_Void_String_Pattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -49,7 +49,7 @@ namespace DalraDor.Image
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = (IntPtr)0;
                 IntPtr* param = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_get_PatternSets_Public_get_Dictionary_2_String_PatternSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_get_PatternSets_Public_get_Dictionary_2_String_PatternSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 // A native exception is rethrown as a managed one before the result is read, so
                 // the returned pointer is used only after a call that did not throw.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -91,7 +91,7 @@ namespace DalraDor.Image
         {
             nint exc = (IntPtr)0;
             IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -102,7 +102,7 @@ namespace DalraDor.Image
             IntPtr* param = null;
             // The native method is looked up on the runtime object first, so an override in a
             // native subclass runs instead of this base implementation.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PatternHelper.NativeMethodInfoPtr_CreatePatternSet_Public_Virtual_New_PatternSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PatternHelper.NativeMethodInfoPtr_CreatePatternSet_Public_Virtual_New_PatternSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PatternSet>(intPtr2);
@@ -113,7 +113,7 @@ namespace DalraDor.Image
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = (IntPtr)0;
             IntPtr* param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PatternHelper.NativeMethodInfoPtr_CreatePattern_Public_Virtual_New_Pattern_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PatternHelper.NativeMethodInfoPtr_CreatePattern_Public_Virtual_New_Pattern_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Pattern>(intPtr2);
@@ -127,7 +127,7 @@ namespace DalraDor.Image
             // in as a zero pointer.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_LoadPattern_Public_Boolean_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_LoadPattern_Public_Boolean_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed bool, read here by unboxing the returned object.
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -142,7 +142,7 @@ namespace DalraDor.Image
             // The name is copied into a new native string on every call; the managed string is not
             // passed through.
             ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-            IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_LoadPatternFile_Protected_Void_ZipArchive_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_LoadPatternFile_Protected_Void_ZipArchive_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -153,7 +153,7 @@ namespace DalraDor.Image
             void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(parentNode);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(jsonNode);
-            IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_LoadPattern_Protected_Void_PatternNode_NodeObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_LoadPattern_Protected_Void_PatternNode_NodeObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -164,7 +164,7 @@ namespace DalraDor.Image
             void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(parentNode);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(jsonNode);
-            IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_LoadPattern_Protected_Void_PatternNode_NodeArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_LoadPattern_Protected_Void_PatternNode_NodeArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -175,7 +175,7 @@ namespace DalraDor.Image
             void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(zip);
             ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_LoadJson_Protected_NodeObject_ZipArchive_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_LoadJson_Protected_NodeObject_ZipArchive_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.Utility.NodeObject>(intPtr2);
@@ -188,7 +188,7 @@ namespace DalraDor.Image
             void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(zip);
             ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_LoadTexture_Protected_PatternTexture_ZipArchive_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PatternHelper.NativeMethodInfoPtr_LoadTexture_Protected_PatternTexture_ZipArchive_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PatternTexture>(intPtr2);

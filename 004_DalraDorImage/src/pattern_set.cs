@@ -66,7 +66,7 @@ namespace DalraDor.Image
                 // made. Its result is discarded.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(GetTexturesMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(GetTexturesMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 // A native exception is rethrown here as a managed exception, so the return value
                 // below is read only after a successful call.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -81,7 +81,7 @@ namespace DalraDor.Image
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(GetRootNodeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(GetRootNodeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : Il2CppObjectPool.Get<PatternNode>(result);
             }
@@ -93,7 +93,7 @@ namespace DalraDor.Image
                 // This uses the non-throwing conversion, so assigning null passes a null reference
                 // to the native setter.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(SetRootNodeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(SetRootNodeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -106,7 +106,7 @@ namespace DalraDor.Image
                 nint exception = default;
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(path);
-                nint result = IL2CPP.il2cpp_runtime_invoke(GetItemMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(GetItemMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : Il2CppObjectPool.Get<PatternNode>(result);
             }
@@ -153,7 +153,7 @@ namespace DalraDor.Image
         public unsafe PatternSet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PatternSet>.NativeClassPtr))
         {
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(ConstructorMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ConstructorMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -173,7 +173,7 @@ namespace DalraDor.Image
             // override this factory take effect. AddTexture, AddNode and GetPngSize are invoked
             // directly without this lookup.
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CreateTextureMethodInfo);
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : Il2CppObjectPool.Get<PatternTexture>(result);
         }
@@ -183,7 +183,7 @@ namespace DalraDor.Image
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CreatePatternNodeMethodInfo);
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : Il2CppObjectPool.Get<PatternNode>(result);
         }
@@ -193,7 +193,7 @@ namespace DalraDor.Image
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CreatePatternMethodInfo);
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : Il2CppObjectPool.Get<Pattern>(result);
         }
@@ -203,7 +203,7 @@ namespace DalraDor.Image
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ClearMethodInfo);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -213,7 +213,7 @@ namespace DalraDor.Image
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(texture);
-            IL2CPP.il2cpp_runtime_invoke(AddTextureMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AddTextureMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -225,7 +225,7 @@ namespace DalraDor.Image
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(node);
-            IL2CPP.il2cpp_runtime_invoke(AddNodeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(AddNodeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -252,7 +252,7 @@ namespace DalraDor.Image
         public unsafe PatternTexture() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PatternTexture>.NativeClassPtr))
         {
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(ConstructorMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ConstructorMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -267,7 +267,7 @@ namespace DalraDor.Image
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LoadMethodInfo);
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native bool comes back boxed, so the result is unboxed and read as a single
             // bool.
@@ -280,7 +280,7 @@ namespace DalraDor.Image
             nint exception = default;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            nint result = IL2CPP.il2cpp_runtime_invoke(GetPngSizeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(GetPngSizeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native tuple comes back boxed and is wrapped from its pointer.
             return new Il2CppSystem.ValueTuple<int, int>(result);

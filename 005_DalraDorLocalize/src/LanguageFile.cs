@@ -163,7 +163,7 @@ public class LanguageFile : ErrorMessage
 			// Throws before any argument is marshalled if this wrapper holds no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SceneName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SceneName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			// num receives the native exception pointer, if any. Rethrowing it here keeps the
 			// result from being read after a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -176,7 +176,7 @@ public class LanguageFile : ErrorMessage
 			// One pointer slot per native parameter, in declared order.
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SceneName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SceneName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -187,7 +187,7 @@ public class LanguageFile : ErrorMessage
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentScene_Public_get_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentScene_Public_get_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint intPtr = result;
 			// A zero pointer maps to null. Any other pointer returns the pooled managed wrapper
@@ -200,7 +200,7 @@ public class LanguageFile : ErrorMessage
 			nint num = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentScene_Protected_set_Void_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentScene_Protected_set_Void_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -211,7 +211,7 @@ public class LanguageFile : ErrorMessage
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BaseScene_Public_get_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BaseScene_Public_get_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint intPtr = result;
 			return (result != 0) ? Il2CppObjectPool.Get<LanguageScene>(intPtr) : null;
@@ -222,7 +222,7 @@ public class LanguageFile : ErrorMessage
 			nint num = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BaseScene_Protected_set_Void_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BaseScene_Protected_set_Void_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -233,7 +233,7 @@ public class LanguageFile : ErrorMessage
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_languageType_Public_get_Nullable_1_LanguageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_languageType_Public_get_Nullable_1_LanguageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return new global::Il2CppSystem.Nullable<LanguageType>(result);
 		}
@@ -243,7 +243,7 @@ public class LanguageFile : ErrorMessage
 			nint num = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_languageType_Public_set_Void_Nullable_1_LanguageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_languageType_Public_set_Void_Nullable_1_LanguageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -254,7 +254,7 @@ public class LanguageFile : ErrorMessage
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentScenes_Public_get_List_1_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentScenes_Public_get_List_1_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint intPtr = result;
 			return (result != 0) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<LanguageScene>>(intPtr) : null;
@@ -265,7 +265,7 @@ public class LanguageFile : ErrorMessage
 			nint num = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentScenes_Protected_set_Void_List_1_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentScenes_Protected_set_Void_List_1_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -276,7 +276,7 @@ public class LanguageFile : ErrorMessage
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BaseScenes_Public_get_List_1_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BaseScenes_Public_get_List_1_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint intPtr = result;
 			return (result != 0) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<LanguageScene>>(intPtr) : null;
@@ -287,7 +287,7 @@ public class LanguageFile : ErrorMessage
 			nint num = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BaseScenes_Protected_set_Void_List_1_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BaseScenes_Protected_set_Void_List_1_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -301,7 +301,7 @@ public class LanguageFile : ErrorMessage
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OptionSplitLabel_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OptionSplitLabel_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The runtime hands back value-type results boxed, so the bool is read from the
 			// unboxed data.
@@ -317,7 +317,7 @@ public class LanguageFile : ErrorMessage
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LanguageFile>.NativeClassPtr))
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -330,7 +330,7 @@ public class LanguageFile : ErrorMessage
 		// The nullable argument goes through the NotNull conversion and is passed as a pointer to
 		// its unboxed data.
 		intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(languageType));
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_LanguageScene_String_Nullable_1_LanguageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_LanguageScene_String_Nullable_1_LanguageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint intPtr2 = result;
 		// A zero result maps to null.
@@ -341,7 +341,7 @@ public class LanguageFile : ErrorMessage
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -351,7 +351,7 @@ public class LanguageFile : ErrorMessage
 		nint num = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(name);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -364,7 +364,7 @@ public class LanguageFile : ErrorMessage
 		// scene and baseScene may each be null. Both go through as zero pointers.
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(scene);
 		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(baseScene);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_String_LanguageScene_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_String_LanguageScene_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -374,7 +374,7 @@ public class LanguageFile : ErrorMessage
 		nint num = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(sourceFile);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_LanguageFile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_LanguageFile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -387,7 +387,7 @@ public class LanguageFile : ErrorMessage
 		// Same argument layout as Add: name, scene, then the optional base scene.
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(scene);
 		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(baseScene);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Boolean_String_LanguageScene_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Boolean_String_LanguageScene_LanguageScene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The native bool result arrives boxed and is read from its unboxed data.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -397,7 +397,7 @@ public class LanguageFile : ErrorMessage
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveAll_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveAll_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// Boxed bool result, read the same way as in Save.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -411,7 +411,7 @@ public class LanguageFile : ErrorMessage
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -423,7 +423,7 @@ public class LanguageFile : ErrorMessage
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Save_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Save_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -435,7 +435,7 @@ public class LanguageFile : ErrorMessage
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EnumerateFiles_Public_Virtual_New_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EnumerateFiles_Public_Virtual_New_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint intPtr = result;
 		return (result != 0) ? Il2CppObjectPool.Get<Il2CppStringArray>(intPtr) : null;
@@ -448,7 +448,7 @@ public class LanguageFile : ErrorMessage
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadStart_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadStart_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -456,7 +456,7 @@ public class LanguageFile : ErrorMessage
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadEnd_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadEnd_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -464,7 +464,7 @@ public class LanguageFile : ErrorMessage
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateNextScene_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateNextScene_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -472,7 +472,7 @@ public class LanguageFile : ErrorMessage
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadFlush_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadFlush_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -480,7 +480,7 @@ public class LanguageFile : ErrorMessage
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveStart_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveStart_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -488,7 +488,7 @@ public class LanguageFile : ErrorMessage
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveNext_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveNext_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// Boxed bool result, unboxed before reading.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -73,7 +73,7 @@ namespace DalraDor.Localize
                 // Throws early if this wrapper no longer points at a native object.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr_get_CurrentDirPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr_get_CurrentDirPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 // A native exception comes back through exc and is rethrown here as a managed
                 // exception. The same pattern holds in every invoking member.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -88,7 +88,7 @@ namespace DalraDor.Localize
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
                 // The native setter is private. The invoke reaches it anyway through the method
                 // pointer.
-                IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr_set_CurrentDirPath_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr_set_CurrentDirPath_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -98,7 +98,7 @@ namespace DalraDor.Localize
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr_get_LangPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr_get_LangPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -109,7 +109,7 @@ namespace DalraDor.Localize
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
                 // The native setter is private. The invoke reaches it anyway through the method
                 // pointer.
-                IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr_set_LangPath_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr_set_LangPath_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -121,7 +121,7 @@ namespace DalraDor.Localize
         public unsafe LanguageFileScene() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LanguageFileScene>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -131,7 +131,7 @@ namespace DalraDor.Localize
             IntPtr exc = default(IntPtr);
             // The native virtual slot is resolved against this object first, so a native subclass
             // override runs instead of this class's own body.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LanguageFileScene.NativeMethodInfoPtr_EnumerateFiles_Public_Virtual_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LanguageFileScene.NativeMethodInfoPtr_EnumerateFiles_Public_Virtual_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             Il2CppStringArray result;
@@ -152,7 +152,7 @@ namespace DalraDor.Localize
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr_CreatePath_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr_CreatePath_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns value types boxed, so the result is unboxed to read the bool.
             // CreatePath and ParseScene are called directly, without a virtual lookup.
@@ -164,7 +164,7 @@ namespace DalraDor.Localize
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // This uses the same virtual-slot lookup as EnumerateFiles.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LanguageFileScene.NativeMethodInfoPtr_Load_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LanguageFileScene.NativeMethodInfoPtr_Load_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -175,7 +175,7 @@ namespace DalraDor.Localize
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(reader);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr_ParseScene_Private_LanguageScene_TextReadHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LanguageFileScene.NativeMethodInfoPtr_ParseScene_Private_LanguageScene_TextReadHelper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
             LanguageScene result;
@@ -196,7 +196,7 @@ namespace DalraDor.Localize
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // This uses the same virtual-slot lookup as EnumerateFiles.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LanguageFileScene.NativeMethodInfoPtr_Save_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LanguageFileScene.NativeMethodInfoPtr_Save_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }

@@ -63,7 +63,7 @@ public class LanguageScene : Il2CppSystem.Object
 			// Fails early if this wrapper has no native object, before any argument is converted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SceneName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SceneName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native exception is rethrown here, before the result is used, because the result
 			// is not valid when one was raised.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -77,7 +77,7 @@ public class LanguageScene : Il2CppSystem.Object
 			// string argument.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SceneName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SceneName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -91,7 +91,7 @@ public class LanguageScene : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Language_Public_get_LanguageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Language_Public_get_LanguageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value types boxed, so the result is unboxed before reading.
 			return *(LanguageType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -104,7 +104,7 @@ public class LanguageScene : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Texts_Public_get_List_1_StepTexts_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Texts_Public_get_List_1_StepTexts_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			// A zero pointer maps to null; otherwise the native list is wrapped, so changes made
@@ -117,7 +117,7 @@ public class LanguageScene : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Texts_Private_set_Void_List_1_StepTexts_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Texts_Private_set_Void_List_1_StepTexts_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -131,7 +131,7 @@ public class LanguageScene : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextsCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextsCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The count comes back boxed like any value-type return.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -146,7 +146,7 @@ public class LanguageScene : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LanguageScene>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -160,7 +160,7 @@ public class LanguageScene : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(sceneName);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -173,7 +173,7 @@ public class LanguageScene : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(sceneName);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NormalizeName_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NormalizeName_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -182,7 +182,7 @@ public class LanguageScene : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -192,7 +192,7 @@ public class LanguageScene : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(texts);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddText_Public_Void_StepTexts_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddText_Public_Void_StepTexts_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -203,7 +203,7 @@ public class LanguageScene : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_StepTexts_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_StepTexts_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<StepTexts>>(intPtr2);
@@ -216,7 +216,7 @@ public class LanguageScene : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);

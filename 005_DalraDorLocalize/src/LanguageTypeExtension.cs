@@ -86,7 +86,7 @@ namespace DalraDor.Localize
             *args = IL2CPP.ManagedStringToIl2Cpp(text);
             // Static method, so the instance pointer is zero. Native exceptions land in intPtr
             // instead of unwinding, and must be checked before the result is used.
-            global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LanguageTypeExtension.NativeMethodInfoPtr_FromText_Public_Static_Nullable_1_LanguageType_String_0, global::System.IntPtr.Zero, (void**)args, ref intPtr);
+            global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LanguageTypeExtension.NativeMethodInfoPtr_FromText_Public_Static_Nullable_1_LanguageType_String_0, global::System.IntPtr.Zero, (void**)args, out intPtr);
             // Rethrows any native exception as a managed one, so a failed call never yields a
             // Nullable built from a bad return pointer.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

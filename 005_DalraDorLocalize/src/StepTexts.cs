@@ -20,7 +20,7 @@ namespace DalraDor.Localize
 				IntPtr exc = IntPtr.Zero;
 				// A native exception comes back through exc instead of unwinding, so it is checked
 				// and rethrown as a managed exception. A zero result becomes null.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Texts_Public_get_List_1_String_0, base.Pointer, null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Texts_Public_get_List_1_String_0, base.Pointer, null, out exc);
 				bool flag = exc != System.IntPtr.Zero;
 				if (flag)
 				{
@@ -35,7 +35,7 @@ namespace DalraDor.Localize
 				// and it lives only for this call.
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Texts_Private_set_Void_List_1_String_0, base.Pointer, (void**)args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Texts_Private_set_Void_List_1_String_0, base.Pointer, (void**)args, out exc);
 				bool flag = exc != System.IntPtr.Zero;
 				if (flag)
 				{
@@ -49,7 +49,7 @@ namespace DalraDor.Localize
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExistsName_Public_get_Boolean_0, base.Pointer, null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExistsName_Public_get_Boolean_0, base.Pointer, null, out exc);
 				bool flag = exc != System.IntPtr.Zero;
 				if (flag)
 				{
@@ -65,7 +65,7 @@ namespace DalraDor.Localize
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextCount_Public_get_Int32_0, base.Pointer, null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextCount_Public_get_Int32_0, base.Pointer, null, out exc);
 				bool flag = exc != System.IntPtr.Zero;
 				if (flag)
 				{
@@ -82,7 +82,7 @@ namespace DalraDor.Localize
 		public unsafe StepTexts() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StepTexts>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
 			bool flag = exc != System.IntPtr.Zero;
 			if (flag)
 			{
@@ -95,7 +95,7 @@ namespace DalraDor.Localize
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetName_Public_Void_String_0, base.Pointer, (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetName_Public_Void_String_0, base.Pointer, (void**)args, out exc);
 			bool flag = exc != System.IntPtr.Zero;
 			if (flag)
 			{
@@ -108,7 +108,7 @@ namespace DalraDor.Localize
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddText_Public_Void_String_0, base.Pointer, (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddText_Public_Void_String_0, base.Pointer, (void**)args, out exc);
 			bool flag = exc != System.IntPtr.Zero;
 			if (flag)
 			{
@@ -119,7 +119,7 @@ namespace DalraDor.Localize
 		public unsafe void AddContinue()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddContinue_Public_Void_0, base.Pointer, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddContinue_Public_Void_0, base.Pointer, null, out exc);
 			bool flag = exc != System.IntPtr.Zero;
 			if (flag)
 			{
@@ -132,7 +132,7 @@ namespace DalraDor.Localize
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddExtraValue_Public_Void_Object_0, base.Pointer, (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddExtraValue_Public_Void_Object_0, base.Pointer, (void**)args, out exc);
 			bool flag = exc != System.IntPtr.Zero;
 			if (flag)
 			{

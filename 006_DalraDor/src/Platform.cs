@@ -44,7 +44,7 @@ public class Platform : Il2CppSystem.Object
         var ex = System.IntPtr.Zero;
         System.IntPtr* arg = null;
         // Static and parameterless: null instance and null argument array.
-        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_platform_0, System.IntPtr.Zero, (void**)arg, ref ex);
+        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_platform_0, System.IntPtr.Zero, (void**)arg, out ex);
         // Must run before unboxing: when the native call throws, ptr holds no valid result.
         Il2CppException.RaiseExceptionIfNecessary(ex); 
         // The result comes back boxed; unbox it and copy the value out.
@@ -80,7 +80,7 @@ private static readonly nint NativeMethodInfoPtr_IsRunningOnUnity_Public_Static_
     {
         var ex = System.IntPtr.Zero;
         System.IntPtr* arg = null;
-        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRunningOnUnity_Public_Static_Boolean_0, System.IntPtr.Zero, (void**)arg, ref ex);
+        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRunningOnUnity_Public_Static_Boolean_0, System.IntPtr.Zero, (void**)arg, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex); 
         return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 }
@@ -92,7 +92,7 @@ private static readonly nint NativeMethodInfoPtr_IsRunningOnUnity_Public_Static_
     {
         var ex = System.IntPtr.Zero;
         System.IntPtr* arg = null;
-        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ex);
+        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -38,7 +38,7 @@ namespace DalraDor.Status
             // il2cpp_object_get_virtual_method picks the implementation for the object's actual
             // native class. Invoking the stored handle directly would always run this class's
             // version.
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), CameraVisualStatus.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), CameraVisualStatus.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -48,7 +48,7 @@ namespace DalraDor.Status
             global::System.IntPtr exception = default;
             byte** ptr = stackalloc byte*[1];
             *ptr = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sourceStatus);
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), CameraVisualStatus.NativeMethodInfoPtr_Copy_Public_Virtual_Void_CsStatus_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), CameraVisualStatus.NativeMethodInfoPtr_Copy_Public_Virtual_Void_CsStatus_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -59,7 +59,7 @@ namespace DalraDor.Status
         {
             global::System.IntPtr exception = default;
             byte** ptr = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraVisualStatus.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CameraVisualStatus.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

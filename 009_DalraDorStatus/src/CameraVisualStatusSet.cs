@@ -29,7 +29,7 @@ public class CameraVisualStatusSet : CommonVisualStatusSet {
             nint exc = default(nint);
             // The getter takes no arguments, so an empty argument array is passed.
             void** param_s = stackalloc void*[0];
-            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_newCameraStatus_Public_get_CameraVisualStatus_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(this))), ((void**)(param_s)), ref exc);
+            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_newCameraStatus_Public_get_CameraVisualStatus_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(this))), ((void**)(param_s)), out exc);
             // A native exception is rethrown as a managed one before the result is read.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr proxy = ret;
@@ -46,7 +46,7 @@ public class CameraVisualStatusSet : CommonVisualStatusSet {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(this)));
             nint exc = default(nint);
             void** param_s = stackalloc void*[0];
-            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_oldCameraStatus_Public_get_CameraVisualStatus_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(this))), ((void**)(param_s)), ref exc);
+            IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_oldCameraStatus_Public_get_CameraVisualStatus_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(this))), ((void**)(param_s)), out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr proxy = ret;
             if ((ret == IntPtr.Zero)) {
@@ -63,7 +63,7 @@ public class CameraVisualStatusSet : CommonVisualStatusSet {
     public unsafe CameraVisualStatusSet() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CameraVisualStatusSet>.NativeClassPtr)) {
         nint exc = default(nint);
         void** param_s = stackalloc void*[0];
-        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(this))), ((void**)(param_s)), ref exc);
+        IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)(this))), ((void**)(param_s)), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

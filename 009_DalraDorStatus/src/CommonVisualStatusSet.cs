@@ -148,7 +148,7 @@ public class CommonVisualStatusSet : CsStatusSet
             void** arg = null;
             // The native call returns a boxed value. Any native exception is rethrown before the
             // box is read, so a failed call never unboxes a null result.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_StatusType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_StatusType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Reads the enum straight out of the box. This assumes the native return type has the
             // same size as StatusType.
@@ -163,7 +163,7 @@ public class CommonVisualStatusSet : CsStatusSet
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             void** arg = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_oldVisualStatus_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_oldVisualStatus_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // A zero pointer becomes null. Otherwise the pool supplies the wrapper for that native
             // object.
@@ -177,7 +177,7 @@ public class CommonVisualStatusSet : CsStatusSet
             // object pointers.
             void** ptr2 = stackalloc void*[1];
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_oldVisualStatus_Public_set_Void_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_oldVisualStatus_Public_set_Void_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
     }
@@ -189,7 +189,7 @@ public class CommonVisualStatusSet : CsStatusSet
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             void** arg = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_newVisualStatus_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_newVisualStatus_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<CommonVisualStatus>(intPtr) : null;
         }
@@ -199,7 +199,7 @@ public class CommonVisualStatusSet : CsStatusSet
             IntPtr ptr = default(IntPtr);
             void** ptr2 = stackalloc void*[1];
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_newVisualStatus_Public_set_Void_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_newVisualStatus_Public_set_Void_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
     }
@@ -211,7 +211,7 @@ public class CommonVisualStatusSet : CsStatusSet
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             void** arg = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultVisualStatus_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_defaultVisualStatus_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<CommonVisualStatus>(intPtr) : null;
         }
@@ -221,7 +221,7 @@ public class CommonVisualStatusSet : CsStatusSet
             IntPtr ptr = default(IntPtr);
             void** ptr2 = stackalloc void*[1];
             *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_defaultVisualStatus_Protected_set_Void_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_defaultVisualStatus_Protected_set_Void_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
     }
@@ -233,7 +233,7 @@ public class CommonVisualStatusSet : CsStatusSet
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             void** arg = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsForcedUpdate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsForcedUpdate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -250,7 +250,7 @@ public class CommonVisualStatusSet : CsStatusSet
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             void** arg = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Now_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Now_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<CommonVisualStatus>(intPtr) : null;
         }
@@ -267,7 +267,7 @@ public class CommonVisualStatusSet : CsStatusSet
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             void** arg = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Old_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Old_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<CommonVisualStatus>(intPtr) : null;
         }
@@ -325,7 +325,7 @@ public class CommonVisualStatusSet : CsStatusSet
         void** arg = null;
         // Runs the native constructor only after the wrapper is bound to the new pointer, because
         // the call needs that pointer as its target.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -338,7 +338,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         void** arg = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDefault_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDefault_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -352,7 +352,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IntPtr ptr = default(IntPtr);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)status);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyDefault_Public_Void_CommonVisualStatusSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyDefault_Public_Void_CommonVisualStatusSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -364,7 +364,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         void** arg = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -379,7 +379,7 @@ public class CommonVisualStatusSet : CsStatusSet
         void** arg = null;
         // Virtual lookup uses the object's actual native class, and the invoke target is the same
         // object.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Update_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Update_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -391,7 +391,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         void** arg = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForcedUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForcedUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -405,7 +405,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IntPtr ptr = default(IntPtr);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)mask);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAnchor_Public_Void_VectorMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAnchor_Public_Void_VectorMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -415,7 +415,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IntPtr ptr = default(IntPtr);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)mask);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPosition_Public_Void_VectorMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPosition_Public_Void_VectorMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -425,7 +425,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IntPtr ptr = default(IntPtr);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)mask);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetScale_Public_Void_VectorMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetScale_Public_Void_VectorMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -435,7 +435,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IntPtr ptr = default(IntPtr);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)mask);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRotate_Public_Void_VectorMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRotate_Public_Void_VectorMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -445,7 +445,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IntPtr ptr = default(IntPtr);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)mask);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShift_Public_Void_VectorMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShift_Public_Void_VectorMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -460,7 +460,7 @@ public class CommonVisualStatusSet : CsStatusSet
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
             void** arg = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsUpdate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsUpdate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -476,7 +476,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IntPtr ptr = default(IntPtr);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)source);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Copy_Public_Virtual_New_Void_CommonVisualStatusSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Copy_Public_Virtual_New_Void_CommonVisualStatusSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -490,7 +490,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IntPtr ptr = default(IntPtr);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)source);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CopyNewOnly_Public_Virtual_New_Void_CommonVisualStatusSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CopyNewOnly_Public_Virtual_New_Void_CommonVisualStatusSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -504,7 +504,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IntPtr ptr = default(IntPtr);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)saveBuffer);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnSaveData_Public_Virtual_Void_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnSaveData_Public_Virtual_Void_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -518,7 +518,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IntPtr ptr = default(IntPtr);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)saveBuffer);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnLoadData_Public_Virtual_Boolean_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnLoadData_Public_Virtual_Boolean_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // Unboxed only after any native exception has been rethrown.
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -537,7 +537,7 @@ public class CommonVisualStatusSet : CsStatusSet
         void** ptr2 = stackalloc void*[2];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)saveBuffer);
         ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)text);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnDebugData_Public_Virtual_Void_SaveBuffer_SaveDebugText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnDebugData_Public_Virtual_Void_SaveBuffer_SaveDebugText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -550,7 +550,7 @@ public class CommonVisualStatusSet : CsStatusSet
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
         void** arg = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetSavePackKeys_Public_Virtual_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetSavePackKeys_Public_Virtual_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr) : null;
     }

@@ -46,7 +46,7 @@ public class CsStatus : Il2CppSystem.Object
             // exception is rethrown as a managed one before the result is unboxed.
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CsStatus.NativeMethodInfoPtr_get_IsUpdate_Public_get_Boolean_0, intPtr, null, ref intPtr2);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CsStatus.NativeMethodInfoPtr_get_IsUpdate_Public_get_Boolean_0, intPtr, null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -64,7 +64,7 @@ public class CsStatus : Il2CppSystem.Object
     {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr2 = default(IntPtr);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CsStatus.NativeMethodInfoPtr_ResetUpdate_Public_Void_0, intPtr, null, ref intPtr2);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CsStatus.NativeMethodInfoPtr_ResetUpdate_Public_Void_0, intPtr, null, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -76,7 +76,7 @@ public class CsStatus : Il2CppSystem.Object
         IntPtr intPtr2 = default(IntPtr);
         // The override for this object's actual native class runs, so a subclass's default status
         // comes back. A zero result maps to null.
-        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsStatus.NativeMethodInfoPtr_GetDefaultStatus_Public_Virtual_New_CsStatus_0), intPtr, null, ref intPtr2);
+        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsStatus.NativeMethodInfoPtr_GetDefaultStatus_Public_Virtual_New_CsStatus_0), intPtr, null, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<CsStatus>(intPtr3);
     }
@@ -91,7 +91,7 @@ public class CsStatus : Il2CppSystem.Object
         // null handling to the native Copy.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(sourceStatus);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsStatus.NativeMethodInfoPtr_Copy_Public_Virtual_New_Void_CsStatus_0), intPtr, (void**)ptr, ref intPtr2);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsStatus.NativeMethodInfoPtr_Copy_Public_Virtual_New_Void_CsStatus_0), intPtr, (void**)ptr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -101,7 +101,7 @@ public class CsStatus : Il2CppSystem.Object
     {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr2 = default(IntPtr);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CsStatus.NativeMethodInfoPtr_SetUpdate_Public_Void_0, intPtr, null, ref intPtr2);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CsStatus.NativeMethodInfoPtr_SetUpdate_Public_Void_0, intPtr, null, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -120,7 +120,7 @@ public class CsStatus : Il2CppSystem.Object
     public unsafe CsStatus() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CsStatus>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CsStatus.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CsStatus.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

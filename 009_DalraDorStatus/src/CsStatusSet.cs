@@ -93,7 +93,7 @@ public class CsStatusSet : Il2CppSystem.Object
         IntPtr intPtr2 = default(IntPtr);
         // The override for the object's actual native class runs. A zero result returns null, so
         // callers must handle a missing key list.
-        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsStatusSet.NativeMethodInfoPtr_GetSavePackKeys_Public_Virtual_New_List_1_String_0), intPtr, null, ref intPtr2);
+        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsStatusSet.NativeMethodInfoPtr_GetSavePackKeys_Public_Virtual_New_List_1_String_0), intPtr, null, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr3);
     }
@@ -108,7 +108,7 @@ public class CsStatusSet : Il2CppSystem.Object
         // left to the native method.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsStatusSet.NativeMethodInfoPtr_OnSaveData_Public_Virtual_New_Void_SaveBuffer_0), intPtr, (void**)ptr, ref intPtr2);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsStatusSet.NativeMethodInfoPtr_OnSaveData_Public_Virtual_New_Void_SaveBuffer_0), intPtr, (void**)ptr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -120,7 +120,7 @@ public class CsStatusSet : Il2CppSystem.Object
         IntPtr intPtr2 = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsStatusSet.NativeMethodInfoPtr_OnLoadData_Public_Virtual_New_Boolean_SaveBuffer_0), intPtr, (void**)ptr, ref intPtr2);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsStatusSet.NativeMethodInfoPtr_OnLoadData_Public_Virtual_New_Boolean_SaveBuffer_0), intPtr, (void**)ptr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         // The runtime boxes the native bool, and it is unboxed here. The exception check runs
         // first, so a failed load throws instead of reading a result.
@@ -138,7 +138,7 @@ public class CsStatusSet : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(text);
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsStatusSet.NativeMethodInfoPtr_OnDebugData_Public_Virtual_New_Void_SaveBuffer_SaveDebugText_0), intPtr, (void**)ptr, ref intPtr2);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsStatusSet.NativeMethodInfoPtr_OnDebugData_Public_Virtual_New_Void_SaveBuffer_SaveDebugText_0), intPtr, (void**)ptr, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
     }
 
@@ -150,7 +150,7 @@ public class CsStatusSet : Il2CppSystem.Object
         IntPtr intPtr2 = default(IntPtr);
         // The native method is final, so it is invoked directly, without the virtual lookup the
         // other members use.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CsStatusSet.NativeMethodInfoPtr_OnAfterLoad_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CsStatusSet.NativeMethodInfoPtr_OnAfterLoad_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
     }
@@ -164,7 +164,7 @@ public class CsStatusSet : Il2CppSystem.Object
     public unsafe CsStatusSet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CsStatusSet>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CsStatusSet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CsStatusSet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 }

@@ -80,7 +80,7 @@ namespace DalraDor.Status
                 // Throws early if this wrapper has no native object.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatus.NativeMethodInfoPtr_get_isUpdateRectangleList_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatus.NativeMethodInfoPtr_get_isUpdateRectangleList_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 // A native exception comes back through intPtr and is rethrown here as a managed
                 // exception.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -95,7 +95,7 @@ namespace DalraDor.Status
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatus.NativeMethodInfoPtr_get_RectangleList_Public_get_List_1_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatus.NativeMethodInfoPtr_get_RectangleList_Public_get_List_1_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 Il2CppSystem.Collections.Generic.List<UnityEngine.RectInt> result;
                 if (intPtr2 == IntPtr.Zero)
@@ -116,7 +116,7 @@ namespace DalraDor.Status
                 // list's object pointer, or zero for null.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatus.NativeMethodInfoPtr_set_RectangleList_Public_set_Void_List_1_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatus.NativeMethodInfoPtr_set_RectangleList_Public_set_Void_List_1_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -127,7 +127,7 @@ namespace DalraDor.Status
             IntPtr intPtr = default(IntPtr);
             // The method is looked up on the object's runtime class, so a native subclass override
             // runs, as C# virtual dispatch would.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GraphicVisualStatus.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GraphicVisualStatus.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -139,7 +139,7 @@ namespace DalraDor.Status
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(sourceStatus);
             // sourceStatus may be null and is passed as a zero pointer. How the native Copy
             // handles that is up to the game.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GraphicVisualStatus.NativeMethodInfoPtr_Copy_Public_Virtual_Void_CsStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GraphicVisualStatus.NativeMethodInfoPtr_Copy_Public_Virtual_Void_CsStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -150,7 +150,7 @@ namespace DalraDor.Status
         public unsafe GraphicVisualStatus() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GraphicVisualStatus>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatus.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatus.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

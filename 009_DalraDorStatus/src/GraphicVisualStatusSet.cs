@@ -46,7 +46,7 @@ namespace DalraDor.Status
         IntPtr exception = IntPtr.Zero;
         // The runtime returns value-type results boxed. Unboxing yields a pointer to the raw bool
         // inside the box, which is read before anything else can run.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_IsLoaded_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_IsLoaded_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         // This must come before unboxing: when the native getter throws, the result pointer is not
         // a valid box, and the native exception is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -60,7 +60,7 @@ namespace DalraDor.Status
       get
       {
         IntPtr exception = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(obj);
       }
@@ -71,7 +71,7 @@ namespace DalraDor.Status
         // stack only for the duration of the invoke.
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
         *intPtrPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-        IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_set_FileName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_set_FileName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
     }
@@ -81,7 +81,7 @@ namespace DalraDor.Status
       get
       {
         IntPtr exception = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr num = IL2CPP.il2cpp_object_unbox(obj);
         return *(bool*) (void*) num;
@@ -97,7 +97,7 @@ namespace DalraDor.Status
       get
       {
         IntPtr exception = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_Color_Public_get_Color32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_Color_Public_get_Color32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr num = IL2CPP.il2cpp_object_unbox(obj);
         return *(Color32*) (void*) num;
@@ -112,7 +112,7 @@ namespace DalraDor.Status
       get
       {
         IntPtr exception = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_BoxSize_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_BoxSize_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr num = IL2CPP.il2cpp_object_unbox(obj);
         return *(Vector2*) (void*) num;
@@ -124,7 +124,7 @@ namespace DalraDor.Status
       get
       {
         IntPtr exception = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_Attribute_Public_get_ImageFlipAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_Attribute_Public_get_ImageFlipAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr num = obj;
         // A zero pointer maps to null. Otherwise the pool returns a proxy for the native object,
@@ -136,7 +136,7 @@ namespace DalraDor.Status
         IntPtr exception = IntPtr.Zero;
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
         *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
-        IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_set_Attribute_Public_set_Void_ImageFlipAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_set_Attribute_Public_set_Void_ImageFlipAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
     }
@@ -146,7 +146,7 @@ namespace DalraDor.Status
       get
       {
         IntPtr exception = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_IsManualUpdate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_IsManualUpdate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr num = IL2CPP.il2cpp_object_unbox(obj);
         return *(bool*) (void*) num;
@@ -162,7 +162,7 @@ namespace DalraDor.Status
       get
       {
         IntPtr exception = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_newGraphicStatus_Public_get_GraphicVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_newGraphicStatus_Public_get_GraphicVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr num = obj;
         return num == IntPtr.Zero ? (GraphicVisualStatus) null : Il2CppObjectPool.Get<GraphicVisualStatus>(num);
@@ -177,7 +177,7 @@ namespace DalraDor.Status
       get
       {
         IntPtr exception = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_oldGraphicStatus_Public_get_GraphicVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr_get_oldGraphicStatus_Public_get_GraphicVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr num = obj;
         return num == IntPtr.Zero ? (GraphicVisualStatus) null : Il2CppObjectPool.Get<GraphicVisualStatus>(num);
@@ -193,7 +193,7 @@ namespace DalraDor.Status
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GraphicVisualStatusSet>.NativeClassPtr))
     {
       IntPtr exception = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(GraphicVisualStatusSet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -49,7 +49,7 @@ namespace DalraDor.Status
             // The virtual lookup picks the most derived native override, so a subclass instance
             // runs its own Initialize. The method takes no arguments, so the argument pointer is
             // null.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -64,7 +64,7 @@ namespace DalraDor.Status
             IntPtr* intPtr = stackalloc IntPtr[1];
             IntPtr* ptr = intPtr;
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(sourceStatus);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Copy_Public_Virtual_Void_CsStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Copy_Public_Virtual_Void_CsStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -73,7 +73,7 @@ namespace DalraDor.Status
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             void* ptr = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDefaultStatus_Public_Virtual_CsStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDefaultStatus_Public_Virtual_CsStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr = num;
             CsStatus csStatus;
@@ -100,7 +100,7 @@ namespace DalraDor.Status
             void* ptr = null;
             // Constructors are not virtual, so the method is invoked directly with no virtual
             // lookup.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

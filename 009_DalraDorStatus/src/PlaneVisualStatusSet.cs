@@ -38,7 +38,7 @@ namespace DalraDor.Status
                 IntPtr exception = default(IntPtr);
                 void* ptr = null;
                 // The getter is invoked as resolved, with no virtual lookup.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_newPlaneStatus_Public_get_PlaneVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_newPlaneStatus_Public_get_PlaneVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr = num;
                 PlaneVisualStatus planeVisualStatus;
@@ -62,7 +62,7 @@ namespace DalraDor.Status
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
                 void* ptr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_oldPlaneStatus_Public_get_PlaneVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_oldPlaneStatus_Public_get_PlaneVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr = num;
                 PlaneVisualStatus planeVisualStatus;
@@ -88,7 +88,7 @@ namespace DalraDor.Status
         {
             IntPtr exception = default(IntPtr);
             void* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -29,7 +29,7 @@ namespace DalraDor.Status
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exception = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_TargetGraphicType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_TargetGraphicType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(TargetGraphicType*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -41,7 +41,7 @@ namespace DalraDor.Status
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exception = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Index_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -53,7 +53,7 @@ namespace DalraDor.Status
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exception = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TypeName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TypeName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -65,7 +65,7 @@ namespace DalraDor.Status
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exception = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }

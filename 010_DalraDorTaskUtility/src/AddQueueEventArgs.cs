@@ -26,7 +26,7 @@ public class AddQueueEventArgs : Il2CppSystem.EventArgs
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_QueueObjects_Public_get_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_QueueObjects_Public_get_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Turns a native exception captured during the call into a managed one; without it a
             // failure would pass unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -41,7 +41,7 @@ public class AddQueueEventArgs : Il2CppSystem.EventArgs
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[(int)1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_QueueObjects_Private_set_Void_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_QueueObjects_Private_set_Void_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -71,7 +71,7 @@ public class AddQueueEventArgs : Il2CppSystem.EventArgs
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[(int)1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(queueObject);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -84,7 +84,7 @@ public class AddQueueEventArgs : Il2CppSystem.EventArgs
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[(int)1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(queueObjects);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ICollection_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ICollection_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -23,7 +23,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 			nint* intPtr = null;
 			// The call takes no arguments, so the argument array is null. The int comes back
 			// boxed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			// A native exception is rethrown here as a managed one, before the boxed result is
 			// read.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -41,7 +41,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 		// handler pass as a zero pointer.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_AddQueueEvent_Public_add_Void_AddQueueEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_AddQueueEvent_Public_add_Void_AddQueueEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -53,7 +53,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_AddQueueEvent_Public_rem_Void_AddQueueEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_AddQueueEvent_Public_rem_Void_AddQueueEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -64,7 +64,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(bridge);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -79,7 +79,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(bridges);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_ICollection_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_ICollection_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -90,7 +90,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(callFunction);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Call_Public_Void_Action_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Call_Public_Void_Action_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -101,7 +101,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(callFunction);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Call_Public_Void_Func_2_Object_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Call_Public_Void_Func_2_Object_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -115,7 +115,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 	{
 		nint num = default(nint);
 		nint* intPtr = null;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dequeue_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dequeue_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr intPtr2 = num2;
 		// A zero result pointer maps to null instead of a wrapper around nothing.
@@ -132,7 +132,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 	{
 		nint num = default(nint);
 		nint* intPtr = null;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Peek_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Peek_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr intPtr2 = num2;
 		// Uses the same null mapping as Dequeue.
@@ -149,7 +149,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 	{
 		nint num = default(nint);
 		nint* intPtr = null;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -164,7 +164,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 	{
 		nint num = default(nint);
 		nint* intPtr = null;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -272,7 +272,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 			nint* ptr = stackalloc nint[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
 			*(nint*)((nuint)ptr + (nuint)1u * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(e);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_AddQueueEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_AddQueueEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -287,7 +287,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 			*(nint*)((nuint)ptr + (nuint)1u * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(e);
 			*(nint*)((nuint)ptr + (nuint)2u * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(callback);
 			*(nint*)((nuint)ptr + (nuint)3u * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(@object);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_AddQueueEventArgs_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_AddQueueEventArgs_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			IntPtr intPtr = num2;
 			if (!(num2 == 0))
@@ -304,7 +304,7 @@ public class BridgeBuffer : Il2CppSystem.Object
 			nint num = default(nint);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 

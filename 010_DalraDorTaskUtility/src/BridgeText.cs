@@ -26,7 +26,7 @@ public class BridgeText : Il2CppSystem.Object
         *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
         // The native object is allocated first by the chained constructor, then its native
         // constructor runs with the converted string as the single argument.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -17,7 +17,7 @@ public class IBridgeCall : Il2CppObjectBase
 		IntPtr nativeMethodInfoPtr_Call_Public_Abstract_Virtual_New_Boolean_ = NativeMethodInfoPtr_Call_Public_Abstract_Virtual_New_Boolean_0;
 		nint num = default(nint);
 		nint* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), nativeMethodInfoPtr_Call_Public_Abstract_Virtual_New_Boolean_), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), nativeMethodInfoPtr_Call_Public_Abstract_Virtual_New_Boolean_), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The bool comes back boxed and is unboxed only after the exception check.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

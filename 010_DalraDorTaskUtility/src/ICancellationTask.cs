@@ -31,7 +31,7 @@ public class ICancellationTask : Il2CppObjectBase
             void** ptr = default(void**);
             // Resolves the override on the runtime object, since the method is abstract on the
             // interface type; no arguments are passed, so the argument array stays null.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BridgeBuffer_Public_Abstract_Virtual_New_get_BridgeBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BridgeBuffer_Public_Abstract_Virtual_New_get_BridgeBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             // A native exception is rethrown here, before the result pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;

@@ -27,7 +27,7 @@ public class BridgeFile : BridgeFileBase
         {
             IntPtr arg1 = default;
             IntPtr* ptr1 = stackalloc IntPtr[1] { global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path) };
-            IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BridgeFile.NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, ref arg1);
+            IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BridgeFile.NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out arg1);
             // Engine exceptions come back through arg1 rather than being thrown, so this call
             // turns a non-zero value into a managed exception.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg1);

@@ -112,7 +112,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default;
 			IntPtr* ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_get_States_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Public_get_States_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			// This throws the native exception as a managed one when the call failed. It must run
 			// before unboxing, because a failed call leaves no boxed result to read.
 			Il2CppException.RaiseExceptionIfNecessary(value);
@@ -132,7 +132,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			// The native string returned by the getter is converted into a managed string before
 			// it is handed back.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FilePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FilePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -148,7 +148,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 			// This goes through the native protected setter, so any logic in that setter runs,
 			// unlike the direct backing-field write further down.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FilePath_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_FilePath_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 		}
 	}
@@ -163,7 +163,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 			// FileKey is resolved through the object's own virtual method table before invoking,
 			// so a native subclass override runs. Invoking the base method pointer directly would
 			// always run the base body.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_FileKey_Public_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_FileKey_Public_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -176,7 +176,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default;
 			IntPtr* ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeedExpand_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeedExpand_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -189,7 +189,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default;
 			IntPtr* ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeedMainThreadProcess_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeedMainThreadProcess_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -202,7 +202,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default;
 			IntPtr* ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCompleted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCompleted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -215,7 +215,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default;
 			IntPtr* ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsWaitMainThreadProcess_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsWaitMainThreadProcess_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -228,7 +228,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default;
 			IntPtr* ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsError_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsError_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -241,7 +241,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default;
 			IntPtr* ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReferenceCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReferenceCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// The count is the native int, unboxed from the boxed return value.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -259,7 +259,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 		// The path is passed as the single native argument. A null path is accepted here.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -270,7 +270,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 		IntPtr* ptr = null;
 		// Dispose uses the same virtual lookup, so a native subclass's own Dispose runs instead of
 		// the base one.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -279,7 +279,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default;
 		// These state methods take no arguments, so a null argument array is passed directly.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLoading_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLoading_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -287,7 +287,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetExpanding_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetExpanding_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -295,7 +295,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetComplete_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetComplete_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -303,7 +303,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetError_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetError_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -318,7 +318,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 		IntPtr* ptr = null;
 		// Load, Expand and MainThreadProcess are dispatched virtually, so each file type's own
 		// native step runs.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -328,7 +328,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default;
 		IntPtr* ptr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Expand_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Expand_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}
@@ -338,7 +338,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default;
 		IntPtr* ptr = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MainThreadProcess_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MainThreadProcess_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}

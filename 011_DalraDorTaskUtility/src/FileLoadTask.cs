@@ -211,7 +211,7 @@ namespace DalraDor.TaskUtility
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** param = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -227,7 +227,7 @@ namespace DalraDor.TaskUtility
 			// and lives only for this call.
 			IntPtr* param = stackalloc IntPtr[1];
 			*param = IL2CPP.Il2CppObjectBaseToPtr(file);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_Add_Public_Void_BridgeFileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_Add_Public_Void_BridgeFileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -241,7 +241,7 @@ namespace DalraDor.TaskUtility
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param = stackalloc IntPtr[1];
 			*param = IL2CPP.Il2CppObjectBaseToPtr(group);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_Add_Public_Void_BridgeFileGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_Add_Public_Void_BridgeFileGroup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -253,7 +253,7 @@ namespace DalraDor.TaskUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** param = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_CancelTask_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_CancelTask_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -262,7 +262,7 @@ namespace DalraDor.TaskUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** param = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_CheckTask_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_CheckTask_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -277,7 +277,7 @@ namespace DalraDor.TaskUtility
 			IntPtr* param = stackalloc IntPtr[2];
 			param[0] = IL2CPP.Il2CppObjectBaseToPtr(sender);
 			param[1] = IL2CPP.Il2CppObjectBaseToPtr(e);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_AddQueueEvent_Private_Void_Object_AddQueueEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_AddQueueEvent_Private_Void_Object_AddQueueEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -292,7 +292,7 @@ namespace DalraDor.TaskUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** param = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_StartLoadingTaskAsync_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_StartLoadingTaskAsync_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -305,7 +305,7 @@ namespace DalraDor.TaskUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** param = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_LoadingTaskMain_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_LoadingTaskMain_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -315,7 +315,7 @@ namespace DalraDor.TaskUtility
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param = stackalloc IntPtr[1];
 			*param = IL2CPP.Il2CppObjectBaseToPtr(file);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_LoadFile_Private_Void_BridgeFileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_LoadFile_Private_Void_BridgeFileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -330,7 +330,7 @@ namespace DalraDor.TaskUtility
 			void** param = null;
 			// The pointer name records that the native method is private, although this wrapper
 			// exposes it publicly.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_StartExpandingTaskAsync_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_StartExpandingTaskAsync_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -339,7 +339,7 @@ namespace DalraDor.TaskUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** param = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_ExpandingTaskMain_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_ExpandingTaskMain_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -349,7 +349,7 @@ namespace DalraDor.TaskUtility
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param = stackalloc IntPtr[1];
 			*param = IL2CPP.Il2CppObjectBaseToPtr(file);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_ExpandFile_Private_Void_BridgeFileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr_ExpandFile_Private_Void_BridgeFileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -361,7 +361,7 @@ namespace DalraDor.TaskUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** param = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr__StartLoadingTaskAsync_b__15_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr__StartLoadingTaskAsync_b__15_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -373,7 +373,7 @@ namespace DalraDor.TaskUtility
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** param = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr__StartExpandingTaskAsync_b__18_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask.NativeMethodInfoPtr__StartExpandingTaskAsync_b__18_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -538,7 +538,7 @@ namespace DalraDor.TaskUtility
 			{
 				IntPtr intPtr = default(IntPtr);
 				void** param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask._StartLoadingTaskAsync_d__15.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask._StartLoadingTaskAsync_d__15.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -551,7 +551,7 @@ namespace DalraDor.TaskUtility
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask._StartLoadingTaskAsync_d__15.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask._StartLoadingTaskAsync_d__15.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -561,7 +561,7 @@ namespace DalraDor.TaskUtility
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* param = stackalloc IntPtr[1];
 				*param = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask._StartLoadingTaskAsync_d__15.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask._StartLoadingTaskAsync_d__15.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -664,7 +664,7 @@ namespace DalraDor.TaskUtility
 			{
 				IntPtr intPtr = default(IntPtr);
 				void** param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask._StartExpandingTaskAsync_d__18.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask._StartExpandingTaskAsync_d__18.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -673,7 +673,7 @@ namespace DalraDor.TaskUtility
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask._StartExpandingTaskAsync_d__18.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask._StartExpandingTaskAsync_d__18.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -683,7 +683,7 @@ namespace DalraDor.TaskUtility
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* param = stackalloc IntPtr[1];
 				*param = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask._StartExpandingTaskAsync_d__18.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(FileLoadTask._StartExpandingTaskAsync_d__18.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

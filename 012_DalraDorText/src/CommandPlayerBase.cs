@@ -22,7 +22,7 @@ namespace DalraDor.Text
         public unsafe CommandPlayerBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommandPlayerBase>.NativeClassPtr))
         {
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(CommandPlayerBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(CommandPlayerBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

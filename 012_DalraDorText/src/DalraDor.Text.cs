@@ -60,7 +60,7 @@ public class SeparateRubi : SeparateBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mode_Public_get_ModeType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mode_Public_get_ModeType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns a boxed enum; unboxing yields a pointer to the raw value,
 			// which is reinterpreted as ModeType and so relies on both enums sharing the same
@@ -75,7 +75,7 @@ public class SeparateRubi : SeparateBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RubiText_Public_get_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RubiText_Public_get_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			// A null native result maps to null instead of a wrapper, so callers must handle a
@@ -93,7 +93,7 @@ public class SeparateRubi : SeparateBase
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(value)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RubiText_Protected_set_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RubiText_Protected_set_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -107,7 +107,7 @@ public class SeparateRubi : SeparateBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SeparateRubi>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -117,7 +117,7 @@ public class SeparateRubi : SeparateBase
 		IntPtr exc = default(IntPtr);
 		// Resolves the override through the object's own vtable before invoking, so a native
 		// subclass's implementation runs instead of always the one declared on this class.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		// Il2CppObjectPool returns a wrapper for the existing native object; a null pointer yields
@@ -135,7 +135,7 @@ public class SeparateRubi : SeparateBase
 		{
 			IL2CPP.ManagedStringToIl2Cpp(str)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxes the native boolean result; an exception raised natively surfaces on the line
 		// before, so this read only happens after a successful call.
@@ -150,7 +150,7 @@ public class SeparateRubi : SeparateBase
 		{
 			IL2CPP.ManagedStringToIl2Cpp(str)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -166,7 +166,7 @@ public class SeparateRubi : SeparateBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(text)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RubiAdd_Public_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RubiAdd_Public_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -174,7 +174,7 @@ public class SeparateRubi : SeparateBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTextLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTextLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Length is computed natively; the managed side only unboxes the Int32 result.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -184,7 +184,7 @@ public class SeparateRubi : SeparateBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToText_Public_Virtual_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToText_Public_Virtual_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TextEnumerator>(intPtr2);
@@ -194,7 +194,7 @@ public class SeparateRubi : SeparateBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Converts the native string to a managed copy; a null native result converts to null.
 		return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -292,7 +292,7 @@ public class SeparateSpace : SeparateBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SeparateSpace>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -301,7 +301,7 @@ public class SeparateSpace : SeparateBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Virtual dispatch through the native vtable, as in SeparateRubi.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SeparateBase>(intPtr2);
@@ -315,7 +315,7 @@ public class SeparateSpace : SeparateBase
 		{
 			IL2CPP.ManagedStringToIl2Cpp(str)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -328,7 +328,7 @@ public class SeparateSpace : SeparateBase
 		{
 			IL2CPP.ManagedStringToIl2Cpp(str)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}

@@ -28,7 +28,7 @@ namespace DalraDor.Text
 		public unsafe SeparateCommand() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SeparateCommand>.NativeClassPtr))
 		{
 			IntPtr exc = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Any exception thrown inside the native runtime is rethrown here as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -41,7 +41,7 @@ namespace DalraDor.Text
 			// The method is resolved against the object's runtime class, so a native subclass
 			// override of CallCommand runs rather than this class's own body.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CallCommand_Public_Virtual_New_Boolean_0);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool; unboxing yields a pointer to its value, read
 			// directly here.
@@ -71,7 +71,7 @@ namespace DalraDor.Text
 		public unsafe SeparateParam() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SeparateParam>.NativeClassPtr))
 		{
 			IntPtr exc = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -97,7 +97,7 @@ namespace DalraDor.Text
 		public unsafe TextConverterCS2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextConverterCS2>.NativeClassPtr))
 		{
 			IntPtr exc = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -111,7 +111,7 @@ namespace DalraDor.Text
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(separater);
 			// Virtual lookup means a native override of Convert in a subclass is the one invoked.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Convert_Public_Virtual_List_1_SeparateBase_SeparateBase_0);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A null native list maps to a managed null instead of a wrapper around a zero
 			// pointer.

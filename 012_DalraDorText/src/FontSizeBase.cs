@@ -27,7 +27,7 @@ public class FontSizeBase : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FontSizeBase>.NativeClassPtr))
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -43,7 +43,7 @@ public class FontSizeBase : Il2CppSystem.Object
         // Resolves the override on the object's runtime class, so a subclass's measurement runs
         // even when called through this base wrapper.
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSize_Public_Virtual_New_Size_String_0);
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The Size comes back boxed and is copied out only after any native exception has been
         // raised.

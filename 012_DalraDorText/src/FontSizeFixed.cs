@@ -27,7 +27,7 @@ public class FontSizeFixed : FontSizeBase
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FontSizeFixed>.NativeClassPtr))
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -45,7 +45,7 @@ public class FontSizeFixed : FontSizeBase
         args[0] = IL2CPP.ManagedStringToIl2Cpp(str);
         // Virtual lookup on the runtime class, so a further native override of GetSize still wins.
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSize_Public_Virtual_Size_String_0);
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(Size*)IL2CPP.il2cpp_object_unbox(result);
     }

@@ -30,7 +30,7 @@ public class LayoutAttribute : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LayoutAttribute>.NativeClassPtr))
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -44,7 +44,7 @@ public class LayoutAttribute : Il2CppSystem.Object
         nint exception = default;
         nint* args = stackalloc nint[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(original);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LayoutAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LayoutAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -66,7 +66,7 @@ public class LayoutAttribute : Il2CppSystem.Object
     {
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_LayoutAttribute_0, self, null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_LayoutAttribute_0, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero pointer from native code maps to null; otherwise the result is returned as a
         // managed wrapper.

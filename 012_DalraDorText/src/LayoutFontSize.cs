@@ -142,7 +142,7 @@ public class LayoutFontSize : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LayoutFontSize>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -153,7 +153,7 @@ public class LayoutFontSize : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // The virtual slot is looked up on the actual native object, so a native subclass override
         // is the one that runs, not necessarily this class's method.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetFontSize_Public_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetFontSize_Public_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // il2cpp_runtime_invoke returns value types boxed, so the float is read from the unboxed
         // payload.
@@ -164,7 +164,7 @@ public class LayoutFontSize : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetRubiFontSize_Public_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetRubiFontSize_Public_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -179,7 +179,7 @@ public class LayoutFontSize : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetFontSize_Public_Virtual_New_Single_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetFontSize_Public_Virtual_New_Single_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -194,7 +194,7 @@ public class LayoutFontSize : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(table);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetFontSize_Public_Virtual_New_Void_IReadOnlyDictionary_2_String_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetFontSize_Public_Virtual_New_Void_IReadOnlyDictionary_2_String_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -202,7 +202,7 @@ public class LayoutFontSize : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native result string is converted into a new managed string.
         return IL2CPP.Il2CppStringToManaged(intPtr);

@@ -117,7 +117,7 @@ public class LayoutFontSizeDalraDor : LayoutFontSize
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LayoutFontSizeDalraDor>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -131,7 +131,7 @@ public class LayoutFontSizeDalraDor : LayoutFontSize
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetFontSize_Public_Virtual_Single_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetFontSize_Public_Virtual_Single_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }

@@ -92,7 +92,7 @@ public class LayoutTextChar : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// The getter takes no arguments, so a null argument array is passed.
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			// A native exception comes back through exc and is rethrown here as a managed
 			// exception. The return value must not be used before this check.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -106,7 +106,7 @@ public class LayoutTextChar : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -122,7 +122,7 @@ public class LayoutTextChar : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRubi_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRubi_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed, so the value is read out of the box.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -139,7 +139,7 @@ public class LayoutTextChar : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FontWidth_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FontWidth_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -152,7 +152,7 @@ public class LayoutTextChar : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FontHeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FontHeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -168,7 +168,7 @@ public class LayoutTextChar : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StepPositionX_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StepPositionX_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -181,7 +181,7 @@ public class LayoutTextChar : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StepPositionY_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StepPositionY_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -198,7 +198,7 @@ public class LayoutTextChar : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanLineFeed_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanLineFeed_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -215,7 +215,7 @@ public class LayoutTextChar : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinkTextLine_Internal_get_LayoutTextLine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinkTextLine_Internal_get_LayoutTextLine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr3 = intPtr2;
 			// A null native pointer maps to null. Otherwise the pool supplies the wrapper for that
@@ -228,7 +228,7 @@ public class LayoutTextChar : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LinkTextLine_Internal_set_Void_LayoutTextLine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LinkTextLine_Internal_set_Void_LayoutTextLine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -239,7 +239,7 @@ public class LayoutTextChar : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -250,7 +250,7 @@ public class LayoutTextChar : Il2CppSystem.Object
 		IntPtr* intPtr = null;
 		// The virtual slot is resolved against the object's actual native class, so an override in
 		// a native subclass runs instead of the base Dispose.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -264,7 +264,7 @@ public class LayoutTextChar : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(textLine);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLinkText_Public_Void_LayoutTextLine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLinkText_Public_Void_LayoutTextLine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -143,7 +143,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			// Any native exception comes back through the out parameter rather than being thrown,
 			// so the next line must check it before the return value is trusted.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_TextType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value2);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_TextType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
 			// Turns a native exception into a managed throw. Without it a failed call would go on
 			// to unbox a zero result.
 			Il2CppException.RaiseExceptionIfNecessary(value2);
@@ -163,7 +163,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value2 = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRubi_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value2);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRubi_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -178,7 +178,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			// The call returns a raw object pointer; a zero pointer means the native property
 			// holds null.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Attribute_Public_get_LayoutAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value2);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Attribute_Public_get_LayoutAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 			object result;
 			if (intPtr2 == IntPtr.Zero)
@@ -202,7 +202,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 			// parameter.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr value3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Attribute_Protected_set_Void_LayoutAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value2);
+			IntPtr value3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Attribute_Protected_set_Void_LayoutAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 		}
 	}
@@ -219,7 +219,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			// The list that comes back is the native list itself, so adding to it or removing from
 			// it changes the line.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineText_Public_get_List_1_LayoutTextChar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value2);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineText_Public_get_List_1_LayoutTextChar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 			object result;
 			if (intPtr2 == IntPtr.Zero)
@@ -240,7 +240,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 			IntPtr value2 = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr value3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LineText_Protected_set_Void_List_1_LayoutTextChar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value2);
+			IntPtr value3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LineText_Protected_set_Void_List_1_LayoutTextChar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 		}
 	}
@@ -255,7 +255,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value2 = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value2);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -271,7 +271,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value2 = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_First_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value2);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_First_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 			// Copies the native string into a new managed string, so later native changes do not
 			// show in it.
@@ -289,7 +289,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value2 = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsVertical_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value2);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsVertical_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -306,7 +306,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value2 = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentPosition_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value2);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentPosition_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -322,7 +322,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value2 = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimeShiftPosition_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value2);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TimeShiftPosition_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -338,7 +338,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value2 = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NowMaxFontSize_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value2);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NowMaxFontSize_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -354,7 +354,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value2 = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinkIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value2);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LinkIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -522,7 +522,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 		IntPtr* intPtr = null;
 		// The method is looked up through the object's virtual table, so an override in a native
 		// subclass runs instead of this class's own Clear.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -536,7 +536,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 		IntPtr value = default(IntPtr);
 		IntPtr* intPtr = null;
 		// Dispatched virtually, like Clear, so a native override of Dispose is the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -553,7 +553,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 		// a zero pointer.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(attribute);
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LayoutAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LayoutAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -566,7 +566,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 		IntPtr value = default(IntPtr);
 		IntPtr* intPtr = null;
 		// No arguments, so a null argument array is passed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRubiLines_Public_List_1_LayoutTextLine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRubiLines_Public_List_1_LayoutTextLine_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		object result;
 		if (intPtr2 == IntPtr.Zero)
@@ -593,7 +593,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 		// One slot for the character argument.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(textChar);
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCharEndPosition_Private_Single_LayoutTextChar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCharEndPosition_Private_Single_LayoutTextChar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value2);
 	}
@@ -607,7 +607,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 		IntPtr value = default(IntPtr);
 		IntPtr* intPtr = null;
 		// Resolved virtually so that a native override of ToString supplies the text.
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		return IL2CPP.Il2CppStringToManaged(value2);
 	}

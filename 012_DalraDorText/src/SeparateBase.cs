@@ -223,7 +223,7 @@ public class SeparateBase : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// A non-virtual call straight to the resolved getter. Any native exception comes back
 			// through intPtr instead of unwinding into managed code.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_SeparateType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_SeparateType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Turns a native exception into a managed one. Without this step a failed call would
 			// go on to unbox a null result.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -239,7 +239,7 @@ public class SeparateBase : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr ptr = obj;
 			TextEnumerator result;
@@ -264,7 +264,7 @@ public class SeparateBase : Il2CppSystem.Object
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The write goes through the native setter, unlike _Text_k__BackingField, which writes
 			// the field directly.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Protected_set_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Protected_set_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -275,7 +275,7 @@ public class SeparateBase : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextLength_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextLength_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -287,7 +287,7 @@ public class SeparateBase : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -299,7 +299,7 @@ public class SeparateBase : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOK_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOK_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -311,7 +311,7 @@ public class SeparateBase : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StartIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -323,7 +323,7 @@ public class SeparateBase : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EndIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -335,7 +335,7 @@ public class SeparateBase : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Virtual members look up the override for this object's runtime class first. A native
 		// subclass's CreateNewObject runs rather than the base one.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_New_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_New_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr ptr = obj;
 		SeparateBase result;
@@ -356,7 +356,7 @@ public class SeparateBase : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -367,7 +367,7 @@ public class SeparateBase : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(text);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_New_Boolean_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_New_Boolean_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -378,7 +378,7 @@ public class SeparateBase : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(text);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -388,7 +388,7 @@ public class SeparateBase : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetFirstText_Protected_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetFirstText_Protected_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -398,7 +398,7 @@ public class SeparateBase : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -412,7 +412,7 @@ public class SeparateBase : Il2CppSystem.Object
 		IntPtr* intPtr2 = stackalloc IntPtr[2];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parent);
 		intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(srcText);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetText_Public_Virtual_New_Boolean_TextSeparator_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetText_Public_Virtual_New_Boolean_TextSeparator_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -421,7 +421,7 @@ public class SeparateBase : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeforeProcess_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeforeProcess_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -429,7 +429,7 @@ public class SeparateBase : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AfterProcess_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AfterProcess_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -441,7 +441,7 @@ public class SeparateBase : Il2CppSystem.Object
 		*args = IL2CPP.Il2CppObjectBaseToPtr(text);
 		// IsEmpty and the character checks below are called directly, not virtually, so a native
 		// override of them would not be reached through these wrappers.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEmpty_Protected_Boolean_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEmpty_Protected_Boolean_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -452,7 +452,7 @@ public class SeparateBase : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSpace_Protected_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSpace_Protected_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -463,7 +463,7 @@ public class SeparateBase : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLetter_Protected_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLetter_Protected_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -474,7 +474,7 @@ public class SeparateBase : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDigit_Protected_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDigit_Protected_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -485,7 +485,7 @@ public class SeparateBase : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLetterOrDigit_Protected_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLetterOrDigit_Protected_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -494,7 +494,7 @@ public class SeparateBase : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayInit_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayInit_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -506,7 +506,7 @@ public class SeparateBase : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTextLength_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTextLength_Public_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -518,7 +518,7 @@ public class SeparateBase : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToText_Public_Virtual_New_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToText_Public_Virtual_New_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr ptr = obj;
 		TextEnumerator result;
@@ -541,7 +541,7 @@ public class SeparateBase : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(ptr);
 	}
@@ -556,7 +556,7 @@ public class SeparateBase : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WarningCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WarningCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -568,7 +568,7 @@ public class SeparateBase : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -583,7 +583,7 @@ public class SeparateBase : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SeparateBase>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -56,7 +56,7 @@ public class SeparateCommentSemicolon : SeparateBase
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SeparateCommentSemicolon>.NativeClassPtr))
     {
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -68,7 +68,7 @@ public class SeparateCommentSemicolon : SeparateBase
         nint exc = default;
         // Looks up the override on the runtime type of the object, so a native subclass's
         // CreateNewObject runs rather than this class's.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A null native result maps to null. Otherwise the object pool returns the managed wrapper
         // for that pointer.
@@ -81,7 +81,7 @@ public class SeparateCommentSemicolon : SeparateBase
         nint exc = default;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native result comes back as a boxed bool and is unboxed here. A null result on a
         // non-throwing call would make this read invalid.
@@ -98,7 +98,7 @@ public class SeparateCommentSemicolon : SeparateBase
         nint exc = default;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -107,7 +107,7 @@ public class SeparateCommentSemicolon : SeparateBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTextLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTextLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -116,7 +116,7 @@ public class SeparateCommentSemicolon : SeparateBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToText_Public_Virtual_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToText_Public_Virtual_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<TextEnumerator>(intPtr) : null;
     }
@@ -128,7 +128,7 @@ public class SeparateCommentSemicolon : SeparateBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(result);
     }

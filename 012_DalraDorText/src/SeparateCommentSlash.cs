@@ -57,7 +57,7 @@ public class SeparateCommentSlash : SeparateBase
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SeparateCommentSlash>.NativeClassPtr))
     {
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -67,7 +67,7 @@ public class SeparateCommentSlash : SeparateBase
         nint exc = default;
         // Dispatches through the object's runtime virtual table, so overrides in native subclasses
         // are honoured.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer becomes null. Otherwise the pooled wrapper for that native object is
         // returned.
@@ -80,7 +80,7 @@ public class SeparateCommentSlash : SeparateBase
         nint exc = default;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(text);
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed native bool is unboxed. Any native exception has already been raised by this
         // point.
@@ -95,7 +95,7 @@ public class SeparateCommentSlash : SeparateBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeforeProcess_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeforeProcess_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -105,7 +105,7 @@ public class SeparateCommentSlash : SeparateBase
         nint exc = default;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -117,7 +117,7 @@ public class SeparateCommentSlash : SeparateBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTextLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTextLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -126,7 +126,7 @@ public class SeparateCommentSlash : SeparateBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToText_Public_Virtual_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToText_Public_Virtual_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A null enumerator from the engine is returned as null instead of being wrapped.
         return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<TextEnumerator>(intPtr) : null;
@@ -136,7 +136,7 @@ public class SeparateCommentSlash : SeparateBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(result);
     }

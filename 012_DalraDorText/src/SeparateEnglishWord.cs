@@ -83,7 +83,7 @@ public class SeparateEnglishWord : SeparateBase
 		// The native constructor runs only after il2cpp_object_new has allocated the object and
 		// the base wrapper holds its pointer; skipping this call leaves the native fields
 		// uninitialized.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A native exception is reported through exc rather than thrown, so it must be raised here
 		// or the failure is silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -96,7 +96,7 @@ public class SeparateEnglishWord : SeparateBase
 		// Resolving through il2cpp_object_get_virtual_method dispatches to the override of the
 		// actual native object, so a native subclass's CreateNewObject runs rather than this
 		// class's body.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero native pointer maps to null; otherwise the pool returns the managed wrapper for
 		// that native object.
@@ -111,7 +111,7 @@ public class SeparateEnglishWord : SeparateBase
 		// il2cpp_runtime_invoke expects.
 		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.ManagedStringToIl2Cpp(str);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native method returns its bool boxed, so the result is unboxed and read in place;
 		// reading intPtr directly as a bool would read the object pointer.
@@ -125,7 +125,7 @@ public class SeparateEnglishWord : SeparateBase
 		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.ManagedStringToIl2Cpp(str);
 		// SetFirstText returns void; the returned pointer is not used.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetFirstText_Protected_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetFirstText_Protected_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -135,7 +135,7 @@ public class SeparateEnglishWord : SeparateBase
 		nint exc = default;
 		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.ManagedStringToIl2Cpp(str);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -148,7 +148,7 @@ public class SeparateEnglishWord : SeparateBase
 		*obj = IL2CPP.ManagedStringToIl2Cpp(str);
 		// IsEnglishWordChar is private and non-virtual natively, so its method pointer is invoked
 		// directly without virtual lookup.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnglishWordChar_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnglishWordChar_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -157,7 +157,7 @@ public class SeparateEnglishWord : SeparateBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTextLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTextLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -166,7 +166,7 @@ public class SeparateEnglishWord : SeparateBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToText_Public_Virtual_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToText_Public_Virtual_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != IntPtr.Zero) ? ((TextEnumerator)Il2CppObjectPool.Get<TextEnumerator>(intPtr)) : null;
 	}
@@ -175,7 +175,7 @@ public class SeparateEnglishWord : SeparateBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A null native string converts to null.
 		return IL2CPP.Il2CppStringToManaged(intPtr);

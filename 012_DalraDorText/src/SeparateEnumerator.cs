@@ -53,7 +53,7 @@ namespace DalraDor.Text
                 // the invoke; its result is discarded.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_get_IsEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_get_IsEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 // Turns a native exception captured by the invoke into a managed throw; it must
                 // run before the result is unboxed, or a failed call would be read as a value.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -69,7 +69,7 @@ namespace DalraDor.Text
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Unboxed the same way as IsEnd; a null return here would be dereferenced, so the
                 // native getter is relied on to always box a value.
@@ -83,7 +83,7 @@ namespace DalraDor.Text
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_get_IsLast_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_get_IsLast_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -95,7 +95,7 @@ namespace DalraDor.Text
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_get_Object_Public_get_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_get_Object_Public_get_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null; otherwise the pool hands back a wrapper for the
                 // native list.
@@ -117,7 +117,7 @@ namespace DalraDor.Text
             void** ptr = stackalloc void*[1];
             *ptr = (void*)intPtr;
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr__ctor_Public_Void_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr__ctor_Public_Void_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -125,7 +125,7 @@ namespace DalraDor.Text
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -135,7 +135,7 @@ namespace DalraDor.Text
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return intPtr == 0 ? null : Il2CppObjectPool.Get<SeparateBase>(intPtr);
             }
@@ -151,7 +151,7 @@ namespace DalraDor.Text
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return intPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
@@ -161,7 +161,7 @@ namespace DalraDor.Text
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -170,7 +170,7 @@ namespace DalraDor.Text
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -181,7 +181,7 @@ namespace DalraDor.Text
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -189,7 +189,7 @@ namespace DalraDor.Text
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return intPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<SeparateBase>>(intPtr);
         }
@@ -198,7 +198,7 @@ namespace DalraDor.Text
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return intPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
         }
@@ -211,7 +211,7 @@ namespace DalraDor.Text
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_RemoveCurrent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_RemoveCurrent_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -226,7 +226,7 @@ namespace DalraDor.Text
             void** ptr = stackalloc void*[1];
             *ptr = (void*)intPtr;
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_AddAfter_Public_Void_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_AddAfter_Public_Void_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -240,7 +240,7 @@ namespace DalraDor.Text
             void** ptr = stackalloc void*[1];
             *ptr = (void*)intPtr;
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_AddAfter_Public_Void_IReadOnlyList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SeparateEnumerator.NativeMethodInfoPtr_AddAfter_Public_Void_IReadOnlyList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

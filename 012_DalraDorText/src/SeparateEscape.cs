@@ -89,7 +89,7 @@ public class SeparateEscape : SeparateBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = default(IntPtr*);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EscapeChar_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EscapeChar_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(num);
 		}
@@ -99,7 +99,7 @@ public class SeparateEscape : SeparateBase
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EscapeChar_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EscapeChar_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -114,7 +114,7 @@ public class SeparateEscape : SeparateBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = default(IntPtr*);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminateChar_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminateChar_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(num);
 		}
@@ -124,7 +124,7 @@ public class SeparateEscape : SeparateBase
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TerminateChar_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TerminateChar_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -136,7 +136,7 @@ public class SeparateEscape : SeparateBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = default(IntPtr*);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mode_Public_get_ModeType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mode_Public_get_ModeType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns the enum boxed, so the value is read by unboxing the
 			// returned object rather than from the pointer itself.
@@ -154,7 +154,7 @@ public class SeparateEscape : SeparateBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = default(IntPtr*);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EscapeText_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EscapeText_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(num);
 		}
@@ -171,7 +171,7 @@ public class SeparateEscape : SeparateBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = default(IntPtr*);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EscapeString_Public_get_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EscapeString_Public_get_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A null native builder maps to null; otherwise the managed wrapper comes from the
 			// object pool for that pointer.
@@ -183,7 +183,7 @@ public class SeparateEscape : SeparateBase
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EscapeString_Protected_set_Void_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_EscapeString_Protected_set_Void_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -197,7 +197,7 @@ public class SeparateEscape : SeparateBase
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = default(IntPtr*);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -212,7 +212,7 @@ public class SeparateEscape : SeparateBase
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(str);
 		// The method is looked up on the object's runtime class, so an override in a native
 		// subclass runs instead of this class's body.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
 	}
@@ -227,7 +227,7 @@ public class SeparateEscape : SeparateBase
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
 	}
@@ -241,7 +241,7 @@ public class SeparateEscape : SeparateBase
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsValidEscapeChar_Protected_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsValidEscapeChar_Protected_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
 	}
@@ -255,7 +255,7 @@ public class SeparateEscape : SeparateBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = default(IntPtr*);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AfterProcess_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AfterProcess_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -268,7 +268,7 @@ public class SeparateEscape : SeparateBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = default(IntPtr*);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseEscape_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseEscape_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -280,7 +280,7 @@ public class SeparateEscape : SeparateBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = default(IntPtr*);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(num);
 	}

@@ -47,7 +47,7 @@ public class SeparateKinsokuText : SeparateBase
     {
         IntPtr exc = default;
         IntPtr* args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeparateKinsokuText.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeparateKinsokuText.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), out exc);
         // Any exception thrown by the native constructor is rethrown here as a managed exception,
         // so the wrapper is never returned half built without notice.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,7 +62,7 @@ public class SeparateKinsokuText : SeparateBase
         IntPtr* args = null;
         // Dispatches through il2cpp_object_get_virtual_method so that a native subclass's override
         // runs rather than this class's own slot.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SeparateKinsokuText.NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SeparateKinsokuText.NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr ptr2 = ptr;
         SeparateBase result;
@@ -89,7 +89,7 @@ public class SeparateKinsokuText : SeparateBase
         // is the only parameter the native method takes.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(str);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SeparateKinsokuText.NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptr), ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SeparateKinsokuText.NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptr), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns the bool boxed, so the value is read by unboxing the returned
         // object; a null box here would be dereferenced unchecked.
@@ -102,7 +102,7 @@ public class SeparateKinsokuText : SeparateBase
         IntPtr exc = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(str);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SeparateKinsokuText.NativeMethodInfoPtr_SetFirstText_Protected_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptr), ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SeparateKinsokuText.NativeMethodInfoPtr_SetFirstText_Protected_Virtual_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptr), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -112,7 +112,7 @@ public class SeparateKinsokuText : SeparateBase
         IntPtr exc = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(str);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SeparateKinsokuText.NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptr), ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SeparateKinsokuText.NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptr), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The returned bool comes unboxed from the native result, matching IsFirstChar.
         return *(bool*)(IL2CPP.il2cpp_object_unbox(ptr2));
@@ -125,7 +125,7 @@ public class SeparateKinsokuText : SeparateBase
         *ptr = IL2CPP.ManagedStringToIl2Cpp(str);
         // Static method: the instance argument is IntPtr.Zero and no virtual lookup is done, so
         // this can be called without any splitter object.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SeparateKinsokuText.NativeMethodInfoPtr_IsKinsokuChar_Public_Static_Boolean_String_0, IntPtr.Zero, ((void**)ptr), ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SeparateKinsokuText.NativeMethodInfoPtr_IsKinsokuChar_Public_Static_Boolean_String_0, IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(ptr2));
     }
@@ -135,7 +135,7 @@ public class SeparateKinsokuText : SeparateBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr* args = null;
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SeparateKinsokuText.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SeparateKinsokuText.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)args), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native string is converted back to a managed string; a null native result gives
         // null.

@@ -19,7 +19,7 @@ namespace DalraDor.Text
                 IntPtr exc = default;
                 void** intPtr = null;
                 // A getter takes no arguments, so a null argument array is passed.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagName_Public_get_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagName_Public_get_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
                 // This must run before the result is used, because after a native exception the
                 // returned pointer has no meaning.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -36,7 +36,7 @@ namespace DalraDor.Text
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The native setter is protected, but this wrapper exposes it publicly, so callers
                 // can replace the tag name the parser built.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TagName_Protected_set_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TagName_Protected_set_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -51,7 +51,7 @@ namespace DalraDor.Text
             {
                 IntPtr exc = default;
                 void** intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagText_Public_get_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagText_Public_get_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return num == IntPtr.Zero ? null : Il2CppObjectPool.Get<TextEnumerator>(num);
             }
@@ -60,7 +60,7 @@ namespace DalraDor.Text
                 IntPtr exc = default;
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TagText_Protected_set_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TagText_Protected_set_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -75,7 +75,7 @@ namespace DalraDor.Text
             {
                 IntPtr exc = default;
                 void** intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagParams_Public_get_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagParams_Public_get_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return num == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, string>>(num);
             }
@@ -84,7 +84,7 @@ namespace DalraDor.Text
                 IntPtr exc = default;
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TagParams_Protected_set_Void_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TagParams_Protected_set_Void_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -98,7 +98,7 @@ namespace DalraDor.Text
             {
                 IntPtr exc = default;
                 void** intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InnerTexts_Public_get_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InnerTexts_Public_get_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return num == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.LinkedList<SeparateBase>>(num);
             }
@@ -107,7 +107,7 @@ namespace DalraDor.Text
                 IntPtr exc = default;
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InnerTexts_Protected_set_Void_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InnerTexts_Protected_set_Void_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -120,7 +120,7 @@ namespace DalraDor.Text
                 void** args = null;
                 // The runtime returns value-type results boxed, so the bool is read out of the box
                 // and never used as an object pointer.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsExistCloseTag_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsExistCloseTag_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Reading through the unboxed address assumes the call returned a box; if an
                 // exception occurred, the line above has already thrown.
@@ -134,7 +134,7 @@ namespace DalraDor.Text
             {
                 IntPtr exc = default;
                 void** args = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCommentTag_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCommentTag_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -587,7 +587,7 @@ namespace DalraDor.Text
             void** intPtr = null;
             // Chaining to the pointer constructor first binds this wrapper to the new native
             // object, which is why the pointer is already usable here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -601,7 +601,7 @@ namespace DalraDor.Text
             void** intPtr = null;
             // The first argument converts this wrapper to its pointer without a null check,
             // because the check comes from the next argument.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return num == IntPtr.Zero ? null : Il2CppObjectPool.Get<SeparateBase>(num);
         }
@@ -615,7 +615,7 @@ namespace DalraDor.Text
             IntPtr exc = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFirstChar_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -629,7 +629,7 @@ namespace DalraDor.Text
             IntPtr exc = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNextText_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -643,7 +643,7 @@ namespace DalraDor.Text
             IntPtr exc = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNextText_OpenTag_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNextText_OpenTag_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -653,7 +653,7 @@ namespace DalraDor.Text
             IntPtr exc = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNextText_TagText_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNextText_TagText_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -663,7 +663,7 @@ namespace DalraDor.Text
             IntPtr exc = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNextText_TagParam_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNextText_TagParam_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -673,7 +673,7 @@ namespace DalraDor.Text
             IntPtr exc = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNextText_CloseTag_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNextText_CloseTag_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -683,7 +683,7 @@ namespace DalraDor.Text
             IntPtr exc = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNextText_Comment_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNextText_Comment_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -692,7 +692,7 @@ namespace DalraDor.Text
         {
             IntPtr exc = default;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetComment_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetComment_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -703,7 +703,7 @@ namespace DalraDor.Text
         {
             IntPtr exc = default;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNextText_InnerTag_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNextText_InnerTag_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -712,7 +712,7 @@ namespace DalraDor.Text
         {
             IntPtr exc = default;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckTagName_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckTagName_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -721,7 +721,7 @@ namespace DalraDor.Text
         {
             IntPtr exc = default;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTagParam_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTagParam_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -735,7 +735,7 @@ namespace DalraDor.Text
             IntPtr exc = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(separator);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSeparateText_Private_Void_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSeparateText_Private_Void_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -747,7 +747,7 @@ namespace DalraDor.Text
             IntPtr exc = default;
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(dst);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveSeparateTexts_Public_Void_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveSeparateTexts_Public_Void_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -759,7 +759,7 @@ namespace DalraDor.Text
         {
             IntPtr exc = default;
             void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayInit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -770,7 +770,7 @@ namespace DalraDor.Text
         {
             IntPtr exc = default;
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTextLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTextLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -782,7 +782,7 @@ namespace DalraDor.Text
         {
             IntPtr exc = default;
             void** intPtr = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToText_Public_Virtual_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToText_Public_Virtual_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return num == IntPtr.Zero ? null : Il2CppObjectPool.Get<TextEnumerator>(num);
         }
@@ -795,7 +795,7 @@ namespace DalraDor.Text
         {
             IntPtr exc = default;
             void** intPtr = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(num);
         }

@@ -34,7 +34,7 @@ public class SeparateText : DalraDor.Text.SeparateBase
 		System.IntPtr exception = default(System.IntPtr);
 		System.IntPtr* args = null;
 		// Without this call the allocated native object would stay unconstructed.
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DalraDor.Text.SeparateText.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DalraDor.Text.SeparateText.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -45,7 +45,7 @@ public class SeparateText : DalraDor.Text.SeparateBase
 		// A null rubi is forwarded as a native null rather than rejected, unlike this, which goes
 		// through the NotNull conversion.
 		System.IntPtr* args = stackalloc System.IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(rubi) };
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DalraDor.Text.SeparateText.NativeMethodInfoPtr__ctor_Public_Void_SeparateRubi_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DalraDor.Text.SeparateText.NativeMethodInfoPtr__ctor_Public_Void_SeparateRubi_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -57,7 +57,7 @@ public class SeparateText : DalraDor.Text.SeparateBase
 		System.IntPtr* args = null;
 		// Resolves the implementation for the object's actual native type, so a native subclass's
 		// override runs instead of this class's method.
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Text.SeparateText.NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Text.SeparateText.NativeMethodInfoPtr_CreateNewObject_Public_Virtual_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Turns a pending native exception into a managed throw, so result is never read after a
 		// failed call.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -72,7 +72,7 @@ public class SeparateText : DalraDor.Text.SeparateBase
 		System.IntPtr exception = default(System.IntPtr);
 		System.IntPtr* args = stackalloc System.IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(str) };
 		// Add is called without virtual lookup, so the stored method pointer is invoked directly.
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DalraDor.Text.SeparateText.NativeMethodInfoPtr_Add_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DalraDor.Text.SeparateText.NativeMethodInfoPtr_Add_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -81,7 +81,7 @@ public class SeparateText : DalraDor.Text.SeparateBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exception = default(System.IntPtr);
 		System.IntPtr* args = null;
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Text.SeparateText.NativeMethodInfoPtr_GetTextLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Text.SeparateText.NativeMethodInfoPtr_GetTextLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native int comes back boxed, so the value is read out of the box.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -92,7 +92,7 @@ public class SeparateText : DalraDor.Text.SeparateBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exception = default(System.IntPtr);
 		System.IntPtr* args = null;
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Text.SeparateText.NativeMethodInfoPtr_ToText_Public_Virtual_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Text.SeparateText.NativeMethodInfoPtr_ToText_Public_Virtual_TextEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (result != (System.IntPtr)0) ? Il2CppObjectPool.Get<DalraDor.Text.TextEnumerator>(result) : null;
 	}
@@ -102,7 +102,7 @@ public class SeparateText : DalraDor.Text.SeparateBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exception = default(System.IntPtr);
 		System.IntPtr* args = null;
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Text.SeparateText.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Text.SeparateText.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}

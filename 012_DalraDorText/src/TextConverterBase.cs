@@ -28,7 +28,7 @@ public class TextConverterBase : Il2CppSystem.Object
 	{
 		System.IntPtr exception = default(System.IntPtr);
 		System.IntPtr* args = null;
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DalraDor.Text.TextConverterBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DalraDor.Text.TextConverterBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -39,7 +39,7 @@ public class TextConverterBase : Il2CppSystem.Object
 		System.IntPtr* args = stackalloc System.IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(separater) };
 		// Looked up per object, so a native subclass's Convert override runs. A null separater is
 		// forwarded as a native null.
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Text.TextConverterBase.NativeMethodInfoPtr_Convert_Public_Virtual_New_List_1_SeparateBase_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Text.TextConverterBase.NativeMethodInfoPtr_Convert_Public_Virtual_New_List_1_SeparateBase_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The result is a native list wrapper. A null native result maps to null.
 		return (result != (System.IntPtr)0) ? Il2CppObjectPool.Get<List<DalraDor.Text.SeparateBase>>(result) : null;
@@ -51,7 +51,7 @@ public class TextConverterBase : Il2CppSystem.Object
 		System.IntPtr exception = default(System.IntPtr);
 		System.IntPtr* args = stackalloc System.IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(separator) };
 		// Invoked without virtual lookup, so a subclass override is never selected here.
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DalraDor.Text.TextConverterBase.NativeMethodInfoPtr_ToList_Protected_List_1_SeparateBase_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DalraDor.Text.TextConverterBase.NativeMethodInfoPtr_ToList_Protected_List_1_SeparateBase_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (result != (System.IntPtr)0) ? Il2CppObjectPool.Get<List<DalraDor.Text.SeparateBase>>(result) : null;
 	}
@@ -61,7 +61,7 @@ public class TextConverterBase : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exception = default(System.IntPtr);
 		System.IntPtr* args = stackalloc System.IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(text) };
-		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DalraDor.Text.TextConverterBase.NativeMethodInfoPtr_IsEmpty_Protected_Boolean_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(DalraDor.Text.TextConverterBase.NativeMethodInfoPtr_IsEmpty_Protected_Boolean_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native bool comes back boxed, so the value is read out of the box.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);

@@ -116,7 +116,7 @@ namespace DalraDor.Text
 				// every instance member.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr asyncException = IntPtr.Zero;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_IsValidIndex_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_IsValidIndex_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 				// A native exception caught during invoke is rethrown here as a managed exception.
 				// Without this call the failure would go unseen and the unbox below would read a
 				// missing result.
@@ -133,7 +133,7 @@ namespace DalraDor.Text
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr asyncException = IntPtr.Zero;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_IsEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_IsEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 				Il2CppException.RaiseExceptionIfNecessary(asyncException);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -145,7 +145,7 @@ namespace DalraDor.Text
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr asyncException = IntPtr.Zero;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 				Il2CppException.RaiseExceptionIfNecessary(asyncException);
 				// An int result is returned boxed the same way, so the unbox step is needed here
 				// too.
@@ -159,7 +159,7 @@ namespace DalraDor.Text
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr asyncException = IntPtr.Zero;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_CurrentIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_CurrentIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 				Il2CppException.RaiseExceptionIfNecessary(asyncException);
 				return *(int*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -171,7 +171,7 @@ namespace DalraDor.Text
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr asyncException = IntPtr.Zero;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_IsLastChar_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_IsLastChar_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 				Il2CppException.RaiseExceptionIfNecessary(asyncException);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 			}
@@ -183,7 +183,7 @@ namespace DalraDor.Text
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr asyncException = IntPtr.Zero;
-				IntPtr mptr = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+				IntPtr mptr = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 				Il2CppException.RaiseExceptionIfNecessary(asyncException);
 				// The native string is copied into a new managed string, and a zero pointer gives
 				// null. Current, Next, Concat and ToString all return strings this way.
@@ -197,7 +197,7 @@ namespace DalraDor.Text
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr asyncException = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 				Il2CppException.RaiseExceptionIfNecessary(asyncException);
 				IntPtr intPtr2 = intPtr;
                 // A zero result maps to null rather than to a wrapper around address zero.
@@ -215,7 +215,7 @@ namespace DalraDor.Text
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr asyncException = IntPtr.Zero;
-				IntPtr mptr = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_Next_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+				IntPtr mptr = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_get_Next_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 				Il2CppException.RaiseExceptionIfNecessary(asyncException);
 				return IL2CPP.Il2CppStringToManaged(mptr);
 			}
@@ -228,7 +228,7 @@ namespace DalraDor.Text
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr asyncException = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -240,7 +240,7 @@ namespace DalraDor.Text
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr asyncException = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 		}
 
@@ -252,7 +252,7 @@ namespace DalraDor.Text
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr asyncException = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 		}
 
@@ -264,7 +264,7 @@ namespace DalraDor.Text
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr asyncException = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 			IntPtr intPtr2 = intPtr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<string>>(intPtr2);
@@ -274,7 +274,7 @@ namespace DalraDor.Text
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr asyncException = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 			IntPtr intPtr2 = intPtr;
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
@@ -288,7 +288,7 @@ namespace DalraDor.Text
 		public unsafe TextEnumerator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextEnumerator>.NativeClassPtr))
 		{
 			IntPtr asyncException = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 		}
 
@@ -300,7 +300,7 @@ namespace DalraDor.Text
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(strs);
 			IntPtr asyncException = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref asyncException);
+			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 		}
 
@@ -309,7 +309,7 @@ namespace DalraDor.Text
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(strs);
 			IntPtr asyncException = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr__ctor_Public_Void_IList_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref asyncException);
+			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr__ctor_Public_Void_IList_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 		}
 
@@ -318,7 +318,7 @@ namespace DalraDor.Text
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(str);
 			IntPtr asyncException = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref asyncException);
+			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 		}
 
@@ -330,7 +330,7 @@ namespace DalraDor.Text
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr asyncException = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 		}
 
@@ -340,7 +340,7 @@ namespace DalraDor.Text
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(str);
 			IntPtr asyncException = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_Add_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref asyncException);
+			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_Add_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 		}
 
@@ -350,7 +350,7 @@ namespace DalraDor.Text
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(text);
 			IntPtr asyncException = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_Add_Public_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref asyncException);
+			IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_Add_Public_Void_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 		}
 
@@ -362,7 +362,7 @@ namespace DalraDor.Text
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr asyncException = IntPtr.Zero;
-			IntPtr mptr = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_Concat_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+			IntPtr mptr = IL2CPP.il2cpp_runtime_invoke(TextEnumerator.NativeMethodInfoPtr_Concat_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 			return IL2CPP.Il2CppStringToManaged(mptr);
 		}
@@ -374,7 +374,7 @@ namespace DalraDor.Text
 			// ToString is looked up through the object's virtual table, so a native subclass
 			// override is the one called. The other methods here invoke their method pointer
 			// directly.
-			IntPtr mptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TextEnumerator.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref asyncException);
+			IntPtr mptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TextEnumerator.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out asyncException);
 			Il2CppException.RaiseExceptionIfNecessary(asyncException);
 			return IL2CPP.Il2CppStringToManaged(mptr);
 		}

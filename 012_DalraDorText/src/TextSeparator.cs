@@ -81,7 +81,7 @@ namespace DalraDor.Text
                 // native call if this wrapper has no native object.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SeparatedTexts_Public_get_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SeparatedTexts_Public_get_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 // The native exception is captured into exc and rethrown here as a managed one.
                 // This check must come before result is used, because result is not meaningful
                 // when the call threw.
@@ -99,7 +99,7 @@ namespace DalraDor.Text
                 // Uses the non-throwing conversion, so a null value is passed as a zero pointer
                 // and the native setter receives null.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SeparatedTexts_Protected_set_Void_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SeparatedTexts_Protected_set_Void_LinkedList_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -110,7 +110,7 @@ namespace DalraDor.Text
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SeparateList_Public_get_List_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SeparateList_Public_get_List_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<SeparateBase>>(result);
             }
@@ -121,7 +121,7 @@ namespace DalraDor.Text
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SeparateList_Protected_set_Void_List_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SeparateList_Protected_set_Void_List_1_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -132,7 +132,7 @@ namespace DalraDor.Text
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConvertList_Public_get_List_1_TextConverterBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConvertList_Public_get_List_1_TextConverterBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<TextConverterBase>>(result);
             }
@@ -143,7 +143,7 @@ namespace DalraDor.Text
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ConvertList_Protected_set_Void_List_1_TextConverterBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ConvertList_Protected_set_Void_List_1_TextConverterBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -155,7 +155,7 @@ namespace DalraDor.Text
         public unsafe TextSeparator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TextSeparator>.NativeClassPtr))
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -173,7 +173,7 @@ namespace DalraDor.Text
             IntPtr exc = IntPtr.Zero;
             // Resolves the method through the object's vtable, so a native subclass override of
             // Initialize runs instead of the base version.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -185,7 +185,7 @@ namespace DalraDor.Text
             // The managed string is converted into a native string before the call, because the
             // native method cannot take a managed string.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Separate_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Separate_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native bool comes back boxed. It is unboxed and read as one byte-sized bool.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -199,7 +199,7 @@ namespace DalraDor.Text
             // The enumerator is passed by its native pointer, so a null argument arrives natively
             // as null.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(texts);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Separate_Public_Boolean_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Separate_Public_Boolean_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -210,7 +210,7 @@ namespace DalraDor.Text
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(separator);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSeparateText_Private_Void_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSeparateText_Private_Void_SeparateBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -218,7 +218,7 @@ namespace DalraDor.Text
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Convert_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Convert_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -233,7 +233,7 @@ namespace DalraDor.Text
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(convertList);
             // This targets the native private overload, which works on the two lists passed in,
             // not on this object's own properties.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Convert_Private_Void_LinkedList_1_SeparateBase_List_1_TextConverterBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Convert_Private_Void_LinkedList_1_SeparateBase_List_1_TextConverterBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -241,7 +241,7 @@ namespace DalraDor.Text
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayInit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayInit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -249,7 +249,7 @@ namespace DalraDor.Text
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToText_Public_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToText_Public_TextEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<TextEnumerator>(result);
         }
@@ -260,7 +260,7 @@ namespace DalraDor.Text
             IntPtr exc = IntPtr.Zero;
             // Virtual dispatch, like Initialize, so a native override of ToString is the one
             // called.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Converts the returned native string into a new managed string.
             return IL2CPP.Il2CppStringToManaged(result);

@@ -48,7 +48,7 @@ public class ConvertTagMarie : TextConverterBase
 	{
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -62,7 +62,7 @@ public class ConvertTagMarie : TextConverterBase
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(separator);
 		// Resolved through the object's vtable, so an override in a native subclass runs instead
 		// of this class's own method.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Convert_Public_Virtual_List_1_SeparateBase_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Convert_Public_Virtual_List_1_SeparateBase_SeparateBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A null native result maps to null. Otherwise the pool supplies a wrapper for that
 		// pointer.
@@ -78,7 +78,7 @@ public class ConvertTagMarie : TextConverterBase
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(tag);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertTag_Private_List_1_SeparateBase_SeparateTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertTag_Private_List_1_SeparateBase_SeparateTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<SeparateBase>>(intPtr);
 	}
@@ -92,7 +92,7 @@ public class ConvertTagMarie : TextConverterBase
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(tag);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertRubi_Private_List_1_SeparateBase_SeparateTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertRubi_Private_List_1_SeparateBase_SeparateTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<SeparateBase>>(intPtr);
 	}
@@ -106,7 +106,7 @@ public class ConvertTagMarie : TextConverterBase
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(tag);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertDot_Private_List_1_SeparateBase_SeparateTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertDot_Private_List_1_SeparateBase_SeparateTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<SeparateBase>>(intPtr);
 	}

@@ -24,7 +24,7 @@ public class MultiDictionary : Il2CppSystem.Collections.Generic.Dictionary<strin
     public unsafe MultiDictionary() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiDictionary>.NativeClassPtr))
     {
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -154,7 +154,7 @@ public class MultiValue : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// The argument array is null because the getter takes no parameters. A native
 			// exception is reported through intPtr rather than thrown.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_get_Type_Public_get_ValueType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_get_Type_Public_get_ValueType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// This must run before the result is unboxed. When the native call throws, the
 			// returned pointer is not a valid box, and this line turns the native exception into a
 			// managed throw first.
@@ -170,7 +170,7 @@ public class MultiValue : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_get_Bool_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_get_Bool_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return Unsafe.AsRef<bool>((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -186,7 +186,7 @@ public class MultiValue : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object behind it. All
 		// members here use it for this.
-		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -196,7 +196,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe void Clear()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_Clear_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_Clear_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -209,7 +209,7 @@ public class MultiValue : Il2CppSystem.Object
 		// The native method receives a new native copy of the string. Later changes on either side
 		// are not shared.
 		void* ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetString_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetString_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -221,7 +221,7 @@ public class MultiValue : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetIntArray_Private_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetIntArray_Private_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -233,7 +233,7 @@ public class MultiValue : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetIntArray_Private_Void_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetIntArray_Private_Void_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -245,7 +245,7 @@ public class MultiValue : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetFloatArray_Private_Void_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetFloatArray_Private_Void_Il2CppStructArray_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -253,7 +253,7 @@ public class MultiValue : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetFloatArray_Private_Void_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetFloatArray_Private_Void_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -265,7 +265,7 @@ public class MultiValue : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetStringArray_Private_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetStringArray_Private_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -273,7 +273,7 @@ public class MultiValue : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetStringArray_Private_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetStringArray_Private_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -283,7 +283,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe void SetStringDictionary()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetStringDictionary_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_SetStringDictionary_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -294,7 +294,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe bool GetBool()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetBool_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetBool_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return Unsafe.AsRef<bool>((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
@@ -302,7 +302,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe int GetInt()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetInt_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetInt_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return Unsafe.AsRef<int>((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
@@ -310,7 +310,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe float GetFloat()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetFloat_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetFloat_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return Unsafe.AsRef<float>((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
@@ -321,7 +321,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe string GetString()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetString_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetString_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(obj);
 	}
@@ -334,7 +334,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe Vector2Int GetVector2Int()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetVector2Int_Private_Vector2Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetVector2Int_Private_Vector2Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return Unsafe.AsRef<Vector2Int>((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
@@ -342,7 +342,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe Vector3Int GetVector3Int()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetVector3Int_Private_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetVector3Int_Private_Vector3Int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return Unsafe.AsRef<Vector3Int>((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
@@ -350,7 +350,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe Vector2 GetVector2()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetVector2_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetVector2_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return Unsafe.AsRef<Vector2>((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
@@ -358,7 +358,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe Vector3 GetVector3()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetVector3_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetVector3_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return Unsafe.AsRef<Vector3>((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
@@ -366,7 +366,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe Vector4 GetVector4()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetVector4_Private_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetVector4_Private_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return Unsafe.AsRef<Vector4>((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
@@ -378,7 +378,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<int> GetIntArray()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetIntArray_Private_IReadOnlyList_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetIntArray_Private_IReadOnlyList_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr value = intPtr2;
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<int>>(value);
@@ -390,7 +390,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<float> GetFloatArray()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetFloatArray_Private_IReadOnlyList_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_GetFloatArray_Private_IReadOnlyList_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr value = intPtr2;
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<float>>(value);
@@ -403,7 +403,7 @@ public class MultiValue : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_Copy_Public_Void_MultiValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_Copy_Public_Void_MultiValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -414,7 +414,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe string ToStringValue()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_ToStringValue_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_ToStringValue_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(obj);
 	}
@@ -426,7 +426,7 @@ public class MultiValue : Il2CppSystem.Object
 	public unsafe Il2CppSystem.Collections.Generic.IList<string> ToStringValues()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_ToStringValues_Public_IList_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.NativeMethodInfoPtr_ToStringValues_Public_IList_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr value = intPtr2;
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<string>>(value);
@@ -832,7 +832,7 @@ public class MultiValue : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(MultiValue.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(MultiValue.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -844,7 +844,7 @@ public class MultiValue : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			void* ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(x);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.__c.NativeMethodInfoPtr__TryGetIntArray_b__58_1_Internal_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.__c.NativeMethodInfoPtr__TryGetIntArray_b__58_1_Internal_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return Unsafe.AsRef<int>((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
@@ -857,7 +857,7 @@ public class MultiValue : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			void* ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(x);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.__c.NativeMethodInfoPtr__TryGetFloatArray_b__60_1_Internal_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MultiValue.__c.NativeMethodInfoPtr__TryGetFloatArray_b__60_1_Internal_Single_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), &ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return Unsafe.AsRef<float>((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}

@@ -17,7 +17,7 @@ public static class ArrayExtension
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(src);
 		// Static generic call, so there is no target object; the method pointer is looked up per T
 		// through the nested store class.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Copy_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_0<T>.Pointer, IntPtr.Zero, (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Copy_Public_Static_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_0<T>.Pointer, IntPtr.Zero, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(result);
 	}

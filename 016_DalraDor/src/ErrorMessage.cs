@@ -44,7 +44,7 @@ public class ErrorMessage : Il2CppSystem.Object
 			// object before the arguments are built.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Errors_Public_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Errors_Public_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 			// A native exception is reported through val rather than thrown; this call turns it
 			// into a managed throw before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(val);
@@ -59,7 +59,7 @@ public class ErrorMessage : Il2CppSystem.Object
 			void* intPtr = default(void*);
 			((IntPtr*)(&intPtr))[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			IntPtr val = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Errors_Protected_set_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr), ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Errors_Protected_set_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr), out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -70,7 +70,7 @@ public class ErrorMessage : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ErrorCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The invoke returns the int boxed, so it is unboxed and read from the box.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -83,7 +83,7 @@ public class ErrorMessage : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsError_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsError_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -114,7 +114,7 @@ public class ErrorMessage : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearError_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearError_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -127,7 +127,7 @@ public class ErrorMessage : Il2CppSystem.Object
 		// The slot is resolved against the runtime type of this object, so a native subclass that
 		// overrides AddError gets its own version called. AddErrorWithIndent below calls its
 		// method pointer directly, without that dispatch.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AddError_Public_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr), ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AddError_Public_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr), out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -137,7 +137,7 @@ public class ErrorMessage : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		void* intPtr = default(void*);
 		((IntPtr*)(&intPtr))[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)messages);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AddError_Public_Virtual_New_Void_IEnumerable_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr), ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AddError_Public_Virtual_New_Void_IEnumerable_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr), out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -147,7 +147,7 @@ public class ErrorMessage : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		void* intPtr = default(void*);
 		((IntPtr*)(&intPtr))[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)messages);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddErrorWithIndent_Public_Void_IEnumerable_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr), ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddErrorWithIndent_Public_Void_IEnumerable_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr), out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -157,7 +157,7 @@ public class ErrorMessage : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		void* intPtr = default(void*);
 		((IntPtr*)(&intPtr))[0] = IL2CPP.ManagedStringToIl2Cpp(path);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OutputFile_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr), ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OutputFile_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr), out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -167,7 +167,7 @@ public class ErrorMessage : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		void* intPtr = default(void*);
 		((IntPtr*)(&intPtr))[0] = IL2CPP.ManagedStringToIl2Cpp(firstMessage);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateErrorMessage_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr), ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateErrorMessage_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr), out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The native result string is converted to a managed string.
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -177,7 +177,7 @@ public class ErrorMessage : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -186,7 +186,7 @@ public class ErrorMessage : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ErrorMessage>.NativeClassPtr))
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -31,7 +31,7 @@ namespace DalraDor
             // Resolves the override on this object's own native class, so a native subclass's
             // implementation runs rather than the abstract slot. The single-element array holds
             // the converted string as the only argument.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateKeyName_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateKeyName_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             // num receives any native exception pointer; a nonzero value is raised here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary((IntPtr)num);

@@ -84,7 +84,7 @@ namespace DalraDor
         public unsafe KeyManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyManager<TClassName, TObjectType>>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -166,7 +166,7 @@ namespace DalraDor
             get
             {
                 IntPtr intPtr = default(IntPtr);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr_get_Instance_Public_Static_get_TClassName_0, IntPtr.Zero, null, ref intPtr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr_get_Instance_Public_Static_get_TClassName_0, IntPtr.Zero, null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.PointerToValueGeneric<TClassName>(value, false, true);
             }
@@ -180,7 +180,7 @@ namespace DalraDor
                 // object; its result is not used.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr_get_Keys_Public_get_KeyCollection_String_TObjectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr_get_Keys_Public_get_KeyCollection_String_TObjectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr value2 = value;
                 Dictionary<string, TObjectType>.KeyCollection result;
@@ -202,7 +202,7 @@ namespace DalraDor
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr_get_Values_Public_get_ValueCollection_String_TObjectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr_get_Values_Public_get_ValueCollection_String_TObjectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr value2 = value;
                 Dictionary<string, TObjectType>.ValueCollection result;
@@ -232,7 +232,7 @@ namespace DalraDor
                 // enough for the single string argument.
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr_get_Item_Public_get_TObjectType_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr_get_Item_Public_get_TObjectType_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return IL2CPP.PointerToValueGeneric<TObjectType>(value, false, true);
             }
@@ -244,7 +244,7 @@ namespace DalraDor
             IntPtr intPtr = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr_ContainsKey_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr_ContainsKey_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native bool comes back boxed, so it is unboxed and read through a pointer.
             return *(bool*)((byte*)IL2CPP.il2cpp_object_unbox(value));
@@ -260,7 +260,7 @@ namespace DalraDor
             IntPtr intPtr = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr_Remove_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr_Remove_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)((byte*)IL2CPP.il2cpp_object_unbox(value));
         }

@@ -38,7 +38,7 @@ namespace DalraDor
         public unsafe MultiDictionary() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MultiDictionary<TKey, TValue>>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(MultiDictionary<TKey, TValue>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(MultiDictionary<TKey, TValue>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

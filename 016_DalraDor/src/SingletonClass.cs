@@ -42,7 +42,7 @@ public class SingletonClass<T> : Il2CppSystem.Object where T : class, new()
             IntPtr exception = IntPtr.Zero;
             // Static call, so the target is a zero pointer and no arguments are passed; a native
             // exception is rethrown as a managed one on the next line.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }
@@ -55,7 +55,7 @@ public class SingletonClass<T> : Il2CppSystem.Object where T : class, new()
     public unsafe SingletonClass() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SingletonClass<T>>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -101,7 +101,7 @@ public class SingletonClass<T> : Il2CppSystem.Object where T : class, new()
         // Resolves the override on the object's actual native class, so native subclasses of this
         // type run their own version.
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr__Initialize_Protected_Virtual_New_Void_0);
-        IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

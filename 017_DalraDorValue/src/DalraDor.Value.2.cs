@@ -100,7 +100,7 @@ public class VariableString : VariableBase
         ptr[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
         // This runs the native constructor on the object already allocated by the chained
         // this(IntPtr) call. Without it, the native fields would keep their zeroed defaults.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ValueData_Variable_1_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ValueData_Variable_1_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
         // A native exception is stored in exc instead of unwinding through native frames. It is
         // rethrown here as a managed exception before the method returns.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -116,7 +116,7 @@ public class VariableString : VariableBase
         ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
         // The target is resolved through il2cpp_object_get_virtual_method on the live object, so a
         // native subclass override of SetString runs rather than the base slot.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_SetString_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_SetString_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed bool, and unboxing reads its payload. The result comes
         // from native code, so a false return is the native answer, not an exception.
@@ -128,7 +128,7 @@ public class VariableString : VariableBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr exc = default(IntPtr);
         void** param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native string result is copied into a managed string, so later native changes do not
         // show through the returned value.
@@ -209,7 +209,7 @@ public class Variable : Il2CppSystem.Object
             void** param = null;
             // Capacity is dispatched virtually, so it can differ from _Capacity_k__BackingField if
             // a native subclass overrides the getter.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Capacity_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Capacity_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -224,7 +224,7 @@ public class Variable : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr exc = default(IntPtr);
             void** param = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Count_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Count_Public_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -254,7 +254,7 @@ public class Variable : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         void** param = null;
         // ClearLog returns nothing, so only exception propagation is checked after the call.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ClearLog_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ClearLog_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -264,7 +264,7 @@ public class Variable : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         void** param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

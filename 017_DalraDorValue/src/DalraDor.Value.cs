@@ -72,7 +72,7 @@ namespace DalraDor.Value
 			void** param = stackalloc void*[0];
 			// Dispatch goes through il2cpp_object_get_virtual_method on the live object, so a
 			// native subclass override of ToString runs, not only the ValueBool body.
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(ret);
 		}
@@ -141,7 +141,7 @@ namespace DalraDor.Value
 			void** param = stackalloc void*[0];
 			// The return pointer is unused because the native method returns void; any native
 			// exception is rethrown as a managed one on the next line.
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Negative_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Negative_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -150,7 +150,7 @@ namespace DalraDor.Value
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** param = stackalloc void*[0];
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(ret);
 		}
@@ -211,7 +211,7 @@ namespace DalraDor.Value
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** param = stackalloc void*[0];
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Negative_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Negative_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -220,7 +220,7 @@ namespace DalraDor.Value
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			void** param = stackalloc void*[0];
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(ret);
 		}
@@ -371,7 +371,7 @@ namespace DalraDor.Value
 			// Subclasses override Negative and call their own method pointer, but because both
 			// paths resolve through the object's vtable, either one reaches the most derived
 			// native implementation.
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Negative_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Negative_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -386,7 +386,7 @@ namespace DalraDor.Value
 			void** param = stackalloc void*[0];
 			// The constructor is invoked directly, not through virtual lookup, because
 			// constructors are not dispatched by the object's runtime type.
-			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

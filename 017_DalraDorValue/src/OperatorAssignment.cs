@@ -79,7 +79,7 @@ public class OperatorAssignment : OperatorBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPointer = default;
-            IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(OperatorAssignment.NativeMethodInfoPtr_get_type_Public_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPointer);
+            IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(OperatorAssignment.NativeMethodInfoPtr_get_type_Public_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPointer);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
             // The getter's result comes back boxed; the value is read out of the box as a Type.
             return *(Type*)IL2CPP.il2cpp_object_unbox(returnedPointer);
@@ -102,7 +102,7 @@ public class OperatorAssignment : OperatorBase
         arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(enumerator);
         // Virtual lookup on the native object picks the most derived native implementation before
         // invoking.
-        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OperatorAssignment.NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_ValueStack_1_ValueBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exceptionPointer);
+        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OperatorAssignment.NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_ValueStack_1_ValueBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exceptionPointer);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
         // The bool result is unboxed and read as a single byte.
         return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(returnedPointer)).ToPointer();
@@ -120,7 +120,7 @@ public class OperatorAssignment : OperatorBase
         IntPtr* arguments = stackalloc IntPtr[2];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(valueData);
         arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(enumerator);
-        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OperatorAssignment.NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_Stack_1_ValueBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, ref exceptionPointer);
+        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OperatorAssignment.NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_Stack_1_ValueBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, out exceptionPointer);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
         return *(bool*) ((IntPtr) IL2CPP.il2cpp_object_unbox(returnedPointer)).ToPointer();
     }
@@ -137,7 +137,7 @@ public class OperatorAssignment : OperatorBase
         IntPtr* arguments = stackalloc IntPtr[2];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
         arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
-        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(OperatorAssignment.NativeMethodInfoPtr_OperatorInt_Public_ValueBase_ValueBase_ValueBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, ref exceptionPointer);
+        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(OperatorAssignment.NativeMethodInfoPtr_OperatorInt_Public_ValueBase_ValueBase_ValueBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, out exceptionPointer);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
         IntPtr resultPointer = returnedPointer;
         ValueBase result;
@@ -166,7 +166,7 @@ public class OperatorAssignment : OperatorBase
         IntPtr* arguments = stackalloc IntPtr[2];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
         arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
-        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(OperatorAssignment.NativeMethodInfoPtr_OperatorString_Public_ValueBase_ValueBase_ValueBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, ref exceptionPointer);
+        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(OperatorAssignment.NativeMethodInfoPtr_OperatorString_Public_ValueBase_ValueBase_ValueBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) arguments, out exceptionPointer);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
         IntPtr resultPointer = returnedPointer;
         ValueBase result;
@@ -189,7 +189,7 @@ public class OperatorAssignment : OperatorBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exceptionPointer = default;
-        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OperatorAssignment.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exceptionPointer);
+        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OperatorAssignment.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exceptionPointer);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
         // Converts the native string to a managed string; a null native string comes back as null.
         return IL2CPP.Il2CppStringToManaged(returnedPointer);

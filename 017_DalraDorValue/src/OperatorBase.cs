@@ -38,7 +38,7 @@ public class OperatorBase : StackBase
 			nint num = default(nint);
 			// The runtime writes any thrown native exception into num. It must be checked before
 			// the result is unboxed, because the result is not usable after a failure.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_Public_get_Priority_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_Public_get_Priority_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The value-type result comes back boxed, and its payload is copied out of the box.
 			return *(DalraDor.Value.Priority*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -50,7 +50,7 @@ public class OperatorBase : StackBase
 		get
 		{
 			nint num = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BracketChar_Public_get_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BracketChar_Public_get_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(char*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -64,7 +64,7 @@ public class OperatorBase : StackBase
 			// IsBracket is virtual, so the implementation is resolved on the runtime object's
 			// class. A subclass override is then honoured, unlike the direct calls used for
 			// non-virtual members.
-			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsBracket_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsBracket_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -75,7 +75,7 @@ public class OperatorBase : StackBase
 		get
 		{
 			nint num = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBracketLeft_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBracketLeft_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -86,7 +86,7 @@ public class OperatorBase : StackBase
 		get
 		{
 			nint num = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBracketRight_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBracketRight_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -97,7 +97,7 @@ public class OperatorBase : StackBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.Value.OperatorBase>.NativeClassPtr))
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -114,7 +114,7 @@ public class OperatorBase : StackBase
 		};
 		// Dispatch goes through the object's virtual method table, so a derived operator's native
 		// Operate runs, not this base version.
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Operate_Public_Virtual_New_Boolean_ValueData_ValueStack_1_ValueBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)wrapperIL2CPP2CLR, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Operate_Public_Virtual_New_Boolean_ValueData_ValueStack_1_ValueBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)wrapperIL2CPP2CLR, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -131,7 +131,7 @@ public class OperatorBase : StackBase
 			IL2CPP.Il2CppObjectBaseToPtr(valueData),
 			IL2CPP.Il2CppObjectBaseToPtr(enumerator)
 		};
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Operate_Public_Virtual_New_Boolean_ValueData_Stack_1_ValueBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)wrapperIL2CPP2CLR, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Operate_Public_Virtual_New_Boolean_ValueData_Stack_1_ValueBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)wrapperIL2CPP2CLR, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -143,7 +143,7 @@ public class OperatorBase : StackBase
 	{
 		nint num = default(nint);
 		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(enumerator) };
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Convert_Public_Virtual_New_Boolean_ValueStack_1_StackBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Convert_Public_Virtual_New_Boolean_ValueStack_1_StackBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -152,7 +152,7 @@ public class OperatorBase : StackBase
 	{
         nint num = default(nint);
 		IntPtr* obj = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(value) };
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Protected_ValueBase_ValueBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref num);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Protected_ValueBase_ValueBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// A zero pointer means the native method returned null. Any other pointer is wrapped
 		// through the object pool, which can hand back an existing wrapper for the same native
@@ -174,7 +174,7 @@ public class OperatorBase : StackBase
 		};
 		// The protected native helper is called directly, not virtually, so a subclass override of
 		// it is not reached through this wrapper.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SingleOperate_Protected_Boolean_ValueStack_1_ValueBase_Func_2_ValueBase_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)wrapperIL2CPP2CLR, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SingleOperate_Protected_Boolean_ValueStack_1_ValueBase_Func_2_ValueBase_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)wrapperIL2CPP2CLR, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -187,7 +187,7 @@ public class OperatorBase : StackBase
 			IL2CPP.Il2CppObjectBaseToPtr(enumerator),
 			IL2CPP.Il2CppObjectBaseToPtr(func)
 		};
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleOperate_Protected_Boolean_ValueStack_1_ValueBase_Func_3_ValueBase_ValueBase_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)wrapperIL2CPP2CLR, ref num);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoubleOperate_Protected_Boolean_ValueStack_1_ValueBase_Func_3_ValueBase_ValueBase_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)wrapperIL2CPP2CLR, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -195,7 +195,7 @@ public class OperatorBase : StackBase
 	public override unsafe string ToString()
 	{
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The native string is copied into a managed string; a zero pointer gives null.
 		return IL2CPP.Il2CppStringToManaged(num2);

@@ -34,7 +34,7 @@ public class OperatorBracketLeft : OperatorBase
         IntPtr intPtr = default(IntPtr);
         // The native constructor takes no arguments, so a null argument block is passed.
         void** arg = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), arg, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), arg, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -43,7 +43,7 @@ public class OperatorBracketLeft : OperatorBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
         void** arg = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), arg, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), arg, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return IL2CPP.Il2CppStringToManaged(intPtr2);
     }

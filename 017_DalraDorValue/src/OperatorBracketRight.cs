@@ -33,7 +33,7 @@ public class OperatorBracketRight : OperatorBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
         void** arg = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), arg, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), arg, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return IL2CPP.Il2CppStringToManaged(intPtr2);
     }

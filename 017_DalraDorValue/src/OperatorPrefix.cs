@@ -46,7 +46,7 @@ public class OperatorPrefix : OperatorBase
         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The argument block must keep the native parameter order, data first and stack second;
         // any native exception is stored in ptr rather than thrown.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(obj, thisPtr, (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(obj, thisPtr, (void**)intPtr, out ptr);
         // Must run before the result is unboxed, because after a native exception the returned
         // pointer is not a valid boxed bool.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -64,7 +64,7 @@ public class OperatorPrefix : OperatorBase
         // two overloads must never swap handles.
         IntPtr obj = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OperatorPrefix.NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_Stack_1_ValueBase_0);
         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(obj, thisPtr, (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(obj, thisPtr, (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -77,7 +77,7 @@ public class OperatorPrefix : OperatorBase
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
         // Invoked directly with the method handle, with no virtual lookup, because this method is
         // not overridden natively.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OperatorPrefix.NativeMethodInfoPtr_OperateVariable_Public_ValueBase_ValueBase_0, thisPtr, (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OperatorPrefix.NativeMethodInfoPtr_OperateVariable_Public_ValueBase_ValueBase_0, thisPtr, (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         ValueBase result;
         // A null native result maps to a managed null instead of a wrapper around a zero pointer.
@@ -101,7 +101,7 @@ public class OperatorPrefix : OperatorBase
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
         // The native method is private; the wrapper makes it callable from managed code anyway, so
         // callers skip any checks the native caller would normally make first.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OperatorPrefix.NativeMethodInfoPtr_OperatorSign_Private_ValueBase_ValueBase_0, thisPtr, (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OperatorPrefix.NativeMethodInfoPtr_OperatorSign_Private_ValueBase_ValueBase_0, thisPtr, (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         ValueBase result;
         if (intPtr2 != IntPtr.Zero)
@@ -121,7 +121,7 @@ public class OperatorPrefix : OperatorBase
         IntPtr ptr = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OperatorPrefix.NativeMethodInfoPtr_OperatorNot_Private_ValueBase_ValueBase_0, thisPtr, (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OperatorPrefix.NativeMethodInfoPtr_OperatorNot_Private_ValueBase_ValueBase_0, thisPtr, (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         ValueBase result;
         if (intPtr2 != IntPtr.Zero)
@@ -141,7 +141,7 @@ public class OperatorPrefix : OperatorBase
         IntPtr ptr = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OperatorPrefix.NativeMethodInfoPtr_OperatorReverse_Private_ValueBase_ValueBase_0, thisPtr, (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OperatorPrefix.NativeMethodInfoPtr_OperatorReverse_Private_ValueBase_ValueBase_0, thisPtr, (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         ValueBase result;
         if (intPtr2 != IntPtr.Zero)
@@ -163,7 +163,7 @@ public class OperatorPrefix : OperatorBase
         IntPtr* value = null;
         IntPtr obj = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OperatorPrefix.NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(obj, thisPtr, (void**)value, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(obj, thisPtr, (void**)value, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // Converts the native string into a managed string; a null native string is handed to the
         // converter unchanged.

@@ -49,7 +49,7 @@ namespace DalraDor.Value
                     IntPtr ___yield_return_exception = default;
                     // Invoked with no arguments; the native getter produces the string on each
                     // read.
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_String_Public_get_String_0, Pointer, null, ref ___yield_return_exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_String_Public_get_String_0, Pointer, null, out ___yield_return_exception);
                     Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
                     // Returns a managed copy of the native string the getter produced.
                     return IL2CPP.Il2CppStringToManaged(__result);
@@ -69,7 +69,7 @@ namespace DalraDor.Value
                 IntPtr ___yield_return_exception = default;
                 // A one-argument call passes the address of the single pointer as the argument
                 // array, so the array holds exactly one slot.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, this.Pointer, (void**)&val, ref ___yield_return_exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, this.Pointer, (void**)&val, out ___yield_return_exception);
                 // Native exceptions are carried out through the out pointer and rethrown here, so
                 // a failing native constructor surfaces as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
@@ -85,7 +85,7 @@ namespace DalraDor.Value
                 // Resolved through the object's virtual table because Convert is virtual. A native
                 // subclass's override runs, not only this class's body. A null stack becomes a
                 // zero pointer rather than a managed exception.
-                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_Convert_Public_Virtual_Boolean_ValueStack_1_StackBase_0), Pointer, (void**)&ptr, ref ___yield_return_exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_Convert_Public_Virtual_Boolean_ValueStack_1_StackBase_0), Pointer, (void**)&ptr, out ___yield_return_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
                 // The result comes back boxed; it is unboxed and read as a bool. This must follow
                 // the exception check, because after a native throw the result pointer is not a
@@ -100,7 +100,7 @@ namespace DalraDor.Value
             unsafe
             {
                 IntPtr ___yield_return_exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOfNotAdditional_Private_Int32_String_0, Pointer, (void**)&val, ref ___yield_return_exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOfNotAdditional_Private_Int32_String_0, Pointer, (void**)&val, out ___yield_return_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
                 // Boxed int result, read the same way as the bool results.
                 return *(int*) IL2CPP.il2cpp_object_unbox(__result);
@@ -117,7 +117,7 @@ namespace DalraDor.Value
                 // operands. Reordering these silently passes values to the wrong parameters.
                 var __params = stackalloc IntPtr[] { ptr, val };
                 IntPtr ___yield_return_exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertEqualOperator_Private_Boolean_ValueStack_1_StackBase_String_0, Pointer, (void**)__params, ref ___yield_return_exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertEqualOperator_Private_Boolean_ValueStack_1_StackBase_String_0, Pointer, (void**)__params, out ___yield_return_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -133,7 +133,7 @@ namespace DalraDor.Value
                 // Three slots: stack, operator text, left operand.
                 var __params = stackalloc IntPtr[] { ptr, val, ptr1 };
                 IntPtr ___yield_return_exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertPostfixUnaryOperator_Private_Boolean_ValueStack_1_StackBase_String_StackBase_0, Pointer, (void**)__params, ref ___yield_return_exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertPostfixUnaryOperator_Private_Boolean_ValueStack_1_StackBase_String_StackBase_0, Pointer, (void**)__params, out ___yield_return_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -149,7 +149,7 @@ namespace DalraDor.Value
                 // Three slots: stack, operator text, right operand.
                 var __params = stackalloc IntPtr[] { ptr, val, ptr1 };
                 IntPtr ___yield_return_exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertPrefixUnaryOperator_Private_Boolean_ValueStack_1_StackBase_String_StackBase_0, Pointer, (void**)__params, ref ___yield_return_exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertPrefixUnaryOperator_Private_Boolean_ValueStack_1_StackBase_String_StackBase_0, Pointer, (void**)__params, out ___yield_return_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -166,7 +166,7 @@ namespace DalraDor.Value
                 // Four slots: stack, operator text, left operand, right operand, in that order.
                 var __params = stackalloc IntPtr[] { ptr, val, ptr1, ptr2 };
                 IntPtr ___yield_return_exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertBinaryOperator_Private_Boolean_ValueStack_1_StackBase_String_StackBase_StackBase_0, Pointer, (void**)__params, ref ___yield_return_exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertBinaryOperator_Private_Boolean_ValueStack_1_StackBase_String_StackBase_StackBase_0, Pointer, (void**)__params, out ___yield_return_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -184,7 +184,7 @@ namespace DalraDor.Value
                 // operand, right operand.
                 var __params = stackalloc IntPtr[] { ptr, val, ptr1, ptr2 };
                 IntPtr ___yield_return_exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertAssignmentOperator_Private_Boolean_ValueStack_1_StackBase_String_StackBase_StackBase_0, Pointer, (void**)__params, ref ___yield_return_exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertAssignmentOperator_Private_Boolean_ValueStack_1_StackBase_String_StackBase_StackBase_0, Pointer, (void**)__params, out ___yield_return_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(__result);
             }
@@ -196,7 +196,7 @@ namespace DalraDor.Value
             unsafe
             {
                 IntPtr ___yield_return_exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPostfixUnaryOperator_Private_OperatorBase_String_0, Pointer, (void**)&val, ref ___yield_return_exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPostfixUnaryOperator_Private_OperatorBase_String_0, Pointer, (void**)&val, out ___yield_return_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
                 var __resultPointer = __result;
                 // A zero native result maps to null, so a failed lookup returns null instead of
@@ -212,7 +212,7 @@ namespace DalraDor.Value
             unsafe
             {
                 IntPtr ___yield_return_exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrefixUnaryOperator_Private_OperatorBase_String_0, Pointer, (void**)&val, ref ___yield_return_exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrefixUnaryOperator_Private_OperatorBase_String_0, Pointer, (void**)&val, out ___yield_return_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
                 var __resultPointer = __result;
                 // Null when no matching prefix operator is found; otherwise a pooled wrapper.
@@ -226,7 +226,7 @@ namespace DalraDor.Value
             unsafe
             {
                 IntPtr ___yield_return_exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBinaryOperator_Private_OperatorBase_String_0, Pointer, (void**)&val, ref ___yield_return_exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBinaryOperator_Private_OperatorBase_String_0, Pointer, (void**)&val, out ___yield_return_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
                 var __resultPointer = __result;
                 // Null when no matching binary operator is found; otherwise a pooled wrapper.
@@ -240,7 +240,7 @@ namespace DalraDor.Value
             unsafe
             {
                 IntPtr ___yield_return_exception = default;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAssignmentOperator_Private_OperatorBase_String_0, Pointer, (void**)&val, ref ___yield_return_exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAssignmentOperator_Private_OperatorBase_String_0, Pointer, (void**)&val, out ___yield_return_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
                 var __resultPointer = __result;
                 // Null when no matching assignment operator is found; otherwise a pooled wrapper.
@@ -257,7 +257,7 @@ namespace DalraDor.Value
             {
                 IntPtr ___yield_return_exception = default;
                 // Virtual dispatch, so the most derived native ToString supplies the text.
-                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ptr, null, ref ___yield_return_exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_ToString_Public_Virtual_String_0), ptr, null, out ___yield_return_exception);
                 Il2CppException.RaiseExceptionIfNecessary(___yield_return_exception);
                 return IL2CPP.Il2CppStringToManaged(__result);
             }

@@ -67,7 +67,7 @@ namespace DalraDor.Value
                 // Fails before any native call if this wrapper has no native object behind it.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___result = default(IntPtr);
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_type_Public_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___result);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_type_Public_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___result);
                 // Checked before unboxing, because a call that threw has no usable return value to
                 // read.
                 Il2CppException.RaiseExceptionIfNecessary(___result);
@@ -139,7 +139,7 @@ namespace DalraDor.Value
             *array = IL2CPP.Il2CppObjectBaseToPtr(valueData);
             *(IntPtr*)((long)array + checked((nint)1u * (nint)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(enumerator);
             var il2cppMethodPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_ValueStack_1_ValueBase_0);
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ___result);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ___result);
             Il2CppException.RaiseExceptionIfNecessary(___result);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -155,7 +155,7 @@ namespace DalraDor.Value
             *array = IL2CPP.Il2CppObjectBaseToPtr(valueData);
             *(IntPtr*)((long)array + checked((nint)1u * (nint)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(enumerator);
             var il2cppMethodPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_Stack_1_ValueBase_0);
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ___result);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ___result);
             Il2CppException.RaiseExceptionIfNecessary(___result);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -171,7 +171,7 @@ namespace DalraDor.Value
             var array = stackalloc IntPtr[2];
             *array = IL2CPP.Il2CppObjectBaseToPtr(left);
             *(IntPtr*)((long)array + checked((nint)1u * (nint)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(right);
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Operate_Public_ValueBase_ValueBase_ValueBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ___result);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Operate_Public_ValueBase_ValueBase_ValueBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ___result);
             Il2CppException.RaiseExceptionIfNecessary(___result);
             var val = returnValue;
             return (returnValue != IntPtr.Zero) ? Il2CppObjectPool.Get<ValueBase>(val) : null;
@@ -188,7 +188,7 @@ namespace DalraDor.Value
             var array = stackalloc IntPtr[2];
             *array = IL2CPP.Il2CppObjectBaseToPtr(left);
             *(IntPtr*)((long)array + checked((nint)1u * (nint)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(right);
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddString_Private_ValueBase_ValueBase_ValueBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ___result);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddString_Private_ValueBase_ValueBase_ValueBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ___result);
             Il2CppException.RaiseExceptionIfNecessary(___result);
             var val = returnValue;
             return (returnValue != IntPtr.Zero) ? Il2CppObjectPool.Get<ValueBase>(val) : null;
@@ -199,7 +199,7 @@ namespace DalraDor.Value
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___result = default(IntPtr);
             var il2cppMethodPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
-            var ptr = IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___result);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___result);
             Il2CppException.RaiseExceptionIfNecessary(___result);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }

@@ -38,7 +38,7 @@ namespace DalraDor.Value
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___result = default(IntPtr);
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VariableType_Public_get_VariableType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___result);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VariableType_Public_get_VariableType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___result);
                 Il2CppException.RaiseExceptionIfNecessary(___result);
                 // The enum arrives boxed from the invoke and must be unboxed. VariableType must
                 // share the native enum's layout.
@@ -70,7 +70,7 @@ namespace DalraDor.Value
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ___result = default(IntPtr);
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_targetVariable_Public_get_Variable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___result);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_targetVariable_Public_get_Variable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___result);
                 Il2CppException.RaiseExceptionIfNecessary(___result);
                 var val = returnValue;
                 return (returnValue != IntPtr.Zero) ? Il2CppObjectPool.Get<Variable>(val) : null;
@@ -82,7 +82,7 @@ namespace DalraDor.Value
                 // The setter takes exactly one argument, so a single slot is enough.
                 var array = stackalloc IntPtr[1];
                 *array = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_targetVariable_Private_set_Void_Variable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ___result);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_targetVariable_Private_set_Void_Variable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ___result);
                 Il2CppException.RaiseExceptionIfNecessary(___result);
             }
         }
@@ -145,7 +145,7 @@ namespace DalraDor.Value
             *array = IL2CPP.Il2CppObjectBaseToPtr(valueData);
             *(IntPtr*)((long)array + checked((nint)1u * (nint)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(enumerator);
             var il2cppMethodPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_ValueStack_1_ValueBase_0);
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ___result);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ___result);
             Il2CppException.RaiseExceptionIfNecessary(___result);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(returnValue));
         }
@@ -159,7 +159,7 @@ namespace DalraDor.Value
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___result = default(IntPtr);
             var il2cppMethodPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
-            var ptr = IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___result);
+            var ptr = IL2CPP.il2cpp_runtime_invoke(il2cppMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___result);
             Il2CppException.RaiseExceptionIfNecessary(___result);
             return IL2CPP.Il2CppStringToManaged(ptr);
         }

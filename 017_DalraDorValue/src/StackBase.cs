@@ -78,7 +78,7 @@ public class StackBase : Il2CppSystem.Object
             System.IntPtr* intPtr0 = null;
             // No arguments are passed, so the argument array is null; any exception raised
             // natively lands in obj0 instead of being thrown.
-            System.IntPtr obj1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Value.StackBase.NativeMethodInfoPtr_get_Colmn_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+            System.IntPtr obj1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Value.StackBase.NativeMethodInfoPtr_get_Colmn_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
             // Checked before unboxing, because after a native exception the returned pointer
             // cannot be unboxed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
@@ -93,7 +93,7 @@ public class StackBase : Il2CppSystem.Object
         {
             System.IntPtr obj0 = default;
             System.IntPtr* intPtr0 = null;
-            System.IntPtr obj1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Value.StackBase.NativeMethodInfoPtr_get_IsOperator_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+            System.IntPtr obj1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Value.StackBase.NativeMethodInfoPtr_get_IsOperator_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
             return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj1);
         }
@@ -105,7 +105,7 @@ public class StackBase : Il2CppSystem.Object
         {
             System.IntPtr obj0 = default;
             System.IntPtr* intPtr0 = null;
-            System.IntPtr obj1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Value.StackBase.NativeMethodInfoPtr_get_IsValue_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+            System.IntPtr obj1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Value.StackBase.NativeMethodInfoPtr_get_IsValue_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
             return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj1);
         }
@@ -122,7 +122,7 @@ public class StackBase : Il2CppSystem.Object
             System.IntPtr* intPtr1 = null;
             // Unlike the other getters, this one resolves the method through the object's runtime
             // class first, so an override in a native subclass is the one invoked.
-            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::DalraDor.Value.StackBase.NativeMethodInfoPtr_get_IsBracket_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr0);
+            System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::DalraDor.Value.StackBase.NativeMethodInfoPtr_get_IsBracket_Public_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, out intPtr0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr0);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -134,7 +134,7 @@ public class StackBase : Il2CppSystem.Object
         // A single-slot argument array on the stack holds the one string parameter.
         System.IntPtr* intPtr0 = stackalloc System.IntPtr[1];
         *intPtr0 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(msg);
-        System.IntPtr obj1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Value.StackBase.NativeMethodInfoPtr_AddError_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+        System.IntPtr obj1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Value.StackBase.NativeMethodInfoPtr_AddError_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
     }
     
@@ -143,7 +143,7 @@ public class StackBase : Il2CppSystem.Object
         System.IntPtr obj0 = default;
         System.IntPtr* intPtr0 = stackalloc System.IntPtr[1];
         *intPtr0 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(str);
-        System.IntPtr obj1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Value.StackBase.NativeMethodInfoPtr_CheckVariableName_Public_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+        System.IntPtr obj1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Value.StackBase.NativeMethodInfoPtr_CheckVariableName_Public_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
         return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj1);
     }
@@ -156,7 +156,7 @@ public class StackBase : Il2CppSystem.Object
     {
         System.IntPtr obj0 = default;
         System.IntPtr* intPtr0 = null;
-        System.IntPtr obj1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Value.StackBase.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref obj0);
+        System.IntPtr obj1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Value.StackBase.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out obj0);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
     }
     

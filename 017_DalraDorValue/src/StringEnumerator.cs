@@ -21,7 +21,7 @@ namespace DalraDor.Value
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_get_String_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_get_String_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				// Any exception thrown inside the native method is rethrown here as a managed
 				// exception before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -39,7 +39,7 @@ namespace DalraDor.Value
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_get_Remain_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_get_Remain_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
@@ -52,7 +52,7 @@ namespace DalraDor.Value
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_get_CurrentIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_get_CurrentIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns a boxed int, which is unboxed and read in place; the
 				// same pattern returns bool and char values in the members below.
@@ -67,7 +67,7 @@ namespace DalraDor.Value
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_get_Current_Public_get_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_get_Current_Public_get_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(char*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
@@ -80,7 +80,7 @@ namespace DalraDor.Value
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* param = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer maps to null; otherwise the wrapper comes from the object pool so
 				// the same native object keeps one managed wrapper.
@@ -95,7 +95,7 @@ namespace DalraDor.Value
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_get_IsEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_get_IsEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
@@ -108,7 +108,7 @@ namespace DalraDor.Value
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* param = null;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_get_IsSpace_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_get_IsSpace_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 			}
@@ -122,7 +122,7 @@ namespace DalraDor.Value
 			// written and passed to the native call.
 			IntPtr* ptr = stackalloc IntPtr[1 * 8];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(getCharas);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_GetChars_Public_String_Il2CppStructArray_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_GetChars_Public_String_Il2CppStructArray_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -136,7 +136,7 @@ namespace DalraDor.Value
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1 * 8];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(s);
-			IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -149,7 +149,7 @@ namespace DalraDor.Value
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -159,7 +159,7 @@ namespace DalraDor.Value
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -172,7 +172,7 @@ namespace DalraDor.Value
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1 * 8];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(skipChar);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_Skip_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_Skip_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -185,7 +185,7 @@ namespace DalraDor.Value
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_SkipSpace_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_SkipSpace_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -199,7 +199,7 @@ namespace DalraDor.Value
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1 * 8];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(compareString);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_Compare_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(StringEnumerator.NativeMethodInfoPtr_Compare_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}

@@ -103,7 +103,7 @@ namespace DalraDor.Value
                 IntPtr exc = default(IntPtr);
                 // A null argument array is passed because the getter takes no parameters.
                 IntPtr* ptr = null;
-                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ValueType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Type_Public_get_ValueType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 // A native exception is rethrown as a managed one. It must come before the unbox,
                 // because on failure there is no boxed result to read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -124,7 +124,7 @@ namespace DalraDor.Value
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBool_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsBool_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(Boolean*)(IL2CPP.il2cpp_object_unbox(directValue));
             }
@@ -137,7 +137,7 @@ namespace DalraDor.Value
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInt_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInt_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(Boolean*)(IL2CPP.il2cpp_object_unbox(directValue));
             }
@@ -150,7 +150,7 @@ namespace DalraDor.Value
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFloat_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsFloat_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(Boolean*)(IL2CPP.il2cpp_object_unbox(directValue));
             }
@@ -163,7 +163,7 @@ namespace DalraDor.Value
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsString_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsString_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(Boolean*)(IL2CPP.il2cpp_object_unbox(directValue));
             }
@@ -176,7 +176,7 @@ namespace DalraDor.Value
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsVariable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsVariable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(Boolean*)(IL2CPP.il2cpp_object_unbox(directValue));
             }
@@ -193,7 +193,7 @@ namespace DalraDor.Value
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = null;
-                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNumber_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNumber_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(Boolean*)(IL2CPP.il2cpp_object_unbox(directValue));
             }
@@ -208,7 +208,7 @@ namespace DalraDor.Value
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
             // The returned value is ignored because the constructor returns nothing.
-            IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -225,7 +225,7 @@ namespace DalraDor.Value
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
             // The method is resolved against the object's runtime class, so a native subclass
             // override of SetString runs instead of the base method.
-            IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetString_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetString_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native result comes back boxed. Unboxing yields a pointer to the raw bool, which
             // is read only after the exception check above.
@@ -243,7 +243,7 @@ namespace DalraDor.Value
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
             // This uses the same virtual dispatch as SetString, so a native override of
             // SetVariableKey is honoured.
-            IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetVariableKey_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            IntPtr directValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetVariableKey_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Boolean*)(IL2CPP.il2cpp_object_unbox(directValue));
         }

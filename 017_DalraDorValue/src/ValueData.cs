@@ -384,7 +384,7 @@ namespace DalraDor.Value
 				// The instance is passed as its native pointer and must refer to a live native
 				// object. Because the getter takes no parameters, it only receives the address of
 				// an empty slot.
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), out exception);
 				// A native exception comes back through the out slot instead of as a throw. This
 				// line turns it into a managed exception, so resultPtr is never read after a
 				// failed call.
@@ -416,7 +416,7 @@ namespace DalraDor.Value
 				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The setter returns void, so the result pointer is ignored and only the exception
 				// slot is checked.
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -433,7 +433,7 @@ namespace DalraDor.Value
 				IntPtr noArgs = default(IntPtr);
 				// The same empty argument slot as the IntVariable getter, since the native getter
 				// takes no parameters.
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr objectPtr = resultPtr;
 				Variable<string> result;
@@ -454,7 +454,7 @@ namespace DalraDor.Value
 				// One argument slot, holding the native pointer of the new Variable<string>.
 				IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -470,7 +470,7 @@ namespace DalraDor.Value
 				var il2CppMethodInfo = NativeMethodInfoPtr_get_DefaultValue_Public_get_ValueBase_0;
 				IntPtr exception = default(IntPtr);
 				IntPtr noArgs = default(IntPtr);
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr objectPtr = resultPtr;
 				ValueBase result;
@@ -491,7 +491,7 @@ namespace DalraDor.Value
 				// One slot for the new default value. The native setter's return is discarded.
 				IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -506,7 +506,7 @@ namespace DalraDor.Value
 				var il2CppMethodInfo = NativeMethodInfoPtr_get_BaseValue_Public_get_ValueBase_0;
 				IntPtr exception = default(IntPtr);
 				IntPtr noArgs = default(IntPtr);
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr objectPtr = resultPtr;
 				ValueBase result;
@@ -527,7 +527,7 @@ namespace DalraDor.Value
 				// One argument slot holding the new base value's pointer.
 				IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -543,7 +543,7 @@ namespace DalraDor.Value
 				var il2CppMethodInfo = NativeMethodInfoPtr_get_ResultValue_Public_get_ValueBase_0;
 				IntPtr exception = default(IntPtr);
 				IntPtr noArgs = default(IntPtr);
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr objectPtr = resultPtr;
 				ValueBase result;
@@ -564,7 +564,7 @@ namespace DalraDor.Value
 				// One argument slot for the new result value.
 				IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -576,7 +576,7 @@ namespace DalraDor.Value
 				var il2CppMethodInfo = NativeMethodInfoPtr_get_IsOK_Public_get_Boolean_0;
 				IntPtr exception = default(IntPtr);
 				IntPtr noArgs = default(IntPtr);
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A bool result arrives boxed as a native object. Unboxing gives the address of
 				// its payload, which is read as a single bool.
@@ -595,7 +595,7 @@ namespace DalraDor.Value
 				var il2CppMethodInfo = NativeMethodInfoPtr_get_IsNumber_Public_get_Boolean_0;
 				IntPtr exception = default(IntPtr);
 				IntPtr noArgs = default(IntPtr);
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 			}
@@ -611,7 +611,7 @@ namespace DalraDor.Value
 				var il2CppMethodInfo = NativeMethodInfoPtr_get_IsBool_Public_get_Boolean_0;
 				IntPtr exception = default(IntPtr);
 				IntPtr noArgs = default(IntPtr);
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 			}
@@ -627,7 +627,7 @@ namespace DalraDor.Value
 			var il2CppMethodInfo = ValueData.NativeMethodInfoPtr__ctor_Public_Void_0;
 			IntPtr exception = default(IntPtr);
 			// A parameterless native method is given a null argument array.
-			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -641,7 +641,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(variableSet);
-			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -654,7 +654,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(variableSet);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -666,7 +666,7 @@ namespace DalraDor.Value
 			var il2CppMethodInfo = ValueData.NativeMethodInfoPtr_GetVariable_Public_VariableSet_0;
 			IntPtr exception = default(IntPtr);
 			IntPtr noArgs = default(IntPtr);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr objectPtr = resultPtr;
 			VariableSet result;
@@ -691,7 +691,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(format);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -705,7 +705,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.ManagedStringToIl2Cpp(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -716,7 +716,7 @@ namespace DalraDor.Value
 		{
 			var il2CppMethodInfo = NativeMethodInfoPtr_ResetDefault_Public_Void_0;
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -727,7 +727,7 @@ namespace DalraDor.Value
 		{
 			var il2CppMethodInfo = NativeMethodInfoPtr_ResetBase_Public_Void_0;
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -741,7 +741,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.ManagedStringToIl2Cpp(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native boolean result is unboxed and returned as is.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
@@ -757,7 +757,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -769,7 +769,7 @@ namespace DalraDor.Value
 		{
 			var il2CppMethodInfo = NativeMethodInfoPtr_ResetDebug_Private_Void_0;
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -782,7 +782,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(text);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -800,7 +800,7 @@ namespace DalraDor.Value
 			args[(ulong)((long)sizeof(IntPtr)) / ((ulong)((long)sizeof(IntPtr)))] = IL2CPP.ManagedStringToIl2Cpp(expression);
 			args[(ulong)((long)sizeof(IntPtr)) * (ulong)2 / ((ulong)((long)sizeof(IntPtr)))] = IL2CPP.Il2CppObjectBaseToPtr(value1);
 			args[(ulong)((long)sizeof(IntPtr)) * (ulong)3 / ((ulong)((long)sizeof(IntPtr)))] = IL2CPP.Il2CppObjectBaseToPtr(value2);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -813,7 +813,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(resultPtr);
 		}
@@ -829,7 +829,7 @@ namespace DalraDor.Value
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 2) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(text);
 			args[(ulong)((long)sizeof(IntPtr)) / ((ulong)((long)sizeof(IntPtr)))] = IL2CPP.ManagedStringToIl2Cpp(expression);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -840,7 +840,7 @@ namespace DalraDor.Value
 		{
 			var il2CppMethodInfo = NativeMethodInfoPtr_StartStopwatch_Private_Void_0;
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -851,7 +851,7 @@ namespace DalraDor.Value
 		{
 			var il2CppMethodInfo = NativeMethodInfoPtr_ResultStopwatch_Private_Void_0;
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -864,7 +864,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.ManagedStringToIl2Cpp(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -879,7 +879,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -893,7 +893,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(op);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -905,7 +905,7 @@ namespace DalraDor.Value
 			var il2CppMethodInfo = NativeMethodInfoPtr_PopOperator_Private_OperatorBase_0;
 			IntPtr exception = default(IntPtr);
 			IntPtr noArgs = default(IntPtr);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr objectPtr = resultPtr;
 			OperatorBase result;
@@ -929,7 +929,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -941,7 +941,7 @@ namespace DalraDor.Value
 			var il2CppMethodInfo = NativeMethodInfoPtr_PopValue_Private_ValueBase_0;
 			IntPtr exception = default(IntPtr);
 			IntPtr noArgs = default(IntPtr);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr objectPtr = resultPtr;
 			ValueBase result;
@@ -965,7 +965,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -979,7 +979,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr objectPtr = resultPtr;
 			ValueString result;
@@ -1003,7 +1003,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1017,7 +1017,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr objectPtr = resultPtr;
 			ValueNumber result;
@@ -1041,7 +1041,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr objectPtr = resultPtr;
 			ValueBase result;
@@ -1065,7 +1065,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(resultPtr);
 		}
@@ -1079,7 +1079,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr objectPtr = resultPtr;
 			OperatorBase result;
@@ -1104,7 +1104,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.ManagedStringToIl2Cpp(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1118,7 +1118,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.ManagedStringToIl2Cpp(opStr);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr objectPtr = resultPtr;
 			OperatorBase result;
@@ -1142,7 +1142,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1156,7 +1156,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1168,7 +1168,7 @@ namespace DalraDor.Value
 		{
 			var il2CppMethodInfo = NativeMethodInfoPtr_OperateStack_Private_Boolean_0;
 			IntPtr exception = default(IntPtr);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1182,7 +1182,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.ManagedStringToIl2Cpp(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1196,7 +1196,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1208,7 +1208,7 @@ namespace DalraDor.Value
 		{
 			var il2CppMethodInfo = NativeMethodInfoPtr_ClearStack_Protected_Void_0;
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1219,7 +1219,7 @@ namespace DalraDor.Value
 		{
 			var il2CppMethodInfo = NativeMethodInfoPtr_DebugOutput_Private_Void_0;
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1232,7 +1232,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1246,7 +1246,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1260,7 +1260,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1274,7 +1274,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1288,7 +1288,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1300,7 +1300,7 @@ namespace DalraDor.Value
 		{
 			var il2CppMethodInfo = NativeMethodInfoPtr_ConvertOperator_Protected_Boolean_0;
 			IntPtr exception = default(IntPtr);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1312,7 +1312,7 @@ namespace DalraDor.Value
 		{
 			var il2CppMethodInfo = NativeMethodInfoPtr_ConvertRPN_Protected_Boolean_0;
 			IntPtr exception = default(IntPtr);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1332,7 +1332,7 @@ namespace DalraDor.Value
 			*args = IL2CPP.Il2CppObjectBaseToPtr(tmpStack);
 			args[(ulong)((long)sizeof(IntPtr)) / ((ulong)((long)sizeof(IntPtr)))] = IL2CPP.Il2CppObjectBaseToPtr(dstStack);
 			args[(ulong)((long)sizeof(IntPtr)) * (ulong)2 / ((ulong)((long)sizeof(IntPtr)))] = IL2CPP.Il2CppObjectBaseToPtr(op);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1351,7 +1351,7 @@ namespace DalraDor.Value
 			*args = IL2CPP.Il2CppObjectBaseToPtr(tmpStack);
 			args[(ulong)((long)sizeof(IntPtr)) / ((ulong)((long)sizeof(IntPtr)))] = IL2CPP.Il2CppObjectBaseToPtr(dstStack);
 			args[(ulong)((long)sizeof(IntPtr)) * (ulong)2 / ((ulong)((long)sizeof(IntPtr)))] = IL2CPP.Il2CppObjectBaseToPtr(op);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1363,7 +1363,7 @@ namespace DalraDor.Value
 		{
 			var il2CppMethodInfo = NativeMethodInfoPtr_Operate_Protected_Boolean_0;
 			IntPtr exception = default(IntPtr);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -1379,7 +1379,7 @@ namespace DalraDor.Value
 				var il2CppMethodInfo = NativeMethodInfoPtr_get_Errors_Public_get_List_1_String_0;
 				IntPtr exception = default(IntPtr);
 				IntPtr noArgs = default(IntPtr);
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr objectPtr = resultPtr;
 				Il2CppSystem.Collections.Generic.List<string> result;
@@ -1402,7 +1402,7 @@ namespace DalraDor.Value
 				// One slot holding the replacement list's pointer.
 				IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -1417,7 +1417,7 @@ namespace DalraDor.Value
 				var il2CppMethodInfo = NativeMethodInfoPtr_get_IsError_Public_get_Boolean_0;
 				IntPtr exception = default(IntPtr);
 				IntPtr noArgs = default(IntPtr);
-				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), ref exception);
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&noArgs), out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
 			}
@@ -1430,7 +1430,7 @@ namespace DalraDor.Value
 		{
 			var il2CppMethodInfo = NativeMethodInfoPtr_ClearError_Public_Void_0;
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1440,7 +1440,7 @@ namespace DalraDor.Value
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[(int)(uint)(sizeof(IntPtr) * 1) / (int)(uint)sizeof(IntPtr)];
 			*args = IL2CPP.ManagedStringToIl2Cpp(msg);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1455,7 +1455,7 @@ namespace DalraDor.Value
 			*args = IL2CPP.Il2CppObjectBaseToPtr(str);
 			// The index expression is 8 / 8 = 1, so msg goes into the second slot.
 			args[(ulong)((long)sizeof(IntPtr)) / ((ulong)((long)sizeof(IntPtr)))] = IL2CPP.ManagedStringToIl2Cpp(msg);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

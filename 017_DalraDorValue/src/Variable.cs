@@ -112,7 +112,7 @@ namespace DalraDor.Value
                 IntPtr exception = IntPtr.Zero;
                 // The exception slot starts at zero and the runtime fills it only if the native
                 // getter throws; the check on the next line turns that into a managed exception.
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentVariable_Public_get_Variable_1_T_0, thisPtr, null, ref exception);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentVariable_Public_get_Variable_1_T_0, thisPtr, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A parent is optional, so a zero pointer is returned as null rather than wrapped.
                 return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Variable<T>>(returnValue);
@@ -124,7 +124,7 @@ namespace DalraDor.Value
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ParentVariable_Public_set_Void_Variable_1_T_0, thisPtr, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ParentVariable_Public_set_Void_Variable_1_T_0, thisPtr, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -138,7 +138,7 @@ namespace DalraDor.Value
                 IntPtr exception = IntPtr.Zero;
                 // The returned list is a read-only view owned by the native object; changes made
                 // through the memoryValue field show through it.
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MemoryValue_Public_get_IReadOnlyList_1_T_0, thisPtr, null, ref exception);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MemoryValue_Public_get_IReadOnlyList_1_T_0, thisPtr, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<T>>(returnValue);
             }
@@ -153,7 +153,7 @@ namespace DalraDor.Value
                 IntPtr exception = IntPtr.Zero;
                 // Like MemoryValue, this is a read-only view into the native store, keyed by entry
                 // name.
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyValue_Public_get_IReadOnlyDictionary_2_String_T_0, thisPtr, null, ref exception);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyValue_Public_get_IReadOnlyDictionary_2_String_T_0, thisPtr, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, T>>(returnValue);
             }
@@ -167,7 +167,7 @@ namespace DalraDor.Value
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = IL2CPP.ManagedStringToIl2Cpp(key);
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_T_String_0, thisPtr, (void**)args, ref exception);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_T_String_0, thisPtr, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The result is turned into T according to T's kind, so the same getter serves
                 // both value and reference types.
@@ -186,7 +186,7 @@ namespace DalraDor.Value
                 // object's own class first; calling the base handle directly would skip a
                 // subclass's version.
                 var virtualMethodPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Count_Public_Virtual_get_Int32_0);
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(virtualMethodPointer, thisPtr, null, ref exception);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(virtualMethodPointer, thisPtr, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns the int boxed, so the value is read out of the box rather
                 // than from the pointer itself.
@@ -203,7 +203,7 @@ namespace DalraDor.Value
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(src);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyValue_Public_Void_Variable_1_T_0, thisPtr, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyValue_Public_Void_Variable_1_T_0, thisPtr, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -217,7 +217,7 @@ namespace DalraDor.Value
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(name);
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValidName_Public_Boolean_String_0, thisPtr, (void**)args, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValidName_Public_Boolean_String_0, thisPtr, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
@@ -229,7 +229,7 @@ namespace DalraDor.Value
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableLog_Public_Void_0, thisPtr, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableLog_Public_Void_0, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -240,7 +240,7 @@ namespace DalraDor.Value
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableLog_Public_Void_0, thisPtr, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableLog_Public_Void_0, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -254,7 +254,7 @@ namespace DalraDor.Value
             // ClearLog is virtual too and is dispatched the same way, so a subclass that clears
             // more of its own state still runs.
             var virtualMethodPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ClearLog_Public_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(virtualMethodPointer, thisPtr, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(virtualMethodPointer, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -266,7 +266,7 @@ namespace DalraDor.Value
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAfterLogValue_Public_Void_0, thisPtr, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAfterLogValue_Public_Void_0, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -278,7 +278,7 @@ namespace DalraDor.Value
         {
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBeforeLogValue_Public_Void_0, thisPtr, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBeforeLogValue_Public_Void_0, thisPtr, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

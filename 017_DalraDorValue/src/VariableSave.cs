@@ -170,7 +170,7 @@ namespace DalraDor.Value
             // The argument array holds one pointer per parameter, so a single stackalloc slot
             // covers the one VariableSet argument. A null variableSet is passed as a zero pointer
             // and left to the native method to handle.
-            IL2CPP.il2cpp_runtime_invoke(VariableSave.NativeMethodInfoPtr_CopyFromVariableSet_Public_Void_VariableSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(VariableSave.NativeMethodInfoPtr_CopyFromVariableSet_Public_Void_VariableSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // A managed exception thrown inside the native method comes back through this out
             // pointer instead of propagating, so it must be checked and rethrown here or the
             // failure would pass silently.
@@ -190,7 +190,7 @@ namespace DalraDor.Value
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(variableSet);
-            IL2CPP.il2cpp_runtime_invoke(VariableSave.NativeMethodInfoPtr_CopyToVariableSet_Public_Void_VariableSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(VariableSave.NativeMethodInfoPtr_CopyToVariableSet_Public_Void_VariableSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             if (intPtr != IntPtr.Zero)
             {
                 throw new Il2CppException(intPtr);
@@ -204,7 +204,7 @@ namespace DalraDor.Value
         public unsafe VariableSave() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VariableSave>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(VariableSave.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(VariableSave.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             if (intPtr != IntPtr.Zero)
             {
                 throw new Il2CppException(intPtr);

@@ -109,7 +109,7 @@ namespace DalraDor.Value
                 nint exception = 0;
                 // Unlike the lowercase field, this runs the native getter, so any logic inside it
                 // applies; a native exception is rethrown as a managed one on the next line.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IntVariable_Public_get_Variable_1_Int32_0, thisPtr, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IntVariable_Public_get_Variable_1_Int32_0, thisPtr, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null native result maps to null; otherwise the pool returns a wrapper for the
                 // same native object.
@@ -123,7 +123,7 @@ namespace DalraDor.Value
                 // A null value is passed as a zero pointer, leaving the native setter to decide
                 // how to handle it.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IntVariable_Public_set_Void_Variable_1_Int32_0, thisPtr, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IntVariable_Public_set_Void_Variable_1_Int32_0, thisPtr, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -134,7 +134,7 @@ namespace DalraDor.Value
             {
                 nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = 0;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StrVariable_Public_get_Variable_1_String_0, thisPtr, (void**)null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StrVariable_Public_get_Variable_1_String_0, thisPtr, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : Il2CppObjectPool.Get<Variable<string>>(result);
             }
@@ -144,7 +144,7 @@ namespace DalraDor.Value
                 nint exception = 0;
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StrVariable_Public_set_Void_Variable_1_String_0, thisPtr, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StrVariable_Public_set_Void_Variable_1_String_0, thisPtr, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -153,7 +153,7 @@ namespace DalraDor.Value
         public unsafe VariableSet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VariableSet>.NativeClassPtr))
         {
             nint exception = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -167,7 +167,7 @@ namespace DalraDor.Value
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(intVar);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(strVar);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Variable_1_Int32_Variable_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Variable_1_Int32_Variable_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -183,7 +183,7 @@ namespace DalraDor.Value
             nint exception = 0;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(src);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyValue_Public_Void_VariableSet_0, thisPtr, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyValue_Public_Void_VariableSet_0, thisPtr, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -197,7 +197,7 @@ namespace DalraDor.Value
             nint exception = 0;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(parentVariableSet);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParent_Public_Void_VariableSet_0, thisPtr, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParent_Public_Void_VariableSet_0, thisPtr, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -205,7 +205,7 @@ namespace DalraDor.Value
         {
             nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableLog_Public_Void_0, thisPtr, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableLog_Public_Void_0, thisPtr, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -213,7 +213,7 @@ namespace DalraDor.Value
         {
             nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableLog_Public_Void_0, thisPtr, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableLog_Public_Void_0, thisPtr, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -221,7 +221,7 @@ namespace DalraDor.Value
         {
             nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLog_Public_Void_0, thisPtr, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLog_Public_Void_0, thisPtr, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -233,7 +233,7 @@ namespace DalraDor.Value
         {
             nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAfterLogValue_Public_Void_0, thisPtr, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAfterLogValue_Public_Void_0, thisPtr, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -241,7 +241,7 @@ namespace DalraDor.Value
         {
             nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBeforeLogValue_Public_Void_0, thisPtr, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBeforeLogValue_Public_Void_0, thisPtr, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -249,7 +249,7 @@ namespace DalraDor.Value
         {
             nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSignature_Public_Virtual_Final_New_String_0, thisPtr, (void**)null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSignature_Public_Virtual_Final_New_String_0, thisPtr, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native string becomes a null managed string.
             return IL2CPP.Il2CppStringToManaged(result);
@@ -265,7 +265,7 @@ namespace DalraDor.Value
             nint exception = 0;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Boolean_MemoryStream_0, thisPtr, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Boolean_MemoryStream_0, thisPtr, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boxed native Boolean result is unboxed and read directly; a failed call has
             // already thrown above, so the result is not zero here.
@@ -278,7 +278,7 @@ namespace DalraDor.Value
             nint exception = 0;
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Boolean_MemoryStream_0, thisPtr, (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Boolean_MemoryStream_0, thisPtr, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }

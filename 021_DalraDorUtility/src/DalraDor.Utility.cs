@@ -32,7 +32,7 @@ namespace DalraDor.Utility
         public unsafe NodeHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NodeHelper>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NodeHelper.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NodeHelper.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -76,7 +76,7 @@ namespace DalraDor.Utility
             *ptr = IL2CPP.ManagedStringToIl2Cpp(jsonString);
             // The native constructor runs on the object already allocated by the chained
             // constructor, so the wrapper and native object are bound before any field is set.
-            IL2CPP.il2cpp_runtime_invoke(NodeStringValue.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NodeStringValue.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             // Turns a native exception raised inside the call into a managed one; without this, a
             // failed constructor would leave a half-built object unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -90,7 +90,7 @@ namespace DalraDor.Utility
                 // instead of passing a zero pointer to the runtime.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NodeStringValue.NativeMethodInfoPtr_get_StringValue_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NodeStringValue.NativeMethodInfoPtr_get_StringValue_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null native string converts to null.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -107,7 +107,7 @@ namespace DalraDor.Utility
             *ptr = IL2CPP.ManagedStringToIl2Cpp(valueString);
             // Resolves the override for this object's runtime class before invoking, so a native
             // subclass that overrides _FromString runs its own version, not NodeStringValue's.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NodeStringValue.NativeMethodInfoPtr__FromString_Protected_Virtual_Object_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NodeStringValue.NativeMethodInfoPtr__FromString_Protected_Virtual_Object_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native result comes back as null rather than a wrapper; any other pointer is
             // looked up in the object pool.
@@ -139,7 +139,7 @@ namespace DalraDor.Utility
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NodeStringValue.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NodeStringValue.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

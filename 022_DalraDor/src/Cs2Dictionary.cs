@@ -217,7 +217,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 		// parameter order.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(databaseFile);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		// The native call reports a thrown exception through the out pointer rather than
 		// unwinding; this rethrows it as a managed exception, so a failed constructor never
 		// returns silently.
@@ -230,7 +230,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 		IntPtr ret = IntPtr.Zero;
 		// Resolves the virtual slot on the actual object, so a subclass override of Finalize runs
 		// instead of this class's own method.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), value, null, ref ret);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), value, null, out ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
 
@@ -239,7 +239,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(index);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearUpdate_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearUpdate_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The runtime returns value types boxed; the bool is read from the unboxed payload, so the
 		// box pointer must be nonzero.
@@ -250,7 +250,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 	{
 		IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ret = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAllUpdate_Public_Boolean_0, value, null, ref ret);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAllUpdate_Public_Boolean_0, value, null, out ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -260,7 +260,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(index);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAppear_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAppear_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -270,7 +270,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(index);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUpdate_Public_ValueTuple_2_Int32_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUpdate_Public_ValueTuple_2_Int32_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The returned box is wrapped as a tuple object rather than copied into two managed ints.
 		return new Il2CppSystem.ValueTuple<int, int>(intPtr);
@@ -281,7 +281,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(index);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTitleS_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTitleS_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -291,7 +291,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(index);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTitle_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTitle_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -301,7 +301,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(index);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetContent_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetContent_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -314,7 +314,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(crlf);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(between);
 		ptr[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(contentStartMark);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCRnBet_Public_Void_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCRnBet_Public_Void_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -322,7 +322,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 	{
 		IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ret = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Export_Public_String_0, value, null, ref ret);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Export_Public_String_0, value, null, out ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -332,7 +332,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(exportText);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Import_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Import_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -342,7 +342,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(index);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxAppear_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxAppear_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -352,7 +352,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(index);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetID_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetID_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -361,7 +361,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 	{
 		IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ret = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsApend_Public_Boolean_0, value, null, ref ret);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsApend_Public_Boolean_0, value, null, out ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -370,7 +370,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 	{
 		IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ret = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearApend_Public_Void_0, value, null, ref ret);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearApend_Public_Void_0, value, null, out ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
 
@@ -379,7 +379,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(database);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDic_Private_Boolean_Database_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDic_Private_Boolean_Database_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -512,7 +512,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemInfo>.NativeClassPtr))
 		{
 			IntPtr ret = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
 		}
 
@@ -609,7 +609,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveItemInfo>.NativeClassPtr))
 		{
 			IntPtr ret = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
 		}
 
@@ -664,7 +664,7 @@ public class Cs2Dictionary : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveList>.NativeClassPtr))
 		{
 			IntPtr ret = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ret);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
 		}
 

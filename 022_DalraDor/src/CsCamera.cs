@@ -32,7 +32,7 @@ namespace DalraDor
             nint exception = 0;
             void** arguments = null;
 
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -54,7 +54,7 @@ namespace DalraDor
             // Resolve the override through the object's own vtable so a native subclass's
             // Initialize runs, not always this class's.
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Initialize_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -71,7 +71,7 @@ namespace DalraDor
             // Virtual lookup as in Initialize, so the most derived native InitialSetting receives
             // the key.
             nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_InitialSetting_Public_Virtual_Void_String_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

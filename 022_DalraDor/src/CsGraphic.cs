@@ -262,7 +262,7 @@ namespace DalraDor
 				IntPtr exc = IntPtr.Zero;
 				// Non-virtual getter, invoked directly. The boxed result is unboxed below, so the
 				// native side must always return a non-null box.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_DisplayTarget_Public_get_DisplayTargetType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_DisplayTarget_Public_get_DisplayTargetType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The enum is read at the native width. DisplayTargetType must keep the same
 				// underlying type as the native enum.
@@ -276,7 +276,7 @@ namespace DalraDor
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_IsTarget3D_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_IsTarget3D_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A native bool is one byte. Reading it as a C# bool relies on that same size.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -289,7 +289,7 @@ namespace DalraDor
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_GraphicBaseGameObject_Public_get_GraphicBaseGameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_GraphicBaseGameObject_Public_get_GraphicBaseGameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer maps to null. Otherwise the pool hands back the cached wrapper
 				// for that native object, so repeated reads can return the same managed instance.
@@ -304,7 +304,7 @@ namespace DalraDor
 				IntPtr exc = IntPtr.Zero;
 				// The setter is private on the native side. Calling it skips any checks the class
 				// does when it assigns the field itself.
-				IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_set_GraphicBaseGameObject_Private_set_Void_GraphicBaseGameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_set_GraphicBaseGameObject_Private_set_Void_GraphicBaseGameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -315,7 +315,7 @@ namespace DalraDor
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_GraphicImageGameObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_GraphicImageGameObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A destroyed Unity object may still return a non-zero pointer. The caller gets a
 				// wrapper for which Unity's null comparison is true.
@@ -327,7 +327,7 @@ namespace DalraDor
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_set_GraphicImageGameObject_Protected_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_set_GraphicImageGameObject_Protected_set_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -338,7 +338,7 @@ namespace DalraDor
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_orderPriority_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_orderPriority_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -352,7 +352,7 @@ namespace DalraDor
 				IntPtr exc = IntPtr.Zero;
 				// The setter is protected natively. It goes through the property so any native
 				// side effects of the assignment still run.
-				IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_set_orderPriority_Protected_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_set_orderPriority_Protected_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -363,7 +363,7 @@ namespace DalraDor
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_referenceId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_referenceId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -373,7 +373,7 @@ namespace DalraDor
 				IntPtr* args = stackalloc IntPtr[1];
 				args[0] = (IntPtr)(&value);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_set_referenceId_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_set_referenceId_Public_set_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -384,7 +384,7 @@ namespace DalraDor
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero string pointer converts to null, so callers must allow a null file name.
 				return IL2CPP.Il2CppStringToManaged(result);
@@ -396,7 +396,7 @@ namespace DalraDor
 				// A null value becomes a zero pointer, not an empty native string.
 				args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_set_FileName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_set_FileName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -409,7 +409,7 @@ namespace DalraDor
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CsGraphic>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native constructor exception surfaces here after allocation, leaving an allocated
 			// but uninitialised native object behind the wrapper.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -423,7 +423,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -435,7 +435,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -449,7 +449,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(keyName);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_UpdateKeyName_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_UpdateKeyName_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -461,7 +461,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_Initialize_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_Initialize_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -473,7 +473,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_DestroyObject_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_DestroyObject_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -487,7 +487,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(parentLayer);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnChangeParent_Protected_Virtual_Void_CsLayerBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnChangeParent_Protected_Virtual_Void_CsLayerBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -499,7 +499,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnChangeTargetLayer_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnChangeTargetLayer_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -507,7 +507,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnChangeTargetPlane_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnChangeTargetPlane_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -521,7 +521,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(list);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_InsertMotionList_Public_Virtual_Void_List_1_CsMotion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_InsertMotionList_Public_Virtual_Void_List_1_CsMotion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -532,7 +532,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_ClearGraphic_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_ClearGraphic_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -543,7 +543,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_ClearStatus_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_ClearStatus_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -555,7 +555,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_GetFilename_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_GetFilename_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -571,7 +571,7 @@ namespace DalraDor
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(fileName);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(attribute);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetStatusFileName_Public_Void_String_ImageFlipAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetStatusFileName_Public_Void_String_ImageFlipAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -585,7 +585,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(attribute);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetStatusAttribute_Public_Void_ImageFlipAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetStatusAttribute_Public_Void_ImageFlipAttribute_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -597,7 +597,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_ReloadFile_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_ReloadFile_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -613,7 +613,7 @@ namespace DalraDor
 			// caller's elements.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(param);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetMotion_Public_Virtual_Boolean_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetMotion_Public_Virtual_Boolean_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The return value is true or false from the native call. Exceptions arrive separately
 			// through exc.
@@ -630,7 +630,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(param);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_InsertTopMotion_Public_Virtual_Boolean_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_InsertTopMotion_Public_Virtual_Boolean_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -645,7 +645,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(status);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_UpdateImage_Private_Boolean_GraphicVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_UpdateImage_Private_Boolean_GraphicVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -657,7 +657,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_UpdateStatus_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_UpdateStatus_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -671,7 +671,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(status);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_UpdatePosition2D_Private_Void_GraphicVisualStatusSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_UpdatePosition2D_Private_Void_GraphicVisualStatusSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -684,7 +684,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(status);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_UpdatePosition3D_Private_Void_GraphicVisualStatusSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_UpdatePosition3D_Private_Void_GraphicVisualStatusSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -698,7 +698,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(srcRects);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_InvalidateVramRect_Private_Void_List_1_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_InvalidateVramRect_Private_Void_List_1_RectInt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -712,7 +712,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(visualStatus);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_Invalidate_Public_Virtual_New_Void_CommonVisualStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_Invalidate_Public_Virtual_New_Void_CommonVisualStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -724,7 +724,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_Invalidate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_Invalidate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -735,7 +735,7 @@ namespace DalraDor
 			// The flag is passed by address of the local, the same as the other value arguments.
 			args[0] = (IntPtr)(&bMask);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_ShowMask_Public_Virtual_New_Boolean_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_ShowMask_Public_Virtual_New_Boolean_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -748,7 +748,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetTargetLayer3D_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetTargetLayer3D_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -756,7 +756,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetTargetLayer2D_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetTargetLayer2D_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -771,7 +771,7 @@ namespace DalraDor
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(layer);
 			args[1] = (IntPtr)(&displayMode);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetLinkLayer_Public_Virtual_New_Boolean_CsLayer_DisplayTargetType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetLinkLayer_Public_Virtual_New_Boolean_CsLayer_DisplayTargetType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -784,7 +784,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_UnlinkPlane_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_UnlinkPlane_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -795,7 +795,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetTarget3D_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetTarget3D_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -803,7 +803,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetTarget2D_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetTarget2D_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -814,7 +814,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetOrderByPositionZ_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetOrderByPositionZ_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -827,7 +827,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetDefaultLinkPlane_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetDefaultLinkPlane_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -835,7 +835,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_ResetLinkPlane_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_ResetLinkPlane_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -848,7 +848,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_PresetLinkPlane_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_PresetLinkPlane_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -860,7 +860,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetLinkPlane_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetLinkPlane_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -874,7 +874,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetLinkPlane_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_SetLinkPlane_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -889,7 +889,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(plane);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetLinkPlane_Public_Virtual_New_Boolean_CsPlane_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetLinkPlane_Public_Virtual_New_Boolean_CsPlane_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -904,7 +904,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(plane);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetLinkPlane_Public_Virtual_New_Boolean_CsPlaneBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetLinkPlane_Public_Virtual_New_Boolean_CsPlaneBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -915,7 +915,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(plane);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetLinkPlane_Public_Virtual_New_Boolean_CsColorPlane_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetLinkPlane_Public_Virtual_New_Boolean_CsColorPlane_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -926,7 +926,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(plane);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetLinkPlane_Public_Virtual_New_Boolean_CsVideoPlane_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetLinkPlane_Public_Virtual_New_Boolean_CsVideoPlane_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -941,7 +941,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(plane);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_LinkPlane_Private_ValueTuple_2_Boolean_Boolean_CsPlaneBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_LinkPlane_Private_ValueTuple_2_Boolean_Boolean_CsPlaneBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new Il2CppSystem.ValueTuple<bool, bool>(result);
 		}
@@ -950,7 +950,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_GetLinkPlaneSize_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_GetLinkPlaneSize_Public_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The Vector2 is copied out of the box, so later native changes are not reflected.
 			return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
@@ -960,7 +960,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_GetLinkPlaneRect_Public_Rect_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_GetLinkPlaneRect_Public_Rect_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Rect*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -975,7 +975,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(fileName);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_ReadFile_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_ReadFile_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -992,7 +992,7 @@ namespace DalraDor
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(filename);
 			args[2] = IL2CPP.ManagedStringToIl2Cpp(anmfilename);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_ReadFileWithAnimation_Public_Virtual_New_Boolean_AtxImage_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_ReadFileWithAnimation_Public_Virtual_New_Boolean_AtxImage_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -1008,7 +1008,7 @@ namespace DalraDor
 			args[0] = (IntPtr)(&color);
 			args[1] = (IntPtr)(&measure);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_CreateColorBox_Public_Virtual_New_Boolean_Color32_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_CreateColorBox_Public_Virtual_New_Boolean_Color32_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -1022,7 +1022,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = (IntPtr)(&index);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_ChangeGameObjectSibling_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_ChangeGameObjectSibling_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1034,7 +1034,7 @@ namespace DalraDor
 			// rejected here.
 			args[0] = (IntPtr)(&mode);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetColorMode_Public_Virtual_New_Void_ColorMode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetColorMode_Public_Virtual_New_Void_ColorMode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1042,7 +1042,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_GetColorMode_Public_ColorMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_GetColorMode_Public_ColorMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(CsGraphic.ColorMode*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -1056,7 +1056,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = (IntPtr)(&rad);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetBlurLevel_Public_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_SetBlurLevel_Public_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1064,7 +1064,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_GetBlurLevel_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_GetBlurLevel_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -1073,7 +1073,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_GetBoundingBox_Public_Virtual_New_Rect_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_GetBoundingBox_Public_Virtual_New_Rect_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(Rect*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -1085,7 +1085,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_MakeClone_Public_Virtual_New_CsGraphic_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_MakeClone_Public_Virtual_New_CsGraphic_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CsGraphic>(result);
 		}
@@ -1094,7 +1094,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_ResetRenderingOrder_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_ResetRenderingOrder_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1105,7 +1105,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_TargetModeToSaveKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_TargetModeToSaveKey_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -1119,7 +1119,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_TargetModeFromSaveKey_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_TargetModeFromSaveKey_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1133,7 +1133,7 @@ namespace DalraDor
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnSaveData_Public_Virtual_Void_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnSaveData_Public_Virtual_Void_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1144,7 +1144,7 @@ namespace DalraDor
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
 			IntPtr exc = IntPtr.Zero;
 			// The bool result reports load success. A native exception still throws separately.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnLoadData_Public_Virtual_Boolean_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnLoadData_Public_Virtual_Boolean_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -1156,7 +1156,7 @@ namespace DalraDor
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(text);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnDebugData_Public_Virtual_Void_SaveBuffer_SaveDebugText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnDebugData_Public_Virtual_Void_SaveBuffer_SaveDebugText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1164,7 +1164,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnAfterLoad_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_OnAfterLoad_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -1177,7 +1177,7 @@ namespace DalraDor
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_GetSavePackKeys_Public_Virtual_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CsGraphic.NativeMethodInfoPtr_GetSavePackKeys_Public_Virtual_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(result);
 		}
@@ -1542,7 +1542,7 @@ namespace DalraDor
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CsGraphic.AttributeInfo>.NativeClassPtr))
 			{
 				IntPtr exc = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(CsGraphic.AttributeInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(CsGraphic.AttributeInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 

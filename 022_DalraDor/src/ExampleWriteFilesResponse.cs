@@ -14,7 +14,7 @@ public class ExampleWriteFilesResponse : Sony.PS4.SaveData.FileOps.FileOperation
         System.IntPtr exception = System.IntPtr.Zero;
         System.IntPtr* arguments = null;
         // The constructor takes no parameters, so the argument array stays null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         // A native exception comes back only as a pointer; this rethrows it on the managed side.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -84,7 +84,7 @@ public class RelativeStatusManager : KeyManager<RelativeStatusManager, RelativeS
 		void** intPtr = null;
 		// Any exception thrown natively lands in the out value and is rethrown as a managed
 		// exception on the next line, so a failure never returns silently.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -96,7 +96,7 @@ public class RelativeStatusManager : KeyManager<RelativeStatusManager, RelativeS
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PushStatus_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PushStatus_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -105,7 +105,7 @@ public class RelativeStatusManager : KeyManager<RelativeStatusManager, RelativeS
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PopStatus_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PopStatus_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -119,7 +119,7 @@ public class RelativeStatusManager : KeyManager<RelativeStatusManager, RelativeS
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSaveData_Public_Virtual_Final_New_Void_SaveBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSaveData_Public_Virtual_Final_New_Void_SaveBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -133,7 +133,7 @@ public class RelativeStatusManager : KeyManager<RelativeStatusManager, RelativeS
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLoadData_Public_Virtual_Final_New_Boolean_SaveBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLoadData_Public_Virtual_Final_New_Boolean_SaveBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -147,7 +147,7 @@ public class RelativeStatusManager : KeyManager<RelativeStatusManager, RelativeS
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(text);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDebugData_Public_Virtual_Final_New_Void_SaveBuffer_SaveDebugText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDebugData_Public_Virtual_Final_New_Void_SaveBuffer_SaveDebugText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -156,7 +156,7 @@ public class RelativeStatusManager : KeyManager<RelativeStatusManager, RelativeS
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSavePackKeys_Public_Virtual_Final_New_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSavePackKeys_Public_Virtual_Final_New_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		nint num = intPtr2;
 		// A zero pointer from the native method maps to null rather than to an empty list.
@@ -168,7 +168,7 @@ public class RelativeStatusManager : KeyManager<RelativeStatusManager, RelativeS
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAfterLoad_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAfterLoad_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -182,7 +182,7 @@ public class RelativeStatusManager : KeyManager<RelativeStatusManager, RelativeS
 	{
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

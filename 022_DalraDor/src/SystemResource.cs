@@ -71,7 +71,7 @@ public class SystemResource : UnityEngine.MonoBehaviour
             var exception = System.IntPtr.Zero;
             // The getter runs the native property method rather than reading the backing field, so
             // any work that method does on access still happens.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_whiteMesh_Public_get_Mesh_0, objectPointer, null, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_whiteMesh_Public_get_Mesh_0, objectPointer, null, out exception);
             // A native exception is handed back through the out pointer and is rethrown as a
             // managed exception here, before the return value is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -85,7 +85,7 @@ public class SystemResource : UnityEngine.MonoBehaviour
             var args = stackalloc System.IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             var exception = System.IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_whiteMesh_Private_set_Void_Mesh_0, objectPointer, (void**) args, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_whiteMesh_Private_set_Void_Mesh_0, objectPointer, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -131,7 +131,7 @@ public class SystemResource : UnityEngine.MonoBehaviour
         {
             var exception = System.IntPtr.Zero;
             // The property is static, so it is invoked with a zero instance pointer.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_SystemResource_0, System.IntPtr.Zero, null, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_SystemResource_0, System.IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return ret == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<SystemResource>(ret);
         }
@@ -140,7 +140,7 @@ public class SystemResource : UnityEngine.MonoBehaviour
             var args = stackalloc System.IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(value);
             var exception = System.IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_SystemResource_0, System.IntPtr.Zero, (void**) args, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_SystemResource_0, System.IntPtr.Zero, (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -173,7 +173,7 @@ public class SystemResource : UnityEngine.MonoBehaviour
     {
         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = System.IntPtr.Zero;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, objectPointer, null, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, objectPointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -181,7 +181,7 @@ public class SystemResource : UnityEngine.MonoBehaviour
     {
         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = System.IntPtr.Zero;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, objectPointer, null, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, objectPointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -193,7 +193,7 @@ public class SystemResource : UnityEngine.MonoBehaviour
     {
         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = System.IntPtr.Zero;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, objectPointer, null, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, objectPointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -205,7 +205,7 @@ public class SystemResource : UnityEngine.MonoBehaviour
     {
         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = System.IntPtr.Zero;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResourceRelease_Public_Void_0, objectPointer, null, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResourceRelease_Public_Void_0, objectPointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -213,7 +213,7 @@ public class SystemResource : UnityEngine.MonoBehaviour
     {
         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = System.IntPtr.Zero;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateWhiteMesh_Private_Void_0, objectPointer, null, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateWhiteMesh_Private_Void_0, objectPointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -224,7 +224,7 @@ public class SystemResource : UnityEngine.MonoBehaviour
     {
         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = System.IntPtr.Zero;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBoost_Public_Void_0, objectPointer, null, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBoost_Public_Void_0, objectPointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -232,7 +232,7 @@ public class SystemResource : UnityEngine.MonoBehaviour
     {
         var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = System.IntPtr.Zero;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetBoost_Public_Void_0, objectPointer, null, ref exception);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetBoost_Public_Void_0, objectPointer, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

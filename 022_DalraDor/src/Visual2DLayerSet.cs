@@ -37,7 +37,7 @@ public class Visual2DLayerSet : CsLayerSet
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TransitionMask_Public_get_CsMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TransitionMask_Public_get_CsMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			nint num2 = num;
 			return (num2 == 0) ? null : Il2CppObjectPool.Get<CsMask>(num2);
@@ -50,7 +50,7 @@ public class Visual2DLayerSet : CsLayerSet
 			// regardless of access.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TransitionMask_Private_set_Void_CsMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TransitionMask_Private_set_Void_CsMask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 	}
@@ -100,7 +100,7 @@ public class Visual2DLayerSet : CsLayerSet
 		void** intPtr = null;
 		// Resolves the override for the object's actual native class before invoking, so subclass
 		// versions of the lifecycle hook run, not just this class's.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -109,7 +109,7 @@ public class Visual2DLayerSet : CsLayerSet
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -118,7 +118,7 @@ public class Visual2DLayerSet : CsLayerSet
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -128,7 +128,7 @@ public class Visual2DLayerSet : CsLayerSet
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
 		// Invoked directly, not through virtual lookup, since a constructor is not overridden.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -138,7 +138,7 @@ public class Visual2DLayerSet : CsLayerSet
 		IntPtr zero = IntPtr.Zero;
 		void** intPtr = null;
 		// Bound to a native private method and invoked directly, with no virtual lookup.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref zero);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

@@ -188,7 +188,7 @@ public class ByteSafeEncoding : MonoSafeEncoding
 			// The method is resolved against the object's actual native class, so an override in a
 			// native subclass runs rather than this class's own body. No argument array is needed,
 			// so null is passed.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_IsSingleByte_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_IsSingleByte_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
 			// Any native exception is rethrown here as a managed one before the result is touched.
 			// On failure the returned box is not valid, so unboxing must stay after this call.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -387,7 +387,7 @@ public class ByteSafeEncoding : MonoSafeEncoding
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(s);
 		// The call is dispatched virtually, so a native override of GetByteCount runs. The earlier
 		// NotNull call only makes the wrapper fail fast before the argument is built.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetByteCount_Public_Virtual_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetByteCount_Public_Virtual_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The int result comes back boxed and is unboxed only after the exception check.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
@@ -399,7 +399,7 @@ public class ByteSafeEncoding : MonoSafeEncoding
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(s);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetBytes_Public_Virtual_Il2CppStructArray_1_Byte_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		// A zero result maps to null. Otherwise the pooled wrapper shares the native byte array,
@@ -413,7 +413,7 @@ public class ByteSafeEncoding : MonoSafeEncoding
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)bytes);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetString_Public_Virtual_String_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetString_Public_Virtual_String_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero native result becomes a null managed string.
 		return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -430,7 +430,7 @@ public class ByteSafeEncoding : MonoSafeEncoding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_BodyName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_BodyName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -443,7 +443,7 @@ public class ByteSafeEncoding : MonoSafeEncoding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_EncodingName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_EncodingName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -456,7 +456,7 @@ public class ByteSafeEncoding : MonoSafeEncoding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_HeaderName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_HeaderName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -469,7 +469,7 @@ public class ByteSafeEncoding : MonoSafeEncoding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_IsBrowserDisplay_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_IsBrowserDisplay_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -482,7 +482,7 @@ public class ByteSafeEncoding : MonoSafeEncoding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_IsBrowserSave_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_IsBrowserSave_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -495,7 +495,7 @@ public class ByteSafeEncoding : MonoSafeEncoding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_IsMailNewsDisplay_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_IsMailNewsDisplay_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -508,7 +508,7 @@ public class ByteSafeEncoding : MonoSafeEncoding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_IsMailNewsSave_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_IsMailNewsSave_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -521,7 +521,7 @@ public class ByteSafeEncoding : MonoSafeEncoding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_WebName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_WebName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -534,7 +534,7 @@ public class ByteSafeEncoding : MonoSafeEncoding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_WindowsCodePage_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_WindowsCodePage_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int result is unboxed from the runtime's boxed return, after any native
 			// exception has been raised.

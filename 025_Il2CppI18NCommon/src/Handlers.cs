@@ -25,7 +25,7 @@ public sealed class Handlers : Il2CppSystem.Object
             *a = IL2CPP.ManagedStringToIl2Cpp(name);
             nint il2cppException = 0;
             // Static call: the instance is 0 and the only argument is the native copy of name.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAlias_Public_Static_String_String_0, 0, (void**)a, ref il2cppException);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAlias_Public_Static_String_String_0, 0, (void**)a, out il2cppException);
             // Rethrows any native exception as a managed one before the result string is
             // converted.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -38,7 +38,7 @@ public sealed class Handlers : Il2CppSystem.Object
         unsafe
         {
             nint il2cppException = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildHash_Private_Static_Void_0, 0, null, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildHash_Private_Static_Void_0, 0, null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
     }
@@ -51,7 +51,7 @@ public sealed class Handlers : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Handlers>.NativeClassPtr))
     {
         nint il2cppException = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 

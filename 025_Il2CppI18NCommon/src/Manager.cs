@@ -86,7 +86,7 @@ public class Manager : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -97,7 +97,7 @@ public class Manager : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			void** ptr = null;
 			// A static native call passes a zero instance pointer and no argument array.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrimaryManager_Public_Static_get_Manager_0, IntPtr.Zero, ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrimaryManager_Public_Static_get_Manager_0, IntPtr.Zero, ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr val = num;
 			// A zero native result maps to null; otherwise the object pool supplies the managed
@@ -118,7 +118,7 @@ public class Manager : Il2CppSystem.Object
 		// itself.
 		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Normalize_Private_Static_String_String_0, IntPtr.Zero, (void**)obj, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Normalize_Private_Static_String_String_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(num);
 	}
@@ -131,7 +131,7 @@ public class Manager : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEncoding_Public_Encoding_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEncoding_Public_Encoding_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr val = num;
 		// Returns null when the native lookup finds no encoding for the name, instead of wrapping
@@ -149,7 +149,7 @@ public class Manager : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* obj = stackalloc IntPtr[1];
 		*obj = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Internal_Object_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Instantiate_Internal_Object_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr val = num;
 		return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(val);
@@ -160,7 +160,7 @@ public class Manager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadClassList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadClassList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -169,7 +169,7 @@ public class Manager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadInternalClasses_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadInternalClasses_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

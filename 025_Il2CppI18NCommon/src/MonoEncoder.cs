@@ -43,7 +43,7 @@ namespace Il2CppI18N.Common
             void** __args = stackalloc void*[1];
             *__args = (void*)__stack_encoding_ptr;
             System.IntPtr __exception = default;
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MonoEncoder.NativeMethodInfoPtr__ctor_Public_Void_MonoEncoding_0, this.Pointer, (void**)__args, ref __exception);
+            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MonoEncoder.NativeMethodInfoPtr__ctor_Public_Void_MonoEncoding_0, this.Pointer, (void**)__args, out __exception);
             // A native exception is rethrown as a managed one after the object has already been
             // allocated.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);

@@ -76,7 +76,7 @@ public class MonoEncoding : Encoding
 			void** ptr = null;
 			// The virtual slot is resolved on the actual native object first, so a subclass
 			// override runs, not the base method.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WindowsCodePage_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WindowsCodePage_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns a value type as a boxed object, so the int is read from the
 			// unboxed payload; a zero result would fault here.
@@ -91,7 +91,7 @@ public class MonoEncoding : Encoding
 		void** ptr = null;
 		// Virtual dispatch on the native object, as for WindowsCodePage, so the encoder comes from
 		// the concrete encoding type.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEncoder_Public_Virtual_Encoder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetEncoder_Public_Virtual_Encoder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr val = num;
 		return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Text.Encoder>(val);

@@ -29,7 +29,7 @@ namespace Il2CppI18N.Common
             void** __args = stackalloc void*[1];
             *__args = (void*)__stack_encoding_ptr;
             System.IntPtr __exception = default;
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MonoSafeEncoder.NativeMethodInfoPtr__ctor_Public_Void_MonoSafeEncoding_0, this.Pointer, (void**)__args, ref __exception);
+            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MonoSafeEncoder.NativeMethodInfoPtr__ctor_Public_Void_MonoSafeEncoding_0, this.Pointer, (void**)__args, out __exception);
             // A failure in the native constructor is rethrown after allocation has already
             // happened.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);

@@ -22,7 +22,7 @@ namespace Il2CppI18N.Common
             *__args = (void*)__stack_tag_ptr;
             System.IntPtr __exception = default;
             // GetString is static, so a zero instance pointer is passed.
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Strings.NativeMethodInfoPtr_GetString_Public_Static_String_String_0, System.IntPtr.Zero, (void**)__args, ref __exception);
+            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Strings.NativeMethodInfoPtr_GetString_Public_Static_String_String_0, System.IntPtr.Zero, (void**)__args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The result is read only after the exception check, and it is converted back to a
             // managed string.
@@ -33,7 +33,7 @@ namespace Il2CppI18N.Common
         {
             System.IntPtr __exception = default;
             // The constructor takes no parameters, so the argument array is null.
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Strings.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref __exception);
+            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Strings.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -23,7 +23,7 @@ namespace Il2CppI18N.CJK
         {
             System.IntPtr exception = default;
             void** ptr_00 = null;
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr_00, ref exception);
+            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr_00, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -37,7 +37,7 @@ namespace Il2CppI18N.CJK
                 void** ptr_00 = null;
                 // The getter is resolved on the object's own native class, so a native override is
                 // the one called.
-                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EncodingName_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr_00, ref exception);
+                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EncodingName_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr_00, out exception);
                 // Any native error is raised before the returned pointer is converted, so a failed
                 // call never yields a string.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

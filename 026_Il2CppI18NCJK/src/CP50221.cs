@@ -23,7 +23,7 @@ namespace Il2CppI18N.CJK
         {
             System.IntPtr exception = default;
             void** ptr_00 = null;
-            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr_00, ref exception);
+            System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr_00, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -36,7 +36,7 @@ namespace Il2CppI18N.CJK
                 System.IntPtr exception = default;
                 void** ptr_00 = null;
                 // Looked up per object, so an override in the native runtime class takes effect.
-                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EncodingName_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr_00, ref exception);
+                System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EncodingName_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr_00, out exception);
                 // Throws before the result pointer is read, so no string comes from a failed call.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(returnValue);

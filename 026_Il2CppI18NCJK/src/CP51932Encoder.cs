@@ -27,7 +27,7 @@ public class CP51932Encoder : MonoSafeEncoder
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(encoding);
 		// Allocation and construction happen as two steps, in the same way as the CP51932
 		// parameterless constructor.
-		IL2CPP.il2cpp_runtime_invoke(CP51932Encoder.NativeMethodInfoPtr__ctor_Public_Void_MonoSafeEncoding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CP51932Encoder.NativeMethodInfoPtr__ctor_Public_Void_MonoSafeEncoding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -12,7 +12,7 @@ namespace Il2CppI18N.CJK
             void** arguments = null;
             // The object was already allocated via this(pointer); this runs its native
             // constructor, and any native error is rethrown next.
-            IL2CPP.il2cpp_runtime_invoke(ENCiso_2022_jp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ENCiso_2022_jp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

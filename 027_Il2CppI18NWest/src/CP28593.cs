@@ -60,7 +60,7 @@ public class CP28593 : Il2CppI18N.Common.ByteEncoding
     {
         IntPtr* ptr = null;
         var ex = default(IntPtr);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -76,7 +76,7 @@ public class CP28593 : Il2CppI18N.Common.ByteEncoding
         // One slot holds the only argument, the native string pointer.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(s);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetByteCount_Public_Virtual_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetByteCount_Public_Virtual_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The native result is a boxed Int32, unboxed and read as a 4-byte integer.
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

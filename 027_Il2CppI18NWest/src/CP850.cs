@@ -55,7 +55,7 @@ namespace Il2CppI18N.West
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CP850>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Rethrows any exception raised inside the native constructor as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -72,7 +72,7 @@ namespace Il2CppI18N.West
             IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(s) };
             // Looks up the virtual override on the actual native object so a native subclass's
             // GetByteCount is the one called.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetByteCount_Public_Virtual_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetByteCount_Public_Virtual_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }

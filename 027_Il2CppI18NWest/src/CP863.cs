@@ -45,7 +45,7 @@ public class CP863 : ByteEncoding
 		IntPtr exception = default(IntPtr);
 		// The chained constructor has already allocated the native object. This call runs the
 		// native parameterless constructor on it.
-		IL2CPP.il2cpp_runtime_invoke(CP863.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(CP863.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -58,7 +58,7 @@ public class CP863 : ByteEncoding
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(s);
 		// The virtual lookup sends the call to the most derived native override, such as one in
 		// ENCibm863.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CP863.NativeMethodInfoPtr_GetByteCount_Public_Virtual_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CP863.NativeMethodInfoPtr_GetByteCount_Public_Virtual_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed Int32, which is unboxed and read here.
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);

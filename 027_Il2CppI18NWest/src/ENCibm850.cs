@@ -28,7 +28,7 @@ public class ENCibm850 : CP850
 		IntPtr exception = default(IntPtr);
 		// The native object is allocated by the chained constructor first. This call then runs the
 		// native constructor on it with no arguments.
-		IL2CPP.il2cpp_runtime_invoke(ENCibm850.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ENCibm850.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A native exception comes back as a pointer. This rethrows it here, so a failed
 		// construction never returns a half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

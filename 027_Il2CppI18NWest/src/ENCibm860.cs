@@ -28,7 +28,7 @@ public class ENCibm860 : CP860
 	{
 		IntPtr exception = default(IntPtr);
 		// Runs the native constructor on the object allocated for this subclass, not for CP860.
-		IL2CPP.il2cpp_runtime_invoke(ENCibm860.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ENCibm860.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -28,7 +28,7 @@ public class ENCibm861 : CP861
 	{
 		IntPtr exception = default(IntPtr);
 		// Runs the native constructor on the object allocated for this subclass, not for CP861.
-		IL2CPP.il2cpp_runtime_invoke(ENCibm861.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ENCibm861.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -31,7 +31,7 @@ namespace Il2CppI18N.West
             void** args = null;
             // Allocation happens in the chained constructor; this call only runs the native
             // parameterless constructor on that fresh object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>

@@ -21,7 +21,7 @@ namespace Il2CppI18N.West
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ENCiso_8859_15>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Native constructor failures surface here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

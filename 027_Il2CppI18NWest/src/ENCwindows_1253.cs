@@ -36,7 +36,7 @@ public class ENCwindows_1253 : CP1253
     {
         IntPtr* ptr = null;
         var ex = default(IntPtr);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -70,7 +70,7 @@ namespace ProtoBuf
             IntPtr __exc = IntPtr.Zero;
             // An instance call with no arguments; a null receiver throws here before anything
             // reaches the native side.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_IExtension_GetLength_Private_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_IExtension_GetLength_Private_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), null, out __exc);
             // A native exception comes back through the out pointer and is rethrown as a managed
             // exception, so the unbox below only runs on success.
             Il2CppException.RaiseExceptionIfNecessary(__exc);
@@ -82,7 +82,7 @@ namespace ProtoBuf
         {
             var ___obj = this;
             IntPtr __exc = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_IExtension_BeginAppend_Private_Virtual_Final_New_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_IExtension_BeginAppend_Private_Virtual_Final_New_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             // A null native stream is passed on as null rather than wrapped.
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(__result);
@@ -92,7 +92,7 @@ namespace ProtoBuf
         {
             var ___obj = this;
             IntPtr __exc = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_IExtension_BeginQuery_Private_Virtual_Final_New_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_IExtension_BeginQuery_Private_Virtual_Final_New_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(__result);
         }
@@ -104,7 +104,7 @@ namespace ProtoBuf
             // A null stream is passed as a zero pointer instead of throwing.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
             IntPtr __exc = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_IExtension_EndQuery_Private_Virtual_Final_New_Void_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), (void**)__args, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_IExtension_EndQuery_Private_Virtual_Final_New_Void_Stream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), (void**)__args, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -116,7 +116,7 @@ namespace ProtoBuf
         {
             var ___obj = this;
             IntPtr __exc = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 

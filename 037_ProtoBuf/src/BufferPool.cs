@@ -86,7 +86,7 @@ namespace ProtoBuf
         {
             IntPtr __exc = IntPtr.Zero;
             // A static call, so the receiver pointer is zero.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Internal_Static_Void_0, IntPtr.Zero, null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Internal_Static_Void_0, IntPtr.Zero, null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
@@ -97,14 +97,14 @@ namespace ProtoBuf
         {
             var ___obj = this;
             IntPtr __exc = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 
         public static unsafe Il2CppStructArray<byte> GetBuffer()
         {
             IntPtr __exc = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuffer_Internal_Static_Il2CppStructArray_1_Byte_0, IntPtr.Zero, null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBuffer_Internal_Static_Il2CppStructArray_1_Byte_0, IntPtr.Zero, null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
             // A null result from the native side is returned as null.
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(__result);

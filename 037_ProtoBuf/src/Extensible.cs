@@ -50,7 +50,7 @@ namespace ProtoBuf
 		{
 			IntPtr exception = default;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			// Any exception thrown inside the native constructor comes back through this pointer
 			// and is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -250,7 +250,7 @@ namespace ProtoBuf
 			// Allocating the native object alone does not run its constructor; this invoke runs it
 			// on the new instance. A null argument array is passed because the constructor takes
 			// no parameters.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out ptr);
 			// Any exception thrown natively comes back through ptr rather than unwinding into
 			// managed code, so it is rethrown here. Skipping this check would let a failed call
 			// pass silently with a zero result.
@@ -266,7 +266,7 @@ namespace ProtoBuf
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(builder);
 			// Static methods are invoked with a zero instance pointer.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendLine_Public_Static_StringBuilder_StringBuilder_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppendLine_Public_Static_StringBuilder_StringBuilder_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			nint obj2 = num;
 			// Null from the native side stays null here; a non-null result is wrapped through the
@@ -280,7 +280,7 @@ namespace ProtoBuf
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNullOrEmpty_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNullOrEmpty_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// Value-type results come back boxed, so the bool is read from the unboxed payload. If
 			// the native call returned null this dereference would fault, so this only holds for
@@ -297,7 +297,7 @@ namespace ProtoBuf
 			// Arguments are placed in the block in the native parameter order; swapping the two
 			// slots passes the object where the native method expects the message.
 			obj2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugWriteLine_Public_Static_Void_String_Object_0, IntPtr.Zero, (void**)obj2, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugWriteLine_Public_Static_Void_String_Object_0, IntPtr.Zero, (void**)obj2, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -307,7 +307,7 @@ namespace ProtoBuf
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugWriteLine_Public_Static_Void_String_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugWriteLine_Public_Static_Void_String_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -317,7 +317,7 @@ namespace ProtoBuf
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TraceWriteLine_Public_Static_Void_String_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TraceWriteLine_Public_Static_Void_String_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -328,7 +328,7 @@ namespace ProtoBuf
 			void** obj = stackalloc void*[2];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(keys);
 			obj[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(values);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sort_Public_Static_Void_Il2CppStructArray_1_Int32_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sort_Public_Static_Void_Il2CppStructArray_1_Int32_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -339,7 +339,7 @@ namespace ProtoBuf
 			void** obj = stackalloc void*[2];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(declaringType);
 			obj[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceMember_Internal_Static_MemberInfo_TypeInfo_String_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceMember_Internal_Static_MemberInfo_TypeInfo_String_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			nint obj2 = num;
 			return (Il2CppSystem.Reflection.MemberInfo)((!(obj2 == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Reflection.MemberInfo>(obj2) : null);
@@ -352,7 +352,7 @@ namespace ProtoBuf
 			void** obj = stackalloc void*[2];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(declaringType);
 			obj[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceMethod_Internal_Static_MethodInfo_TypeInfo_String_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceMethod_Internal_Static_MethodInfo_TypeInfo_String_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			nint obj2 = num;
 			return (Il2CppSystem.Reflection.MethodInfo)((!(obj2 == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Reflection.MethodInfo>(obj2) : null);
@@ -365,7 +365,7 @@ namespace ProtoBuf
 			void** obj = stackalloc void*[2];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(declaringType);
 			obj[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStaticMethod_Internal_Static_MethodInfo_TypeInfo_String_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStaticMethod_Internal_Static_MethodInfo_TypeInfo_String_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			nint obj2 = num;
 			return (Il2CppSystem.Reflection.MethodInfo)((!(obj2 == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Reflection.MethodInfo>(obj2) : null);
@@ -385,7 +385,7 @@ namespace ProtoBuf
 			// The third slot carries the parameter type list that the native lookup matches
 			// against.
 			obj[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(types);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceMethod_Internal_Static_MethodInfo_Type_String_Il2CppReferenceArray_1_Type_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceMethod_Internal_Static_MethodInfo_Type_String_Il2CppReferenceArray_1_Type_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			nint obj2 = num;
 			return (Il2CppSystem.Reflection.MethodInfo)((!(obj2 == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Reflection.MethodInfo>(obj2) : null);
@@ -399,7 +399,7 @@ namespace ProtoBuf
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(declaringType);
 			obj[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 			obj[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(types);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceMethod_Internal_Static_MethodInfo_TypeInfo_String_Il2CppReferenceArray_1_Type_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceMethod_Internal_Static_MethodInfo_TypeInfo_String_Il2CppReferenceArray_1_Type_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			nint obj2 = num;
 			return (Il2CppSystem.Reflection.MethodInfo)((!(obj2 == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Reflection.MethodInfo>(obj2) : null);
@@ -412,7 +412,7 @@ namespace ProtoBuf
 			void** obj = stackalloc void*[2];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
 			obj[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseClass);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSubclassOf_Internal_Static_Boolean_Type_Type_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSubclassOf_Internal_Static_Boolean_Type_Type_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -423,7 +423,7 @@ namespace ProtoBuf
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTypeCode_Public_Static_ProtoTypeCode_Type_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTypeCode_Public_Static_ProtoTypeCode_Type_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The native result is a boxed enum, read back as the managed enum type; both must
 			// share the same underlying size for this read to stay correct.
@@ -436,7 +436,7 @@ namespace ProtoBuf
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnderlyingType_Internal_Static_Type_Type_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnderlyingType_Internal_Static_Type_Type_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			nint obj2 = num;
 			return (Il2CppSystem.Type)((!(obj2 == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Type>(obj2) : null);
@@ -448,7 +448,7 @@ namespace ProtoBuf
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValueType_Internal_Static_Boolean_Type_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValueType_Internal_Static_Boolean_Type_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -459,7 +459,7 @@ namespace ProtoBuf
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnum_Internal_Static_Boolean_Type_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnum_Internal_Static_Boolean_Type_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -471,7 +471,7 @@ namespace ProtoBuf
 			void** obj = stackalloc void*[2];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameters);
 			obj[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterTypes);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMatch_Private_Static_Boolean_Il2CppReferenceArray_1_ParameterInfo_Il2CppReferenceArray_1_Type_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMatch_Private_Static_Boolean_Il2CppReferenceArray_1_ParameterInfo_Il2CppReferenceArray_1_Type_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -483,7 +483,7 @@ namespace ProtoBuf
 			void** obj = stackalloc void*[2];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
 			obj[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseEnum_Internal_Static_Object_Type_String_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseEnum_Internal_Static_Object_Type_String_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			nint obj2 = num;
 			// An enum result is always boxed, so a non-null pointer here wraps the boxed value
@@ -497,7 +497,7 @@ namespace ProtoBuf
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(member);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMemberType_Internal_Static_Type_MemberInfo_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMemberType_Internal_Static_Type_MemberInfo_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			nint obj2 = num;
 			return (Il2CppSystem.Type)((!(obj2 == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Type>(obj2) : null);
@@ -510,7 +510,7 @@ namespace ProtoBuf
 			void** obj = stackalloc void*[2];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
 			obj[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAssignableFrom_Internal_Static_Boolean_Type_Type_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAssignableFrom_Internal_Static_Boolean_Type_Type_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -521,7 +521,7 @@ namespace ProtoBuf
 			IntPtr ptr = default(IntPtr);
 			void** obj = stackalloc void*[1];
 			*obj = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetConstructors_b__0_Private_Static_Boolean_ConstructorInfo_0, IntPtr.Zero, (void**)obj, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetConstructors_b__0_Private_Static_Boolean_ConstructorInfo_0, IntPtr.Zero, (void**)obj, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}

@@ -32,7 +32,7 @@ namespace ProtoBuf
         {
             var ___obj = this;
             IntPtr __exc = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), null, ref __exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(___obj), null, out __exc);
             Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
 

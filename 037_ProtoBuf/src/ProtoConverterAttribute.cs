@@ -33,7 +33,7 @@ namespace ProtoBuf
                 IntPtr __exc = IntPtr.Zero;
                 var __args = (void**)IntPtr.Zero;
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
         }

@@ -51,7 +51,7 @@ namespace ProtoBuf
                 var __args = (void**) IntPtr.Zero;
                 // An instance method with no arguments, so the argument array is a null pointer.
                 var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Int32_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
                 // The native call returns the Int32 boxed. Unboxing gives a pointer into the box,
                 // and the value is read through it.
@@ -65,7 +65,7 @@ namespace ProtoBuf
             IntPtr __exc = IntPtr.Zero;
             var __args = (void**) IntPtr.Zero;
             var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasValue_Public_Boolean_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             // The result comes boxed like Value's, so it is unboxed and read as a Boolean.
             return *(Boolean*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__retval);
@@ -79,7 +79,7 @@ namespace ProtoBuf
                 IntPtr __exc = IntPtr.Zero;
                 var __args = (void**) IntPtr.Zero;
                 var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
                 // The result is a native string reference, converted into a new managed string.
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__retval);
@@ -94,7 +94,7 @@ namespace ProtoBuf
                 __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(
             __argmarshal0);
                 var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
         }
@@ -108,7 +108,7 @@ namespace ProtoBuf
             IntPtr __exc = IntPtr.Zero;
             var __args = (void**)IntPtr.Zero;
             var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
         }
         /// <summary>

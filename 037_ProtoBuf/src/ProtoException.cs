@@ -36,7 +36,7 @@ namespace ProtoBuf
                 IntPtr __exc = IntPtr.Zero;
                 var __args = (void**)IntPtr.Zero;
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
         }
@@ -54,7 +54,7 @@ namespace ProtoBuf
                 __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(
             __argmarshal0);
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
         }
@@ -75,7 +75,7 @@ namespace ProtoBuf
                 __args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
             __argmarshal1);
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
         }

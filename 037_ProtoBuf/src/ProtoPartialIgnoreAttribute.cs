@@ -45,7 +45,7 @@ namespace ProtoBuf
                 // Only this class's native constructor runs here. The base proxy's parameterless
                 // constructor is not called.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
             }
         }
@@ -59,7 +59,7 @@ namespace ProtoBuf
                 var __args = (void**) IntPtr.Zero;
                 // Goes through the native getter rather than reading the field.
                 var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MemberName_Public_get_String_0, 
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__retval);
             }

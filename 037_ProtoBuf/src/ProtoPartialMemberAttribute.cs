@@ -11,7 +11,7 @@ namespace ProtoBuf
                 // any native call.
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __0_thisException = default(System.IntPtr);
-                var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MemberName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __0_thisException);
+                var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MemberName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __0_thisException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0_thisException);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
             }

@@ -25,7 +25,7 @@ public class Coordinate : Il2CppSystem.Object
 			// The native getter returns its float boxed, so the result is unboxed below. A pending
 			// native exception is raised first, because the returned pointer is not valid when the
 			// call failed.
-			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lng_Public_get_Single_0, num, (void**)ptr, ref num2);
+			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lng_Public_get_Single_0, num, (void**)ptr, out num2);
 			Il2CppException.RaiseExceptionIfNecessary(num2);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num3);
 		}
@@ -38,7 +38,7 @@ public class Coordinate : Il2CppSystem.Object
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint* ptr = null;
 			nint num2 = default(nint);
-			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lat_Public_get_Single_0, num, (void**)ptr, ref num2);
+			nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lat_Public_get_Single_0, num, (void**)ptr, out num2);
 			Il2CppException.RaiseExceptionIfNecessary(num2);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(num3);
 		}

@@ -79,7 +79,7 @@ public class FilterFollow : Il2CppSystem.Object
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(screen_names);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -93,7 +93,7 @@ public class FilterFollow : Il2CppSystem.Object
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ids);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -104,7 +104,7 @@ public class FilterFollow : Il2CppSystem.Object
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(ids);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddIds_Public_Void_List_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddIds_Public_Void_List_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -113,7 +113,7 @@ public class FilterFollow : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* ptr = null;
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKey_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetKey_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// Returns a managed copy of the native string.
 		return IL2CPP.Il2CppStringToManaged(num2);
@@ -124,7 +124,7 @@ public class FilterFollow : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* ptr = null;
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return IL2CPP.Il2CppStringToManaged(num2);
 	}

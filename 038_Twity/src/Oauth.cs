@@ -105,7 +105,7 @@ namespace Twity
                 // Static members are invoked with a null instance pointer, and a getter passes no
                 // argument array. Any managed exception thrown in native code is captured in exc
                 // rather than unwinding through this frame.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_consumerKey_Public_Static_get_String_0, IntPtr.Zero, null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_consumerKey_Public_Static_get_String_0, IntPtr.Zero, null, out exc);
                 // This must come before the return value is converted. If the call threw, ret is
                 // not a valid string pointer.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -121,7 +121,7 @@ namespace Twity
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
                 // The setter's return value is unused because the native setter returns void. Only
                 // exc shows whether the call failed.
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_consumerKey_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_consumerKey_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -131,7 +131,7 @@ namespace Twity
             get
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_consumerSecret_Public_Static_get_String_0, IntPtr.Zero, null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_consumerSecret_Public_Static_get_String_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -140,7 +140,7 @@ namespace Twity
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_consumerSecret_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_consumerSecret_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -150,7 +150,7 @@ namespace Twity
             get
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_accessToken_Public_Static_get_String_0, IntPtr.Zero, null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_accessToken_Public_Static_get_String_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -159,7 +159,7 @@ namespace Twity
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_accessToken_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_accessToken_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -169,7 +169,7 @@ namespace Twity
             get
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_accessTokenSecret_Public_Static_get_String_0, IntPtr.Zero, null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_accessTokenSecret_Public_Static_get_String_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -178,7 +178,7 @@ namespace Twity
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_accessTokenSecret_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_accessTokenSecret_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -188,7 +188,7 @@ namespace Twity
             get
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bearerToken_Public_Static_get_String_0, IntPtr.Zero, null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bearerToken_Public_Static_get_String_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -197,7 +197,7 @@ namespace Twity
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_bearerToken_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_bearerToken_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -207,7 +207,7 @@ namespace Twity
             get
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_requestToken_Public_Static_get_String_0, IntPtr.Zero, null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_requestToken_Public_Static_get_String_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -216,7 +216,7 @@ namespace Twity
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_requestToken_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_requestToken_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -226,7 +226,7 @@ namespace Twity
             get
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_requestTokenSecret_Public_Static_get_String_0, IntPtr.Zero, null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_requestTokenSecret_Public_Static_get_String_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -235,7 +235,7 @@ namespace Twity
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_requestTokenSecret_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_requestTokenSecret_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -245,7 +245,7 @@ namespace Twity
             get
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_authorizeURL_Public_Static_get_String_0, IntPtr.Zero, null, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_authorizeURL_Public_Static_get_String_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -254,7 +254,7 @@ namespace Twity
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_authorizeURL_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_authorizeURL_Public_Static_set_Void_String_0, IntPtr.Zero, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -277,7 +277,7 @@ namespace Twity
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(parameters);
             args[1] = IL2CPP.ManagedStringToIl2Cpp(requestMethod);
             args[2] = IL2CPP.ManagedStringToIl2Cpp(requestURL);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateHeaderWithAccessToken_Public_Static_String_SortedDictionary_2_String_String_String_String_0, IntPtr.Zero, (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateHeaderWithAccessToken_Public_Static_String_SortedDictionary_2_String_String_String_String_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -296,7 +296,7 @@ namespace Twity
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(parameters);
             args[1] = IL2CPP.ManagedStringToIl2Cpp(requestMethod);
             args[2] = IL2CPP.ManagedStringToIl2Cpp(requestURL);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateSignature_Private_Static_String_SortedDictionary_2_String_String_String_String_0, IntPtr.Zero, (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateSignature_Private_Static_String_SortedDictionary_2_String_String_String_String_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -315,7 +315,7 @@ namespace Twity
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(parameters);
             args[1] = IL2CPP.ManagedStringToIl2Cpp(consumerKey);
             // ret is ignored because the native method returns void.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDefaultOauthParams_Private_Static_Void_SortedDictionary_2_String_String_String_0, IntPtr.Zero, (void**)args, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDefaultOauthParams_Private_Static_Void_SortedDictionary_2_String_String_String_0, IntPtr.Zero, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -326,7 +326,7 @@ namespace Twity
         public static string GenerateTimeStamp()
         {
             IntPtr exc = IntPtr.Zero;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateTimeStamp_Private_Static_String_0, IntPtr.Zero, null, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateTimeStamp_Private_Static_String_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -338,7 +338,7 @@ namespace Twity
         public static string GenerateNonce()
         {
             IntPtr exc = IntPtr.Zero;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateNonce_Private_Static_String_0, IntPtr.Zero, null, ref exc);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateNonce_Private_Static_String_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -352,7 +352,7 @@ namespace Twity
             IntPtr exc = IntPtr.Zero;
             // Il2CppObjectBaseToPtrNotNull throws instead of passing null. Here this cannot be
             // null after the chained constructor call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

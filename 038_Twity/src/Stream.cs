@@ -49,7 +49,7 @@ namespace Twity
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(APIParams);
 			// A null callback passes a zero pointer rather than throwing here.
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Twity.Stream.NativeMethodInfoPtr_On_Public_IEnumerator_Dictionary_2_String_String_TwitterStreamCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Twity.Stream.NativeMethodInfoPtr_On_Public_IEnumerator_Dictionary_2_String_String_TwitterStreamCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			// Any exception raised inside the native call surfaces here before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// A zero return is mapped to null rather than wrapped.
@@ -64,7 +64,7 @@ namespace Twity
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Twity.Stream.NativeMethodInfoPtr_Off_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(Twity.Stream.NativeMethodInfoPtr_Off_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -121,7 +121,7 @@ namespace Twity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Twity.Stream._On_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(Twity.Stream._On_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -132,7 +132,7 @@ namespace Twity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Twity.Stream._On_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Twity.Stream._On_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// The native bool comes back boxed and must be unboxed before it is read.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
@@ -144,7 +144,7 @@ namespace Twity
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Twity.Stream._On_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Twity.Stream._On_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
@@ -154,7 +154,7 @@ namespace Twity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(Twity.Stream._On_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(Twity.Stream._On_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 
@@ -164,7 +164,7 @@ namespace Twity
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr zero = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Twity.Stream._On_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Twity.Stream._On_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 					Il2CppException.RaiseExceptionIfNecessary(zero);
 					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}

@@ -42,7 +42,7 @@ public sealed class TwitterCallback : Il2CppSystem.MulticastDelegate
         // A null result is passed as a null pointer rather than rejected here.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // A native exception is captured into the out pointer and rethrown as a managed exception
         // only after the call returns.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -100,7 +100,7 @@ public sealed class TwitterAuthenticationCallback : Il2CppSystem.MulticastDelega
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -23,7 +23,7 @@ namespace Twity
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Twity.TwitterStreamCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Twity.TwitterStreamCallback.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

@@ -133,7 +133,7 @@ public class ChannelReader<T> : Object
 			void** ptr = null;
 			// A value-type instance method needs the unboxed data pointer as its target, not the
 			// boxed object.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 			// Turns a native exception reported through the out pointer into a managed throw;
 			// without it failures would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -146,7 +146,7 @@ public class ChannelReader<T> : Object
 			// One argument slot on the stack; a null state machine is passed as a zero pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -187,7 +187,7 @@ public class ChannelReader<T> : Object
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
 		// Resolves the override on the actual native object so subclasses of the channel reader
 		// get their own implementation.
-		nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WaitToReadAsync_Public_Abstract_Virtual_New_UniTask_1_Boolean_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WaitToReadAsync_Public_Abstract_Virtual_New_UniTask_1_Boolean_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return new UniTask<bool>(value);
 	}
@@ -199,7 +199,7 @@ public class ChannelReader<T> : Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr = default(nint);
 			void** ptr = null;
-			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Completion_Public_Abstract_Virtual_New_get_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Completion_Public_Abstract_Virtual_New_get_UniTask_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new UniTask(value);
 		}
@@ -211,7 +211,7 @@ public class ChannelReader<T> : Object
 		nint intPtr = default(nint);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-		nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadAsync_Public_Virtual_New_UniTask_1_T_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadAsync_Public_Virtual_New_UniTask_1_T_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return new UniTask<T>(value);
 	}
@@ -225,7 +225,7 @@ public class ChannelReader<T> : Object
 		nint intPtr = default(nint);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAsyncCore_Private_UniTask_1_T_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAsyncCore_Private_UniTask_1_T_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return new UniTask<T>(value);
 	}
@@ -236,7 +236,7 @@ public class ChannelReader<T> : Object
 		nint intPtr = default(nint);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadAllAsync_Public_Abstract_Virtual_New_IUniTaskAsyncEnumerable_1_T_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadAllAsync_Public_Abstract_Virtual_New_IUniTaskAsyncEnumerable_1_T_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero result from the native call comes back as null rather than a wrapper.
 		return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<IUniTaskAsyncEnumerable<T>>(intPtr2);
@@ -251,7 +251,7 @@ public class ChannelReader<T> : Object
 	{
 		nint intPtr = default(nint);
 		void** ptr = null;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

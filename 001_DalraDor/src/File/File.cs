@@ -144,7 +144,7 @@ namespace DalraDor.File
                 // A property that returns a value type hands back a boxed result, which is unboxed
                 // below. Passing zero for the argument pointer is correct because the getter has
                 // no parameters.
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Encode_Public_get_ENCODE_0, __this, ( void** )(IntPtr.Zero), ref __exception);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Encode_Public_get_ENCODE_0, __this, ( void** )(IntPtr.Zero), out __exception);
                 // Turns a native exception raised inside the call into a managed one. Leaving this
                 // out would let a failed call carry on and unbox a result that is not valid.
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -162,7 +162,7 @@ namespace DalraDor.File
             {
                 var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = IntPtr.Zero;
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Filename_Public_get_String_0, __this, ( void** )(IntPtr.Zero), ref __exception);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Filename_Public_get_String_0, __this, ( void** )(IntPtr.Zero), out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return IL2CPP.Il2CppStringToManaged(__result0);
             }
@@ -174,7 +174,7 @@ namespace DalraDor.File
                 IntPtr* ___args = stackalloc IntPtr[1];
                 *___args = IL2CPP.ManagedStringToIl2Cpp(value);
                 var __exception = IntPtr.Zero;
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Filename_Protected_set_Void_String_0, __this, ( void** )___args, ref __exception);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Filename_Protected_set_Void_String_0, __this, ( void** )___args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -189,7 +189,7 @@ namespace DalraDor.File
             {
                 var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = IntPtr.Zero;
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_packageType_Public_get_PackageType_0, __this, ( void** )(IntPtr.Zero), ref __exception);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_packageType_Public_get_PackageType_0, __this, ( void** )(IntPtr.Zero), out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *( Package.PackageType* )IL2CPP.il2cpp_object_unbox(__result0);
             }
@@ -205,7 +205,7 @@ namespace DalraDor.File
             IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.ManagedStringToIl2Cpp(path);
             var __exception = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FileReadError_Public_Void_String_0, __this, ( void** )___args, ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FileReadError_Public_Void_String_0, __this, ( void** )___args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -220,7 +220,7 @@ namespace DalraDor.File
             // ReadAudio is abstract in the native class, so the concrete override is looked up on
             // this object's runtime type before the call. Calling the base method pointer directly
             // would hit the abstract slot.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadAudio_Public_Abstract_Virtual_New_AudioClip_0), __this, ( void** )(IntPtr.Zero), ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadAudio_Public_Abstract_Virtual_New_AudioClip_0), __this, ( void** )(IntPtr.Zero), out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // Reference returns map a zero pointer to null, so callers must handle a null clip.
             return __result0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.AudioClip>(__result0);
@@ -234,7 +234,7 @@ namespace DalraDor.File
             IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(vp);
             var __exception = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadVideo_Public_Abstract_Virtual_New_Boolean_VideoPlayer_0), __this, ( void** )___args, ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadVideo_Public_Abstract_Virtual_New_Boolean_VideoPlayer_0), __this, ( void** )___args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The boolean comes back boxed and is unboxed here. The native override decides what
             // true means.
@@ -249,7 +249,7 @@ namespace DalraDor.File
             var __exception = IntPtr.Zero;
             // Dispatched through the virtual table like the other abstract members, so each
             // package type supplies its own stream.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStream_Public_Abstract_Virtual_New_Stream_0), __this, ( void** )(IntPtr.Zero), ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStream_Public_Abstract_Virtual_New_Stream_0), __this, ( void** )(IntPtr.Zero), out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(__result0);
         }
@@ -262,7 +262,7 @@ namespace DalraDor.File
             var __exception = IntPtr.Zero;
             // This is not virtual, so the base implementation always runs whatever the subclass
             // is. It works on the instance's bytes and the detected encoding.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadString_Public_String_0, __this, ( void** )(IntPtr.Zero), ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadString_Public_String_0, __this, ( void** )(IntPtr.Zero), out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return IL2CPP.Il2CppStringToManaged(__result0);
         }
@@ -279,7 +279,7 @@ namespace DalraDor.File
             IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(callback);
             var __exception = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TaskReadBytes_Public_Abstract_Virtual_New_Void_Action_1_Il2CppStructArray_1_Byte_0), __this, ( void** )___args, ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TaskReadBytes_Public_Abstract_Virtual_New_Void_Action_1_Il2CppStructArray_1_Byte_0), __this, ( void** )___args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -291,7 +291,7 @@ namespace DalraDor.File
             var __exception = IntPtr.Zero;
             // The returned array wraps native memory, not a managed copy. A zero result becomes
             // null.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadBytes_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_0), __this, ( void** )(IntPtr.Zero), ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadBytes_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_0), __this, ( void** )(IntPtr.Zero), out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(__result0);
         }
@@ -302,7 +302,7 @@ namespace DalraDor.File
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAtxImage_Public_AtxImage_0, __this, ( void** )(IntPtr.Zero), ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAtxImage_Public_AtxImage_0, __this, ( void** )(IntPtr.Zero), out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return __result0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<AtxImage>(__result0);
         }
@@ -315,7 +315,7 @@ namespace DalraDor.File
             var __exception = IntPtr.Zero;
             // Native cleanup is reached through the override for this object's type. The wrapper
             // object is not invalidated afterwards.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Abstract_Virtual_New_Void_0), __this, ( void** )(IntPtr.Zero), ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Abstract_Virtual_New_Void_0), __this, ( void** )(IntPtr.Zero), out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -331,7 +331,7 @@ namespace DalraDor.File
             IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(str);
             var __exception = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckBom_Internal_ENCODE_Il2CppStructArray_1_Byte_0, __this, ( void** )___args, ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckBom_Internal_ENCODE_Il2CppStructArray_1_Byte_0, __this, ( void** )___args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *( ENCODE* )IL2CPP.il2cpp_object_unbox(__result0);
         }
@@ -350,7 +350,7 @@ namespace DalraDor.File
             IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(src);
             var __exception = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Internal_String_Il2CppStructArray_1_Byte_0, __this, ( void** )___args, ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Internal_String_Il2CppStructArray_1_Byte_0, __this, ( void** )___args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return IL2CPP.Il2CppStringToManaged(__result0);
         }
@@ -373,7 +373,7 @@ namespace DalraDor.File
             IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(src);
             var __exception = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringShiftJIS_Internal_String_Il2CppStructArray_1_Byte_0, __this, ( void** )___args, ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringShiftJIS_Internal_String_Il2CppStructArray_1_Byte_0, __this, ( void** )___args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return IL2CPP.Il2CppStringToManaged(__result0);
         }
@@ -386,7 +386,7 @@ namespace DalraDor.File
             IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(src);
             var __exception = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringAscii_Internal_String_Il2CppStructArray_1_Byte_0, __this, ( void** )___args, ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringAscii_Internal_String_Il2CppStructArray_1_Byte_0, __this, ( void** )___args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return IL2CPP.Il2CppStringToManaged(__result0);
         }
@@ -401,7 +401,7 @@ namespace DalraDor.File
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSize_Public_Abstract_Virtual_New_Int32_0), __this, ( void** )(IntPtr.Zero), ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSize_Public_Abstract_Virtual_New_Int32_0), __this, ( void** )(IntPtr.Zero), out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *( int* )IL2CPP.il2cpp_object_unbox(__result0);
         }
@@ -418,7 +418,7 @@ namespace DalraDor.File
             IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(data);
             var __exception = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPngCanvasSize_Protected_Vector2Int_Il2CppStructArray_1_Byte_0, __this, ( void** )___args, ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPngCanvasSize_Protected_Vector2Int_Il2CppStructArray_1_Byte_0, __this, ( void** )___args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *( UnityEngine.Vector2Int* )IL2CPP.il2cpp_object_unbox(__result0);
         }
@@ -434,7 +434,7 @@ namespace DalraDor.File
             IntPtr* ___args = stackalloc IntPtr[1];
             *___args = IL2CPP.Il2CppObjectBaseToPtr(loader);
             var __exception = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegistExpansionTextureLoader_Public_Static_Void_ExpansionTextureLoader_0, IntPtr.Zero, ( void** )___args, ref __exception);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegistExpansionTextureLoader_Public_Static_Void_ExpansionTextureLoader_0, IntPtr.Zero, ( void** )___args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -449,7 +449,7 @@ namespace DalraDor.File
         public unsafe File() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore< File>.NativeClassPtr))
         {
             var __exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ( void** )(IntPtr.Zero), ref __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ( void** )(IntPtr.Zero), out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -520,7 +520,7 @@ namespace DalraDor.File
                 var __exception = IntPtr.Zero;
                 // Finishes an asynchronous call started through the native BeginInvoke and returns
                 // its texture. A zero result becomes null.
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Texture2D_IAsyncResult_0, __this, ( void** )___args, ref __exception);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Texture2D_IAsyncResult_0, __this, ( void** )___args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return __result0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Texture2D>(__result0);
             }

@@ -53,7 +53,7 @@ public class BridgeFileTag : BridgeFileBase
 			// Throws when the wrapper has no native object, before any native call is attempted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Rethrows a native exception as a managed one; without it a native failure would pass
 			// silently and the result would be used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -67,7 +67,7 @@ public class BridgeFileTag : BridgeFileBase
 			// converted string.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TagName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TagName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -78,7 +78,7 @@ public class BridgeFileTag : BridgeFileBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CacheName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CacheName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -88,7 +88,7 @@ public class BridgeFileTag : BridgeFileBase
 			IntPtr exc = default;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CacheName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CacheName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -103,7 +103,7 @@ public class BridgeFileTag : BridgeFileBase
 		IntPtr exc = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

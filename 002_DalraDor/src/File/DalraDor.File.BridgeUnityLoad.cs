@@ -47,7 +47,7 @@ public class BridgeUnityLoad : Il2CppSystem.Object
 		// Unlike the object itself, the callback is converted without a null check, so a null
 		// callback is passed on as a zero pointer.
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Action_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Action_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -61,7 +61,7 @@ public class BridgeUnityLoad : Il2CppSystem.Object
 		IntPtr exc = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Void_Action_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Void_Action_1_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

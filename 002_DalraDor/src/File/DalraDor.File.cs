@@ -67,7 +67,7 @@ public class TagCache : Il2CppSystem.Object
             // The first pointer conversion above only checks that this wrapper still points at a
             // live native object; the invoke converts again to get the instance. A getter takes no
             // arguments, so the argument array is null.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TagName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // Any managed exception thrown on the native side comes back through intPtr and is
             // rethrown here before the return value is trusted.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -85,7 +85,7 @@ public class TagCache : Il2CppSystem.Object
             };
             // The setter is protected on the native side; invoking it by method pointer bypasses
             // that access rule.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TagName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TagName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -97,7 +97,7 @@ public class TagCache : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_get_ICollection_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Keys_Public_get_ICollection_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.Generic.ICollection<string> result;
@@ -127,7 +127,7 @@ public class TagCache : Il2CppSystem.Object
             };
             // Lookup behaviour for a missing key is decided by the native indexer; a zero result
             // is returned as null rather than raised here.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_BridgeFileBase_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_BridgeFileBase_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             DalraDor.TaskUtility.BridgeFileBase result;
@@ -155,7 +155,7 @@ public class TagCache : Il2CppSystem.Object
         {
             (void*)IL2CPP.ManagedStringToIl2Cpp(tagName)
         };
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -167,7 +167,7 @@ public class TagCache : Il2CppSystem.Object
         {
             (void*)IL2CPP.Il2CppObjectBaseToPtr(file)
         };
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exists_Public_Boolean_BridgeFileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exists_Public_Boolean_BridgeFileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native call returns the bool boxed; unboxing reads it in place. A null return here
         // would fault, so this relies on the native method always returning a value.
@@ -179,7 +179,7 @@ public class TagCache : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -191,7 +191,7 @@ public class TagCache : Il2CppSystem.Object
         {
             (void*)IL2CPP.Il2CppObjectBaseToPtr(file)
         };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFile_Public_Void_BridgeFileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddFile_Public_Void_BridgeFileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -203,7 +203,7 @@ public class TagCache : Il2CppSystem.Object
         {
             (void*)IL2CPP.Il2CppObjectBaseToPtr(file)
         };
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFile_Public_Boolean_BridgeFileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFile_Public_Boolean_BridgeFileBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Returns the native result, which this wrapper does not interpret further.
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -24,7 +24,7 @@ namespace DalraDor.File
             IntPtr exception = default;
             IntPtr* ptr = null;
             // The argument array is null because the native constructor takes no parameters.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageCachePng.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageCachePng.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             // Turns a native exception into a managed throw; without it, constructor failures go
             // unreported.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

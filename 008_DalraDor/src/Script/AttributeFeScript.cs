@@ -40,7 +40,7 @@ public class AttributeFeScript : FlowBlockAttribute
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(statement);
             IntPtr intPtr2 = IntPtr.Zero;
-            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+            IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
             // Any exception the native constructor reports comes back through intPtr2 and is
             // raised here as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);

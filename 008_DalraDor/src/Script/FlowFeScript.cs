@@ -81,7 +81,7 @@ public class FlowFeScript : Flow
     {
         IntPtr exc = default;
         IntPtr** intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -92,7 +92,7 @@ public class FlowFeScript : Flow
         IntPtr** intPtr = null;
         // Looks up the override on the object's actual native class, so a native subclass's
         // LoadScript runs rather than this class's.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LoadScript_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LoadScript_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         // A native exception is rethrown here before the result is read, because the return value
         // is then not meaningful.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -105,7 +105,7 @@ public class FlowFeScript : Flow
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SkipToLabel_Protected_Virtual_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SkipToLabel_Protected_Virtual_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = value;
         return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr2);
@@ -118,7 +118,7 @@ public class FlowFeScript : Flow
         // One-slot argument array holding the text converted to a native string.
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckLabel_Protected_Virtual_List_1_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CheckLabel_Protected_Virtual_List_1_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = value;
         return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr2);
@@ -133,7 +133,7 @@ public class FlowFeScript : Flow
         IntPtr exc = default;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(label);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitializeBlock_Protected_Virtual_Void_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitializeBlock_Protected_Virtual_Void_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -143,7 +143,7 @@ public class FlowFeScript : Flow
         IntPtr exc = default;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsEndBlock_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsEndBlock_Protected_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
     }
@@ -156,7 +156,7 @@ public class FlowFeScript : Flow
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr** intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

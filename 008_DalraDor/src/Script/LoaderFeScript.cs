@@ -37,7 +37,7 @@ public class LoaderFeScript : ScriptLoader
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr** intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -48,7 +48,7 @@ public class LoaderFeScript : ScriptLoader
         // One-slot argument array holding the file name as a native string.
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LoadText_Public_Virtual_TextFile_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LoadText_Public_Virtual_TextFile_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = value;
         // A zero result becomes null rather than a wrapper around nothing.
@@ -64,7 +64,7 @@ public class LoaderFeScript : ScriptLoader
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         IntPtr** intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -77,7 +77,7 @@ public class LoaderFeScript : ScriptLoader
     {
         IntPtr exc = default;
         IntPtr** intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

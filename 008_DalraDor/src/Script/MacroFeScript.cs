@@ -32,7 +32,7 @@ namespace DalraDor.Script
                 // The object is first allocated through the pointer constructor, then the native
                 // constructor runs on it. Without this call, its fields would stay at their
                 // defaults.
-                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
                 // Turns a native exception into a managed throw. Without this check, a failed call
                 // would go unnoticed.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -52,7 +52,7 @@ namespace DalraDor.Script
                 nint* __args = null;
                 // The method is looked up on the object's actual runtime class, so an override in
                 // a native subclass runs instead of this class's own Expand.
-                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Expand_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Expand_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns the bool boxed, so the box is unboxed and the value read
                 // through its pointer.
@@ -70,7 +70,7 @@ namespace DalraDor.Script
                 var __args = stackalloc nint[1];
                 // The list is passed as a handle, so the native method works on this same list.
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr(text);
-                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteComment_Private_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteComment_Private_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -83,7 +83,7 @@ namespace DalraDor.Script
                 nint exception = default;
 
                 nint* __args = null;
-                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -97,7 +97,7 @@ namespace DalraDor.Script
 
                 var __args = stackalloc nint[1];
                 __args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
-                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckMacro_Protected_Il2CppStringArray_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckMacro_Protected_Il2CppStringArray_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 var ___result = ___methodPtr;
                 // A zero result maps to null. Otherwise the pool supplies the managed wrapper for
@@ -119,7 +119,7 @@ namespace DalraDor.Script
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr(textFile);
                 __args[1] = IL2CPP.Il2CppObjectBaseToPtr(mapMacro);
                 __args[2] = IL2CPP.Il2CppObjectBaseToPtr(sortMacro);
-                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessMacro_Private_Void_List_1_String_Dictionary_2_String_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessMacro_Private_Void_List_1_String_Dictionary_2_String_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -180,7 +180,7 @@ namespace DalraDor.Script
                 nint exception = default;
 
                 nint* __args = null;
-                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -195,7 +195,7 @@ namespace DalraDor.Script
                 var __args = stackalloc nint[2];
                 __args[0] = IL2CPP.ManagedStringToIl2Cpp(a);
                 __args[1] = IL2CPP.ManagedStringToIl2Cpp(b);
-                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Expand_b__3_0_Internal_Int32_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+                var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Expand_b__3_0_Internal_Int32_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(___methodPtr);
             }

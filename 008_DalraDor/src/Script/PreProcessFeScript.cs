@@ -18,7 +18,7 @@ public class PreProcessFeScript : PreProcess
 		IntPtr exc = default;
 		// The chained constructor has only allocated the object. Without running the native
 		// parameterless constructor, its fields keep their zeroed defaults.
-		IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// A native exception raised during construction is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -40,7 +40,7 @@ public class PreProcessFeScript : PreProcess
 		void** ptr = (void**)IntPtr.Zero;
 		// The method is looked up on the object's own class before invoking, so a native subclass
 		// override of ProcessFile runs rather than this class's body.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PreProcessFeScript.NativeMethodInfoPtr_ProcessFile_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref il2CppException);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PreProcessFeScript.NativeMethodInfoPtr_ProcessFile_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out il2CppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 		// The native call hands back a boxed bool. It has to be unboxed and read through a
 		// pointer, because casting the handle would read the box address instead.
@@ -54,7 +54,7 @@ public class PreProcessFeScript : PreProcess
 		void** ptr = (void**)IntPtr.Zero;
 		// The same per-object dispatch as in ProcessFile applies, so an overriding CheckInclude in
 		// a native subclass is the one that runs.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PreProcessFeScript.NativeMethodInfoPtr_CheckInclude_Protected_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref il2CppException);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PreProcessFeScript.NativeMethodInfoPtr_CheckInclude_Protected_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out il2CppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -69,7 +69,7 @@ public class PreProcessFeScript : PreProcess
 		*args = IL2CPP.ManagedStringToIl2Cpp(text);
 		// DeleteComment is invoked directly, not through per-object lookup, so a subclass cannot
 		// redirect it.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr_DeleteComment_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref il2CppException);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr_DeleteComment_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2CppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -80,7 +80,7 @@ public class PreProcessFeScript : PreProcess
 		IntPtr il2CppException = default;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(textFile);
-		IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr_ProcessVariable_Private_Void_WritableTextFile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref il2CppException);
+		IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr_ProcessVariable_Private_Void_WritableTextFile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2CppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 	}
 
@@ -90,7 +90,7 @@ public class PreProcessFeScript : PreProcess
 		IntPtr il2CppException = default;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(textFile);
-		IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr_ProcessIf_Private_Void_WritableTextFile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref il2CppException);
+		IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr_ProcessIf_Private_Void_WritableTextFile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2CppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 	}
 
@@ -100,7 +100,7 @@ public class PreProcessFeScript : PreProcess
 		IntPtr il2CppException = default;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(textFile);
-		IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr_ProcessVarIndex_Private_Void_WritableTextFile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref il2CppException);
+		IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr_ProcessVarIndex_Private_Void_WritableTextFile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2CppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 	}
 
@@ -110,7 +110,7 @@ public class PreProcessFeScript : PreProcess
 		IntPtr il2CppException = default;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(line);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr_JoinConditionalExpression_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref il2CppException);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr_JoinConditionalExpression_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out il2CppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -119,7 +119,7 @@ public class PreProcessFeScript : PreProcess
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr il2CppException = default;
-		IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero, ref il2CppException);
+		IL2CPP.il2cpp_runtime_invoke(PreProcessFeScript.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero, out il2CppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 	}
 

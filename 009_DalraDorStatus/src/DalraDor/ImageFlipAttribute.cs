@@ -107,7 +107,7 @@ namespace DalraDor
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr exception = default;
                 byte** ptr = null;
-                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr_get_Attribute_Public_get_AttributeType_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr_get_Attribute_Public_get_AttributeType_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
                 // Must run before unboxing, because when the native call throws, the returned
                 // pointer is not a valid boxed value.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -125,7 +125,7 @@ namespace DalraDor
         {
             global::System.IntPtr exception = default;
             byte** ptr = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -149,7 +149,7 @@ namespace DalraDor
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exception = default;
             byte** ptr = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr_Clear_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr_Clear_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -165,7 +165,7 @@ namespace DalraDor
             // this call.
             byte** ptr = stackalloc byte*[1];
             *ptr = (byte*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(str);
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr_Set_Public_Boolean_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr_Set_Public_Boolean_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -180,7 +180,7 @@ namespace DalraDor
             global::System.IntPtr exception = default;
             byte** ptr = stackalloc byte*[1];
             *ptr = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr_Set_Public_Boolean_Il2CppStringArray_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr_Set_Public_Boolean_Il2CppStringArray_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -195,7 +195,7 @@ namespace DalraDor
             global::System.IntPtr exception = default;
             byte** ptr = stackalloc byte*[1];
             *ptr = (byte*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(str);
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr_SetAttribute_Private_Boolean_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr_SetAttribute_Private_Boolean_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -208,7 +208,7 @@ namespace DalraDor
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exception = default;
             byte** ptr = null;
-            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr_Export_Public_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr_Export_Public_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }

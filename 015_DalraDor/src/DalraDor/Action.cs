@@ -29,7 +29,7 @@ public class TransformUtility : Il2CppSystem.Object
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(childTransform);
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(parentTransform);
 
-        IL2CPP.il2cpp_runtime_invoke(changeParentAndKeepLocalPositionMethod, 0, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(changeParentAndKeepLocalPositionMethod, 0, (void**)args, out exception);
         // A native exception is only written into the out value. This line rethrows it as a
         // managed exception, and without it a failure would pass unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -42,7 +42,7 @@ public class TransformUtility : Il2CppSystem.Object
     public unsafe TransformUtility() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransformUtility>.NativeClassPtr))
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(constructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(constructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -87,7 +87,7 @@ namespace DalraDor
 
             // The instance argument is 0 because the method is static. The pointer comes from the
             // per-T holder, not from the open deserializeMethod.
-            var result = IL2CPP.il2cpp_runtime_invoke(DeserializeMethod<T>.Pointer, 0, (void**)args, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(DeserializeMethod<T>.Pointer, 0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
 
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
@@ -96,7 +96,7 @@ namespace DalraDor
         public unsafe Json() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Json>.NativeClassPtr))
         {
             nint exception = default;
-            IL2CPP.il2cpp_runtime_invoke(constructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(constructorMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

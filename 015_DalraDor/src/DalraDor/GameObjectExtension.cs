@@ -24,7 +24,7 @@ public static class GameObjectExtension
         *(intPtr2 + 1) = IL2CPP.ManagedStringToIl2Cpp(name);
         // This is a static method, so no instance pointer is passed. A native exception is written
         // into intPtr and is not thrown here.
-        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(GameObjectExtension.NativeMethodInfoPtr_CreateChild_Public_Static_GameObject_GameObject_String_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(GameObjectExtension.NativeMethodInfoPtr_CreateChild_Public_Static_GameObject_GameObject_String_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A zero pointer means the native call returned null. Only non-zero pointers are wrapped.
         return intPtr3 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(intPtr3);
@@ -36,7 +36,7 @@ public static class GameObjectExtension
         var intPtr2 = stackalloc IntPtr[2];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parentGameObject);
         *(intPtr2 + 1) = IL2CPP.ManagedStringToIl2Cpp(name);
-        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(GameObjectExtension.MethodInfoStoreGeneric_CreateChild_Public_Static_T_GameObject_String_0<T>.Pointer, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        var intPtr3 = IL2CPP.il2cpp_runtime_invoke(GameObjectExtension.MethodInfoStoreGeneric_CreateChild_Public_Static_T_GameObject_String_0<T>.Pointer, IntPtr.Zero, (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return IL2CPP.PointerToValueGeneric<T>(intPtr3, false, true);
     }

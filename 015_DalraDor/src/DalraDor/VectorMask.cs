@@ -15,7 +15,7 @@ public unsafe partial class VectorMask : Il2CppSystem.Object
             global::System.IntPtr il2cppException = default;
             // The getter takes no arguments, so a null argument array is passed.
             global::System.IntPtr* intPtr = null;
-            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_x_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref il2cppException);
+            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_x_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out il2cppException);
             // Must come before the unbox, because after a native exception the result holds no
             // valid boxed value.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -31,7 +31,7 @@ public unsafe partial class VectorMask : Il2CppSystem.Object
         {
             global::System.IntPtr il2cppException = default;
             global::System.IntPtr* intPtr = null;
-            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_y_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref il2cppException);
+            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_y_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -43,7 +43,7 @@ public unsafe partial class VectorMask : Il2CppSystem.Object
         {
             global::System.IntPtr il2cppException = default;
             global::System.IntPtr* intPtr = null;
-            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_z_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref il2cppException);
+            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_z_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -55,7 +55,7 @@ public unsafe partial class VectorMask : Il2CppSystem.Object
         {
             global::System.IntPtr il2cppException = default;
             global::System.IntPtr* intPtr = null;
-            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_w_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref il2cppException);
+            global::System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_w_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }

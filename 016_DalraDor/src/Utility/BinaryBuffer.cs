@@ -138,7 +138,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// The getter takes no parameters, so a null argument array is passed.
 			void* intPtr = null;
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_get_ReadBuffer_Public_get_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_get_ReadBuffer_Public_get_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 			// A native exception is reported through exc rather than thrown. This call turns it
 			// into a managed exception before the return value is used.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -159,7 +159,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = null;
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_get_CurrentPosition_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_get_CurrentPosition_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -174,7 +174,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = null;
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_get_RemainingLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_get_RemainingLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -189,7 +189,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -203,7 +203,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		// the single argument.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)data);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -215,7 +215,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Clear_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Clear_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -227,7 +227,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_GetCheckSumWriteBuffer_Private_UInt32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_GetCheckSumWriteBuffer_Private_UInt32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(uint*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -240,7 +240,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)buf);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_GetCheckSum_Public_Static_UInt32_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_GetCheckSum_Public_Static_UInt32_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(uint*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -254,7 +254,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Save_Public_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Save_Public_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -267,7 +267,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Save_Public_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Save_Public_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		return (Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>)((intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(intPtr3) : null);
@@ -282,7 +282,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Load_Public_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Load_Public_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -296,7 +296,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)data);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Load_Public_Boolean_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Load_Public_Boolean_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -310,7 +310,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)buffer);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_AddReadBuffer_Private_Void_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_AddReadBuffer_Private_Void_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -323,7 +323,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Write_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Write_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -336,7 +336,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)data);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Write_Public_Void_ICollection_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_Write_Public_Void_ICollection_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -349,7 +349,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_WriteChunk_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_WriteChunk_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -361,7 +361,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadByte_Public_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadByte_Public_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(byte*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -370,7 +370,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadInt_Public_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadInt_Public_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -382,7 +382,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadBytes_Public_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadBytes_Public_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		return (Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>)((intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(intPtr3) : null);
@@ -395,7 +395,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadString_Public_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadString_Public_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
@@ -408,7 +408,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadLength_Public_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadLength_Public_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -422,7 +422,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_CheckChunk_Public_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_CheckChunk_Public_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -435,7 +435,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadDecode_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadDecode_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -448,7 +448,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_EncodeZlib_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_EncodeZlib_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -462,7 +462,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)srcBuffer);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_WriteBinaryBuffer_Public_Void_BinaryBuffer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_WriteBinaryBuffer_Public_Void_BinaryBuffer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -473,7 +473,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadBinaryBuffer_Public_BinaryBuffer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadBinaryBuffer_Public_BinaryBuffer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		return (DalraDor.Utility.BinaryBuffer)((intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.Utility.BinaryBuffer>(intPtr3) : null);
@@ -488,7 +488,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)buffers);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_WriteDictionaryBuffer_Public_Void_Dictionary_2_String_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_WriteDictionaryBuffer_Public_Void_Dictionary_2_String_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	/// <summary>
@@ -499,7 +499,7 @@ public class BinaryBuffer : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = null;
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadDictionaryBuffer_Public_Dictionary_2_String_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadDictionaryBuffer_Public_Dictionary_2_String_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr3 = intPtr2;
 		return (Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>)((intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>>(intPtr3) : null);

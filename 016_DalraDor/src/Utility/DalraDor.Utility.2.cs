@@ -71,7 +71,7 @@ namespace DalraDor.Utility
                 IntPtr exception = IntPtr.Zero;
                 // Each read crosses into native code, so a value can change between two reads if
                 // native code writes the tag in between.
-                IntPtr result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, self, null, ref exception);
+                IntPtr result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, self, null, out exception);
                 // Any exception thrown natively comes back through the out pointer and is rethrown
                 // here as a managed exception before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -87,7 +87,7 @@ namespace DalraDor.Utility
                 // The managed string is copied into a new native string before the call; a null
                 // value is passed on as a null pointer.
                 args_[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Internal_set_Void_String_0, self, args_, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Internal_set_Void_String_0, self, args_, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -98,7 +98,7 @@ namespace DalraDor.Utility
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, self, null, ref exception);
+                IntPtr result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_get_String_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result_);
             }
@@ -108,7 +108,7 @@ namespace DalraDor.Utility
                 IntPtr exception = IntPtr.Zero;
                 void** args_ = stackalloc void*[1];
                 args_[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Internal_set_Void_String_0, self, args_, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Internal_set_Void_String_0, self, args_, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -119,7 +119,7 @@ namespace DalraDor.Utility
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Attributes_Public_get_IReadOnlyDictionary_2_String_String_0, self, null, ref exception);
+                IntPtr result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Attributes_Public_get_IReadOnlyDictionary_2_String_String_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null; otherwise the pool returns a wrapper for the native
                 // object, so changes made natively show through it.
@@ -133,7 +133,7 @@ namespace DalraDor.Utility
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOK_Public_get_Boolean_0, self, null, ref exception);
+                IntPtr result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOK_Public_get_Boolean_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime hands back a boxed bool, so it is unboxed and read as one byte; a
                 // null result here would be dereferenced without a check.
@@ -147,7 +147,7 @@ namespace DalraDor.Utility
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOpen_Public_get_Boolean_0, self, null, ref exception);
+                IntPtr result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOpen_Public_get_Boolean_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result_);
             }
@@ -159,7 +159,7 @@ namespace DalraDor.Utility
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsClose_Public_get_Boolean_0, self, null, ref exception);
+                IntPtr result_ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsClose_Public_get_Boolean_0, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result_);
             }
@@ -172,7 +172,7 @@ namespace DalraDor.Utility
         public unsafe TagText() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TagText>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -184,7 +184,7 @@ namespace DalraDor.Utility
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -59,7 +59,7 @@ namespace DalraDor.Utility
                 System.IntPtr exc = default;
                 // The method is resolved against the object's runtime class each time so the
                 // implementing class's override runs, not the abstract slot.
-                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TextCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TextCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 // A native exception comes back through exc rather than unwinding; this turns it
                 // into a managed throw before the return value is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -75,7 +75,7 @@ namespace DalraDor.Utility
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CurrentLine_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CurrentLine_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -87,7 +87,7 @@ namespace DalraDor.Utility
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsEnd_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsEnd_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Reads a single byte as the boolean result, matching the boxed native bool.
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
@@ -98,7 +98,7 @@ namespace DalraDor.Utility
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLine_Public_Abstract_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLine_Public_Abstract_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native string is copied into a managed string; a null native result becomes null
             // here.
@@ -152,7 +152,7 @@ namespace DalraDor.Utility
                 System.IntPtr exc = default;
                 // Virtual dispatch on the runtime class, as in the other getters, so the concrete
                 // reader's value is returned.
-                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BlockCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BlockCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -164,7 +164,7 @@ namespace DalraDor.Utility
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CurrentBlockIndex_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CurrentBlockIndex_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -176,7 +176,7 @@ namespace DalraDor.Utility
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CurrentBlockLine_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CurrentBlockLine_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -210,7 +210,7 @@ namespace DalraDor.Utility
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TextCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TextCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*) IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -275,7 +275,7 @@ namespace DalraDor.Utility
             get
             {
                 System.IntPtr exc = default;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_TClassName_0, IntPtr.Zero, (void**) null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_TClassName_0, IntPtr.Zero, (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the returned native pointer into the managed TClassName wrapper.
                 return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TClassName>(ret, false, true);
@@ -289,7 +289,7 @@ namespace DalraDor.Utility
         public unsafe Manager() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.Utility.Manager<TClassName, TObjectType>>.NativeClassPtr))
         {
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -301,7 +301,7 @@ namespace DalraDor.Utility
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr__Initialize_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr__Initialize_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -65,7 +65,7 @@ namespace DalraDor.Utility
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr exc = default(global::System.IntPtr);
                 nint* args = null;
-                global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FilePath_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FilePath_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 // Any exception thrown inside the native call is reported through exc and rethrown
                 // here as a managed exception, so it must run before the result is used.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -83,7 +83,7 @@ namespace DalraDor.Utility
         {
             global::System.IntPtr exc = default(global::System.IntPtr);
             nint* args = null;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -95,7 +95,7 @@ namespace DalraDor.Utility
             // The managed string is converted to a native string before the call; a null path is
             // passed through as a null pointer.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(path);
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -110,7 +110,7 @@ namespace DalraDor.Utility
             global::System.IntPtr exc = default(global::System.IntPtr);
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(path);
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPath_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPath_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -122,7 +122,7 @@ namespace DalraDor.Utility
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exc = default(global::System.IntPtr);
             nint* args = null;
-            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Il2CppStructArray_1_Byte_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Il2CppStructArray_1_Byte_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native pointer maps to a null managed array instead of a wrapper; callers
             // must check for null as well as for exceptions.
@@ -138,7 +138,7 @@ namespace DalraDor.Utility
             global::System.IntPtr exc = default(global::System.IntPtr);
             nint* args = stackalloc nint[1];
             args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(data);
-            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Boolean_Il2CppStructArray_1_Byte_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Boolean_Il2CppStructArray_1_Byte_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the boolean boxed, so the result is unboxed and read as a bool.
             // A null result here would be dereferenced, so this relies on the native method always
@@ -156,7 +156,7 @@ namespace DalraDor.Utility
             global::System.IntPtr exc = default(global::System.IntPtr);
             nint* args = stackalloc nint[1];
             args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(inputStream);
-            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Boolean_Stream_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Boolean_Stream_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -172,7 +172,7 @@ namespace DalraDor.Utility
             // Il2CppObjectBaseToPtr accepts null, so omitting the hash passes a null algorithm to
             // the native method, whose handling of that case decides what the hash check does.
             args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hash);
-            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadWithHash_Public_Il2CppStructArray_1_Byte_HashAlgorithm_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadWithHash_Public_Il2CppStructArray_1_Byte_HashAlgorithm_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same null mapping as Load: a zero pointer from the native side becomes null rather
             // than an empty array.
@@ -192,7 +192,7 @@ namespace DalraDor.Utility
             // The hash is the second argument; argument order in this array must match the native
             // signature exactly, since the runtime reads the slots positionally.
             args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hash);
-            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveWithHash_Public_Boolean_Il2CppStructArray_1_Byte_HashAlgorithm_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveWithHash_Public_Boolean_Il2CppStructArray_1_Byte_HashAlgorithm_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -204,7 +204,7 @@ namespace DalraDor.Utility
             nint* args = stackalloc nint[2];
             args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(inputStream);
             args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(hash);
-            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveWithHash_Public_Boolean_Stream_HashAlgorithm_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveWithHash_Public_Boolean_Stream_HashAlgorithm_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -269,7 +269,7 @@ namespace DalraDor.Utility
             nint* args = stackalloc nint[2];
             args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(paths);
             args[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(wildcard);
-            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiles_Public_Static_Il2CppStringArray_Il2CppStringArray_String_0, (global::System.IntPtr)0, (void**)args, ref exc);
+            global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiles_Public_Static_Il2CppStringArray_Il2CppStringArray_String_0, (global::System.IntPtr)0, (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // As with Load, a zero pointer yields null rather than an empty string array.
             return (result != (global::System.IntPtr)0) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray>(result) : null;
@@ -286,7 +286,7 @@ namespace DalraDor.Utility
             args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(files);
             args[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
             args[2] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(wildcard);
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiles_Private_Static_Void_List_1_String_String_String_0, (global::System.IntPtr)0, (void**)args, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiles_Private_Static_Void_List_1_String_String_String_0, (global::System.IntPtr)0, (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -301,7 +301,7 @@ namespace DalraDor.Utility
             args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(files);
             args[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
             args[2] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(wildcard);
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDirFiles_Private_Static_Void_List_1_String_String_String_0, (global::System.IntPtr)0, (void**)args, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDirFiles_Private_Static_Void_List_1_String_String_String_0, (global::System.IntPtr)0, (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -314,7 +314,7 @@ namespace DalraDor.Utility
         {
             global::System.IntPtr exc = default(global::System.IntPtr);
             nint* args = null;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -47,7 +47,7 @@ namespace DalraDor.Utility
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(DebugInfo.NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(DebugInfo.NativeMethodInfoPtr_get_Message_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native string is copied into a new managed string on each read.
                 return IL2CPP.Il2CppStringToManaged(value);
@@ -59,7 +59,7 @@ namespace DalraDor.Utility
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
                 // The setter's return value is not used; only the exception pointer is checked.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInfo.NativeMethodInfoPtr_set_Message_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugInfo.NativeMethodInfoPtr_set_Message_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -74,7 +74,7 @@ namespace DalraDor.Utility
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(DebugInfo.NativeMethodInfoPtr_get_Level_Public_get_DebugInfoLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(DebugInfo.NativeMethodInfoPtr_get_Level_Public_get_DebugInfoLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(DebugInfoLevel*)((byte*)IL2CPP.il2cpp_object_unbox(value));
             }

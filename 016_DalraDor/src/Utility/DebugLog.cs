@@ -122,7 +122,7 @@ public class DebugLog : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             // A zero result means the native getter returned null.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_get_Infos_Public_get_List_1_DebugInfo_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_get_Infos_Public_get_List_1_DebugInfo_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
             // il2cpp_runtime_invoke does not throw; a native exception comes back in the out
             // pointer and is rethrown here, before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -141,7 +141,7 @@ public class DebugLog : Il2CppSystem.Object
             void** ptr = stackalloc void*[1];
             *(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_set_Infos_Private_set_Void_List_1_DebugInfo_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_set_Infos_Private_set_Void_List_1_DebugInfo_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -151,7 +151,7 @@ public class DebugLog : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_get_IsOutputDebug_Public_get_Boolean_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_get_IsOutputDebug_Public_get_Boolean_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Value-type results come back boxed, so the bool is read from the unboxed payload.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -163,7 +163,7 @@ public class DebugLog : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_get_OutputDebugLevel_Public_get_DebugInfoLevel_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_get_OutputDebugLevel_Public_get_DebugInfoLevel_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The enum result is boxed like any value type and read from its unboxed payload.
             return *(DalraDor.Utility.DebugInfoLevel*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -177,14 +177,14 @@ public class DebugLog : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugLog>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public unsafe void Clear()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_Clear_Public_Void_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_Clear_Public_Void_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public unsafe void SetOutputAction(Il2CppSystem.Action<DalraDor.Utility.DebugInfo> action)
@@ -194,14 +194,14 @@ public class DebugLog : Il2CppSystem.Object
         *(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
         IntPtr exc = default(IntPtr);
         // The callback's native pointer is passed; a null action passes zero.
-        IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_SetOutputAction_Public_Void_Action_1_DebugInfo_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_SetOutputAction_Public_Void_Action_1_DebugInfo_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public unsafe void Print()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_Print_Public_Void_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_Print_Public_Void_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     public unsafe void OutputFile(string path)
@@ -210,7 +210,7 @@ public class DebugLog : Il2CppSystem.Object
         void** ptr = stackalloc void*[1];
         *(long*)ptr = IL2CPP.ManagedStringToIl2Cpp(path);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_OutputFile_Public_Void_String_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(DebugLog.NativeMethodInfoPtr_OutputFile_Public_Void_String_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     static unsafe DebugLog()

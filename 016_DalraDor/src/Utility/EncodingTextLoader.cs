@@ -41,7 +41,7 @@ namespace DalraDor.Utility
             IntPtr exc = default;
             // The object was already allocated by the chained constructor; this runs the native
             // constructor body on it, with no arguments.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -55,7 +55,7 @@ namespace DalraDor.Utility
             // argument to the native method.
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(path);
             IntPtr exc = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadText_Public_String_String_0, this.Pointer, (void**)__args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadText_Public_String_String_0, this.Pointer, (void**)__args, out exc);
             // A native exception comes back through exc and is rethrown here as a managed
             // exception, so a failed load never returns a partial string.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -74,7 +74,7 @@ namespace DalraDor.Utility
             // would hand it the wrong layout.
             __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src));
             IntPtr exc = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ByteToString_Private_String_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ByteToString_Private_String_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -86,7 +86,7 @@ namespace DalraDor.Utility
             var __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src));
             IntPtr exc = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringUtf16BE_Internal_String_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringUtf16BE_Internal_String_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -98,7 +98,7 @@ namespace DalraDor.Utility
             var __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src));
             IntPtr exc = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringUtf16LE_Internal_String_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringUtf16LE_Internal_String_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -110,7 +110,7 @@ namespace DalraDor.Utility
             var __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src));
             IntPtr exc = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringUtf8_Internal_String_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringUtf8_Internal_String_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -122,7 +122,7 @@ namespace DalraDor.Utility
             var __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src));
             IntPtr exc = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringShiftJIS_Internal_String_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringShiftJIS_Internal_String_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -134,7 +134,7 @@ namespace DalraDor.Utility
             var __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src));
             IntPtr exc = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringAscii_Internal_String_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToStringAscii_Internal_String_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -149,7 +149,7 @@ namespace DalraDor.Utility
             // past a byte-order mark.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(src);
             IntPtr exc = default;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckBom_Private_Encoding_byref_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckBom_Private_Encoding_byref_ReadOnlySpan_1_Byte_0, this.Pointer, (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result maps to null, so callers must treat a missing encoding as possible;
             // any other pointer is wrapped through the object pool.

@@ -113,7 +113,7 @@ public class LineReadHelper : Il2CppSystem.Object
 			// A native exception is reported through arg rather than thrown. It must be raised
 			// before the result is used, because the returned pointer has no meaning after a
 			// failure.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_CurrentLineText_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_CurrentLineText_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -126,7 +126,7 @@ public class LineReadHelper : Il2CppSystem.Object
 			// pointer itself.
 			void* ptr = stackalloc void*[8];
 			*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_set_CurrentLineText_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_set_CurrentLineText_Internal_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 	}
@@ -140,7 +140,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr nativeObjectPtrToReturn = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_CurrentLineSpan_Public_get_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr nativeObjectPtrToReturn = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_CurrentLineSpan_Public_get_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return new Il2CppSystem.ReadOnlySpan<char>(nativeObjectPtrToReturn);
 		}
@@ -151,7 +151,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr nativeObjectPtrToReturn = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_RemainLineText_Public_get_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr nativeObjectPtrToReturn = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_RemainLineText_Public_get_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return new Il2CppSystem.ReadOnlySpan<char>(nativeObjectPtrToReturn);
 		}
@@ -162,7 +162,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_IsLineEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_IsLineEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// Value-type results come back boxed. Unboxing yields the address of the payload,
 			// which is then read as the declared type.
@@ -175,7 +175,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_CurrentColumn_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_CurrentColumn_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -186,7 +186,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -197,7 +197,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_LineLength_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_LineLength_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -212,7 +212,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_currentChar_Protected_get_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_currentChar_Protected_get_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(char*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -223,7 +223,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_CurrentChar_Public_get_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_CurrentChar_Public_get_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(char*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -234,7 +234,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_IsSpace_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_get_IsSpace_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -246,7 +246,7 @@ public class LineReadHelper : Il2CppSystem.Object
 	public unsafe LineReadHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LineReadHelper>.NativeClassPtr))
 	{
 		IntPtr arg = default;
-		IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 	/// <summary>
@@ -258,7 +258,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		IntPtr arg = default;
 		void* ptr = stackalloc void*[8];
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(lineText);
-		IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 	public unsafe LineReadHelper(Il2CppSystem.ReadOnlySpan<char> lineText) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LineReadHelper>.NativeClassPtr))
@@ -268,7 +268,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		// the box. A null lineText throws here, before the native constructor runs.
 		void* ptr = stackalloc void*[8];
 		*(IntPtr**)ptr = (IntPtr*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lineText));
-		IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr__ctor_Public_Void_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr__ctor_Public_Void_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 	public virtual unsafe bool SetupString(string lineText)
@@ -279,7 +279,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(lineText);
 		// Dispatch is resolved against the native object's actual class, so an override in a
 		// native subclass runs instead of the base method.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LineReadHelper.NativeMethodInfoPtr_SetupString_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LineReadHelper.NativeMethodInfoPtr_SetupString_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -293,7 +293,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		IntPtr arg = default;
 		void* ptr = stackalloc void*[8];
 		*(IntPtr**)ptr = (IntPtr*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(lineText));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LineReadHelper.NativeMethodInfoPtr_SetupString_Public_Virtual_New_Boolean_ReadOnlySpan_1_Char_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LineReadHelper.NativeMethodInfoPtr_SetupString_Public_Virtual_New_Boolean_ReadOnlySpan_1_Char_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -301,7 +301,7 @@ public class LineReadHelper : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg = default;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_SkipSpace_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_SkipSpace_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -311,7 +311,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		IntPtr arg = default;
 		void* ptr = stackalloc void*[8];
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(str);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_Compare_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_Compare_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -319,7 +319,7 @@ public class LineReadHelper : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg = default;
-		IntPtr nativeObjectPtrToReturn = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_ReadLetterString_Public_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+		IntPtr nativeObjectPtrToReturn = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_ReadLetterString_Public_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		return new Il2CppSystem.ReadOnlySpan<char>(nativeObjectPtrToReturn);
 	}
@@ -327,7 +327,7 @@ public class LineReadHelper : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg = default;
-		IntPtr nativeObjectPtrToReturn = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_ReadLetterOrDigitString_Public_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+		IntPtr nativeObjectPtrToReturn = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_ReadLetterOrDigitString_Public_ReadOnlySpan_1_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		return new Il2CppSystem.ReadOnlySpan<char>(nativeObjectPtrToReturn);
 	}
@@ -337,7 +337,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		IntPtr arg = default;
 		void* ptr = stackalloc void*[8];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(func);
-		IntPtr nativeObjectPtrToReturn = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_ReadString_Public_ReadOnlySpan_1_Char_Func_2_Char_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+		IntPtr nativeObjectPtrToReturn = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_ReadString_Public_ReadOnlySpan_1_Char_Func_2_Char_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		return new Il2CppSystem.ReadOnlySpan<char>(nativeObjectPtrToReturn);
 	}
@@ -345,7 +345,7 @@ public class LineReadHelper : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg = default;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_ReadTagString_Public_TagText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_ReadTagString_Public_TagText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		IntPtr intPtr2 = intPtr;
 		TagText result;
@@ -369,7 +369,7 @@ public class LineReadHelper : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg = default;
-		IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_InitializeLine_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(LineReadHelper.NativeMethodInfoPtr_InitializeLine_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 	/// <summary>
@@ -514,7 +514,7 @@ public class LineReadHelper : Il2CppSystem.Object
 		public unsafe __c() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LineReadHelper.__c>.NativeClassPtr))
 		{
 			IntPtr arg = default;
-			IL2CPP.il2cpp_runtime_invoke(LineReadHelper.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+			IL2CPP.il2cpp_runtime_invoke(LineReadHelper.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 		public __c(IntPtr pointer) : base(pointer)

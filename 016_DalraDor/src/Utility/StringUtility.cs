@@ -120,7 +120,7 @@ public class StringUtility : Il2CppSystem.Object {
             IntPtr* intPtr = stackalloc IntPtr[1] {
                 default(IntPtr)
             };
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // A native exception is returned through exc rather than thrown, so it must be checked
             // before the result is used; skipping this would let a null or invalid result be read.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -138,7 +138,7 @@ public class StringUtility : Il2CppSystem.Object {
             // The setter is private natively but invoked here through its method handle, so Text
             // can be replaced without resetting CurrentIndex or Length unless the native setter
             // does so.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Text_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -150,7 +150,7 @@ public class StringUtility : Il2CppSystem.Object {
             IntPtr* intPtr = stackalloc IntPtr[1] {
                 default(IntPtr)
             };
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Value-type results come back boxed, so the returned pointer is unboxed and read as a
             // 4-byte int; the read width must match the native return type or the value is
@@ -166,7 +166,7 @@ public class StringUtility : Il2CppSystem.Object {
             IntPtr* intPtr = stackalloc IntPtr[1] {
                 default(IntPtr)
             };
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -179,7 +179,7 @@ public class StringUtility : Il2CppSystem.Object {
             IntPtr* intPtr = stackalloc IntPtr[1] {
                 default(IntPtr)
             };
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A bool result is unboxed and read as one byte, matching the native boolean size.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -193,7 +193,7 @@ public class StringUtility : Il2CppSystem.Object {
             IntPtr* intPtr = stackalloc IntPtr[1] {
                 default(IntPtr)
             };
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentChar_Public_get_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentChar_Public_get_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A char result is unboxed and read as a 2-byte UTF-16 unit, so a surrogate pair comes
             // back as two separate steps.
@@ -208,7 +208,7 @@ public class StringUtility : Il2CppSystem.Object {
             IntPtr* intPtr = stackalloc IntPtr[1] {
                 default(IntPtr)
             };
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSpace_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSpace_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
         }
@@ -221,7 +221,7 @@ public class StringUtility : Il2CppSystem.Object {
             IntPtr* intPtr = stackalloc IntPtr[1] {
                 default(IntPtr)
             };
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Remain_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Remain_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(intPtr2);
         }
@@ -236,7 +236,7 @@ public class StringUtility : Il2CppSystem.Object {
         IntPtr* intPtr = stackalloc IntPtr[1] {
             default(IntPtr)
         };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -250,7 +250,7 @@ public class StringUtility : Il2CppSystem.Object {
         IntPtr* intPtr = stackalloc IntPtr[1] {
             default(IntPtr)
         };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SkipSpace_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SkipSpace_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -263,7 +263,7 @@ public class StringUtility : Il2CppSystem.Object {
         // The text to compare against is passed as a native string; the result says whether it
         // matches the text at the current position.
         intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(str);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareString_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareString_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -279,7 +279,7 @@ public class StringUtility : Il2CppSystem.Object {
         IntPtr* intPtr = stackalloc IntPtr[1] {
             default(IntPtr)
         };
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLetter_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLetter_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(intPtr2);
     }
@@ -290,7 +290,7 @@ public class StringUtility : Il2CppSystem.Object {
         IntPtr* intPtr = stackalloc IntPtr[1] {
             default(IntPtr)
         };
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLetterOrDigit_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLetterOrDigit_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(intPtr2);
     }
@@ -301,7 +301,7 @@ public class StringUtility : Il2CppSystem.Object {
         IntPtr* intPtr = stackalloc IntPtr[1] {
             default(IntPtr)
         };
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNumberString_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNumberString_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(intPtr2);
     }

@@ -63,7 +63,7 @@ namespace DalraDor.Utility
                 IntPtr intPtr3 = default(IntPtr);
                 // The exception slot must be checked before the returned pointer is used, because
                 // the result is meaningless when the call threw.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineText_Public_get_StringUtility_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr3);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineText_Public_get_StringUtility_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr3);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr3);
                 IntPtr intPtr2 = intPtr;
                 // A zero pointer becomes null; otherwise the pool hands back a managed wrapper for
@@ -80,7 +80,7 @@ namespace DalraDor.Utility
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The native setter is private, but a method handle can invoke it anyway. The
                 // managed setter is the only way callers reach it.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LineText_Private_set_Void_StringUtility_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LineText_Private_set_Void_StringUtility_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -91,7 +91,7 @@ namespace DalraDor.Utility
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr3 = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Texts_Public_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr3);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Texts_Public_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr3);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr3);
                 IntPtr intPtr2 = intPtr;
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<string>>(intPtr2);
@@ -102,7 +102,7 @@ namespace DalraDor.Utility
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Texts_Private_set_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Texts_Private_set_Void_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }
@@ -115,7 +115,7 @@ namespace DalraDor.Utility
                 IntPtr intPtr2 = default(IntPtr);
                 // CurrentLine has no managed setter; writes go through the raw backing field
                 // below.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentLine_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentLine_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 // A value-type result comes back boxed and is unboxed to read the int. This is
                 // safe only after the exception check above.
@@ -129,7 +129,7 @@ namespace DalraDor.Utility
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -145,7 +145,7 @@ namespace DalraDor.Utility
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -157,7 +157,7 @@ namespace DalraDor.Utility
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadNextLine_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadNextLine_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -170,7 +170,7 @@ namespace DalraDor.Utility
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -180,7 +180,7 @@ namespace DalraDor.Utility
             IntPtr intPtr2 = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFile_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFile_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }

@@ -76,7 +76,7 @@ public class VariableFormatChar : Il2CppSystem.Object
             IntPtr exceptionPointer = default;
             // The runtime returns value-type results boxed, so the pointer is to a boxed char, not
             // to the char itself.
-            IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(VariableFormatChar.NativeMethodInfoPtr_get_Char_Public_get_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPointer);
+            IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(VariableFormatChar.NativeMethodInfoPtr_get_Char_Public_get_Char_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPointer);
             // A native exception comes back through exceptionPointer and is rethrown here as a
             // managed exception, so the unbox below only runs on success.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
@@ -93,7 +93,7 @@ public class VariableFormatChar : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPointer = default;
-            IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(VariableFormatChar.NativeMethodInfoPtr_get_Type_Public_get_VariableType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPointer);
+            IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(VariableFormatChar.NativeMethodInfoPtr_get_Type_Public_get_VariableType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPointer);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
             // The enum is read with the width of VariableType as declared here, which must match
             // the native enum's underlying type.
@@ -108,7 +108,7 @@ public class VariableFormatChar : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPointer = default;
-            IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(VariableFormatChar.NativeMethodInfoPtr_get_UseGlobal_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPointer);
+            IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(VariableFormatChar.NativeMethodInfoPtr_get_UseGlobal_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPointer);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
             return *(bool*)IL2CPP.il2cpp_object_unbox(returnedPointer);
         }
@@ -121,7 +121,7 @@ public class VariableFormatChar : Il2CppSystem.Object
     public unsafe static Dictionary<char, VariableFormatChar> GetDefaultList()
     {
         IntPtr exceptionPointer = default;
-        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(VariableFormatChar.NativeMethodInfoPtr_GetDefaultList_Public_Static_Dictionary_2_Char_VariableFormatChar_0, IntPtr.Zero, null, ref exceptionPointer);
+        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(VariableFormatChar.NativeMethodInfoPtr_GetDefaultList_Public_Static_Dictionary_2_Char_VariableFormatChar_0, IntPtr.Zero, null, out exceptionPointer);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
         IntPtr resultPointer = returnedPointer;
         Dictionary<char, VariableFormatChar> result;
@@ -146,7 +146,7 @@ public class VariableFormatChar : Il2CppSystem.Object
     public unsafe static Dictionary<char, VariableFormatChar> GetFesList()
     {
         IntPtr exceptionPointer = default;
-        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(VariableFormatChar.NativeMethodInfoPtr_GetFesList_Public_Static_Dictionary_2_Char_VariableFormatChar_0, IntPtr.Zero, null, ref exceptionPointer);
+        IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(VariableFormatChar.NativeMethodInfoPtr_GetFesList_Public_Static_Dictionary_2_Char_VariableFormatChar_0, IntPtr.Zero, null, out exceptionPointer);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPointer);
         IntPtr resultPointer = returnedPointer;
         Dictionary<char, VariableFormatChar> result;

@@ -186,7 +186,7 @@ namespace DalraDor.Config
             IntPtr ptr = default(IntPtr);
             // Any native exception arrives through ptr and is rethrown on the next line. Skipping
             // that check would hide failures.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GraphicConfig.NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GraphicConfig.NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -194,7 +194,7 @@ namespace DalraDor.Config
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GraphicConfig.NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GraphicConfig.NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -209,7 +209,7 @@ namespace DalraDor.Config
             IntPtr ptr = default(IntPtr);
             // The native SetDefault receives the pointer of defaultValue. What it keeps or copies
             // is decided on the native side.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GraphicConfig.NativeMethodInfoPtr_SetDefault_Public_Void_GraphicConfig_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArgs, ref ptr);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GraphicConfig.NativeMethodInfoPtr_SetDefault_Public_Void_GraphicConfig_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArgs, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -219,7 +219,7 @@ namespace DalraDor.Config
             IntPtr ptr = default(IntPtr);
             // Runs the native Reset on this instance. Any native exception surfaces on the
             // following line.
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GraphicConfig.NativeMethodInfoPtr_Reset_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GraphicConfig.NativeMethodInfoPtr_Reset_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -230,7 +230,7 @@ namespace DalraDor.Config
         public unsafe GraphicConfig() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<GraphicConfig>.NativeClassPtr))
         {
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GraphicConfig.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GraphicConfig.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
     }

@@ -249,7 +249,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, obj, (void**)args, out exception);
 		// This check must directly follow the invoke. It rethrows the native exception as a
 		// managed one, so later code never works on a failed call's result.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -267,7 +267,7 @@ public class SoundController : SingletonClass<SoundController>
 		// order. The stack allocation lives only for this call.
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)sound);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSound_Private_Void_CsSound_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSound_Private_Void_CsSound_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -281,7 +281,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSoundFromKey_Public_CsSound_String_0, obj, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSoundFromKey_Public_CsSound_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CsSound>(result);
 	}
@@ -296,7 +296,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)tag);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTag_Public_Void_String_SoundTag_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTag_Public_Void_String_SoundTag_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -309,7 +309,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElapsedTime_Public_Single_0, obj, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElapsedTime_Public_Single_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -323,7 +323,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)sound);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStatus_Private_Void_CsSound_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStatus_Private_Void_CsSound_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -336,7 +336,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckAutoClose_Public_Void_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckAutoClose_Public_Void_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -345,7 +345,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TerminateOneshotMotion_Public_Void_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TerminateOneshotMotion_Public_Void_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -359,7 +359,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLPBTable_Public_Il2CppStructArray_1_Byte_String_0, obj, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLPBTable_Public_Il2CppStructArray_1_Byte_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(result);
 	}
@@ -373,7 +373,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDBTTable_Public_Il2CppStructArray_1_Byte_String_0, obj, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDBTTable_Public_Il2CppStructArray_1_Byte_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(result);
 	}
@@ -387,7 +387,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPLVTable_Public_Il2CppStructArray_1_Byte_String_0, obj, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPLVTable_Public_Il2CppStructArray_1_Byte_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(result);
 	}
@@ -401,7 +401,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCSVTable_Public_String_String_0, obj, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCSVTable_Public_String_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -415,7 +415,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayedTime_Public_Single_String_0, obj, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayedTime_Public_Single_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -430,7 +430,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandCreate_Public_Void_String_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandCreate_Public_Void_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -443,7 +443,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandClearAll_Public_Void_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandClearAll_Public_Void_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -456,7 +456,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandClear_Public_Void_String_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandClear_Public_Void_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -469,7 +469,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandJoin_Public_Void_String_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandJoin_Public_Void_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -483,7 +483,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr* args = stackalloc IntPtr[2];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(motionParam);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandMotion_Public_Void_String_String_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandMotion_Public_Void_String_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -497,7 +497,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandIsPlay_Public_Boolean_String_0, obj, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandIsPlay_Public_Boolean_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Reading the unboxed bool is valid only because the exception check above has already
 		// passed.
@@ -514,7 +514,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertForSoundTag_Private_String_String_0, obj, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertForSoundTag_Private_String_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -528,7 +528,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandPlay_Public_Void_String_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandPlay_Public_Void_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -541,7 +541,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandPause_Public_Void_String_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandPause_Public_Void_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -554,7 +554,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandReplay_Public_Void_String_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandReplay_Public_Void_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -567,7 +567,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandPauseFromSys_Public_Void_String_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandPauseFromSys_Public_Void_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -580,7 +580,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(key);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandReplayFromSys_Public_Void_String_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandReplayFromSys_Public_Void_String_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -594,7 +594,7 @@ public class SoundController : SingletonClass<SoundController>
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)keys);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandClear_Public_Void_Il2CppStringArray_0, obj, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandClear_Public_Void_Il2CppStringArray_0, obj, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -608,7 +608,7 @@ public class SoundController : SingletonClass<SoundController>
 	{
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

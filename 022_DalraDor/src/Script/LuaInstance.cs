@@ -144,7 +144,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			void** param_ = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentTask_Public_get_LuaTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParentTask_Public_get_LuaTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			IntPtr intPtr2 = intPtr;
 			// A zero native pointer maps to null. Any other pointer is resolved through
@@ -160,7 +160,7 @@ public class LuaInstance : Il2CppSystem.Object
 			// returns.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ParentTask_Private_set_Void_LuaTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ParentTask_Private_set_Void_LuaTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -172,7 +172,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			void** param_ = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Script_Public_get_Script_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Script_Public_get_Script_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MoonSharp.Interpreter.Script>(intPtr2);
@@ -183,7 +183,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IntPtr val = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Script_Private_set_Void_Script_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Script_Private_set_Void_Script_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -195,7 +195,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			void** param_ = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlobalTable_Public_get_Table_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlobalTable_Public_get_Table_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MoonSharp.Interpreter.Table>(intPtr2);
@@ -206,7 +206,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IntPtr val = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GlobalTable_Private_set_Void_Table_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GlobalTable_Private_set_Void_Table_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -218,7 +218,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			void** param_ = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SourceFileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SourceFileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// Native strings are converted to managed copies. Changing the returned string does
 			// not change the native field.
@@ -230,7 +230,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IntPtr val = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SourceFileName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SourceFileName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -242,7 +242,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			void** param_ = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_api_Public_get_LuaAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_api_Public_get_LuaAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LuaAPI>(intPtr2);
@@ -253,7 +253,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IntPtr val = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_api_Private_set_Void_LuaAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_api_Private_set_Void_LuaAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -265,7 +265,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			void** param_ = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_uiApi_Public_get_LuaUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_uiApi_Public_get_LuaUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LuaUI>(intPtr2);
@@ -276,7 +276,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IntPtr val = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_uiApi_Private_set_Void_LuaUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_uiApi_Private_set_Void_LuaUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -288,7 +288,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			void** param_ = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_APIs_Public_get_Dictionary_2_String_ILuaAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_APIs_Public_get_Dictionary_2_String_ILuaAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, ILuaAPI>>(intPtr2);
@@ -299,7 +299,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IntPtr val = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_APIs_Private_set_Void_Dictionary_2_String_ILuaAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_APIs_Private_set_Void_Dictionary_2_String_ILuaAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -311,7 +311,7 @@ public class LuaInstance : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
 			void** param_ = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExistsClosure_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExistsClosure_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The native getter returns a boxed bool, so the result has to be unboxed before it is
 			// read.
@@ -329,7 +329,7 @@ public class LuaInstance : Il2CppSystem.Object
 	{
 		IntPtr val = default(IntPtr);
 		void** param_ = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -343,7 +343,7 @@ public class LuaInstance : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(parentTask);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LuaTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LuaTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -355,7 +355,7 @@ public class LuaInstance : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
 		void** param_ = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateInstance_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateInstance_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -367,7 +367,7 @@ public class LuaInstance : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
 		void** param_ = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -382,7 +382,7 @@ public class LuaInstance : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(api);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAPI_Public_Void_String_ILuaAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAPI_Public_Void_String_ILuaAPI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -394,7 +394,7 @@ public class LuaInstance : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = default(IntPtr);
 		void** param_ = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetOptions_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetOptions_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -408,7 +408,7 @@ public class LuaInstance : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(tableName);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateTable_Public_Table_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateTable_Public_Table_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<MoonSharp.Interpreter.Table>(intPtr2);
@@ -425,7 +425,7 @@ public class LuaInstance : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)variable);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddGlobalVariable_Public_Void_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddGlobalVariable_Public_Void_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -441,7 +441,7 @@ public class LuaInstance : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(table);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)variable);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddVariable_Public_Void_Table_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddVariable_Public_Void_Table_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -455,7 +455,7 @@ public class LuaInstance : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(dirPath);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSourceBaseDir_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSourceBaseDir_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -469,7 +469,7 @@ public class LuaInstance : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(fileName);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSourceFileName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSourceFileName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -483,7 +483,7 @@ public class LuaInstance : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(sourceCode);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(table);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadSource_Public_Boolean_String_Table_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadSource_Public_Boolean_String_Table_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The boolean result comes back boxed and is unboxed before being returned. What true or
 		// false means is decided by the native LoadSource.
@@ -504,7 +504,7 @@ public class LuaInstance : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(functionName);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallAction_Public_Void_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallAction_Public_Void_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -524,7 +524,7 @@ public class LuaInstance : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(table);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(functionName);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallAction_Public_Void_Table_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallAction_Public_Void_Table_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -542,7 +542,7 @@ public class LuaInstance : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallAction_Public_Void_Closure_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallAction_Public_Void_Closure_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -559,7 +559,7 @@ public class LuaInstance : Il2CppSystem.Object
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
 		// The first call for a given T triggers that cache's reflection lookup. Later calls reuse
 		// the stored pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CallFunction_Public_T_String_Il2CppReferenceArray_1_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CallFunction_Public_T_String_Il2CppReferenceArray_1_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// PointerToValueGeneric turns the returned native pointer into T. It handles both the case
 		// where T is a value type and the case where T is a reference type.
@@ -581,7 +581,7 @@ public class LuaInstance : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(functionName);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallFunction_Public_DynValue_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallFunction_Public_DynValue_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DynValue>(intPtr2);
@@ -602,7 +602,7 @@ public class LuaInstance : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(table);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(functionName);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CallFunction_Public_T_Table_String_Il2CppReferenceArray_1_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CallFunction_Public_T_Table_String_Il2CppReferenceArray_1_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 	}
@@ -619,7 +619,7 @@ public class LuaInstance : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(table);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(functionName);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallFunction_Public_DynValue_Table_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallFunction_Public_DynValue_Table_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DynValue>(intPtr2);
@@ -639,7 +639,7 @@ public class LuaInstance : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CallFunction_Public_T_Closure_Il2CppReferenceArray_1_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CallFunction_Public_T_Closure_Il2CppReferenceArray_1_Object_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 	}
@@ -655,7 +655,7 @@ public class LuaInstance : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallFunction_Public_DynValue_Closure_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallFunction_Public_DynValue_Closure_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DynValue>(intPtr2);
@@ -675,7 +675,7 @@ public class LuaInstance : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(func);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CallFunction_Private_DynValue_Closure_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CallFunction_Private_DynValue_Closure_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DynValue>(intPtr2);
@@ -690,7 +690,7 @@ public class LuaInstance : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertDynValue_Public_Object_DynValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertDynValue_Public_Object_DynValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
@@ -711,7 +711,7 @@ public class LuaInstance : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(functionName);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunction_Public_DynValue_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunction_Public_DynValue_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DynValue>(intPtr2);
@@ -729,7 +729,7 @@ public class LuaInstance : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(table);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(functionName);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunction_Public_DynValue_Table_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunction_Public_DynValue_Table_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DynValue>(intPtr2);
@@ -745,7 +745,7 @@ public class LuaInstance : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(table);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Public_DynValue_Table_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetValue_Public_DynValue_Table_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DynValue>(intPtr2);
@@ -769,7 +769,7 @@ public class LuaInstance : Il2CppSystem.Object
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(fileName);
 		ptr[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(functionName);
 		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OtherCall_Public_DynValue_String_String_String_Il2CppReferenceArray_1_DynValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OtherCall_Public_DynValue_String_String_String_Il2CppReferenceArray_1_DynValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DynValue>(intPtr2);
@@ -790,7 +790,7 @@ public class LuaInstance : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(functionName);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallFunctionFromOther_Public_DynValue_String_Il2CppReferenceArray_1_DynValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallFunctionFromOther_Public_DynValue_String_Il2CppReferenceArray_1_DynValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DynValue>(intPtr2);
@@ -810,7 +810,7 @@ public class LuaInstance : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertArgsFromDynValue_Private_Il2CppReferenceArray_1_Object_Il2CppReferenceArray_1_DynValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertArgsFromDynValue_Private_Il2CppReferenceArray_1_Object_Il2CppReferenceArray_1_DynValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppSystem.Object>>(intPtr2);
@@ -825,7 +825,7 @@ public class LuaInstance : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetError_Public_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetError_Public_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -838,7 +838,7 @@ public class LuaInstance : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateErrorMessage_Public_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateErrorMessage_Public_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -852,7 +852,7 @@ public class LuaInstance : Il2CppSystem.Object
 		IntPtr val = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugPrint_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugPrint_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

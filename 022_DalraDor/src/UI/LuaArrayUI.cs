@@ -60,7 +60,7 @@ namespace DalraDor.UI
                 IntPtr exception = IntPtr.Zero;
                 // The native exception slot starts at zero and is checked right after the call, so
                 // a native throw surfaces as a managed exception here.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null native string comes back as null.
                 return IL2CPP.Il2CppStringToManaged(result);
@@ -72,7 +72,7 @@ namespace DalraDor.UI
                 // side never sees the managed instance.
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_Virtual_Final_New_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_Virtual_Final_New_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -82,7 +82,7 @@ namespace DalraDor.UI
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Layer_Public_Virtual_Final_New_get_CsLayerBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Layer_Public_Virtual_Final_New_get_CsLayerBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null; otherwise the pool returns the managed wrapper for
                 // that native object.
@@ -95,7 +95,7 @@ namespace DalraDor.UI
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LuaTask_Public_Virtual_Final_New_get_LuaTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LuaTask_Public_Virtual_Final_New_get_LuaTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Script.LuaTask>(result);
             }
@@ -106,7 +106,7 @@ namespace DalraDor.UI
                 // passed through as a zero pointer.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LuaTask_Protected_set_Void_LuaTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LuaTask_Protected_set_Void_LuaTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -116,7 +116,7 @@ namespace DalraDor.UI
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LuaTable_Public_Virtual_Final_New_get_LuaTableUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LuaTable_Public_Virtual_Final_New_get_LuaTableUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<LuaTableUI>(result);
             }
@@ -125,7 +125,7 @@ namespace DalraDor.UI
                 IntPtr* args = stackalloc IntPtr[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LuaTable_Private_set_Void_LuaTableUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LuaTable_Private_set_Void_LuaTableUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -139,7 +139,7 @@ namespace DalraDor.UI
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Table_Public_get_Table_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Table_Public_get_Table_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<MoonSharp.Interpreter.Table>(result);
             }
@@ -152,7 +152,7 @@ namespace DalraDor.UI
         public unsafe LuaArrayUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LuaArrayUI>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -165,7 +165,7 @@ namespace DalraDor.UI
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(task);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLua_Public_Void_LuaTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLua_Public_Void_LuaTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -181,7 +181,7 @@ namespace DalraDor.UI
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) _ui);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Add_Public_Virtual_Int32_IObjectUI_0);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native return is a boxed Int32; unboxing reads it in place, so a null result
             // would be dereferenced here.
@@ -193,7 +193,7 @@ namespace DalraDor.UI
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ui);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Click_Public_Void_IObjectUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Click_Public_Void_IObjectUI_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

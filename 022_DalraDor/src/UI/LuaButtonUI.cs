@@ -44,7 +44,7 @@ namespace DalraDor.UI
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(parentContainer);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UIContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UIContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -54,7 +54,7 @@ namespace DalraDor.UI
             // subclass's handler runs rather than this class's own.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnFocusEnter_Public_Virtual_Void_0);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -62,7 +62,7 @@ namespace DalraDor.UI
         {
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnFocusLeave_Public_Virtual_Void_0);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -70,7 +70,7 @@ namespace DalraDor.UI
         {
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTouchDown_Public_Virtual_Void_0);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

@@ -21,7 +21,7 @@ public class IParentButton : Il2CppObjectBase
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// Resolves the override on the actual native object before invoking, so the implementing
 		// class's handler runs rather than the abstract slot.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnButtonDown_Public_Abstract_Virtual_New_Void_SelectButton_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnButtonDown_Public_Abstract_Virtual_New_Void_SelectButton_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

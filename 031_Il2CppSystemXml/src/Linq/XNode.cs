@@ -67,7 +67,7 @@ public class XNode : XObject
 		nint num = default(nint);
 		// The constructor is called directly by its cached handle, not through the virtual table,
 		// because it is not virtual.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		// A non-zero exception pointer is turned into a managed exception here; skipping this
 		// check would silently hide native failures.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -81,7 +81,7 @@ public class XNode : XObject
 			// and the pointer is fetched again for the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextNode_Public_get_XNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextNode_Public_get_XNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num3 = num2;
 			// A zero native pointer maps to null. Otherwise the object pool returns a wrapper for
@@ -98,7 +98,7 @@ public class XNode : XObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NodesAfterSelf_Public_IEnumerable_1_XNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NodesAfterSelf_Public_IEnumerable_1_XNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num3 = num2;
 		return (num2 == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<XNode>>(num3);
@@ -108,7 +108,7 @@ public class XNode : XObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElementsAfterSelf_Public_IEnumerable_1_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ElementsAfterSelf_Public_IEnumerable_1_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num3 = num2;
 		return (num2 == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<XElement>>(num3);
@@ -125,7 +125,7 @@ public class XNode : XObject
 		nint num = default(nint);
 		// The virtual lookup uses the non-checking pointer conversion, but the null check on the
 		// invoke argument of the same line still rejects a null wrapper.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		// The native string is converted to a managed string; a zero result yields whatever the
 		// library's converter gives for a null native string.
@@ -140,7 +140,7 @@ public class XNode : XObject
 		// rather than rejected here, so any null check is left to the native method.
 		nint* intPtr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(writer) };
 		// The argument array lives on the stack and is only valid for the duration of this call.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteTo_Public_Abstract_Virtual_New_Void_XmlWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WriteTo_Public_Abstract_Virtual_New_Void_XmlWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -151,7 +151,7 @@ public class XNode : XObject
 		// The builder is passed by native pointer; text is appended into the native builder
 		// object, not into any managed copy.
 		nint* intPtr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(sb) };
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AppendText_Internal_Virtual_New_Void_StringBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AppendText_Internal_Virtual_New_Void_StringBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -161,7 +161,7 @@ public class XNode : XObject
 		nint num = default(nint);
 		// The clone's concrete type is chosen by the native override, but the wrapper is requested
 		// as XNode, so callers must cast for a more specific type.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CloneNode_Internal_Abstract_Virtual_New_XNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CloneNode_Internal_Abstract_Virtual_New_XNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num3 = num2;
 		return (num2 == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<XNode>(num3);
@@ -174,7 +174,7 @@ public class XNode : XObject
 		// The name is passed without a null check; a null name reaches the native method as zero.
 		nint* intPtr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(name) };
 		// This private native method is called directly by handle with no virtual dispatch.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementsAfterSelf_Private_IEnumerable_1_XElement_XName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementsAfterSelf_Private_IEnumerable_1_XElement_XName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num3 = num2;
 		return (num2 == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<XElement>>(num3);
@@ -271,7 +271,7 @@ public class XNode : XObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -279,7 +279,7 @@ public class XNode : XObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native result is a boxed boolean; it is unboxed and read as one byte. A null box
 			// would fault here.
@@ -292,7 +292,7 @@ public class XNode : XObject
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Xml_Linq_XNode__get_Current_Private_Virtual_Final_New_get_XNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Xml_Linq_XNode__get_Current_Private_Virtual_Final_New_get_XNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num3 = num2;
 				return (num2 == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<XNode>(num3);
@@ -303,7 +303,7 @@ public class XNode : XObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -313,7 +313,7 @@ public class XNode : XObject
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num3 = num2;
 				return (num2 == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num3);
@@ -324,7 +324,7 @@ public class XNode : XObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Xml_Linq_XNode__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_XNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Xml_Linq_XNode__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_XNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num3 = num2;
 			return (num2 == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<XNode>>(num3);
@@ -334,7 +334,7 @@ public class XNode : XObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num3 = num2;
 			return (num2 == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num3);
@@ -491,7 +491,7 @@ public class XNode : XObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -499,7 +499,7 @@ public class XNode : XObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			// Unboxes the native boolean result in the same way as the node iterator; a false
 			// value ends the sequence.
@@ -512,7 +512,7 @@ public class XNode : XObject
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Xml_Linq_XElement__get_Current_Private_Virtual_Final_New_get_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Xml_Linq_XElement__get_Current_Private_Virtual_Final_New_get_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num3 = num2;
 				return (num2 == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<XElement>(num3);
@@ -523,7 +523,7 @@ public class XNode : XObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -533,7 +533,7 @@ public class XNode : XObject
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num3 = num2;
 				return (num2 == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num3);
@@ -544,7 +544,7 @@ public class XNode : XObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Xml_Linq_XElement__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Xml_Linq_XElement__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num3 = num2;
 			return (num2 == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<XElement>>(num3);
@@ -554,7 +554,7 @@ public class XNode : XObject
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num3 = num2;
 			return (num2 == 0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num3);

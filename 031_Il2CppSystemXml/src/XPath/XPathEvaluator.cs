@@ -104,7 +104,7 @@ public struct XPathEvaluator
 			IntPtr ex = default(IntPtr);
 			// Exceptions from the native side come back through ex and are rethrown as managed
 			// exceptions only after the call returns.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -113,7 +113,7 @@ public struct XPathEvaluator
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default(IntPtr);
 			// The call passes null for arguments because MoveNext takes none.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The native call returns a boxed bool, which is read in place. The native method
 			// always returns a value, so the pointer is not checked for zero.
@@ -124,7 +124,7 @@ public struct XPathEvaluator
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -137,7 +137,7 @@ public struct XPathEvaluator
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ex = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// The generic current-item getter returns its result by value. The flags tell the
 				// converter to read a returned value type without copying it into a new instance.
@@ -149,7 +149,7 @@ public struct XPathEvaluator
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -163,7 +163,7 @@ public struct XPathEvaluator
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ex = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// A zero pointer from the runtime maps to null. Any other pointer is wrapped
 				// through the object pool, so the same native object yields the same managed
@@ -179,7 +179,7 @@ public struct XPathEvaluator
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(intPtr) : null;
 		}
@@ -188,7 +188,7 @@ public struct XPathEvaluator
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr) : null;
 		}

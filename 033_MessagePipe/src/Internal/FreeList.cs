@@ -179,7 +179,7 @@ public sealed class FreeList<T> : Il2CppSystem.Object where T : class
         // Throws on a null wrapper rather than handing a zero instance pointer to the native call.
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
         // Rethrows any native exception as a managed one so failures are not silently ignored.
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;

@@ -55,7 +55,7 @@ public sealed class PoolStack<T> : Il2CppSystem.ValueType where T : class
             IntPtr exception = IntPtr.Zero;
             // Instance methods on a value type take the unboxed data pointer as their receiver,
             // not the box itself.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Size, IL2CPP.il2cpp_object_unbox(boxed), null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Size, IL2CPP.il2cpp_object_unbox(boxed), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int result comes back boxed and is unboxed before reading.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);

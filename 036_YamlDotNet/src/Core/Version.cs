@@ -19,7 +19,7 @@ public sealed class Version : Il2CppSystem.Object
             IntPtr obj = default(IntPtr);
             // The native call returns a boxed int, and any exception it throws comes back through
             // obj rather than being thrown here.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Major_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Major_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             // This must run before unboxing, because a failed call leaves intPtr without a usable
             // boxed value.
             Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -35,7 +35,7 @@ public sealed class Version : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Minor_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Minor_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -96,7 +96,7 @@ public sealed class Version : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		IntPtr obj2 = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj2);
 		Il2CppException.RaiseExceptionIfNecessary(obj2);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -105,7 +105,7 @@ public sealed class Version : Il2CppSystem.Object
     {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr obj = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }

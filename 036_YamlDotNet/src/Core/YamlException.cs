@@ -17,7 +17,7 @@ public class YamlException : Il2CppSystem.Exception
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Start_Public_get_Mark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Start_Public_get_Mark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			IntPtr intPtr2 = intPtr;
 			// A null native Mark maps to null, and otherwise the pooled wrapper is returned for
@@ -32,7 +32,7 @@ public class YamlException : Il2CppSystem.Exception
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_End_Public_get_Mark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_End_Public_get_Mark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Mark>(intPtr2) : null;
@@ -48,7 +48,7 @@ public class YamlException : Il2CppSystem.Exception
 		IntPtr obj = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(message);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -60,7 +60,7 @@ public class YamlException : Il2CppSystem.Exception
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(start);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(end);
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(message);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -73,7 +73,7 @@ public class YamlException : Il2CppSystem.Exception
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(end);
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(message);
 		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(innerException);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -84,7 +84,7 @@ public class YamlException : Il2CppSystem.Exception
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(message);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(inner);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

@@ -109,7 +109,7 @@ public sealed partial class YamlMappingNode : YamlNode
 				// Native exceptions are not thrown across the call. They come back through obj and
 				// are rethrown as managed exceptions on the next line, which must run before val
 				// is used.
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_YamlDotNet_RepresentationModel_YamlNode__get_Current_Private_Virtual_Final_New_get_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_YamlDotNet_RepresentationModel_YamlNode__get_Current_Private_Virtual_Final_New_get_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				// A zero pointer means the native getter returned null. Other pointers go through
 				// the object pool, which can hand back a wrapper that already exists for the same
@@ -124,7 +124,7 @@ public sealed partial class YamlMappingNode : YamlNode
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				IntPtr obj = default(IntPtr);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(val);
 			}
@@ -278,7 +278,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr obj = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -286,7 +286,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr obj = default(IntPtr);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The native bool comes back boxed. It is unboxed and its first byte is read, where
 			// any nonzero value means true.
@@ -301,7 +301,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr obj = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -309,7 +309,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr obj = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -317,7 +317,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr obj = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally3_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally3_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -325,7 +325,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr obj = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -337,7 +337,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr obj = default(IntPtr);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_YamlDotNet_RepresentationModel_YamlNode__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_YamlDotNet_RepresentationModel_YamlNode__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::YamlDotNet.RepresentationModel.YamlNode>>(val);
 		}
@@ -346,7 +346,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr obj = default(IntPtr);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(val);
 		}
@@ -468,7 +468,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr obj = default(IntPtr);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Children_Public_get_IOrderedDictionary_2_YamlNode_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Children_Public_get_IOrderedDictionary_2_YamlNode_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return val == (IntPtr)0 ? null : Il2CppObjectPool.Get<IOrderedDictionary<YamlNode, YamlNode>>(val);
 		}
@@ -480,7 +480,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr obj = default(IntPtr);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Style_Public_get_MappingStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Style_Public_get_MappingStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// MappingStyle is a value type, so the native result is boxed and must be unboxed
 			// before it is read.
@@ -502,7 +502,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parser);
 		*(IntPtr*)((byte*)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)state);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IParser_DocumentLoadingState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_IParser_DocumentLoadingState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -517,7 +517,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parser);
 		*(IntPtr*)((byte*)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)state);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Private_Void_IParser_DocumentLoadingState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Private_Void_IParser_DocumentLoadingState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -528,7 +528,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<YamlMappingNode>.NativeClassPtr))
 	{
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -542,7 +542,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)sizeof(IntPtr))*(ulong)1uL)];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)children);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_KeyValuePair_2_YamlNode_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_KeyValuePair_2_YamlNode_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -555,7 +555,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)sizeof(IntPtr))*(ulong)1uL)];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)children);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -570,7 +570,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)key);
 		*(IntPtr*)((byte*)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_YamlNode_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_YamlNode_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -585,7 +585,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(key);
 		*(IntPtr*)((byte*)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_String_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_String_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -599,7 +599,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)key);
 		*(IntPtr*)((byte*)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_YamlNode_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_YamlNode_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -614,7 +614,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(key);
 		*(IntPtr*)((byte*)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(value);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -628,7 +628,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)sizeof(IntPtr))*(ulong)1uL)];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)state);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveAliases_Internal_Virtual_Void_DocumentLoadingState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveAliases_Internal_Virtual_Void_DocumentLoadingState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -642,7 +642,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)emitter);
 		*(IntPtr*)((byte*)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)state);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Emit_Internal_Virtual_Void_IEmitter_EmitterState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Emit_Internal_Virtual_Void_IEmitter_EmitterState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -656,7 +656,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)sizeof(IntPtr))*(ulong)1uL)];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)visitor);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Accept_Public_Virtual_Void_IYamlVisitor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Accept_Public_Virtual_Void_IYamlVisitor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -672,7 +672,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		// Named obj2 because obj is already the parameter name. It receives the native exception
 		// pointer.
 		IntPtr obj2 = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj2);
 		Il2CppException.RaiseExceptionIfNecessary(obj2);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(val) != 0;
 	}
@@ -684,7 +684,7 @@ public sealed partial class YamlMappingNode : YamlNode
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 	}
@@ -699,7 +699,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)sizeof(IntPtr))*(ulong)1uL)];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)level);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SafeAllNodes_Internal_Virtual_IEnumerable_1_YamlNode_RecursionLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SafeAllNodes_Internal_Virtual_IEnumerable_1_YamlNode_RecursionLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<YamlNode>>(val);
 	}
@@ -711,7 +711,7 @@ public sealed partial class YamlMappingNode : YamlNode
 			// NodeType is a boxed enum on the native side and is unboxed before it is returned.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr obj = default(IntPtr);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NodeType_Public_Virtual_get_YamlNodeType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NodeType_Public_Virtual_get_YamlNodeType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return *(YamlNodeType*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -726,7 +726,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)sizeof(IntPtr))*(ulong)1uL)];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)level);
 		IntPtr obj = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Internal_Virtual_String_RecursionLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Internal_Virtual_String_RecursionLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return IL2CPP.Il2CppStringToManaged(value);
 	}
@@ -738,7 +738,7 @@ public sealed partial class YamlMappingNode : YamlNode
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_YamlNode_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_YamlNode_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Il2CppSystem.Collections.Generic.KeyValuePair<global::YamlDotNet.RepresentationModel.YamlNode, global::YamlDotNet.RepresentationModel.YamlNode>>>(val);
 	}
@@ -747,7 +747,7 @@ public sealed partial class YamlMappingNode : YamlNode
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(val);
 	}
@@ -764,7 +764,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		*(IntPtr*)((byte*)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)expectedType);
 		*(IntPtr*)((byte*)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)nestedObjectDeserializer);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IYamlConvertible_Read_Private_Virtual_Final_New_Void_IParser_Type_ObjectDeserializer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IYamlConvertible_Read_Private_Virtual_Final_New_Void_IParser_Type_ObjectDeserializer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -778,7 +778,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)emitter);
 		*(IntPtr*)((byte*)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)nestedObjectSerializer);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IYamlConvertible_Write_Private_Virtual_Final_New_Void_IEmitter_ObjectSerializer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_YamlDotNet_Serialization_IYamlConvertible_Write_Private_Virtual_Final_New_Void_IEmitter_ObjectSerializer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -791,7 +791,7 @@ public sealed partial class YamlMappingNode : YamlNode
 		void* ptr = stackalloc byte[(int)checked(unchecked((ulong)sizeof(IntPtr))*(ulong)1uL)];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)mapping);
 		IntPtr obj = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromObject_Public_Static_YamlMappingNode_Object_0, (IntPtr)0, (void**)ptr, ref obj);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromObject_Public_Static_YamlMappingNode_Object_0, (IntPtr)0, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 		// The result is null only when the native method returns a null pointer.
 		return val == (IntPtr)0 ? null : Il2CppObjectPool.Get<YamlMappingNode>(val);

@@ -61,7 +61,7 @@ namespace ProtoBuf.Meta
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FieldNumber_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FieldNumber_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native getter returns its int boxed as an object, so the value is read by
                 // unboxing the returned pointer; a null result here would be dereferenced, so this
@@ -77,7 +77,7 @@ namespace ProtoBuf.Meta
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DerivedType_Public_get_MetaType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DerivedType_Public_get_MetaType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer from the native side is surfaced as null; otherwise the object
                 // pool returns the wrapper for that native object.
@@ -92,7 +92,7 @@ namespace ProtoBuf.Meta
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Serializer_Internal_get_IProtoSerializer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Serializer_Internal_get_IProtoSerializer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::ProtoBuf.Serializers.IProtoSerializer>(intPtr2);
             }
@@ -103,7 +103,7 @@ namespace ProtoBuf.Meta
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildSerializer_Private_IProtoSerializer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildSerializer_Private_IProtoSerializer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::ProtoBuf.Serializers.IProtoSerializer>(intPtr2);
         }
@@ -219,7 +219,7 @@ namespace ProtoBuf.Meta
                 intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(y);
                 // Any managed exception thrown natively comes back through exc and is rethrown
                 // here before the result is unboxed, so a failed comparison never returns a value.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -231,7 +231,7 @@ namespace ProtoBuf.Meta
                 IntPtr* intPtr = stackalloc IntPtr[2];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(x);
                 intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(y);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_SubType_SubType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_SubType_SubType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -241,7 +241,7 @@ namespace ProtoBuf.Meta
             {
                 IntPtr exc = default(IntPtr);
                 void** intPtr = null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

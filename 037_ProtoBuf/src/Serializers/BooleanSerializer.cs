@@ -92,7 +92,7 @@ public sealed class BooleanSerializer : Il2CppSystem.Object
         nint exception = default;
         // Native exceptions come back through the out pointer and are rethrown as managed
         // exceptions.
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }

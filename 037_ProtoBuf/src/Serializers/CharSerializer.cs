@@ -68,7 +68,7 @@ public sealed class CharSerializer : UInt16Serializer
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(model);
 		// Any native exception is captured in exception and rethrown as a managed one on the next
 		// line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TypeModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TypeModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -86,7 +86,7 @@ public sealed class CharSerializer : UInt16Serializer
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpectedType_Public_Virtual_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpectedType_Public_Virtual_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Type>(result);
 		}
@@ -100,7 +100,7 @@ public sealed class CharSerializer : UInt16Serializer
 		// Value may be null and then passes as a zero pointer; only this must be non-null.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(dest);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Void_Object_ProtoWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Void_Object_ProtoWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -111,7 +111,7 @@ public sealed class CharSerializer : UInt16Serializer
 		nint* args = stackalloc nint[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(source);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Object_Object_ProtoReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Object_Object_ProtoReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 	}

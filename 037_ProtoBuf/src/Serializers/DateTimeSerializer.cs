@@ -70,7 +70,7 @@ public sealed class DateTimeSerializer : Il2CppSystem.Object
 			// proxy fails before invoking.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpectedType_Public_Virtual_Final_New_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpectedType_Public_Virtual_Final_New_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Type>(result);
 		}
@@ -82,7 +82,7 @@ public sealed class DateTimeSerializer : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_RequiresOldValue_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_RequiresOldValue_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Native invoke returns booleans boxed, so the result is unboxed and read as a bool; a
 			// null result here would not be checked before the read.
@@ -96,7 +96,7 @@ public sealed class DateTimeSerializer : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_ReturnsValue_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_ReturnsValue_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -112,7 +112,7 @@ public sealed class DateTimeSerializer : Il2CppSystem.Object
 		nint exception = default;
 		nint* args = stackalloc nint[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(model);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TypeModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TypeModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -133,7 +133,7 @@ public sealed class DateTimeSerializer : Il2CppSystem.Object
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(source);
 		// Value is passed as the old value for the native reader to use or replace; the returned
 		// object is the value to keep.
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Object_Object_ProtoReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Object_Object_ProtoReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result comes back as null rather than a wrapper.
 		return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
@@ -148,7 +148,7 @@ public sealed class DateTimeSerializer : Il2CppSystem.Object
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(dest);
 		// Exceptions thrown natively while writing surface as managed exceptions right after this
 		// call.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Final_New_Void_Object_ProtoWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Final_New_Void_Object_ProtoWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -101,7 +101,7 @@ namespace ProtoBuf.Serializers
             // pointer.
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }

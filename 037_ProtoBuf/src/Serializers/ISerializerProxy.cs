@@ -26,7 +26,7 @@ public class ISerializerProxy : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectB
             // Dispatches through the object's virtual method so the runtime type's own override of
             // the getter runs, not the abstract declaration. The getter takes no arguments, so the
             // argument array stays null.
-            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISerializerProxy.NativeMethodInfoPtr_get_Serializer_Public_Abstract_Virtual_New_get_IProtoSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, ref exc);
+            IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISerializerProxy.NativeMethodInfoPtr_get_Serializer_Public_Abstract_Virtual_New_get_IProtoSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)val, out exc);
             // A native exception must surface here, before the returned pointer is read.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = value;

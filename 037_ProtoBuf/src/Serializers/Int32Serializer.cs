@@ -36,7 +36,7 @@ public sealed class Int32Serializer : Il2CppSystem.Object
 			void** intPtr = null;
 			// No arguments, so the argument array is null. A native exception comes back in exc
 			// and is rethrown on the next line before the result is used.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpectedType_Public_Virtual_Final_New_get_Type_0, obj, intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpectedType_Public_Virtual_Final_New_get_Type_0, obj, intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer means the native getter returned null.
 			return (!(num == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Type>(num) : null;
@@ -54,7 +54,7 @@ public sealed class Int32Serializer : Il2CppSystem.Object
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_RequiresOldValue_Private_Virtual_Final_New_get_Boolean_0, obj, intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_RequiresOldValue_Private_Virtual_Final_New_get_Boolean_0, obj, intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime hands the bool back boxed, so it is unboxed and read in place.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
@@ -68,7 +68,7 @@ public sealed class Int32Serializer : Il2CppSystem.Object
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** intPtr = null;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_ReturnsValue_Private_Virtual_Final_New_get_Boolean_0, obj, intPtr, ref exc);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_ReturnsValue_Private_Virtual_Final_New_get_Boolean_0, obj, intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -100,7 +100,7 @@ public sealed class Int32Serializer : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)model);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TypeModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TypeModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -111,7 +111,7 @@ public sealed class Int32Serializer : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)source);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Object_Object_ProtoReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Object_Object_ProtoReader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result maps to null. Any other result comes back as a pooled Il2CppSystem.Object
 		// wrapper and is not unboxed here.
@@ -125,7 +125,7 @@ public sealed class Int32Serializer : Il2CppSystem.Object
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dest);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Final_New_Void_Object_ProtoWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Virtual_Final_New_Void_Object_ProtoWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

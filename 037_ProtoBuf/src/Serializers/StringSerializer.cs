@@ -51,7 +51,7 @@ namespace ProtoBuf.Serializers
             {
                     IL2CPP.Il2CppObjectBaseToPtr(model)
             };
-            var Pointer = IL2CPP.il2cpp_runtime_invoke(StringSerializer.NativeMethodInfoPtr__ctor_Public_Void_TypeModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_args, ref il2cpp_runtime_invoke_exc).ToPointer();
+            var Pointer = IL2CPP.il2cpp_runtime_invoke(StringSerializer.NativeMethodInfoPtr__ctor_Public_Void_TypeModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_args, out il2cpp_runtime_invoke_exc).ToPointer();
             // Turns a native exception captured by the invoke into a managed throw; without this
             // check a failing native call would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
@@ -66,7 +66,7 @@ namespace ProtoBuf.Serializers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 var il2cpp_runtime_invoke_exc = IntPtr.Zero;
                 var il2cpp_method_pointer = StringSerializer.NativeMethodInfoPtr_get_ExpectedType_Public_Virtual_Final_New_get_Type_0;
-                IntPtr il2cpp_method_intPtr = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, null, ref il2cpp_runtime_invoke_exc);
+                IntPtr il2cpp_method_intPtr = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, null, out il2cpp_runtime_invoke_exc);
                 Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
                 IntPtr ptr = il2cpp_method_intPtr;
                 Il2CppSystem.Type type;
@@ -95,7 +95,7 @@ namespace ProtoBuf.Serializers
                 IL2CPP.Il2CppObjectBaseToPtr(value),
                 IL2CPP.Il2CppObjectBaseToPtr(dest)
             };
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(StringSerializer.NativeMethodInfoPtr_Write_Public_Virtual_Final_New_Void_Object_ProtoWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_args, ref il2cpp_runtime_invoke_exc).ToPointer();
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(StringSerializer.NativeMethodInfoPtr_Write_Public_Virtual_Final_New_Void_Object_ProtoWriter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_args, out il2cpp_runtime_invoke_exc).ToPointer();
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
         }
         
@@ -106,7 +106,7 @@ namespace ProtoBuf.Serializers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 var il2cpp_runtime_invoke_exc = IntPtr.Zero;
                 var il2cpp_method_pointer = StringSerializer.NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_RequiresOldValue_Private_Virtual_Final_New_get_Boolean_0;
-                IntPtr il2cpp_method_intPtr = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, null, ref il2cpp_runtime_invoke_exc);
+                IntPtr il2cpp_method_intPtr = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, null, out il2cpp_runtime_invoke_exc);
                 Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
                 // The boolean result comes back boxed, so it is unboxed and its first byte read;
                 // any non-zero byte counts as true.
@@ -121,7 +121,7 @@ namespace ProtoBuf.Serializers
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 var il2cpp_runtime_invoke_exc = IntPtr.Zero;
                 var il2cpp_method_pointer = StringSerializer.NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_ReturnsValue_Private_Virtual_Final_New_get_Boolean_0;
-                IntPtr il2cpp_method_intPtr = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, null, ref il2cpp_runtime_invoke_exc);
+                IntPtr il2cpp_method_intPtr = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, null, out il2cpp_runtime_invoke_exc);
                 Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
                 return *(byte*)IL2CPP.il2cpp_object_unbox(il2cpp_method_intPtr) != 0;
             }
@@ -138,7 +138,7 @@ namespace ProtoBuf.Serializers
             intPtr1[1] = IL2CPP.Il2CppObjectBaseToPtr(source);
             IntPtr* il2cpp_method_args = intPtr1;
             var il2cpp_method_pointer = StringSerializer.NativeMethodInfoPtr_Read_Public_Virtual_Final_New_Object_Object_ProtoReader_0;
-            IntPtr il2cpp_method_intPtr = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, (void**)il2cpp_method_args, ref il2cpp_runtime_invoke_exc);
+            IntPtr il2cpp_method_intPtr = IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, (void**)il2cpp_method_args, out il2cpp_runtime_invoke_exc);
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_runtime_invoke_exc);
             IntPtr ptr = il2cpp_method_intPtr;
             Il2CppSystem.Object obj;

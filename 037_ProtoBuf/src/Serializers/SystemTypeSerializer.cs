@@ -59,7 +59,7 @@ namespace ProtoBuf.Serializers
                 // One stack slot per native parameter, filled in declaration order.
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = IL2CPP.Il2CppObjectBaseToPtr(model);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TypeModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_TypeModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
                 // Turns a native exception into a managed throw, so nothing after this line runs
                 // when the native constructor fails.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -72,7 +72,7 @@ namespace ProtoBuf.Serializers
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpectedType_Public_Virtual_Final_New_get_Type_0, intPtr, null, ref exception);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExpectedType_Public_Virtual_Final_New_get_Type_0, intPtr, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer becomes null. Otherwise the pool supplies the managed wrapper for
                 // the native type object.
@@ -89,7 +89,7 @@ namespace ProtoBuf.Serializers
             IntPtr* intPtr2 = stackalloc IntPtr[2];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(dest);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_Write_Private_Virtual_Final_New_Void_Object_ProtoWriter_0, intPtr, (void**)intPtr2, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_Write_Private_Virtual_Final_New_Void_Object_ProtoWriter_0, intPtr, (void**)intPtr2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -101,7 +101,7 @@ namespace ProtoBuf.Serializers
             IntPtr* intPtr2 = stackalloc IntPtr[2];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(source);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_Read_Private_Virtual_Final_New_Object_Object_ProtoReader_0, intPtr, (void**)intPtr2, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_Read_Private_Virtual_Final_New_Object_Object_ProtoReader_0, intPtr, (void**)intPtr2, out exception);
             // The exception check must come before the result pointer is read, because the result
             // is not used when the call threw.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -115,7 +115,7 @@ namespace ProtoBuf.Serializers
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_RequiresOldValue_Private_Virtual_Final_New_get_Boolean_0, intPtr, null, ref exception);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_RequiresOldValue_Private_Virtual_Final_New_get_Boolean_0, intPtr, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns the boolean boxed, so it is unboxed and dereferenced. This
                 // assumes the native getter never returns a null box.
@@ -129,7 +129,7 @@ namespace ProtoBuf.Serializers
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_ReturnsValue_Private_Virtual_Final_New_get_Boolean_0, intPtr, null, ref exception);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProtoBuf_Serializers_IProtoSerializer_get_ReturnsValue_Private_Virtual_Final_New_get_Boolean_0, intPtr, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }

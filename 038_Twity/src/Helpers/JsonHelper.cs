@@ -21,7 +21,7 @@ public class JsonHelper : Il2CppSystem.Object
 		nint num = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(arrayString);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ArrayToObject_Public_Static_String_String_0, default(nint), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ArrayToObject_Public_Static_String_String_0, default(nint), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return IL2CPP.Il2CppStringToManaged(num2);
 	}
@@ -34,7 +34,7 @@ public class JsonHelper : Il2CppSystem.Object
 	{
 		nint num = default(nint);
 		nint* ptr = null;
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

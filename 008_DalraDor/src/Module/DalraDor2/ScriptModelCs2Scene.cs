@@ -68,7 +68,7 @@ namespace DalraDor.Module.DalraDor2
             void** __params = null;
             // This is a static native method, so IntPtr.Zero is passed as the target instance. A
             // native exception is rethrown as a managed one before the result is read.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_ScriptModelCs2Scene_0, System.IntPtr.Zero, __params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_ScriptModelCs2Scene_0, System.IntPtr.Zero, __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // A null native result returns null rather than a wrapper around a zero pointer.
             return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ScriptModelCs2Scene>(__result);
@@ -82,7 +82,7 @@ namespace DalraDor.Module.DalraDor2
         {
             var __exception = default(IntPtr);
             void** __params = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -91,7 +91,7 @@ namespace DalraDor.Module.DalraDor2
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             void** __params = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddTask_Public_ScriptTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddTask_Public_ScriptTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The task is created natively. A null native return surfaces as null, not an empty
             // wrapper.
@@ -109,7 +109,7 @@ namespace DalraDor.Module.DalraDor2
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __exception = default(IntPtr);
                 void** __params = null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StepSaveData_Public_get_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StepSaveData_Public_get_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(__result);
             }
@@ -120,7 +120,7 @@ namespace DalraDor.Module.DalraDor2
                 var __params = stackalloc void*[1];
                 // A null value is passed as a zero pointer, so the native setter receives null.
                 __params[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(value);
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StepSaveData_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StepSaveData_Private_set_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
         }
@@ -135,7 +135,7 @@ namespace DalraDor.Module.DalraDor2
             var __params = stackalloc void*[1];
             // A null array reaches the native method as null.
             __params[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(data);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStepSaveData_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStepSaveData_Public_Void_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -144,7 +144,7 @@ namespace DalraDor.Module.DalraDor2
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             void** __params = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeforeSave_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeforeSave_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -153,7 +153,7 @@ namespace DalraDor.Module.DalraDor2
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             void** __params = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AfterSave_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AfterSave_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -167,7 +167,7 @@ namespace DalraDor.Module.DalraDor2
             var __exception = default(IntPtr);
             var __params = stackalloc void*[1];
             __params[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSaveData_Public_Virtual_Void_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSaveData_Public_Virtual_Void_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -178,7 +178,7 @@ namespace DalraDor.Module.DalraDor2
             var __params = stackalloc void*[1];
             __params[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
             // Dispatch is virtual here too, so the runtime class decides how the buffer is read.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLoadData_Public_Virtual_Boolean_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLoadData_Public_Virtual_Boolean_SaveBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The runtime returns the bool boxed, and unboxing reads the value back.
             return *(Boolean*) IL2CPP.il2cpp_object_unbox(__result);
@@ -192,7 +192,7 @@ namespace DalraDor.Module.DalraDor2
             var __params = stackalloc void*[2];
             __params[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(saveBuffer);
             __params[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(text);
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugData_Public_Virtual_Void_SaveBuffer_SaveDebugText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugData_Public_Virtual_Void_SaveBuffer_SaveDebugText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -202,7 +202,7 @@ namespace DalraDor.Module.DalraDor2
             var __exception = default(IntPtr);
             void** __params = null;
             // Virtual dispatch again, so a native subclass's after-load step runs.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAfterLoad_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnAfterLoad_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(Boolean*) IL2CPP.il2cpp_object_unbox(__result);
         }

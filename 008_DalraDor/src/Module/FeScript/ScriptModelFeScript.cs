@@ -44,7 +44,7 @@ namespace DalraDor.Module.FeScript
         {
             var __exception = default(IntPtr);
             void** __params = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -53,7 +53,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __exception = default(IntPtr);
             void** __params = null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetSetting_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetSetting_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

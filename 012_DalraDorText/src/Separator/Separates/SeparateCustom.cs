@@ -26,7 +26,7 @@ namespace DalraDor.Text.Separator.Separates
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default;
 				IntPtr* intPtr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SeparateCustom.NativeMethodInfoPtr_get_CustomName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SeparateCustom.NativeMethodInfoPtr_get_CustomName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				// Rethrows any exception raised inside the native call as a managed exception.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -41,7 +41,7 @@ namespace DalraDor.Text.Separator.Separates
 				// the stack holding the converted string pointer.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateCustom.NativeMethodInfoPtr_set_CustomName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SeparateCustom.NativeMethodInfoPtr_set_CustomName_Protected_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -53,7 +53,7 @@ namespace DalraDor.Text.Separator.Separates
 		{
 			IntPtr exc = default;
 			IntPtr* intPtr = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeparateCustom.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SeparateCustom.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -56,7 +56,7 @@ public class SingletonMonoBehaviour<T> :  MonoBehaviour
     {
         nint exception = default;
         void** arguments = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
         // A native exception from the constructor is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -114,7 +114,7 @@ public class SingletonMonoBehaviour<T> :  MonoBehaviour
             nint exception = default;
             void** arguments = null;
             // The getter is static, so the target object pointer is zero.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance, 0, arguments, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance, 0, arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }
@@ -125,7 +125,7 @@ public class SingletonMonoBehaviour<T> :  MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
         void** arguments = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnApplicationQuit, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnApplicationQuit, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -106,7 +106,7 @@ namespace DalraDor.AddOn.Download
                 // The getter runs native code instead of reading the backing field, so any logic
                 // in the native getter is kept. The native call returns a boxed bool, which is
                 // unboxed below.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr_get_isOK_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr_get_isOK_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
                 // A native exception comes back through the out pointer and is rethrown here as a
                 // managed exception; the unbox below is reached only when no exception occurred.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -136,7 +136,7 @@ namespace DalraDor.AddOn.Download
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = IntPtr.Zero;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr_get_isExit_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr_get_isExit_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr2);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
             }
@@ -166,7 +166,7 @@ namespace DalraDor.AddOn.Download
             *ptr = IL2CPP.ManagedStringToIl2Cpp(title);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(message);
             IntPtr zero = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr_Initialize_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr_Initialize_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -175,7 +175,7 @@ namespace DalraDor.AddOn.Download
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             // Methods with no parameters pass null for the argument array.
-            IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr_Exit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr_Exit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -183,7 +183,7 @@ namespace DalraDor.AddOn.Download
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr_OnOK_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr_OnOK_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -191,7 +191,7 @@ namespace DalraDor.AddOn.Download
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr_OnCancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr_OnCancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -202,7 +202,7 @@ namespace DalraDor.AddOn.Download
         public unsafe MessageBoxOC() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MessageBoxOC>.NativeClassPtr))
         {
             IntPtr zero = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MessageBoxOC.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -20,7 +20,7 @@ namespace DalraDor.Module.DalraDor2
 			{
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				// A native exception is only recorded in this variable by the invoke call; without
 				// this check a failed constructor would go unnoticed and leave a half-initialised
 				// object.
@@ -39,7 +39,7 @@ namespace DalraDor.Module.DalraDor2
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CommandTone_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CommandTone_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -203,7 +203,7 @@ namespace DalraDor.Module.DalraDor2
 			{
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -216,7 +216,7 @@ namespace DalraDor.Module.DalraDor2
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CommandCreatePlane_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CommandCreatePlane_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -350,7 +350,7 @@ namespace DalraDor.Module.DalraDor2
 			{
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -363,7 +363,7 @@ namespace DalraDor.Module.DalraDor2
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CommandColorPlane_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CommandColorPlane_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -23,7 +23,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 		nint exc = default(nint);
 		// The argument pointer is null because the native method takes no parameters. The native
 		// method info pointer must already be resolved, or the invoke has no target.
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandFselect_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandFselect_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// This check must run before the return value is used. When the native method throws, the
 		// value is meaningless, and the managed exception is raised here instead.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -41,7 +41,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandParticle3_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandParticle3_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Without this check, a native failure would pass silently as a zero result and look like
 		// "no command".
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandNovel_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandNovel_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -71,7 +71,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandUndo_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandUndo_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -85,7 +85,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandSysbtn_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandSysbtn_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -99,7 +99,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandWeek_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandWeek_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -112,7 +112,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandThumbnail_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandThumbnail_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -126,7 +126,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandSkipstop_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandSkipstop_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -139,7 +139,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandAutostop_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandAutostop_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -152,7 +152,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandForcemesdel_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandForcemesdel_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -165,7 +165,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandVoiceoff_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandVoiceoff_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -178,7 +178,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandRwmos_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandRwmos_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -191,7 +191,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandRfmos_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandRfmos_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -204,7 +204,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandWbreak_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandWbreak_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -218,7 +218,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandCall_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandCall_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -231,7 +231,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandReturn_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandReturn_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -244,7 +244,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandDic_reg_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandDic_reg_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -257,7 +257,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandAuto_next_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandAuto_next_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -270,7 +270,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandLog_clear_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandLog_clear_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -284,7 +284,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandDic_reset_apend_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandDic_reset_apend_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -297,7 +297,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandDbgstr_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandDbgstr_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -310,7 +310,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandDebug_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandDebug_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -323,7 +323,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandFesds_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandFesds_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -336,7 +336,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandCallmestag_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandCallmestag_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -349,7 +349,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandDic_check_update_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandDic_check_update_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -363,7 +363,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandJs_call_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandJs_call_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -376,7 +376,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandJs_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandJs_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -389,7 +389,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandJsjs_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandJsjs_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -402,7 +402,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandBs_clear_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandBs_clear_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -415,7 +415,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandRpflip_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandRpflip_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;
@@ -428,7 +428,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandRcflip_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NovelMainCommand.NativeMethodInfoPtr_CommandRcflip_Public_NovelCommandModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = value;
 		return (value != 0) ? Il2CppObjectPool.Get<NovelCommandModel>(num) : null;

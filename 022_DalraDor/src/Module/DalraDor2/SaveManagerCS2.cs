@@ -135,7 +135,7 @@ namespace DalraDor.Module.DalraDor2
             IntPtr exception = IntPtr.Zero;
             // A null argument array is passed because the native method takes no parameters. A
             // native exception comes back through the ref slot instead of unwinding.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, self, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, self, (void**)null, out exception);
             // Rethrows any native exception as a managed one. This must run before the result is
             // used, since the result is not meaningful after a throw.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -145,7 +145,7 @@ namespace DalraDor.Module.DalraDor2
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGlobalSaveFilePath_Private_String_0, self, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGlobalSaveFilePath_Private_String_0, self, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The returned path is a managed copy of the native string.
             return IL2CPP.Il2CppStringToManaged(result);
@@ -159,7 +159,7 @@ namespace DalraDor.Module.DalraDor2
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(saveData);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSaveData_Private_Void_SaveDataCS2_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSaveData_Private_Void_SaveDataCS2_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -167,7 +167,7 @@ namespace DalraDor.Module.DalraDor2
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSceneScriptModel_Private_ScriptModelCs2Scene_0, self, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSceneScriptModel_Private_ScriptModelCs2Scene_0, self, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result means the native method returned null, so no proxy is created for it.
             if (result == IntPtr.Zero)
@@ -181,7 +181,7 @@ namespace DalraDor.Module.DalraDor2
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGlobalVariable_Private_VariableSet_0, self, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGlobalVariable_Private_VariableSet_0, self, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             if (result == IntPtr.Zero)
             {
@@ -197,7 +197,7 @@ namespace DalraDor.Module.DalraDor2
             // The variable set is passed by reference to the native object, not copied.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(variableSet);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGlobalVariable_Private_Void_VariableSet_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGlobalVariable_Private_Void_VariableSet_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -205,7 +205,7 @@ namespace DalraDor.Module.DalraDor2
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveGlobal_Public_Boolean_0, self, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveGlobal_Public_Boolean_0, self, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // runtime_invoke boxes a value-type return, so the bool is read by unboxing. The
             // exception check above must come first, because on a throw there is no boxed result
@@ -217,7 +217,7 @@ namespace DalraDor.Module.DalraDor2
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadGlobal_Public_Boolean_0, self, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadGlobal_Public_Boolean_0, self, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Same unboxing rule as SaveGlobal. The bool is the native method's own success
             // result.
@@ -228,7 +228,7 @@ namespace DalraDor.Module.DalraDor2
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadGlobalData_Private_GlobalSaveDataCS2_0, self, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadGlobalData_Private_GlobalSaveDataCS2_0, self, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             if (result == IntPtr.Zero)
             {
@@ -252,7 +252,7 @@ namespace DalraDor.Module.DalraDor2
         public unsafe SaveManagerCS2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveManagerCS2>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -28,7 +28,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         // The call targets this instance's native pointer, so the wrapper must still be bound to a
         // live native object; argument pointers are read during the call only, so the stack buffer
         // need not outlive it.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_check_install_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_check_install_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         // This must run before the result is read: when the native side threw, exc is non-null and
         // the managed exception is raised here, so the returned pointer is never wrapped.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -51,7 +51,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_exit_boot_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_exit_boot_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);
@@ -68,7 +68,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_strcmp_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_strcmp_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);
@@ -84,7 +84,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_strlen_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_strlen_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);
@@ -100,7 +100,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_getsndconfex_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_getsndconfex_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);
@@ -116,7 +116,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_setsndconfex_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_setsndconfex_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);
@@ -132,7 +132,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_sysvoiceex_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_sysvoiceex_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);
@@ -148,7 +148,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_psversion_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_psversion_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);
@@ -164,7 +164,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_cursormove_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_cursormove_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);
@@ -180,7 +180,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_opensiteenc_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_opensiteenc_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);
@@ -196,7 +196,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_saveget_date_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_saveget_date_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);
@@ -212,7 +212,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_inputdevice_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_inputdevice_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);
@@ -228,7 +228,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_replacespace_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_replacespace_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);
@@ -245,7 +245,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_steam_init_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_steam_init_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);
@@ -261,7 +261,7 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objects);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_steam_achievement_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_steam_achievement_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         return ((!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<WaitStatus>(intPtr2) : null);

@@ -393,7 +393,7 @@ namespace DalraDor.Module.FeScript
                 var il2CppMethodPointer = (void**)0;
                 // The call is non-virtual through a fixed method handle, so native overrides of
                 // this getter are not dispatched to.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_doneUpdate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_doneUpdate_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
                 // A native exception is rethrown as a managed one before the result is used.
                 // Unboxing first would dereference a return value that may be null after a
                 // failure.
@@ -411,7 +411,7 @@ namespace DalraDor.Module.FeScript
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = (nint)0;
                 var il2CppMethodPointer = (void**)0;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_objectType_Public_get_ObjectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_objectType_Public_get_ObjectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The payload is cast to the enum above. This is only meaningful while that enum's
                 // values match the native ones.
@@ -426,7 +426,7 @@ namespace DalraDor.Module.FeScript
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = (nint)0;
                 var il2CppMethodPointer = (void**)0;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VisualStatusSet_Public_get_CommonVisualStatusSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VisualStatusSet_Public_get_CommonVisualStatusSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 var num = (nint)ret;
                 // A zero return means the native getter produced null.
@@ -442,7 +442,7 @@ namespace DalraDor.Module.FeScript
                 var il2CppMethodPointer = (void**)&voidPtr;
                 // This calls a setter the native side declares protected, so callers outside the
                 // hierarchy can change the set here.
-                var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_VisualStatusSet_Protected_set_Void_CommonVisualStatusSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+                var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_VisualStatusSet_Protected_set_Void_CommonVisualStatusSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -454,7 +454,7 @@ namespace DalraDor.Module.FeScript
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = (nint)0;
                 var il2CppMethodPointer = (void**)0;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 var ptr = (nint)ret;
                 return ptr == 0 ? null : Il2CppObjectPool.Get<CommonVisualStatus>(ptr);
@@ -468,7 +468,7 @@ namespace DalraDor.Module.FeScript
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = (nint)0;
                 var il2CppMethodPointer = (void**)0;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OldStatus_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OldStatus_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 var ptr = (nint)ret;
                 return ptr == 0 ? null : Il2CppObjectPool.Get<CommonVisualStatus>(ptr);
@@ -483,7 +483,7 @@ namespace DalraDor.Module.FeScript
                 var exception = (nint)0;
                 var il2CppMethodPointer = (void**)0;
                 // This reaches a getter that is protected natively.
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NewStatus_Protected_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NewStatus_Protected_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 var ptr = (nint)ret;
                 return ptr == 0 ? null : Il2CppObjectPool.Get<CommonVisualStatus>(ptr);
@@ -497,7 +497,7 @@ namespace DalraDor.Module.FeScript
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = (nint)0;
                 var il2CppMethodPointer = (void**)0;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_objectID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_objectID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -514,7 +514,7 @@ namespace DalraDor.Module.FeScript
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = (nint)0;
                 var il2CppMethodPointer = (void**)0;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isDestroy_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isDestroy_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -527,7 +527,7 @@ namespace DalraDor.Module.FeScript
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = (nint)0;
                 var il2CppMethodPointer = (void**)0;
-                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnableBlockMoveFlag_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+                var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnableBlockMoveFlag_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(ret);
             }
@@ -559,7 +559,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer1 = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -639,7 +639,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer1 = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -651,7 +651,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer = (void**)0;
-            var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+            var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(num);
         }
@@ -668,7 +668,7 @@ namespace DalraDor.Module.FeScript
             // parameter.
             nint* il2CppMethodPointer = stackalloc nint[1];
             *il2CppMethodPointer = IL2CPP.Il2CppObjectBaseToPtr(parent);
-            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParentObject_Public_Void_FeScriptObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2CppMethodPointer, ref exception);
+            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParentObject_Public_Void_FeScriptObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2CppMethodPointer, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -681,7 +681,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer = (void**)0;
-            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachToParent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachToParent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -690,7 +690,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetParentObject_Public_FeScriptObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetParentObject_Public_FeScriptObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             var num = (nint)ret;
             // A zero return means there is no parent, and it is returned as null.
@@ -706,7 +706,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectType_Public_ObjectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObjectType_Public_ObjectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(ObjectType*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -723,7 +723,7 @@ namespace DalraDor.Module.FeScript
             // null.
             var voidPtr = IL2CPP.ManagedStringToIl2Cpp(param);
             var il2CppMethodPointer = (void**)&voidPtr;
-            var obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetMotionParam_Public_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+            var obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetMotionParam_Public_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -735,7 +735,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer1 = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ClearMotion_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ClearMotion_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -747,7 +747,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsExecMotion_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsExecMotion_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -761,7 +761,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer1 = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TerminateMotion_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TerminateMotion_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -773,7 +773,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer1 = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ApplyStatus_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ApplyStatus_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -785,7 +785,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ApplyMotionStatus_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ApplyMotionStatus_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -803,7 +803,7 @@ namespace DalraDor.Module.FeScript
             // A null list becomes a zero pointer instead of throwing.
             il2CppMethodPointer[0] = IL2CPP.Il2CppObjectBaseToPtr(head);
             il2CppMethodPointer[1] = IL2CPP.Il2CppObjectBaseToPtr(param);
-            var obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetInitializeParam_Public_Virtual_New_Void_List_1_InitializeHead_List_1_InitializeParam_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2CppMethodPointer, ref exception);
+            var obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetInitializeParam_Public_Virtual_New_Void_List_1_InitializeHead_List_1_InitializeParam_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2CppMethodPointer, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -815,7 +815,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer1 = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -827,7 +827,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer1 = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Sleep_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Sleep_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -839,7 +839,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer1 = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Resume_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Resume_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -851,7 +851,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer1 = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateConfig_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateConfig_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -863,7 +863,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer1 = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateSoundConfig_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateSoundConfig_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -875,7 +875,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer1 = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeLanguage_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeLanguage_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -889,7 +889,7 @@ namespace DalraDor.Module.FeScript
             // A one-slot argument block holds the child pointer.
             nint* il2CppMethodPointer = stackalloc nint[1];
             *il2CppMethodPointer = IL2CPP.Il2CppObjectBaseToPtr(child);
-            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifyChildDelete_Protected_Void_FeScriptObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2CppMethodPointer, ref exception);
+            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotifyChildDelete_Protected_Void_FeScriptObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2CppMethodPointer, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -902,7 +902,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsChildMotionExec_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsChildMotionExec_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -915,7 +915,7 @@ namespace DalraDor.Module.FeScript
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = (nint)0;
             var il2CppMethodPointer1 = (void**)0;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChildMotionTerminate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChildMotionTerminate_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2CppMethodPointer1, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -928,7 +928,7 @@ namespace DalraDor.Module.FeScript
             var exception = (nint)0;
             nint* il2CppMethodPointer = stackalloc nint[1];
             *il2CppMethodPointer = IL2CPP.Il2CppObjectBaseToPtr(child);
-            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetChildObj_Protected_Void_FeScriptObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2CppMethodPointer, ref exception);
+            var obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetChildObj_Protected_Void_FeScriptObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2CppMethodPointer, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -58,7 +58,7 @@ namespace DalraDor.Particle.Cs2Particle
         public unsafe concent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<concent>.NativeClassPtr))
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             // Any exception thrown inside the native constructor is rethrown here as a managed
             // exception, so a failed construction never returns silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,7 +71,7 @@ namespace DalraDor.Particle.Cs2Particle
             // The method is looked up on the object's runtime class, so an override in a native
             // subclass runs instead of this class's own body.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -83,7 +83,7 @@ namespace DalraDor.Particle.Cs2Particle
             *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
             // Resolved virtually so a native override of Init is the one called.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_INITPARAM_0);
-            IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -94,7 +94,7 @@ namespace DalraDor.Particle.Cs2Particle
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_STOPPARAM_0);
-            IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -188,7 +188,7 @@ namespace DalraDor.Particle.Cs2Particle
             public unsafe PARAM_T() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PARAM_T>.NativeClassPtr))
             {
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

@@ -95,7 +95,7 @@ namespace DalraDor.Particle.Cs2Particle
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PARAM_T>.NativeClassPtr))
 			{
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				// A native exception is caught into the out pointer and rethrown here as a managed
 				// exception, so a failing constructor does not return a half-built wrapper.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -434,7 +434,7 @@ namespace DalraDor.Particle.Cs2Particle
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<em_oko>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -444,7 +444,7 @@ namespace DalraDor.Particle.Cs2Particle
 			IntPtr exception = IntPtr.Zero;
 			// Resolved virtually like Init, so the native cleanup of the most derived class runs.
 			// A native exception from it surfaces here as a managed exception.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -458,7 +458,7 @@ namespace DalraDor.Particle.Cs2Particle
 			IntPtr exception = IntPtr.Zero;
 			// The method is resolved virtually on the object's actual native class, so an override
 			// in a native subclass runs instead of the em_oko version.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_INITPARAM_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_INITPARAM_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -468,7 +468,7 @@ namespace DalraDor.Particle.Cs2Particle
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_STOPPARAM_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_STOPPARAM_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -180,7 +180,7 @@ public class em_shy : Cs2ParticleBaseEx
 		{
 			// Receives any exception object thrown on the native side; it stays zero on success.
 			nint ptr = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 			// Turns a native exception into a managed one, so a failed native constructor does not
 			// go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -636,7 +636,7 @@ public class em_shy : Cs2ParticleBaseEx
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<em_shy>.NativeClassPtr))
 	{
 		nint ptr = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -649,7 +649,7 @@ public class em_shy : Cs2ParticleBaseEx
 		nint ptr = default(nint);
 		// Dispatch goes through the object's virtual method table, so an override in a native
 		// subclass is the one invoked.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -665,7 +665,7 @@ public class em_shy : Cs2ParticleBaseEx
 		*(IntPtr*)ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
 		// Virtual lookup, so a native subclass's Init runs instead of em_shy's when this object is
 		// of that subclass.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_INITPARAM_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_INITPARAM_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -679,7 +679,7 @@ public class em_shy : Cs2ParticleBaseEx
 		nint ptr = default(nint);
 		void** ptr2 = stackalloc void*[1];
 		*(IntPtr*)ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_STOPPARAM_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_STOPPARAM_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

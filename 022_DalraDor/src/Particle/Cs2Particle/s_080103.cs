@@ -143,7 +143,7 @@ public unsafe class s_080103 : Cs2ParticleBaseEx
 	public s_080103() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<s_080103>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception. Zero means the call completed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -155,7 +155,7 @@ public unsafe class s_080103 : Cs2ParticleBaseEx
 		IntPtr exception = IntPtr.Zero;
 		// Resolving the virtual method against the object's actual runtime class makes a derived
 		// class's override run, not this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(intPtr, NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(intPtr, NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -168,7 +168,7 @@ public unsafe class s_080103 : Cs2ParticleBaseEx
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
 		// The call dispatches virtually, as Finalize does, so an override in a derived native
 		// class is the one invoked.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(intPtr, NativeMethodInfoPtr_Init_Public_Virtual_Void_INITPARAM_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(intPtr, NativeMethodInfoPtr_Init_Public_Virtual_Void_INITPARAM_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -178,7 +178,7 @@ public unsafe class s_080103 : Cs2ParticleBaseEx
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(intPtr, NativeMethodInfoPtr_Stop_Public_Virtual_Void_STOPPARAM_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(intPtr, NativeMethodInfoPtr_Stop_Public_Virtual_Void_STOPPARAM_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -341,7 +341,7 @@ public unsafe class s_080103 : Cs2ParticleBaseEx
 		public PARAM_T() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PARAM_T>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

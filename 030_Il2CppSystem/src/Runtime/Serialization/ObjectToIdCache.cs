@@ -199,7 +199,7 @@ public class ObjectToIdCache : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectToIdCache>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 		// Turns a native exception reported through exc into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -213,7 +213,7 @@ public class ObjectToIdCache : Il2CppSystem.Object
 		// method.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)o);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStartPosition_Private_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStartPosition_Private_Int32_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the int result boxed, so it is unboxed and read as a 4-byte value.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -225,7 +225,7 @@ public class ObjectToIdCache : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Takes no arguments, so the argument array is null. The return value is ignored because
 		// the native method is void.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rehash_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Rehash_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -18,7 +18,7 @@ public class Anchor : Token
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_AnchorName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_AnchorName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             // AnchorName is a value type, so the native call returns it boxed and the wrapper
             // holds that box.
@@ -31,7 +31,7 @@ public class Anchor : Token
 		IntPtr obj = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AnchorName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AnchorName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -43,7 +43,7 @@ public class Anchor : Token
 		// Start and end may be null and are passed through as null pointers.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(start);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(end);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AnchorName_Mark_Mark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AnchorName_Mark_Mark_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 

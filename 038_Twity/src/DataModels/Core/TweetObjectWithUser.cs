@@ -25,7 +25,7 @@ public class TweetObjectWithUser : TweetObject
         IntPtr exception = IntPtr.Zero;
         // The native constructor runs after the object is allocated; a native exception comes back
         // through the out pointer and is rethrown here.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -39,7 +39,7 @@ namespace Twity.DataModels.Core
 		{
 			global::System.IntPtr ptr = global::System.IntPtr.Zero;
 			global::System.IntPtr* intPtr = null;
-			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UploadMediaImage.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UploadMediaImage.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	

@@ -34,7 +34,7 @@ namespace Twity.DataModels.DirectMessages
                 // Allocation alone does not run the native constructor, so it is invoked here; a
                 // native exception comes back through the out pointer and is rethrown as a managed
                 // one.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref NativeException___0);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out NativeException___0);
                 RaiseExceptionIfNecessary(NativeException___0);
             }
         }

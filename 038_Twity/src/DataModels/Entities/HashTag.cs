@@ -21,7 +21,7 @@ namespace Twity.DataModels.Entities
         public unsafe HashTag() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HashTag>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HashTag.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(HashTag.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             // Rethrows any exception the native constructor reported through intPtr.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -14,7 +14,7 @@ namespace Twity.DataModels.Entities
 		{
 			nint exception = default;
 			// Passes no arguments, so only parameterless constructors can be invoked this way.
-			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), (void**)null, out exception);
 			// Turns a native exception thrown by the constructor into a managed one instead of
 			// leaving a half-built object unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -92,7 +92,7 @@ public class AccessToken : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Runs the native constructor; a native exception is returned in intPtr and rethrown by
 		// the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

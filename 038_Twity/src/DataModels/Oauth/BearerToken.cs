@@ -72,7 +72,7 @@ public class BearerToken : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Native constructor call; any exception it raises comes back in intPtr and is thrown on
 		// the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

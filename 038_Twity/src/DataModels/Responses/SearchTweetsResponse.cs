@@ -65,7 +65,7 @@ public class SearchTweetsResponse : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Runs the native parameterless constructor on the freshly allocated object; a native
 		// exception comes back through intPtr and is rethrown by the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -65,7 +65,7 @@ public class StatusesHomeTimelineResponse : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Invokes the native constructor on the new object; any native exception is returned in
 		// intPtr and rethrown next.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -65,7 +65,7 @@ public class StatusesUserTimelineResponse : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Calls the native parameterless constructor; an exception raised there is reported
 		// through intPtr and thrown by the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -65,7 +65,7 @@ public class TrendsPlaceResponse : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Native constructor call; a thrown native exception arrives in intPtr and is raised on
 		// the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -63,7 +63,7 @@ public class Tweets : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Runs the native constructor; its exception, if any, comes back in intPtr and is thrown
 		// next.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

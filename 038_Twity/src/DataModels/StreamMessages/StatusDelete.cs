@@ -43,7 +43,7 @@ namespace Twity.DataModels.StreamMessages
 		public unsafe StatusDelete() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StatusDelete>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(StatusDelete.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(StatusDelete.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

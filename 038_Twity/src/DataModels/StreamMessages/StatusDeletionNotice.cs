@@ -36,7 +36,7 @@ namespace Twity.DataModels.StreamMessages
 		public unsafe StatusDeletionNotice() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StatusDeletionNotice>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(StatusDeletionNotice.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(StatusDeletionNotice.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A nonzero exception pointer from the native constructor is rethrown here as a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

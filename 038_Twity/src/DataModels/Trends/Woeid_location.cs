@@ -32,7 +32,7 @@ namespace Twity.DataModels.Trends
             IntPtr exception = default;
             // il2cpp_object_new in the chained constructor only allocates the object. The native
             // constructor must still run on it here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // A native exception is returned through the exception pointer and is raised here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);

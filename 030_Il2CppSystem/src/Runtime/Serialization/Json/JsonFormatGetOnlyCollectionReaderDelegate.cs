@@ -35,7 +35,7 @@ public sealed class JsonFormatGetOnlyCollectionReaderDelegate : global::Il2CppSy
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(itemName),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(collectionContract)
 		};
-		System.IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_XmlReaderDelegator_XmlObjectSerializerReadContextComplexJson_XmlDictionaryString_XmlDictionaryString_CollectionDataContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref intPtr);
+		System.IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_XmlReaderDelegator_XmlObjectSerializerReadContextComplexJson_XmlDictionaryString_XmlDictionaryString_CollectionDataContract_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, out intPtr);
 		// A managed exception thrown inside the runtime call is only reported through intPtr, so
 		// this line turns it into a thrown exception here.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
