@@ -1,0 +1,15 @@
+// Stand-in for Il2CppInterop.Common's ObfuscatedNameAttribute: marks a proxy with its original native name.
+using System;
+
+namespace Il2CppInterop.Common.Attributes;
+
+[AttributeUsage(AttributeTargets.All, Inherited = false)]
+public class ObfuscatedNameAttribute : Attribute
+{
+    public readonly string ObfuscatedName;
+
+    public ObfuscatedNameAttribute(string obfuscatedName)
+    {
+        ObfuscatedName = obfuscatedName;
+    }
+}

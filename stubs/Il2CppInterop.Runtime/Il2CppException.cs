@@ -1,0 +1,20 @@
+// Stand-in for Il2CppInterop.Runtime's Il2CppException: a native exception raised into managed code.
+using System;
+
+namespace Il2CppInterop.Runtime;
+
+public class Il2CppException : Exception
+{
+    public readonly IntPtr Il2CppExceptionPointer;
+
+    public Il2CppException(IntPtr exception) : base("Native exception " + exception)
+    {
+        Il2CppExceptionPointer = exception;
+    }
+
+    public static void RaiseExceptionIfNecessary(IntPtr returnedException)
+    {
+        if (returnedException != IntPtr.Zero)
+            throw new Il2CppException(returnedException);
+    }
+}

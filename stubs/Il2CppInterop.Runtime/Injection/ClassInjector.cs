@@ -1,0 +1,26 @@
+// Stand-in for Il2CppInterop.Runtime's ClassInjector: gives a managed class a native class of its own, so that
+// the runtime can create it (AddComponent) and hand it back through the object pool.
+using System;
+using System.Collections.Generic;
+
+namespace Il2CppInterop.Runtime.Injection;
+
+public static class ClassInjector
+{
+    private static readonly HashSet<Type> Registered = new();
+
+    public static void RegisterTypeInIl2Cpp<T>() where T : class
+    {
+        lock (Registered)
+        {
+            if (!Registered.Add(typeof(T)))
+                return;
+        }
+        IL2CPP.BindClass(Il2CppClassPointerStore<T>.NativeClassPtr, typeof(T));
+    }
+
+    public static bool IsTypeRegisteredInIl2Cpp<T>() where T : class
+    {
+        lock (Registered) return Registered.Contains(typeof(T));
+    }
+}

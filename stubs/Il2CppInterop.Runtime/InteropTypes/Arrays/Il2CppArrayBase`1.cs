@@ -1,0 +1,80 @@
+// Stand-in for Il2CppInterop.Runtime's Il2CppArrayBase<T>: a native array read and written as a list of T.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IList<T>, IReadOnlyList<T>
+{
+    protected Il2CppArrayBase(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public abstract T this[int index] { get; set; }
+
+    public int Count => Length;
+
+    public bool IsReadOnly => false;
+
+    public IEnumerator<T> GetEnumerator()
+    {
+        for (var i = 0; i < Length; i++)
+            yield return this[i];
+    }
+
+    IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+    public bool Contains(T item) => IndexOf(item) >= 0;
+
+    public int IndexOf(T item)
+    {
+        for (var i = 0; i < Length; i++)
+        {
+            if (EqualityComparer<T>.Default.Equals(this[i], item))
+                return i;
+        }
+        return -1;
+    }
+
+    public void CopyTo(T[] array, int arrayIndex)
+    {
+        for (var i = 0; i < Length; i++)
+            array[arrayIndex + i] = this[i];
+    }
+
+    public void Add(T item) => throw new NotSupportedException();
+
+    public void Clear() => throw new NotSupportedException();
+
+    public void Insert(int index, T item) => throw new NotSupportedException();
+
+    public bool Remove(T item) => throw new NotSupportedException();
+
+    public void RemoveAt(int index) => throw new NotSupportedException();
+
+    protected void CheckIndex(int index)
+    {
+        if (index < 0 || index >= Length)
+            throw new IndexOutOfRangeException();
+    }
+
+    public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+    {
+        if (pointer == IntPtr.Zero)
+            return null;
+        if (typeof(T) == typeof(string))
+            return (Il2CppArrayBase<T>)(object)new Il2CppStringArray(pointer);
+        var arrayType = typeof(T).IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>);
+        return (Il2CppArrayBase<T>)Activator.CreateInstance(arrayType.MakeGenericType(typeof(T)), pointer);
+    }
+
+    public static implicit operator T[](Il2CppArrayBase<T> il2CppArray)
+    {
+        if (il2CppArray == null)
+            return null;
+        var array = new T[il2CppArray.Length];
+        il2CppArray.CopyTo(array, 0);
+        return array;
+    }
+}
