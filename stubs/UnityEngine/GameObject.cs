@@ -1,0 +1,47 @@
+// Stand-in for the Unity engine's UnityEngine.GameObject: holds its components; AddComponent creates one through
+// its native class, as the engine does for a proxy or an injected class.
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace UnityEngine;
+
+public sealed class GameObject : Object
+{
+    private readonly List<Component> components = new();
+
+    public GameObject(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
+    {
+        this.name = name;
+    }
+
+    public bool activeSelf { get; private set; } = true;
+
+    public void SetActive(bool value)
+    {
+        activeSelf = value;
+    }
+
+    public T AddComponent<T>() where T : Component
+    {
+        var component = Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+        component.gameObject = this;
+        components.Add(component);
+        return component;
+    }
+
+    public T GetComponent<T>() where T : Component
+    {
+        foreach (var component in components)
+        {
+            if (component is T found)
+                return found;
+        }
+        return null;
+    }
+}

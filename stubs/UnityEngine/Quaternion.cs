@@ -1,0 +1,18 @@
+// Stand-in for the Unity engine's UnityEngine.Quaternion: a blittable value, laid out as the engine's.
+namespace UnityEngine;
+
+public struct Quaternion
+{
+    public float x;
+    public float y;
+    public float z;
+    public float w;
+
+    public Quaternion(float x, float y, float z, float w)
+    {
+        this.x = x;
+        this.y = y;
+        this.z = z;
+        this.w = w;
+    }
+}

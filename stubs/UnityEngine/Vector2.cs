@@ -1,0 +1,14 @@
+// Stand-in for the Unity engine's UnityEngine.Vector2: a blittable value, laid out as the engine's.
+namespace UnityEngine;
+
+public struct Vector2
+{
+    public float x;
+    public float y;
+
+    public Vector2(float x, float y)
+    {
+        this.x = x;
+        this.y = y;
+    }
+}
