@@ -2,6 +2,8 @@ namespace DalraDor.JsonDictionary
 {
     public class JsonBoolValue : JsonValue
     {
+        public bool boolValue;
+
         public JsonBoolValue(bool value)
             : base()
         {

@@ -25,6 +25,8 @@ namespace DalraDor.JsonDictionary
 
         public JsonContainer() : base() { }
 
+        public JsonContainer(System.IntPtr pointer) : base(pointer) { }
+
         public virtual new IEnumerator GetEnumerator()
         {
             return new JsonListEnumerator(this.JsonList);
