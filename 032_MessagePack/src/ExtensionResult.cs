@@ -11,6 +11,24 @@ namespace MessagePack;
 
 public sealed partial class ExtensionResult : global::Il2CppSystem.ValueType
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr__Data_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__TypeCode_k__BackingField;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_SByte_Memory_1_Byte_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_SByte_ReadOnlySequence_1_Byte_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Data_Public_get_ReadOnlySequence_1_Byte_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Header_Public_get_ExtensionHeader_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_TypeCode_Public_get_SByte_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Data_Private_set_Void_ReadOnlySequence_1_Byte_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_TypeCode_Private_set_Void_SByte_0;
+
 	/// <summary>
 	/// Getter only. The native getter's result comes back boxed, so it is unboxed and read as one
 	/// signed byte.

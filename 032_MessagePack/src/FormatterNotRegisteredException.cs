@@ -13,6 +13,10 @@ namespace MessagePack;
 [Serializable]
 public partial class FormatterNotRegisteredException : MessagePackSerializationException
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+
 	/// <summary>
 	/// The chained constructor allocates the native object. The native constructor then runs on it,
 	/// and without that call its fields would keep their default values.

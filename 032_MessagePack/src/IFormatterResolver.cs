@@ -13,8 +13,12 @@ namespace MessagePack;
 
 public partial class IFormatterResolver : Il2CppObjectBase
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetFormatter_Public_Abstract_Virtual_New_IMessagePackFormatter_1_T_0;
+
 	private sealed partial class MethodInfoStoreGeneric_GetFormatter_Public_Abstract_Virtual_New_IMessagePackFormatter_1_T_0<T>
 	{
+		internal static System.IntPtr Pointer;
+
 		/// <summary>
 		/// Runs once per closed type T, so each instantiation of GetFormatter is resolved once and
 		/// cached.

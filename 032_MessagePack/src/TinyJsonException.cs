@@ -13,6 +13,10 @@ namespace MessagePack;
 [Serializable]
 public partial class TinyJsonException : MessagePackSerializationException
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+
 	/// <summary>
 	/// Allocates the native object, then runs its string constructor with the message.
 	/// </summary>

@@ -10,6 +10,14 @@ namespace MessagePack.Formatters
 {
     public sealed partial class BooleanArrayFormatter : Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_Boolean_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_Boolean_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
         /// <summary>
         /// Binds this wrapper to the native BooleanArrayFormatter class; every pointer used by the
         /// members below is resolved here once, before first use.

@@ -10,6 +10,14 @@ namespace MessagePack.Formatters;
 
 public sealed partial class BooleanFormatter : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Boolean_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Boolean_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
     /// <summary>
     /// Resolves the native class, runs its static initializer, then looks up the Instance field and
     /// methods by metadata token before any member is used.

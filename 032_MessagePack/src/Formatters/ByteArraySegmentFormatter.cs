@@ -9,6 +9,14 @@ namespace MessagePack.Formatters;
 
 public sealed partial class ByteArraySegmentFormatter : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ArraySegment_1_Byte_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ArraySegment_1_Byte_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
     /// <summary>
     /// Resolves the native class, runs its static initializer and caches field and method handles
     /// that every member below relies on.

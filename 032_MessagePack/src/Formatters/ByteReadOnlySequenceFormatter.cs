@@ -10,6 +10,14 @@ namespace MessagePack.Formatters;
 
 public sealed partial class ByteReadOnlySequenceFormatter : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ReadOnlySequence_1_Byte_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ReadOnlySequence_1_Byte_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
     /// <summary>
     /// Resolves the native class, runs its static initializer and looks up the field and method
     /// handles once per process; every member below depends on these pointers being set first.

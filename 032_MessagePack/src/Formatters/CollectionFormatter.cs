@@ -13,13 +13,17 @@ namespace MessagePack.Formatters;
 public abstract class CollectionFormatterBase<TElement, TIntermediate, TEnumerator, TCollection> : IMessagePackFormatter<TCollection>
     where TEnumerator : IEnumerator<TElement>
 {
+    protected CollectionFormatterBase(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Serializes a collection.
     /// </summary>
     /// <param name="writer">The msgpack writer.</param>
     /// <param name="value">The collection.</param>
     /// <param name="options">The serializer options.</param>
-    public virtual void Serialize(ref MessagePackWriter writer, TCollection value, MessagePackSerializerOptions options)
+    public override void Serialize(ref MessagePackWriter writer, TCollection value, MessagePackSerializerOptions options)
     {
         if (value == null)
         {
@@ -30,7 +34,7 @@ public abstract class CollectionFormatterBase<TElement, TIntermediate, TEnumerat
         var formatterResolver = options.Resolver;
         var formatter = formatterResolver.GetFormatterWithVerify<TElement>();
         var count = this.GetCount(value);
-        if (count != null)
+        if (count != null && count.HasValue)
         {
             writer.WriteArrayHeader(count.Value);
             using (var enumerator = this.GetSourceEnumerator(value))
@@ -67,7 +71,7 @@ public abstract class CollectionFormatterBase<TElement, TIntermediate, TEnumerat
     /// <param name="reader">The msgpack reader.</param>
     /// <param name="options">The serializer options.</param>
     /// <returns>The deserialize collection.</returns>
-    public virtual TCollection? Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
+    public override TCollection? Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
     {
         if (reader.TryReadNil())
         {
@@ -94,14 +98,14 @@ public abstract class CollectionFormatterBase<TElement, TIntermediate, TEnumerat
     /// </summary>
     /// <param name="collection">The collection.</param>
     /// <returns>The count of the collection.</returns>
-    protected virtual int? GetCount(TCollection collection) => null;
+    public virtual Il2CppSystem.Nullable<int> GetCount(TCollection collection) => null;
 
     /// <summary>
     /// Gets the source enumerator.
     /// </summary>
     /// <param name="source">The source collection.</param>
     /// <returns>The enumerator.</returns>
-    protected abstract TEnumerator GetSourceEnumerator(TCollection source);
+    public abstract TEnumerator GetSourceEnumerator(TCollection source);
 
     /// <summary>
     /// Creates the initial collection to serialize or deserialize.
@@ -109,7 +113,7 @@ public abstract class CollectionFormatterBase<TElement, TIntermediate, TEnumerat
     /// <param name="count">The number of elements the collection whould contain.</param>
     /// <param name="options">The serializer options.</param>
     /// <returns>The collection, with an initial capacity set if applicable.</returns>
-    protected abstract TIntermediate Create(int count, MessagePackSerializerOptions options);
+    public abstract TIntermediate Create(int count, MessagePackSerializerOptions options);
 
     /// <summary>
     /// Adds an element to the intermediate collection.
@@ -118,14 +122,14 @@ public abstract class CollectionFormatterBase<TElement, TIntermediate, TEnumerat
     /// <param name="index">The index of the element to be added.</param>
     /// <param name="value">The value to add.</param>
     /// <param name="options">The serializer options.</param>
-    protected abstract void Add(TIntermediate collection, int index, TElement value, MessagePackSerializerOptions options);
+    public abstract void Add(TIntermediate collection, int index, TElement value, MessagePackSerializerOptions options);
 
     /// <summary>
     /// Returns the result of deserialization after elements are added using <see cref="Add(TIntermediate, int, TElement, MessagePackSerializerOptions)"/>.
     /// </summary>
     /// <param name="intermediateCollection">The intermediate result of deserialization.</param>
     /// <returns>The final collection.</returns>
-    protected abstract TCollection Complete(TIntermediate intermediateCollection);
+    public abstract TCollection Complete(TIntermediate intermediateCollection);
 }
 
 /// <summary>
@@ -136,8 +140,12 @@ public abstract class CollectionFormatterBase<TElement, TIntermediate, TEnumerat
 /// <typeparam name="TCollection">A formatted type that has elements of type <typeparamref name="TElement"/>.</typeparam>
 public abstract class CollectionFormatterBase<TElement, TIntermediate, TCollection> : CollectionFormatterBase<TElement, TIntermediate, IEnumerator<TElement>, TCollection>
 {
+    protected CollectionFormatterBase(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <inheritdoc/>
-    protected override IEnumerator<TElement> GetSourceEnumerator(TCollection source) => ((IEnumerable<TElement>)source!).GetEnumerator();
+    public override IEnumerator<TElement> GetSourceEnumerator(TCollection source) => ((IEnumerable<TElement>)source!).GetEnumerator();
 }
 
 /// <summary>
@@ -147,8 +155,12 @@ public abstract class CollectionFormatterBase<TElement, TIntermediate, TCollecti
 /// <typeparam name="TCollection">The formatted type that has elements of type <typeparamref name="TElement"/>.</typeparam>
 public abstract class CollectionFormatterBase<TElement, TCollection> : CollectionFormatterBase<TElement, TCollection, TCollection>
 {
+    protected CollectionFormatterBase(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <inheritdoc/>
-    protected sealed override TCollection Complete(TCollection intermediateCollection) => intermediateCollection;
+    public sealed override TCollection Complete(TCollection intermediateCollection) => intermediateCollection;
 }
 
 /// <summary>
@@ -159,11 +171,15 @@ public abstract class CollectionFormatterBase<TElement, TCollection> : Collectio
 public sealed class GenericCollectionFormatter<TElement, TCollection> : CollectionFormatterBase<TElement, TCollection>
     where TCollection : new()
 {
-    /// <inheritdoc/>
-    protected override TCollection Create(int count, MessagePackSerializerOptions options) => new();
+    public GenericCollectionFormatter(IntPtr pointer) : base(pointer)
+    {
+    }
 
     /// <inheritdoc/>
-    protected override void Add(TCollection collection, int index, TElement value, MessagePackSerializerOptions options)
+    public override TCollection Create(int count, MessagePackSerializerOptions options) => new();
+
+    /// <inheritdoc/>
+    public override void Add(TCollection collection, int index, TElement value, MessagePackSerializerOptions options)
         => ((ICollection<TElement>)collection!).Add(value);
 }
 
@@ -174,14 +190,18 @@ public sealed class GenericCollectionFormatter<TElement, TCollection> : Collecti
 /// <typeparam name="TCollection">A formatted type that has elements of type <typeparamref name="TElement"/>.</typeparam>
 public sealed class GenericEnumerableFormatter<TElement, TCollection> : CollectionFormatterBase<TElement, TElement[], TCollection>
 {
-    /// <inheritdoc/>
-    protected override TElement[] Create(int count, MessagePackSerializerOptions options) => new TElement[count];
+    public GenericEnumerableFormatter(IntPtr pointer) : base(pointer)
+    {
+    }
 
     /// <inheritdoc/>
-    protected override void Add(TElement[] collection, int index, TElement value, MessagePackSerializerOptions options)
+    public override TElement[] Create(int count, MessagePackSerializerOptions options) => new TElement[count];
+
+    /// <inheritdoc/>
+    public override void Add(TElement[] collection, int index, TElement value, MessagePackSerializerOptions options)
         => collection[index] = value;
 
     /// <inheritdoc/>
-    protected override TCollection Complete(TElement[] intermediateCollection)
+    public override TCollection Complete(TElement[] intermediateCollection)
         => (TCollection)Activator.CreateInstance(typeof(TCollection), new object[] { intermediateCollection })!;
 }

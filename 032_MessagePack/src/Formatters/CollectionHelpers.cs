@@ -8,6 +8,10 @@ namespace MessagePack.Formatters;
 
 public abstract partial class CollectionHelpers<TCollection, TEqualityComparer> : Il2CppSystem.Object where TCollection : new()
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_collectionCreator;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_CreateHashCollection_Internal_Static_TCollection_Int32_TEqualityComparer_0;
+
 	/// <summary>
 	/// Resolves the open generic native class by name, then closes it over the native classes of
 	/// both type arguments, so each managed instantiation gets its own native class pointer. Both

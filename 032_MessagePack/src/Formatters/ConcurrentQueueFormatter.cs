@@ -10,6 +10,35 @@ namespace MessagePack.Formatters
   public sealed partial class ConcurrentQueueFormatter<T> : 
     CollectionFormatterBase<T, global::Il2CppSystem.Collections.Concurrent.ConcurrentQueue<T>>
   {
+      private static readonly System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_ConcurrentQueue_1_T_Int32_T_MessagePackSerializerOptions_0;
+
+      private static readonly System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_ConcurrentQueue_1_T_Int32_MessagePackSerializerOptions_0;
+
+      private static readonly System.IntPtr NativeMethodInfoPtr_GetCount_Protected_Virtual_Nullable_1_Int32_ConcurrentQueue_1_T_0;
+
+      private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+      public unsafe override global::Il2CppSystem.Collections.Concurrent.ConcurrentQueue<T> Create(int count, global::MessagePack.MessagePackSerializerOptions options)
+      {
+          global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
+          args[0] = (global::System.IntPtr)(&count);
+          args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+          global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Protected_Virtual_ConcurrentQueue_1_T_Int32_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+          global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+          return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Concurrent.ConcurrentQueue<T>>(result);
+      }
+
+      public unsafe override void Add(global::Il2CppSystem.Collections.Concurrent.ConcurrentQueue<T> collection, int index, T value, global::MessagePack.MessagePackSerializerOptions options)
+      {
+          global::System.IntPtr* args = stackalloc global::System.IntPtr[4];
+          args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(collection);
+          args[1] = (global::System.IntPtr)(&index);
+          args[2] = typeof(T).IsValueType ? (global::System.IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : value is string text ? global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text) : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+          args[3] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+          global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Protected_Virtual_Void_ConcurrentQueue_1_T_Int32_T_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+          global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+      }
+
     /// <summary>
     /// Resolves the native queue formatter class closed over T and caches its method handles. T's
     /// native class must be registered before this runs.
@@ -26,10 +55,10 @@ namespace MessagePack.Formatters
       IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConcurrentQueueFormatter<T>>.NativeClassPtr);
       // Handles are looked up by metadata token on the closed class, so the tokens must match the
       // loaded native assembly.
-      ConcurrentQueueFormatter<T>.NativeMethodInfoPtr_GetCount_Protected_Virtual_Nullable_1_Int32_ConcurrentQueue_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentQueueFormatter<T>>.NativeClassPtr, 100664361U);
-      ConcurrentQueueFormatter<T>.NativeMethodInfoPtr_Add_Protected_Virtual_Void_ConcurrentQueue_1_T_Int32_T_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentQueueFormatter<T>>.NativeClassPtr, 100664362U);
-      ConcurrentQueueFormatter<T>.NativeMethodInfoPtr_Create_Protected_Virtual_ConcurrentQueue_1_T_Int32_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentQueueFormatter<T>>.NativeClassPtr, 100664363U);
-      ConcurrentQueueFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentQueueFormatter<T>>.NativeClassPtr, 100664364U);
+      ConcurrentQueueFormatter<T>.NativeMethodInfoPtr_GetCount_Protected_Virtual_Nullable_1_Int32_ConcurrentQueue_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentQueueFormatter<T>>.NativeClassPtr, 100664361);
+      ConcurrentQueueFormatter<T>.NativeMethodInfoPtr_Add_Protected_Virtual_Void_ConcurrentQueue_1_T_Int32_T_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentQueueFormatter<T>>.NativeClassPtr, 100664362);
+      ConcurrentQueueFormatter<T>.NativeMethodInfoPtr_Create_Protected_Virtual_ConcurrentQueue_1_T_Int32_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentQueueFormatter<T>>.NativeClassPtr, 100664363);
+      ConcurrentQueueFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentQueueFormatter<T>>.NativeClassPtr, 100664364);
     }
 
     public unsafe override global::Il2CppSystem.Nullable<int> GetCount(

@@ -12,6 +12,37 @@ namespace MessagePack.Formatters
     CollectionFormatterBase<T, Il2CppArrayBase<T>, 
     global::Il2CppSystem.Collections.Concurrent.ConcurrentStack<T>>
   {
+      private static readonly System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_Il2CppArrayBase_1_T_Int32_T_MessagePackSerializerOptions_0;
+
+      private static readonly System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_ConcurrentStack_1_T_Il2CppArrayBase_1_T_0;
+
+      private static readonly System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_Il2CppArrayBase_1_T_Int32_MessagePackSerializerOptions_0;
+
+      private static readonly System.IntPtr NativeMethodInfoPtr_GetCount_Protected_Virtual_Nullable_1_Int32_ConcurrentStack_1_T_0;
+
+      private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+      public unsafe override Il2CppArrayBase<T> Create(int count, global::MessagePack.MessagePackSerializerOptions options)
+      {
+          global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
+          args[0] = (global::System.IntPtr)(&count);
+          args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+          global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Protected_Virtual_Il2CppArrayBase_1_T_Int32_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+          global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+          return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(result);
+      }
+
+      public unsafe override void Add(Il2CppArrayBase<T> collection, int index, T value, global::MessagePack.MessagePackSerializerOptions options)
+      {
+          global::System.IntPtr* args = stackalloc global::System.IntPtr[4];
+          args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(collection);
+          args[1] = (global::System.IntPtr)(&index);
+          args[2] = typeof(T).IsValueType ? (global::System.IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : value is string text ? global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text) : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+          args[3] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+          global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Protected_Virtual_Void_Il2CppArrayBase_1_T_Int32_T_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+          global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+      }
+
     /// <summary>
     /// Resolves the native stack formatter class closed over T and caches five method handles. T's
     /// native class must be registered before this runs.
@@ -28,11 +59,11 @@ namespace MessagePack.Formatters
       IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConcurrentStackFormatter<T>>.NativeClassPtr);
       // Handles are looked up by metadata token on the closed class, so the tokens must match the
       // loaded native assembly.
-      ConcurrentStackFormatter<T>.NativeMethodInfoPtr_GetCount_Protected_Virtual_Nullable_1_Int32_ConcurrentStack_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentStackFormatter<T>>.NativeClassPtr, 100664365U);
-      ConcurrentStackFormatter<T>.NativeMethodInfoPtr_Add_Protected_Virtual_Void_Il2CppArrayBase_1_T_Int32_T_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentStackFormatter<T>>.NativeClassPtr, 100664366U);
-      ConcurrentStackFormatter<T>.NativeMethodInfoPtr_Create_Protected_Virtual_Il2CppArrayBase_1_T_Int32_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentStackFormatter<T>>.NativeClassPtr, 100664367U);
-      ConcurrentStackFormatter<T>.NativeMethodInfoPtr_Complete_Protected_Virtual_ConcurrentStack_1_T_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentStackFormatter<T>>.NativeClassPtr, 100664368U);
-      ConcurrentStackFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentStackFormatter<T>>.NativeClassPtr, 100664369U);
+      ConcurrentStackFormatter<T>.NativeMethodInfoPtr_GetCount_Protected_Virtual_Nullable_1_Int32_ConcurrentStack_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentStackFormatter<T>>.NativeClassPtr, 100664365);
+      ConcurrentStackFormatter<T>.NativeMethodInfoPtr_Add_Protected_Virtual_Void_Il2CppArrayBase_1_T_Int32_T_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentStackFormatter<T>>.NativeClassPtr, 100664366);
+      ConcurrentStackFormatter<T>.NativeMethodInfoPtr_Create_Protected_Virtual_Il2CppArrayBase_1_T_Int32_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentStackFormatter<T>>.NativeClassPtr, 100664367);
+      ConcurrentStackFormatter<T>.NativeMethodInfoPtr_Complete_Protected_Virtual_ConcurrentStack_1_T_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentStackFormatter<T>>.NativeClassPtr, 100664368);
+      ConcurrentStackFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConcurrentStackFormatter<T>>.NativeClassPtr, 100664369);
     }
 
     public unsafe override global::Il2CppSystem.Nullable<int> GetCount(

@@ -7,6 +7,16 @@ namespace MessagePack.Formatters;
 
 public sealed unsafe partial class DictionaryFormatter<TKey, TValue> : DictionaryFormatterBase<TKey, TValue, Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>, Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>.Enumerator, Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_Dictionary_2_TKey_TValue_Int32_TKey_TValue_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_Dictionary_2_TKey_TValue_Dictionary_2_TKey_TValue_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_Dictionary_2_TKey_TValue_Int32_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_Enumerator_TKey_TValue_Dictionary_2_TKey_TValue_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Closes the native DictionaryFormatter over TKey and TValue only; its Dictionary intermediate
     /// and enumerator types follow from those two.

@@ -6,6 +6,10 @@ namespace MessagePack.Formatters;
 
 public partial class DictionaryFormatterBase<TKey, TValue, TIntermediate, TDictionary> : DictionaryFormatterBase<TKey, TValue, TIntermediate, Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>>, TDictionary>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_IEnumerator_1_KeyValuePair_2_TKey_TValue_TDictionary_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
     /// <summary>
     /// Resolves the native closed generic class for these four type arguments once per closed
     /// managed type; every pointer set here must exist before any constructor or call below runs.
@@ -58,6 +62,10 @@ public partial class DictionaryFormatterBase<TKey, TValue, TIntermediate, TDicti
 
 public partial class DictionaryFormatterBase<TKey, TValue, TDictionary> : DictionaryFormatterBase<TKey, TValue, TDictionary, TDictionary>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_TDictionary_TDictionary_0;
+
     /// <summary>
     /// Same setup as the four-parameter base, with the intermediate collection and final dictionary
     /// being the same TDictionary type.

@@ -5,6 +5,20 @@ namespace MessagePack.Formatters;
 
 public partial class DictionaryFormatterBase<TKey, TValue, TIntermediate, TEnumerator, TDictionary> : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_Add_Protected_Abstract_Virtual_New_Void_TIntermediate_Int32_TKey_TValue_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Complete_Protected_Abstract_Virtual_New_TDictionary_TIntermediate_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Create_Protected_Abstract_Virtual_New_TIntermediate_Int32_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_TDictionary_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Abstract_Virtual_New_TEnumerator_TDictionary_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_TDictionary_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 	/// <summary>
 	/// The open five-parameter native class is closed over the native classes of TKey, TValue,
 	/// TIntermediate, TEnumerator and TDictionary, in that order. The order must match the native
@@ -42,6 +56,27 @@ public partial class DictionaryFormatterBase<TKey, TValue, TIntermediate, TEnume
 		// TDictionary can be a value or a reference type, so the generic conversion decides
 		// between unboxing and wrapping the returned pointer.
 		return IL2CPP.PointerToValueGeneric<TDictionary>(intPtr2, false, true);
+	}
+
+	/// <summary>
+	/// The abstract native hooks run the derived formatter's override, looked up on the native object.
+	/// </summary>
+	public virtual unsafe TEnumerator GetSourceEnumerator(TDictionary source)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		args[0] = typeof(TDictionary).IsValueType ? (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref source) : IL2CPP.Il2CppObjectBaseToPtr(source as Il2CppObjectBase);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetSourceEnumerator_Protected_Abstract_Virtual_New_TEnumerator_TDictionary_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.PointerToValueGeneric<TEnumerator>(result, false, true);
+	}
+
+	public virtual unsafe TDictionary Complete(TIntermediate intermediateCollection)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		args[0] = typeof(TIntermediate).IsValueType ? (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref intermediateCollection) : IL2CPP.Il2CppObjectBaseToPtr(intermediateCollection as Il2CppObjectBase);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Complete_Protected_Abstract_Virtual_New_TDictionary_TIntermediate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.PointerToValueGeneric<TDictionary>(result, false, true);
 	}
 
 	/// <summary>

@@ -7,6 +7,14 @@ namespace MessagePack.Formatters
 {
     public sealed partial class ForceInt32BlockArrayFormatter : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_Int32_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_Int32_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
         /// <summary>
         /// Runs once per process, before any member of this wrapper is used. It binds the wrapper
         /// to the native class and resolves the field and methods that the members below forward

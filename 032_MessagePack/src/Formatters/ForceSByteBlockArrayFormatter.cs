@@ -9,6 +9,14 @@ namespace MessagePack.Formatters;
 
 public sealed partial class ForceSByteBlockArrayFormatter : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_SByte_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_SByte_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
     /// <summary>
     /// The native object is created before the native constructor runs, and construction fails with
     /// a managed exception if the native constructor throws.

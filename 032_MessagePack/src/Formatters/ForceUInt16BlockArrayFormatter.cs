@@ -6,6 +6,14 @@ namespace MessagePack.Formatters;
 
 public sealed partial class ForceUInt16BlockArrayFormatter : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_UInt16_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_UInt16_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
     /// <summary>
     /// Allocates the native object first, then runs the native private constructor on it, so the
     /// managed wrapper and native instance are bound before any field is set.

@@ -13,6 +13,14 @@ namespace MessagePack.Formatters
 {
     public sealed partial class FourDimensionalArrayFormatter<T> : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_ArrayLength;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppObjectBase_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppObjectBase_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// The static constructor runs once per closed T and must finish before any member below is
         /// used, since every call reads the pointers it stores.
@@ -58,7 +66,7 @@ namespace MessagePack.Formatters
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The native result is a four-dimensional array, so it comes back as a generic array
             // wrapper rather than a typed proxy.
-            return Il2CppObjectBase.WrapNativeGenericArrayPointer(__result);
+            return Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(__result);
         }
 
         public static unsafe int ArrayLength { get

@@ -6,6 +6,12 @@ namespace MessagePack.Formatters;
 
 public sealed unsafe partial class GenericDictionaryFormatter<TKey, TValue, TDictionary> : DictionaryFormatterBase<TKey, TValue, TDictionary> where TDictionary : new()
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_TDictionary_Int32_TKey_TValue_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_TDictionary_Int32_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Closes the native GenericDictionaryFormatter over TKey, TValue and TDictionary; TDictionary
     /// serves as both intermediate and result.

@@ -6,6 +6,14 @@ namespace MessagePack.Formatters;
 
 public sealed unsafe partial class GenericReadOnlyDictionaryFormatter<TKey, TValue, TDictionary> : DictionaryFormatterBase<TKey, TValue, Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>, TDictionary>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_Dictionary_2_TKey_TValue_Int32_TKey_TValue_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_TDictionary_Dictionary_2_TKey_TValue_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_Dictionary_2_TKey_TValue_Int32_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Closes the native read-only formatter; it builds into a Dictionary&lt;TKey, TValue&gt;
     /// intermediate and converts it to TDictionary in Complete.

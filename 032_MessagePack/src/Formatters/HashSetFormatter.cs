@@ -11,6 +11,39 @@ namespace MessagePack.Formatters;
 
 public sealed partial class HashSetFormatter<T> : CollectionFormatterBase<T, Il2CppSystem.Collections.Generic.HashSet<T>, Il2CppSystem.Collections.Generic.HashSet<T>.Enumerator, Il2CppSystem.Collections.Generic.HashSet<T>>
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_HashSet_1_T_Int32_T_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_HashSet_1_T_HashSet_1_T_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_HashSet_1_T_Int32_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetCount_Protected_Virtual_Nullable_1_Int32_HashSet_1_T_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetSourceEnumerator_Protected_Virtual_Enumerator_T_HashSet_1_T_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    public unsafe override Il2CppSystem.Collections.Generic.HashSet<T> Create(int count, global::MessagePack.MessagePackSerializerOptions options)
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
+        args[0] = (global::System.IntPtr)(&count);
+        args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Protected_Virtual_HashSet_1_T_Int32_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<T>>(result);
+    }
+
+    public unsafe override void Add(Il2CppSystem.Collections.Generic.HashSet<T> collection, int index, T value, global::MessagePack.MessagePackSerializerOptions options)
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[4];
+        args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(collection);
+        args[1] = (global::System.IntPtr)(&index);
+        args[2] = typeof(T).IsValueType ? (global::System.IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : value is string text ? global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text) : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        args[3] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Protected_Virtual_Void_HashSet_1_T_Int32_T_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
 	/// <summary>
 	/// Forwards to the native GetCount on this instance; the native result is wrapped as a nullable
 	/// int, so a set with no known count stays distinguishable from an empty one.

@@ -7,6 +7,10 @@ namespace MessagePack.Formatters;
 
 public partial class IMessagePackFormatter<T> : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_T_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Abstract_Virtual_New_Void_byref_MessagePackWriter_T_MessagePackSerializerOptions_0;
+
 	/// <summary>
 	/// Closes the native generic interface over T's native type, in the same way as the formatter
 	/// classes; no class init is run because only method pointers are needed.
@@ -18,6 +22,22 @@ public partial class IMessagePackFormatter<T> : Il2CppInterop.Runtime.InteropTyp
 		IMessagePackFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_T_byref_MessagePackReader_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IMessagePackFormatter<T>>.NativeClassPtr, 100664477);
 	}
 	
+	/// <summary>
+	/// Dispatches through the native object's own override, like Deserialize. A value type T is passed as a pointer
+	/// to its data, a reference as its native object.
+	/// </summary>
+	public virtual unsafe void Serialize(ref MessagePackWriter writer, T value, MessagePackSerializerOptions options)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr num;
+		IntPtr* array = stackalloc IntPtr[3];
+		array[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(writer);
+		array[1] = typeof(T).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+		array[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMessagePackFormatter<T>.NativeMethodInfoPtr_Serialize_Public_Abstract_Virtual_New_Void_byref_MessagePackWriter_T_MessagePackSerializerOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out num);
+		Il2CppException.RaiseExceptionIfNecessary(num);
+	}
+
 	/// <summary>
 	/// Dispatches through the native object's own override, so calling it on any implementing
 	/// object runs that object's Deserialize.

@@ -7,6 +7,12 @@ namespace MessagePack.Formatters;
 
 public sealed partial class IgnoreFormatter<T> : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_T_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_T_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds this managed generic to the native closed generic type for the same T, so T must
 	/// already have a native class pointer registered or the lookup below has nothing to close

@@ -10,6 +10,14 @@ namespace MessagePack.Formatters
 {
     public sealed partial class Int16ArrayFormatter : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_Int16_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_Int16_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
         /// <summary>
         /// Runs once before first use and resolves every native handle the members below rely on,
         /// so no wrapper call works until this lookup has succeeded.

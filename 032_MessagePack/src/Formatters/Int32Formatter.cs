@@ -10,6 +10,14 @@ namespace MessagePack.Formatters
 {
     public sealed partial class Int32Formatter : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Int32_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Int32_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
         /// <summary>
         /// Resolves the class, static field and method handles once. Every wrapper member below
         /// depends on them.

@@ -2,6 +2,12 @@ namespace MessagePack.Formatters;
 
 public sealed partial class InterfaceGroupingFormatter<TKey, TElement> : global::Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_IGrouping_2_TKey_TElement_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_IGrouping_2_TKey_TElement_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Serializes a grouping through the native formatter; writer, grouping and options are passed
     /// as pointers in signature order.

@@ -2,6 +2,35 @@ namespace MessagePack.Formatters;
 
 public sealed partial class InterfaceListFormatter2<T> : CollectionFormatterBase<T, global::Il2CppSystem.Collections.Generic.List<T>, global::Il2CppSystem.Collections.Generic.IList<T>>
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_List_1_T_Int32_T_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_IList_1_T_List_1_T_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_List_1_T_Int32_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    public unsafe override global::Il2CppSystem.Collections.Generic.List<T> Create(int count, global::MessagePack.MessagePackSerializerOptions options)
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
+        args[0] = (global::System.IntPtr)(&count);
+        args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+        global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Protected_Virtual_List_1_T_Int32_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<T>>(result);
+    }
+
+    public unsafe override void Add(global::Il2CppSystem.Collections.Generic.List<T> collection, int index, T value, global::MessagePack.MessagePackSerializerOptions options)
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[4];
+        args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(collection);
+        args[1] = (global::System.IntPtr)(&index);
+        args[2] = typeof(T).IsValueType ? (global::System.IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : value is string text ? global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text) : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        args[3] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Protected_Virtual_Void_List_1_T_Int32_T_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// Forwards to the native Complete, which turns the intermediate List into the IList result; a
     /// null intermediate is passed to the runtime as a zero pointer rather than rejected here.

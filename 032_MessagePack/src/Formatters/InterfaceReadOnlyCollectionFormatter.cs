@@ -12,6 +12,35 @@ namespace MessagePack.Formatters
   public sealed partial class InterfaceReadOnlyCollectionFormatter<T> : 
     CollectionFormatterBase<T, Il2CppArrayBase<T>, IReadOnlyCollection<T>>
   {
+      private static readonly System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_Il2CppArrayBase_1_T_Int32_T_MessagePackSerializerOptions_0;
+
+      private static readonly System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_IReadOnlyCollection_1_T_Il2CppArrayBase_1_T_0;
+
+      private static readonly System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_Il2CppArrayBase_1_T_Int32_MessagePackSerializerOptions_0;
+
+      private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+      public unsafe override Il2CppArrayBase<T> Create(int count, global::MessagePack.MessagePackSerializerOptions options)
+      {
+          global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
+          args[0] = (global::System.IntPtr)(&count);
+          args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+          global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Protected_Virtual_Il2CppArrayBase_1_T_Int32_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+          global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+          return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(result);
+      }
+
+      public unsafe override void Add(Il2CppArrayBase<T> collection, int index, T value, global::MessagePack.MessagePackSerializerOptions options)
+      {
+          global::System.IntPtr* args = stackalloc global::System.IntPtr[4];
+          args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(collection);
+          args[1] = (global::System.IntPtr)(&index);
+          args[2] = typeof(T).IsValueType ? (global::System.IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : value is string text ? global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text) : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+          args[3] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+          global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Protected_Virtual_Void_Il2CppArrayBase_1_T_Int32_T_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+          global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+      }
+
     /// <summary>
     /// Resolves the native generic class for this T and caches its method handles. Every other
     /// member relies on these pointers, so T's native class must already be registered when this
@@ -30,10 +59,10 @@ namespace MessagePack.Formatters
       IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InterfaceReadOnlyCollectionFormatter<T>>.NativeClassPtr);
       // Handles are looked up by metadata token on the closed class, so the tokens must match the
       // loaded native assembly exactly.
-      InterfaceReadOnlyCollectionFormatter<T>.NativeMethodInfoPtr_Add_Protected_Virtual_Void_Il2CppArrayBase_1_T_Int32_T_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceReadOnlyCollectionFormatter<T>>.NativeClassPtr, 100664349U);
-      InterfaceReadOnlyCollectionFormatter<T>.NativeMethodInfoPtr_Create_Protected_Virtual_Il2CppArrayBase_1_T_Int32_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceReadOnlyCollectionFormatter<T>>.NativeClassPtr, 100664350U);
-      InterfaceReadOnlyCollectionFormatter<T>.NativeMethodInfoPtr_Complete_Protected_Virtual_IReadOnlyCollection_1_T_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceReadOnlyCollectionFormatter<T>>.NativeClassPtr, 100664351U);
-      InterfaceReadOnlyCollectionFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceReadOnlyCollectionFormatter<T>>.NativeClassPtr, 100664352U);
+      InterfaceReadOnlyCollectionFormatter<T>.NativeMethodInfoPtr_Add_Protected_Virtual_Void_Il2CppArrayBase_1_T_Int32_T_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceReadOnlyCollectionFormatter<T>>.NativeClassPtr, 100664349);
+      InterfaceReadOnlyCollectionFormatter<T>.NativeMethodInfoPtr_Create_Protected_Virtual_Il2CppArrayBase_1_T_Int32_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceReadOnlyCollectionFormatter<T>>.NativeClassPtr, 100664350);
+      InterfaceReadOnlyCollectionFormatter<T>.NativeMethodInfoPtr_Complete_Protected_Virtual_IReadOnlyCollection_1_T_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceReadOnlyCollectionFormatter<T>>.NativeClassPtr, 100664351);
+      InterfaceReadOnlyCollectionFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceReadOnlyCollectionFormatter<T>>.NativeClassPtr, 100664352);
     }
 
     public unsafe override IReadOnlyCollection<T> Complete(Il2CppArrayBase<T> intermediateCollection)

@@ -12,6 +12,35 @@ namespace MessagePack.Formatters
   public sealed partial class InterfaceSetFormatter<T> : 
     CollectionFormatterBase<T, HashSet<T>, ISet<T>>
   {
+      private static readonly System.IntPtr NativeMethodInfoPtr_Add_Protected_Virtual_Void_HashSet_1_T_Int32_T_MessagePackSerializerOptions_0;
+
+      private static readonly System.IntPtr NativeMethodInfoPtr_Complete_Protected_Virtual_ISet_1_T_HashSet_1_T_0;
+
+      private static readonly System.IntPtr NativeMethodInfoPtr_Create_Protected_Virtual_HashSet_1_T_Int32_MessagePackSerializerOptions_0;
+
+      private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+      public unsafe override HashSet<T> Create(int count, global::MessagePack.MessagePackSerializerOptions options)
+      {
+          global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
+          args[0] = (global::System.IntPtr)(&count);
+          args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+          global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Protected_Virtual_HashSet_1_T_Int32_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+          global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+          return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<HashSet<T>>(result);
+      }
+
+      public unsafe override void Add(HashSet<T> collection, int index, T value, global::MessagePack.MessagePackSerializerOptions options)
+      {
+          global::System.IntPtr* args = stackalloc global::System.IntPtr[4];
+          args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(collection);
+          args[1] = (global::System.IntPtr)(&index);
+          args[2] = typeof(T).IsValueType ? (global::System.IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : value is string text ? global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text) : global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+          args[3] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+          global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Protected_Virtual_Void_HashSet_1_T_Int32_T_MessagePackSerializerOptions_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+          global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+      }
+
     /// <summary>
     /// Resolves the native generic class for this T and caches its method handles. Every other
     /// member relies on these pointers, so T's native class must be registered first.
@@ -27,10 +56,10 @@ namespace MessagePack.Formatters
       IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InterfaceSetFormatter<T>>.NativeClassPtr);
       // Handles are looked up by metadata token, so the tokens must match the loaded native
       // assembly.
-      InterfaceSetFormatter<T>.NativeMethodInfoPtr_Add_Protected_Virtual_Void_HashSet_1_T_Int32_T_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceSetFormatter<T>>.NativeClassPtr, 100664353U);
-      InterfaceSetFormatter<T>.NativeMethodInfoPtr_Complete_Protected_Virtual_ISet_1_T_HashSet_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceSetFormatter<T>>.NativeClassPtr, 100664354U);
-      InterfaceSetFormatter<T>.NativeMethodInfoPtr_Create_Protected_Virtual_HashSet_1_T_Int32_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceSetFormatter<T>>.NativeClassPtr, 100664355U);
-      InterfaceSetFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceSetFormatter<T>>.NativeClassPtr, 100664356U);
+      InterfaceSetFormatter<T>.NativeMethodInfoPtr_Add_Protected_Virtual_Void_HashSet_1_T_Int32_T_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceSetFormatter<T>>.NativeClassPtr, 100664353);
+      InterfaceSetFormatter<T>.NativeMethodInfoPtr_Complete_Protected_Virtual_ISet_1_T_HashSet_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceSetFormatter<T>>.NativeClassPtr, 100664354);
+      InterfaceSetFormatter<T>.NativeMethodInfoPtr_Create_Protected_Virtual_HashSet_1_T_Int32_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceSetFormatter<T>>.NativeClassPtr, 100664355);
+      InterfaceSetFormatter<T>.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterfaceSetFormatter<T>>.NativeClassPtr, 100664356);
     }
 
     public unsafe override ISet<T> Complete(HashSet<T> intermediateCollection)

@@ -10,6 +10,12 @@ namespace MessagePack.Formatters;
 
 public sealed partial class MemoryFormatter<T> : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Memory_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Memory_1_T_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Builds the closed native generic type for this T, so T must have a registered native class
     /// or the type cannot be constructed.

@@ -2,6 +2,12 @@ namespace MessagePack.Formatters
 {
     public sealed partial class ValueTupleFormatter<T1, T2, T3, T4, T5, T6> : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ValueTuple_6_T1_T2_T3_T4_T5_T6_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ValueTuple_6_T1_T2_T3_T4_T5_T6_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Builds the closed native generic class from the six type arguments. Each T must already
         /// have its own native class pointer stored, or the type lookup fails.

@@ -2,6 +2,12 @@ namespace MessagePack.Formatters;
 
 public sealed partial class NonGenericListFormatter<T> : Il2CppSystem.Object where T : class, new()
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_T_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_T_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Forwards to the native Deserialize and converts the returned pointer to T. The reader must
     /// not be null; options may be null and is passed as a zero pointer.

@@ -2,6 +2,12 @@ namespace MessagePack.Formatters
 {
     public sealed partial class ValueTupleFormatter<T1, T2, T3, T4, T5, T6, T7> : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ValueTuple_7_T1_T2_T3_T4_T5_T6_T7_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ValueTuple_7_T1_T2_T3_T4_T5_T6_T7_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Same setup as the six-element formatter, but for seven type arguments. Every T1..T7 must
         /// have a stored native class pointer first.

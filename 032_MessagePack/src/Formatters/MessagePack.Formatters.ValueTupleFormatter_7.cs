@@ -3,6 +3,12 @@ namespace MessagePack.Formatters
     public sealed partial class ValueTupleFormatter<T1, T2, T3, T4, T5, T6, T7, TRest> : Il2CppSystem.Object
          where TRest : new()
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ValueTuple_8_T1_T2_T3_T4_T5_T6_T7_TRest_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ValueTuple_8_T1_T2_T3_T4_T5_T6_T7_TRest_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Eight-argument form, where TRest holds the tuple's remaining elements. The TRest
         /// constraint applies only on the managed side, and TRest needs a stored native class

@@ -6,6 +6,14 @@ namespace MessagePack.Formatters;
 
 public sealed partial class NativeDateTimeArrayFormatter : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_DateTime_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_DateTime_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// The native class must be initialized before its Instance field and method tokens are
 	/// resolved.

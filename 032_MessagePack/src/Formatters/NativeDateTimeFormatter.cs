@@ -6,6 +6,14 @@ namespace MessagePack.Formatters;
 
 public sealed partial class NativeDateTimeFormatter : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_DateTime_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_DateTime_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Class initialization runs before any field or method lookup, so the native static
 	/// constructor has filled Instance before the first read.

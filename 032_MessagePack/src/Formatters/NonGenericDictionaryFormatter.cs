@@ -8,6 +8,12 @@ namespace MessagePack.Formatters
 {
     public sealed partial class NonGenericDictionaryFormatter<T> : Il2CppSystem.Object where T : class, new()
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_T_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_T_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Static setup runs once per closed T: it finds the open generic native class, closes it
         /// over T's native class, then resolves method pointers on that closed class.

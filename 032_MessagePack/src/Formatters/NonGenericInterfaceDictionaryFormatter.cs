@@ -8,6 +8,14 @@ namespace MessagePack.Formatters
 {
     public sealed partial class NonGenericInterfaceDictionaryFormatter : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_IDictionary_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_IDictionary_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
         /// <summary>
         /// The class is not generic, so the native class is looked up by name directly.
         /// </summary>

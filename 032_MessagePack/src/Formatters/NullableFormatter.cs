@@ -13,6 +13,12 @@ namespace MessagePack.Formatters
 {
     public sealed partial class NullableFormatter<T> : Il2CppSystem.Object where T : new()
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nullable_1_T_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// The static constructor runs once per closed T and must finish before any member below is
         /// used.

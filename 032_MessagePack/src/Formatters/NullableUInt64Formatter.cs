@@ -7,6 +7,14 @@ namespace MessagePack.Formatters;
 
 public sealed partial class NullableUInt64Formatter : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_UInt64_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nullable_1_UInt64_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+
 	public NullableUInt64Formatter(IntPtr pointer)
 		: base(pointer)
 	{

@@ -10,6 +10,12 @@ namespace MessagePack.Formatters;
 
 public sealed partial class ReadOnlyMemoryFormatter<T> : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ReadOnlyMemory_1_T_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ReadOnlyMemory_1_T_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Closes the native generic definition over T; T needs a registered native class for this to
     /// succeed.

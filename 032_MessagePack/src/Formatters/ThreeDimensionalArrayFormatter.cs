@@ -7,6 +7,14 @@ namespace MessagePack.Formatters;
 
 public sealed partial class ThreeDimensionalArrayFormatter<T> : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_ArrayLength;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppObjectBase_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppObjectBase_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds this instantiation to the native closed generic for T; T's native class pointer must
 	/// already be registered.
@@ -56,7 +64,7 @@ public sealed partial class ThreeDimensionalArrayFormatter<T> : Il2CppSystem.Obj
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ThreeDimensionalArrayFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppObjectBase_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out num);
 		// Native exceptions are rethrown before the result pointer is wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(num);
-		return Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase.WrapNativeGenericArrayPointer(intPtr2);
+		return Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(intPtr2);
 	}
 	
 	/// <summary>

@@ -7,6 +7,14 @@ namespace MessagePack.Formatters;
 
 public sealed partial class TwoDimensionalArrayFormatter<T> : Il2CppSystem.Object
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_ArrayLength;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppObjectBase_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppObjectBase_MessagePackSerializerOptions_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Binds this instantiation to the native closed generic for T; T's native class pointer must
 	/// already be known.
@@ -55,7 +63,7 @@ public sealed partial class TwoDimensionalArrayFormatter<T> : Il2CppSystem.Objec
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TwoDimensionalArrayFormatter<T>.NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppObjectBase_byref_MessagePackReader_MessagePackSerializerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out num);
 		// Rethrows before wrapping, so a failed read never produces a wrapper over a bad pointer.
 		Il2CppException.RaiseExceptionIfNecessary(num);
-		return Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase.WrapNativeGenericArrayPointer(intPtr2);
+		return Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(intPtr2);
 	}
 	
 	/// <summary>

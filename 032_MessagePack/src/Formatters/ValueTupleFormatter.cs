@@ -4,6 +4,12 @@ namespace MessagePack.Formatters
 {
     public sealed partial class ValueTupleFormatter<T1, T2, T3> : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ValueTuple_3_T1_T2_T3_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ValueTuple_3_T1_T2_T3_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static ValueTupleFormatter()
         {
             // The native generic definition is closed over the native classes of T1..T3 and the
@@ -89,6 +95,12 @@ namespace MessagePack.Formatters
 
     public sealed partial class ValueTupleFormatter<T1, T2, T3, T4> : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ValueTuple_4_T1_T2_T3_T4_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ValueTuple_4_T1_T2_T3_T4_MessagePackSerializerOptions_0;
+
         static ValueTupleFormatter()
         {
             // Same binding as the three-element form, closed over four native element classes; the
@@ -155,6 +167,12 @@ namespace MessagePack.Formatters
 
     public sealed partial class ValueTupleFormatter<T1, T2, T3, T4, T5> : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_ValueTuple_5_T1_T2_T3_T4_T5_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_ValueTuple_5_T1_T2_T3_T4_T5_MessagePackSerializerOptions_0;
+
         static ValueTupleFormatter()
         {
             // Five-element binding; each element type must have a registered native class, and the

@@ -2,6 +2,12 @@ namespace MessagePack.Unity
 {
     public sealed partial class Color32Formatter : global::Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Color32_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Color32_MessagePackSerializerOptions_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Resolves the native class and its three methods once per type; every instance call below
         /// depends on these pointers being set before use.

@@ -4,11 +4,16 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using IntPtr = System.IntPtr;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Injection;
 namespace MessagePack.Unity;
 public sealed partial class ColorFormatter : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Color_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Color_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Reads a Color through the native Deserialize; a failure in native code comes back as a
     /// managed exception.

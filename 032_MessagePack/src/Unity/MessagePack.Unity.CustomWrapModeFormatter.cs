@@ -16,6 +16,12 @@ namespace MessagePack.Unity;
 
 public sealed partial class QuaternionFormatter : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Quaternion_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Quaternion_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Calls the engine's native Deserialize for a Quaternion and copies the unboxed value out, so
     /// the caller gets its own copy and not a pointer into engine memory.

@@ -4,10 +4,15 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using IntPtr = System.IntPtr;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 namespace MessagePack.Unity;
 public sealed partial class RectFormatter : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Rect_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Rect_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Reads a Rect through the native Deserialize and returns a copy of the unboxed struct.
     /// </summary>

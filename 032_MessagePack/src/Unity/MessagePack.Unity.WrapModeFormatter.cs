@@ -4,10 +4,15 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using IntPtr = System.IntPtr;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 namespace MessagePack.Unity;
 public sealed partial class WrapModeFormatter : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_WrapMode_byref_MessagePackReader_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_WrapMode_MessagePackSerializerOptions_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     /// <summary>
     /// Reads a WrapMode enum through the native Deserialize; the enum arrives boxed and is unboxed
     /// here.

@@ -2,6 +2,8 @@ namespace Il2CppSystem.Numerics
 {
     public abstract partial class BitOperations: Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_RotateLeft_Public_Static_UInt32_UInt32_Int32_0;
+
         /// <summary>
         /// Binds this wrapper to the native class and runs that class's static initialiser. This
         /// must happen before any native method can be called.

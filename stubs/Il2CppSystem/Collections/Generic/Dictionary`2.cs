@@ -23,4 +23,11 @@ public class Dictionary<TKey, TValue> : Il2CppSystem.Object
         {
         }
     }
+
+    public sealed class Enumerator : Il2CppSystem.ValueType
+    {
+        public Enumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine's UnityEngine.GradientMode.
+namespace UnityEngine;
+
+public enum GradientMode
+{
+    Blend,
+    Fixed,
+    PerceptualBlend
+}
