@@ -34,7 +34,7 @@ public partial class MessagePackSerializerOptions : global::Il2CppSystem.Object
 		}
 	}
 
-	public virtual unsafe IFormatterResolver Resolver
+	public unsafe IFormatterResolver Resolver
 	{
 		get
 		{
