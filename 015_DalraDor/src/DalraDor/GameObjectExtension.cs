@@ -15,6 +15,14 @@ public static class GameObjectExtension
     
     private static readonly IntPtr NativeMethodInfoPtr_CreateChild_Public_Static_T_GameObject_String_0;
 
+    static GameObjectExtension()
+    {
+        IntPtr klass = IL2CPP.GetIl2CppClass("DalraDor.UnityUtility.dll", "DalraDor", "GameObjectExtension");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_CreateChild_Public_Static_GameObject_GameObject_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "CreateChild", "UnityEngine.GameObject", "UnityEngine.GameObject", "System.String");
+        NativeMethodInfoPtr_CreateChild_Public_Static_T_GameObject_String_0 = IL2CPP.GetIl2CppMethod(klass, true, "CreateChild", "T", "UnityEngine.GameObject", "System.String");
+    }
+
     public static unsafe UnityEngine.GameObject CreateChild(this UnityEngine.GameObject parentGameObject, string name = null)
     {
         var intPtr = IntPtr.Zero;
@@ -48,6 +56,6 @@ public static class GameObjectExtension
         /// Static fields of a generic class are separate for each type argument, so each T keeps
         /// its own handle.
         /// </summary>
-        internal static System.IntPtr Pointer;
+        internal static System.IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_CreateChild_Public_Static_T_GameObject_String_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 }
