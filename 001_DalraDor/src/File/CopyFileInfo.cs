@@ -89,6 +89,11 @@ namespace DalraDor.File
             NativeMethodInfoPtr_GetInformation_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CopyFileInfo>.NativeClassPtr, 100663519);
         }
         
+        /// <summary>
+        /// When the file was listed for copying (seconds since start); kept on this wrapper only.
+        /// </summary>
+        public float DateTime { get; set; }
+
         public unsafe string FilePath
         {
             get

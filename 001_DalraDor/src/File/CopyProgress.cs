@@ -10,7 +10,7 @@ namespace DalraDor.File
     /// </summary>
     public class CopyProgress
     {
-        public string DestinationDirectory { get; private set; }
+        public string DestinationDirectory { get; set; }
 
         public string SourceDirectory { get; private set; }
 
@@ -117,24 +117,22 @@ namespace DalraDor.File
             string relativePath = GetRelativePath(path);
             var info = new CopyFileInfo
             {
-                FullPath = path.NormalizePath(),
+                _FilePath_k__BackingField = path.NormalizePath(),
                 DateTime = UnityEngine.Time.realtimeSinceStartup,
-                Length = new FileInfo(path).Length,
-                Path = relativePath,
+                _FileSize_k__BackingField = new FileInfo(path).Length,
+                _RelativePath_k__BackingField = relativePath,
             };
 
 
             CopyFiles.Add(info);
             // TotalFileSize is accumulated only here and reset by Clear; CopyFiles itself is not
             // cleared there, so sizes and list can drift apart after Clear.
-            TotalFileSize += info.Length;
+            TotalFileSize += info._FileSize_k__BackingField;
             return true;
         }
 
         public bool StartCopy()
         {
-            // DestinationDirectory has only a private setter and Clear sets it to null, so this
-            // check fails unless it is set elsewhere in the class.
             if (string.IsNullOrEmpty(DestinationDirectory))
             {
                 AddError("目标目录为空");
@@ -173,7 +171,7 @@ namespace DalraDor.File
                         break;
                     }
                 }
-                if (!CopyFile(currentInfo.Path))
+                if (!CopyFile(currentInfo._RelativePath_k__BackingField))
                 {
                     isOK = false;
                     // Clearing currentInfo makes the next pass fetch the following entry, so a
@@ -181,6 +179,7 @@ namespace DalraDor.File
                     currentInfo = null; // 重置之后会继续拷贝下一个
                     continue;
                 }
+                CopyFileSize += currentInfo._FileSize_k__BackingField;
                 currentInfo = null;
             }
             IsInProgress = false;

@@ -1,5 +1,4 @@
 using System;
-using DalraDor.Status;
 using DalraDor.Utility;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

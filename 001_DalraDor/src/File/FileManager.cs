@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.Video;
 
 using DalraDor.Utility;
-using DalraDor.Status;
 
 using Il2CppInterop.Runtime.Injection;
 using File = System.IO.File;

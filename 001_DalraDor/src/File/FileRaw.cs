@@ -10,8 +10,6 @@ using DalraDor.File;
 using Il2CppSystem.Collections;
 using Il2CppSystem.IO;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.Serialization;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.Video;

@@ -142,6 +142,12 @@ public class Package : Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// The data path the package was opened for; PackageManager puts the packages of the current
+	/// data path first.
+	/// </summary>
+	public string CurrentPath { get; set; }
+
+	/// <summary>
 	/// Dispatches through the native object's vtable (il2cpp_object_get_virtual_method), so a
 	/// derived native package's override runs even when this wrapper is typed as the base Package.
 	/// </summary>

@@ -89,6 +89,30 @@ namespace DalraDor.File
         }
 
 
+        /// <summary>
+        /// Opens the package file at path with the package type its extension names (.pack an
+        /// asset bundle, .mxpck/.mx2 a zip archive) and keeps it, at the front when addFirst, for
+        /// basePath; callback hears the outcome. Other files are not packages and fail.
+        /// </summary>
+        public bool OpenPackageCallback(Action<bool> callback, string path, string basePath, bool addFirst, string password = null)
+        {
+            Package package;
+            switch (Path.GetExtension(path).ToLower())
+            {
+                case ".pack": package = new PackageAssetBundle(); break;
+                case ".mxpck": case ".mx2": package = new PackageZip(); break;
+                default: package = null; break;
+            }
+            bool use = package != null && package.OpenPackage(path, password);
+            if (use)
+            {
+                package.CurrentPath = basePath;
+                PackageList.Insert(addFirst ? 0 : PackageList.Count, package);
+            }
+            callback?.Invoke(use);
+            return use;
+        }
+
         public string[] GetPackages(string folder, string basePath = null, string password = null)
         {
             string[] files = System.IO.Directory.GetFiles(folder);

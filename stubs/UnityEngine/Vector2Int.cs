@@ -1,0 +1,8 @@
+// Stand-in for the Unity engine's UnityEngine.Vector2Int: a blittable integer value, laid out as the engine's.
+namespace UnityEngine;
+
+public struct Vector2Int
+{
+    private int m_X;
+    private int m_Y;
+}
