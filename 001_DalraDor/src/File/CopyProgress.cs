@@ -243,12 +243,8 @@ namespace DalraDor.File
         private bool CreateDirectory(string relativePath)
         {
             // An empty directory part means the file sits at the root of the destination, which
-            // needs no folder.
-            if (string.IsNullOrEmpty(relativePath))
-            {
-                return true;
-            }
-            string abs = DestinationDirectory.CombinePath(relativePath);
+            // must exist itself.
+            string abs = string.IsNullOrEmpty(relativePath) ? DestinationDirectory : DestinationDirectory.CombinePath(relativePath);
             if (!Directory.Exists(abs))
             {
                 Directory.CreateDirectory(abs);

@@ -160,10 +160,8 @@ namespace DalraDor.File
                             {
                                 continue;
                             }
-                            // All 60 bytes are decoded, so the timestamp text must fill them
-                            // exactly for ParseExact with "yyyy/MM/dd HH:mm:ss" to succeed;
-                            // otherwise it throws and the whole listing fails.
-                            string str_time = System.Text.Encoding.UTF8.GetString(buffer.AsSpan(0, 60).ToArray());
+                            // The timestamp is the block's first 19 bytes, "yyyy/MM/dd HH:mm:ss".
+                            string str_time = System.Text.Encoding.UTF8.GetString(buffer.AsSpan(0, 19).ToArray());
                             last_write_time = DateTime.ParseExact(str_time, "yyyy/MM/dd HH:mm:ss", null);
                         }
                     }
