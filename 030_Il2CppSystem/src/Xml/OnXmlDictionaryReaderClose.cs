@@ -43,7 +43,7 @@ namespace Il2CppSystem.Xml
         /// Wraps a managed Action as a native delegate; a null Action yields null rather than an
         /// empty delegate.
         /// </summary>
-        public static implicit operator OnXmlDictionaryReaderClose(Action<XmlDictionaryReader> d)
+        public static implicit operator OnXmlDictionaryReaderClose(System.Action<XmlDictionaryReader> d)
 			=> d == null ? null : DelegateSupport.ConvertDelegate<OnXmlDictionaryReaderClose>(d);
 
 

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.IO;
 using Il2CppSystem.Security;
-using Il2CppSystem.Security.Permissions;
 using Il2CppSystem.Text;
 
 

@@ -13,37 +13,6 @@ namespace Il2CppSystem.Runtime.Serialization
         public partial class DataContractCriticalHelper : Il2CppSystem.Object
         {
             /// <summary>
-            /// Handles to the native field descriptors behind each property below. They are never
-            /// assigned in this file, so every accessor depends on them having been resolved before
-            /// first use; a zero handle would make the static reads and offset lookups act on no
-            /// field.
-            /// </summary>
-            private static readonly System.IntPtr NativeFieldInfoPtr_typeToIDCache;
-            private static readonly System.IntPtr NativeFieldInfoPtr_dataContractCache;
-            private static readonly System.IntPtr NativeFieldInfoPtr_dataContractID;
-            private static readonly System.IntPtr NativeFieldInfoPtr_typeToBuiltInContract;
-            private static readonly System.IntPtr NativeFieldInfoPtr_nameToBuiltInContract;
-            private static readonly System.IntPtr NativeFieldInfoPtr_typeNameToBuiltInContract;
-            private static readonly System.IntPtr NativeFieldInfoPtr_namespaces;
-            private static readonly System.IntPtr NativeFieldInfoPtr_clrTypeStrings;
-            private static readonly System.IntPtr NativeFieldInfoPtr_clrTypeStringsDictionary;
-            private static readonly System.IntPtr NativeFieldInfoPtr_typeHandleRef;
-            private static readonly System.IntPtr NativeFieldInfoPtr_cacheLock;
-            private static readonly System.IntPtr NativeFieldInfoPtr_createDataContractLock;
-            private static readonly System.IntPtr NativeFieldInfoPtr_initBuiltInContractsLock;
-            private static readonly System.IntPtr NativeFieldInfoPtr_namespacesLock;
-            private static readonly System.IntPtr NativeFieldInfoPtr_clrTypeStringsLock;
-            private static readonly System.IntPtr NativeFieldInfoPtr_underlyingType;
-            private static readonly System.IntPtr NativeFieldInfoPtr_originalUnderlyingType;
-            private static readonly System.IntPtr NativeFieldInfoPtr_isReference;
-            private static readonly System.IntPtr NativeFieldInfoPtr_isValueType;
-            private static readonly System.IntPtr NativeFieldInfoPtr_stableName;
-            private static readonly System.IntPtr NativeFieldInfoPtr_name;
-            private static readonly System.IntPtr NativeFieldInfoPtr_ns;
-            private static readonly System.IntPtr NativeFieldInfoPtr_typeForInitialization;
-            private static readonly System.IntPtr NativeFieldInfoPtr_parseMethod;
-            private static readonly System.IntPtr NativeFieldInfoPtr_parseMethodSet;
-            /// <summary>
             /// Static fields live in the native class, not in any managed instance, so these
             /// accessors read and write one value shared by every caller in the process, including
             /// the native serializer itself.

@@ -6,11 +6,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Object;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-using Il2CppInterop.Runtime.Startup;
 
 namespace Il2CppSystem.Runtime.Serialization;
 

@@ -156,7 +156,7 @@ public class CollectionDataNode : DataNode<Il2CppSystem.Array>
         }
     }
 
-    public override unsafe void GetData(ElementData element)
+    public override unsafe void GetData(ExtensionDataReader.ElementData element)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr = stackalloc IntPtr[1];

@@ -27,7 +27,7 @@ public sealed class KnownTypeDataContractResolver : DataContractResolver
                 // The store goes through the write-barrier stub, not a raw pointer write, so the
                 // native garbage collector sees the new reference; a null value stores a zero
                 // pointer.
-                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(thisPtr, ((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_context)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(thisPtr, (global::System.IntPtr)((byte*) thisPtr + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_context)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -1,0 +1,5 @@
+namespace Il2CppSystem.Xml;
+
+public enum XmlBinaryNodeType
+{
+}
