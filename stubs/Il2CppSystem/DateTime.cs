@@ -1,11 +1,7 @@
-// Stand-in for mscorlib's Il2CppSystem.DateTime proxy: a blittable struct laid out as the native System.DateTime.
-using System.Runtime.InteropServices;
-
+// Stand-in for mscorlib's Il2CppSystem.DateTime proxy: a blittable native System.DateTime, laid out as the runtime's.
 namespace Il2CppSystem;
 
-[StructLayout(LayoutKind.Explicit)]
 public struct DateTime
 {
-    [FieldOffset(0)]
-    public ulong _dateData;
+    private ulong _dateData;
 }

@@ -1,5 +1,5 @@
 // Stand-in for mscorlib's Il2CppSystem.Delegate proxy: a native System.Delegate, reached through the pointer it wraps.
-// Combine and Remove, which the delegate proxies' + and - operators call, are the native methods.
+// Combine and Remove join native delegates, so they are the host's.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -9,6 +9,7 @@ namespace Il2CppSystem;
 public class Delegate : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_Combine_Public_Static_Delegate_Delegate_Delegate_0;
+
     private static readonly IntPtr NativeMethodInfoPtr_Remove_Public_Static_Delegate_Delegate_Delegate_0;
 
     static Delegate()
@@ -24,16 +25,20 @@ public class Delegate : Il2CppSystem.Object
 
     public static unsafe Delegate Combine(Delegate a, Delegate b)
     {
-        IntPtr* args = stackalloc IntPtr[2] { IL2CPP.Il2CppObjectBaseToPtr(a), IL2CPP.Il2CppObjectBaseToPtr(b) };
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Combine_Public_Static_Delegate_Delegate_Delegate_0, IntPtr.Zero, (void**)args, out var exc);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Combine_Public_Static_Delegate_Delegate_Delegate_0, IntPtr.Zero, (void**)args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Delegate>(result);
     }
 
     public static unsafe Delegate Remove(Delegate source, Delegate value)
     {
-        IntPtr* args = stackalloc IntPtr[2] { IL2CPP.Il2CppObjectBaseToPtr(source), IL2CPP.Il2CppObjectBaseToPtr(value) };
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Static_Delegate_Delegate_Delegate_0, IntPtr.Zero, (void**)args, out var exc);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Static_Delegate_Delegate_Delegate_0, IntPtr.Zero, (void**)args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Delegate>(result);
     }

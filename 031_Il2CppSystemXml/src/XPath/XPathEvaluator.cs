@@ -139,9 +139,9 @@ public struct XPathEvaluator
 				IntPtr ex = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				// The generic current-item getter returns its result by value. The flags tell the
-				// converter to read a returned value type without copying it into a new instance.
-				return IL2CPP.PointerToValueGeneric<T>(intPtr, returnNewValueTypeInstance: false, valueTypeWasReturned: true);
+				// The generic current-item getter returns its result as an object. The flags tell the
+				// converter that it is no field pointer and that a value type comes back boxed.
+				return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 			}
 		}
 
@@ -223,7 +223,7 @@ public struct XPathEvaluator
 				// This reads the field directly at its offset instead of through a returned value,
 				// so value types are copied into a new instance. The flags are the reverse of
 				// those used by h.
-				return IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), returnNewValueTypeInstance: true, valueTypeWasReturned: false);
+				return IL2CPP.PointerToValueGeneric<T>((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
 		}
 
