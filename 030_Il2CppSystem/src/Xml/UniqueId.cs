@@ -55,22 +55,22 @@ public class UniqueId : Il2CppSystem.Object
 		// Methods are resolved by metadata token, not by name. Each token must match the loaded
 		// System.Runtime.Serialization assembly, or the pointer will refer to a different method
 		// or be invalid.
-		NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663411);
-		NativeMethodInfoPtr__ctor_Public_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663412);
-		NativeMethodInfoPtr_get_CharArrayLength_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663413);
-		NativeMethodInfoPtr_UnsafeDecode_Private_Int32_ptr_Int16_Char_Char_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663414);
-		NativeMethodInfoPtr_UnsafeEncode_Private_Void_ptr_Char_Byte_ptr_Char_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663415);
-		NativeMethodInfoPtr_get_IsGuid_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663416);
-		NativeMethodInfoPtr_UnsafeParse_Private_Void_ptr_Char_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663417);
-		NativeMethodInfoPtr_ToCharArray_Public_Int32_Il2CppStructArray_1_Char_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663418);
-		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663419);
-		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_UniqueId_UniqueId_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663420);
-		NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663421);
-		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663422);
-		NativeMethodInfoPtr_UnsafeGetInt64_Private_Int64_ptr_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663423);
-		NativeMethodInfoPtr_UnsafeGetInt32_Private_Int32_ptr_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663424);
-		NativeMethodInfoPtr_UnsafeSetInt64_Private_Void_Int64_ptr_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663425);
-		NativeMethodInfoPtr_UnsafeSetInt32_Private_Void_Int32_ptr_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663426);
+		NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663411u);
+		NativeMethodInfoPtr__ctor_Public_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663412u);
+		NativeMethodInfoPtr_get_CharArrayLength_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663413u);
+		NativeMethodInfoPtr_UnsafeDecode_Private_Int32_ptr_Int16_Char_Char_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663414u);
+		NativeMethodInfoPtr_UnsafeEncode_Private_Void_ptr_Char_Byte_ptr_Char_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663415u);
+		NativeMethodInfoPtr_get_IsGuid_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663416u);
+		NativeMethodInfoPtr_UnsafeParse_Private_Void_ptr_Char_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663417u);
+		NativeMethodInfoPtr_ToCharArray_Public_Int32_Il2CppStructArray_1_Char_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663418u);
+		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663419u);
+		NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_UniqueId_UniqueId_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663420u);
+		NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663421u);
+		NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663422u);
+		NativeMethodInfoPtr_UnsafeGetInt64_Private_Int64_ptr_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663423u);
+		NativeMethodInfoPtr_UnsafeGetInt32_Private_Int32_ptr_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663424u);
+		NativeMethodInfoPtr_UnsafeSetInt64_Private_Void_Int64_ptr_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663425u);
+		NativeMethodInfoPtr_UnsafeSetInt32_Private_Void_Int32_ptr_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<UniqueId>.NativeClassPtr, 100663426u);
 	}
 
 	public unsafe UniqueId(string value)
