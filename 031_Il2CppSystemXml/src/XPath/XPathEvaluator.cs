@@ -350,7 +350,7 @@ public struct XPathEvaluator
 		/// The open definition is closed over T through reflection, and the resulting handle is
 		/// cached in Pointer.
 		/// </summary>
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Reflection.MethodInfo)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Evaluate_Public_Object_XNode_String_IXmlNamespaceResolver_0, Il2CppClassPointerStore<XPathEvaluator>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(1)
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Reflection.MethodInfo)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Evaluate_Public_Object_XNode_String_IXmlNamespaceResolver_0, Il2CppClassPointerStore<XPathEvaluator>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(1L)
 		{
 			[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 		})));
@@ -362,7 +362,7 @@ public struct XPathEvaluator
 		/// This works the same way as the Evaluate store: one cached, closed method handle per T,
 		/// built from the open iterator method.
 		/// </summary>
-		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Reflection.MethodInfo)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_EvaluateIterator_Private_IEnumerable_1_T_XPathNodeIterator_0, Il2CppClassPointerStore<XPathEvaluator>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(1)
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Reflection.MethodInfo)new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_EvaluateIterator_Private_IEnumerable_1_T_XPathNodeIterator_0, Il2CppClassPointerStore<XPathEvaluator>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(1L)
 		{
 			[0] = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 		})));
