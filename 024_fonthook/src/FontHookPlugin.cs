@@ -339,8 +339,17 @@ namespace fonthook
         }
 
         /// <summary>
+        /// Runs before the game's TextMeshProText / TextMeshProTextGameObject SetFont, which then
+        /// goes ahead.
+        /// </summary>
+        private static void CatTextSetFontPrefix()
+        {
+            TryRepairAndInject();
+        }
+
+        /// <summary>
         /// Single entry point for every trigger: Load, scene loads, the FontManager.SetCurrentFont
-        /// postfix, the one-second runner and the internal Apply* wrappers. It does nothing until
+        /// postfix, the SetFont prefix, the one-second runner and the internal Apply* wrappers. It does nothing until
         /// Load has set _ready, so an early scene load or patched call is ignored.
         /// </summary>
         internal static void TryRepairAndInject()

@@ -5,9 +5,11 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -340,7 +342,7 @@ public static unsafe class IL2CPP
     public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
     {
         exc = IntPtr.Zero;
-        var caller = new StackFrame(1, false).GetMethod();
+        var caller = Unpatched(new StackFrame(1, false).GetMethod());
         string className = null, methodName = null;
         lock (Gate)
         {
@@ -364,6 +366,22 @@ public static unsafe class IL2CPP
         if (call.Method == "Invoke" && DelegateSupport.Find(obj) is Delegate managed)
             return ToNative(DelegateSupport.Call(managed, call.Args), resultType);
         return DefaultResult(resultType);
+    }
+
+    /// <summary>
+    /// The proxy method behind a caller. A proxy patched by Harmony runs as a replacement with no declaring type,
+    /// named "Namespace.Type.Method_PatchN", static with the instance first: it stands for the original method.
+    /// </summary>
+    private static MethodBase Unpatched(MethodBase caller)
+    {
+        var match = caller == null || caller.DeclaringType != null ? null : Regex.Match(caller.Name, @"^(.+)\.([^.]+)_Patch\d+$");
+        if (match is not { Success: true })
+            return caller;
+        var type = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(match.Groups[1].Value)).FirstOrDefault(t => t != null);
+        var parameters = caller.GetParameters().Select(p => p.ParameterType).ToArray();
+        const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        return type?.GetMethods(all).Concat<MethodBase>(type.GetConstructors(all)).FirstOrDefault(m => m.Name == match.Groups[2].Value
+            && (m.IsStatic ? parameters : parameters.Skip(1)).SequenceEqual(m.GetParameters().Select(p => p.ParameterType))) ?? caller;
     }
 
     private static IntPtr DefaultResult(Type resultType)

@@ -1,7 +1,8 @@
 // Stand-in for the Unity engine's UnityEngine.GameObject: holds its components; AddComponent creates one through
-// its native class, as the engine does for a proxy or an injected class.
+// its native class, as the engine does for a proxy or an injected class, and sends its scripts Update each frame.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -43,5 +44,17 @@ public sealed class GameObject : Object
                 return found;
         }
         return null;
+    }
+
+    /// <summary>One frame for this object: each enabled script gets its Update message, as the engine sends it.</summary>
+    internal void SendUpdate()
+    {
+        if (!activeSelf)
+            return;
+        foreach (var component in components.ToArray())
+        {
+            if (component is MonoBehaviour { enabled: true } && component != null)
+                component.GetType().GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes)?.Invoke(component, null);
+        }
     }
 }

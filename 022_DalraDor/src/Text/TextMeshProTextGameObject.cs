@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Assertions;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,0 +1,21 @@
+// Stand-in for TextMeshPro's TMPro.TMP_Text: a text component with its font and the material it draws with.
+using System;
+using UnityEngine;
+
+namespace TMPro;
+
+public class TMP_Text : MonoBehaviour
+{
+    public TMP_Text(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public TMP_FontAsset font { get; set; }
+
+    public Material fontSharedMaterial { get; set; }
+
+    /// <summary>Rebuilds the text's mesh; no mesh is drawn here.</summary>
+    public void ForceMeshUpdate(bool ignoreActiveState = false, bool forceTextReparsing = false)
+    {
+    }
+}

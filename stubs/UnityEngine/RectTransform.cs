@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine's UnityEngine.RectTransform: the rectangle a UI or text object lays out in.
+using System;
+
+namespace UnityEngine;
+
+public class RectTransform : Component
+{
+    public RectTransform(IntPtr pointer) : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the Unity engine's UnityEngine.SceneManagement.LoadSceneMode.
+namespace UnityEngine.SceneManagement;
+
+public enum LoadSceneMode
+{
+    Single = 0,
+    Additive = 1
+}
