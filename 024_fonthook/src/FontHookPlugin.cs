@@ -349,8 +349,8 @@ namespace fonthook
 
         /// <summary>
         /// Single entry point for every trigger: Load, scene loads, the FontManager.SetCurrentFont
-        /// postfix, the SetFont prefix, the one-second runner and the internal Apply* wrappers. It does nothing until
-        /// Load has set _ready, so an early scene load or patched call is ignored.
+        /// postfix, the SetFont prefix, the one-second runner and the internal Apply* wrappers. It does
+        /// nothing until Load has set _ready, so an early scene load or patched call is ignored.
         /// </summary>
         internal static void TryRepairAndInject()
         {

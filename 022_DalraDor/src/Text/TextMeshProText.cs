@@ -5,8 +5,8 @@ using Il2CppInterop.Runtime;
 namespace DalraDor.Text;
 
 /// <summary>
-/// Managed wrapper over the game's native TextMeshProText, the text that a TextMeshProTextGameObject
-/// draws for. No token is known for it, so its class and method are bound by name.
+/// Managed wrapper over the game's native TextMeshProText, the owner a TextMeshProTextGameObject is
+/// initialised with. No token is known for it, so its class and method are bound by name.
 /// </summary>
 public class TextMeshProText : Il2CppSystem.Object
 {
