@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.Texture: an engine texture, reached through the pointer it wraps.
+// Stand-in for the Unity engine's UnityEngine.Texture: an image asset; its pixels are not kept here.
 using System;
 
 namespace UnityEngine;
