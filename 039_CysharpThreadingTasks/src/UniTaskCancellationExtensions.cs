@@ -15,6 +15,13 @@ namespace Cysharp.Threading.Tasks
         private static readonly nint NativeMethodInfoPtr_GetCancellationTokenOnDestroy_Public_Static_CancellationToken_GameObject_0;
         private static readonly nint NativeMethodInfoPtr_GetCancellationTokenOnDestroy_Public_Static_CancellationToken_Component_0;
 
+        static UniTaskCancellationExtensions()
+        {
+            var klass = IL2CPP.GetIl2CppClass("UniTask.dll", "Cysharp.Threading.Tasks", "UniTaskCancellationExtensions");
+            NativeMethodInfoPtr_GetCancellationTokenOnDestroy_Public_Static_CancellationToken_GameObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetCancellationTokenOnDestroy", "System.Threading.CancellationToken", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_GetCancellationTokenOnDestroy_Public_Static_CancellationToken_Component_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetCancellationTokenOnDestroy", "System.Threading.CancellationToken", "UnityEngine.Component");
+        }
+
         public static unsafe Il2CppSystem.Threading.CancellationToken GetCancellationTokenOnDestroy(this GameObject gameObject)
         {
             // One slot per native parameter, holding the object's native pointer; the order must

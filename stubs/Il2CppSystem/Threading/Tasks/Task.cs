@@ -1,0 +1,11 @@
+// Stand-in for mscorlib's Il2CppSystem.Threading.Tasks.Task proxy: a native System.Threading.Tasks.Task, reached through the pointer it wraps.
+using System;
+
+namespace Il2CppSystem.Threading.Tasks;
+
+public class Task : Il2CppSystem.Object
+{
+    public Task(IntPtr pointer) : base(pointer)
+    {
+    }
+}
