@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
-using Boolean = Il2CppSystem.Boolean;
 using IntPtr = System.IntPtr;
 
 namespace VContainer.Internal;

@@ -52,7 +52,7 @@ namespace VContainer.Unity
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Add_Public_RegistrationBuilder_0<T>
         {
-            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Add_Public_RegistrationBuilder_0, Il2CppClassPointerStore<EntryPointsBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppType.TypeOf<T>() })).Pointer);
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Add_Public_RegistrationBuilder_0, Il2CppClassPointerStore<EntryPointsBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).Pointer);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IContainerBuilder_Lifetime_0;

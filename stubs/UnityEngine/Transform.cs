@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine's UnityEngine.Transform: an object's place in the scene, reached through the pointer it wraps.
+using System;
+
+namespace UnityEngine;
+
+public class Transform : Component
+{
+    public Transform(IntPtr pointer) : base(pointer)
+    {
+    }
+}
