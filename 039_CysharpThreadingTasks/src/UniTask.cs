@@ -15,7 +15,8 @@ public class UniTask : Il2CppSystem.ValueType
 {
     private static readonly IntPtr NativeFieldInfoPtr_source;
 
-    // Keeps a source made here alive while the task is.
+    // The source that made this task here; a copy of it or a task of the host finds its source
+    // through the native field.
     private readonly UniTaskCompletionSource keep;
 
     static UniTask()
@@ -34,7 +35,7 @@ public class UniTask : Il2CppSystem.ValueType
         keep = source;
     }
 
-    private unsafe UniTaskCompletionSource Source => Il2CppObjectPool.Get<UniTaskCompletionSource>(*(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source)));
+    private unsafe UniTaskCompletionSource Source => keep ?? Il2CppObjectPool.Get<UniTaskCompletionSource>(*(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source)));
 
     public UniTaskStatus Status => Source?.Status ?? UniTaskStatus.Succeeded;
 

@@ -17,7 +17,8 @@ public class UniTask<T> : Il2CppSystem.ValueType
     private static readonly IntPtr NativeFieldInfoPtr_source;
     private static readonly IntPtr NativeFieldInfoPtr_result;
 
-    // Keeps a source made here alive while the task is.
+    // The source that made this task here; a copy of it or a task of the host finds its source
+    // through the native field.
     private readonly UniTaskCompletionSource<T> keep;
 
     static UniTask()
@@ -37,7 +38,7 @@ public class UniTask<T> : Il2CppSystem.ValueType
         keep = source;
     }
 
-    private unsafe UniTaskCompletionSource<T> Source => Il2CppObjectPool.Get<UniTaskCompletionSource<T>>(*(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source)));
+    private unsafe UniTaskCompletionSource<T> Source => keep ?? Il2CppObjectPool.Get<UniTaskCompletionSource<T>>(*(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_source)));
 
     public UniTaskStatus Status => Source?.Status ?? UniTaskStatus.Succeeded;
 

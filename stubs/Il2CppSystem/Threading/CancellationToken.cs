@@ -19,6 +19,4 @@ public class CancellationToken : Il2CppSystem.ValueType
 
     /// <summary>.NET's token this one hands on to (none for a token the host made).</summary>
     public System.Threading.CancellationToken Token { get; }
-
-    public bool IsCancellationRequested => Token.IsCancellationRequested;
 }
