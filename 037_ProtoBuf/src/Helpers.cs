@@ -312,6 +312,18 @@ namespace ProtoBuf
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		public unsafe static void DebugAssert(bool condition, string message, Il2CppReferenceArray<Il2CppSystem.Object> args)
+		{
+			IntPtr ptr = default(IntPtr);
+			void** obj = stackalloc void*[3];
+			*obj = &condition;
+			obj[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+			obj[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DebugAssert_Public_Static_Void_Boolean_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)obj, out ptr);
+			Il2CppException.RaiseExceptionIfNecessary(ptr);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public unsafe static void TraceWriteLine(string message)
 		{
 			IntPtr ptr = default(IntPtr);

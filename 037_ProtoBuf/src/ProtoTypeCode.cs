@@ -1,0 +1,5 @@
+namespace ProtoBuf;
+
+public enum ProtoTypeCode
+{
+}
