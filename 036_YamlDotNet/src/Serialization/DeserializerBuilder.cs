@@ -259,7 +259,7 @@ namespace YamlDotNet.Serialization
         /// factory. The call goes through the method pointer closed over TNodeDeserializer, not
         /// through the open generic one.
         /// </summary>
-        public unsafe DeserializerBuilder WithNodeDeserializer<TNodeDeserializer>(YamlDotNet.Serialization.WrapperFactory<INodeDeserializer, TNodeDeserializer> nodeDeserializerFactory, Il2CppSystem.Action<ITrackingRegistrationLocationSelectionSyntax<INodeDeserializer>> where)
+        public unsafe DeserializerBuilder WithNodeDeserializer<TNodeDeserializer>(YamlDotNet.Serialization.WrapperFactory<INodeDeserializer, TNodeDeserializer> nodeDeserializerFactory, Il2CppSystem.Action<ITrackingRegistrationLocationSelectionSyntax<INodeDeserializer>> where) where TNodeDeserializer : INodeDeserializer
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -383,7 +383,7 @@ namespace YamlDotNet.Serialization
         /// Wraps an existing resolver of type TNodeTypeResolver. The native method is chosen per
         /// type argument through the generic store.
         /// </summary>
-        public unsafe DeserializerBuilder WithNodeTypeResolver<TNodeTypeResolver>(YamlDotNet.Serialization.WrapperFactory<INodeTypeResolver, TNodeTypeResolver> nodeTypeResolverFactory, Il2CppSystem.Action<ITrackingRegistrationLocationSelectionSyntax<INodeTypeResolver>> where)
+        public unsafe DeserializerBuilder WithNodeTypeResolver<TNodeTypeResolver>(YamlDotNet.Serialization.WrapperFactory<INodeTypeResolver, TNodeTypeResolver> nodeTypeResolverFactory, Il2CppSystem.Action<ITrackingRegistrationLocationSelectionSyntax<INodeTypeResolver>> where) where TNodeTypeResolver : INodeTypeResolver
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -1469,7 +1469,7 @@ namespace YamlDotNet.Serialization
         }
         
         [ObfuscatedName("YamlDotNet.Serialization.DeserializerBuilder+<>c__DisplayClass13_0`1")]
-        public sealed class __c__DisplayClass13_0<TNodeDeserializer> : Il2CppSystem.Object
+        public sealed class __c__DisplayClass13_0<TNodeDeserializer> : Il2CppSystem.Object where TNodeDeserializer : INodeDeserializer
         {
             private static readonly IntPtr NativeFieldInfoPtr_nodeDeserializerFactory;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -1586,7 +1586,7 @@ namespace YamlDotNet.Serialization
         }
         
         [ObfuscatedName("YamlDotNet.Serialization.DeserializerBuilder+<>c__DisplayClass18_0`1")]
-        public sealed class __c__DisplayClass18_0<TNodeTypeResolver> : Il2CppSystem.Object
+        public sealed class __c__DisplayClass18_0<TNodeTypeResolver> : Il2CppSystem.Object where TNodeTypeResolver : INodeTypeResolver
         {
             private static readonly IntPtr NativeFieldInfoPtr_nodeTypeResolverFactory;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -51,7 +51,7 @@ namespace YamlDotNet.Serialization.EventEmitters
         /// protected constructor on it. If that constructor throws, the managed wrapper already
         /// exists but the native object is only partly built.
         /// </summary>
-        public ChainedEventEmitter(YamlDotNet.Serialization.EventEmitters.IEventEmitter nextEmitter) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter>.NativeClassPtr))
+        public ChainedEventEmitter(YamlDotNet.Serialization.IEventEmitter nextEmitter) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter>.NativeClassPtr))
         {
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[1];
@@ -64,8 +64,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.EventEmitters.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public virtual void Emit(YamlDotNet.Serialization.EventEmitters.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public virtual void Emit(YamlDotNet.Serialization.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             // The result is discarded. The call only makes a wrapper whose native pointer is zero
             // fail here, before any arguments are marshalled.
@@ -84,8 +84,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.EventEmitters.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public virtual void Emit(YamlDotNet.Serialization.EventEmitters.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public virtual void Emit(YamlDotNet.Serialization.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
@@ -98,8 +98,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.EventEmitters.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public virtual void Emit(YamlDotNet.Serialization.EventEmitters.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public virtual void Emit(YamlDotNet.Serialization.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
@@ -111,8 +111,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.EventEmitters.MappingEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public virtual void Emit(YamlDotNet.Serialization.EventEmitters.MappingEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.MappingEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public virtual void Emit(YamlDotNet.Serialization.MappingEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
@@ -125,8 +125,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.EventEmitters.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public virtual void Emit(YamlDotNet.Serialization.EventEmitters.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public virtual void Emit(YamlDotNet.Serialization.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
@@ -138,8 +138,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.EventEmitters.SequenceEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public virtual void Emit(YamlDotNet.Serialization.EventEmitters.SequenceEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.SequenceEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public virtual void Emit(YamlDotNet.Serialization.SequenceEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
@@ -171,7 +171,7 @@ namespace YamlDotNet.Serialization.EventEmitters
                 // A zero field yields null rather than a wrapper around a zero pointer. Non-zero
                 // pointers are looked up through the object pool, so repeated reads can return the
                 // same wrapper.
-                return *(System.IntPtr*) (fieldPointer) == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<YamlDotNet.Serialization.EventEmitters.IEventEmitter>(*(System.IntPtr*) (fieldPointer));
+                return *(System.IntPtr*) (fieldPointer) == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<YamlDotNet.Serialization.IEventEmitter>(*(System.IntPtr*) (fieldPointer));
             }
             set
             {

@@ -43,7 +43,7 @@ namespace YamlDotNet.Serialization.EventEmitters
         /// Allocates a native JsonEventEmitter and runs its public constructor. The base wrapper's
         /// typed constructor is not called, so native construction happens exactly once.
         /// </summary>
-        public JsonEventEmitter(YamlDotNet.Serialization.EventEmitters.IEventEmitter nextEmitter) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<YamlDotNet.Serialization.EventEmitters.JsonEventEmitter>.NativeClassPtr))
+        public JsonEventEmitter(YamlDotNet.Serialization.IEventEmitter nextEmitter) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<YamlDotNet.Serialization.EventEmitters.JsonEventEmitter>.NativeClassPtr))
         {
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[1];
@@ -53,8 +53,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual Void Emit(YamlDotNet.Serialization.EventEmitters.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public override void Emit(YamlDotNet.Serialization.EventEmitters.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual Void Emit(YamlDotNet.Serialization.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public override void Emit(YamlDotNet.Serialization.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             // Fails early when the wrapper holds no native object. The returned pointer is not
             // kept.
@@ -70,8 +70,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual Void Emit(YamlDotNet.Serialization.EventEmitters.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public override void Emit(YamlDotNet.Serialization.EventEmitters.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual Void Emit(YamlDotNet.Serialization.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public override void Emit(YamlDotNet.Serialization.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
@@ -84,8 +84,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual Void Emit(YamlDotNet.Serialization.EventEmitters.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public override void Emit(YamlDotNet.Serialization.EventEmitters.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual Void Emit(YamlDotNet.Serialization.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public override void Emit(YamlDotNet.Serialization.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
@@ -97,8 +97,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual Void Emit(YamlDotNet.Serialization.EventEmitters.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public override void Emit(YamlDotNet.Serialization.EventEmitters.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual Void Emit(YamlDotNet.Serialization.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public override void Emit(YamlDotNet.Serialization.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;

@@ -49,8 +49,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WriterEventEmitter>.NativeClassPtr, 100664124);
         }
         
-        // Metadata: System.Void YamlDotNet.Serialization.IEventEmitter.Emit(YamlDotNet.Serialization.EventEmitters.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public unsafe void YamlDotNet_Serialization_IEventEmitter_Emit(global::YamlDotNet.Serialization.EventEmitters.AliasEventInfo eventInfo, global::YamlDotNet.Core.IEmitter emitter)
+        // Metadata: System.Void YamlDotNet.Serialization.IEventEmitter.Emit(YamlDotNet.Serialization.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public unsafe void YamlDotNet_Serialization_IEventEmitter_Emit(global::YamlDotNet.Serialization.AliasEventInfo eventInfo, global::YamlDotNet.Core.IEmitter emitter)
         {
             // Fails here, before any argument is built, if this wrapper holds no native object.
             // The result is discarded because the invoke call converts this again.
@@ -72,8 +72,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             return;
         }
 
-        // Metadata: System.Void YamlDotNet.Serialization.IEventEmitter.Emit(YamlDotNet.Serialization.EventEmitters.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public unsafe void YamlDotNet_Serialization_IEventEmitter_Emit(global::YamlDotNet.Serialization.EventEmitters.ScalarEventInfo eventInfo, global::YamlDotNet.Core.IEmitter emitter)
+        // Metadata: System.Void YamlDotNet.Serialization.IEventEmitter.Emit(YamlDotNet.Serialization.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public unsafe void YamlDotNet_Serialization_IEventEmitter_Emit(global::YamlDotNet.Serialization.ScalarEventInfo eventInfo, global::YamlDotNet.Core.IEmitter emitter)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
@@ -87,8 +87,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             return;
         }
 
-        // Metadata: System.Void YamlDotNet.Serialization.IEventEmitter.Emit(YamlDotNet.Serialization.EventEmitters.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public unsafe void YamlDotNet_Serialization_IEventEmitter_Emit(global::YamlDotNet.Serialization.EventEmitters.MappingStartEventInfo eventInfo, global::YamlDotNet.Core.IEmitter emitter)
+        // Metadata: System.Void YamlDotNet.Serialization.IEventEmitter.Emit(YamlDotNet.Serialization.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public unsafe void YamlDotNet_Serialization_IEventEmitter_Emit(global::YamlDotNet.Serialization.MappingStartEventInfo eventInfo, global::YamlDotNet.Core.IEmitter emitter)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
@@ -102,8 +102,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             return;
         }
 
-        // Metadata: System.Void YamlDotNet.Serialization.IEventEmitter.Emit(YamlDotNet.Serialization.EventEmitters.MappingEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public unsafe void YamlDotNet_Serialization_IEventEmitter_Emit(global::YamlDotNet.Serialization.EventEmitters.MappingEndEventInfo eventInfo, global::YamlDotNet.Core.IEmitter emitter)
+        // Metadata: System.Void YamlDotNet.Serialization.IEventEmitter.Emit(YamlDotNet.Serialization.MappingEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public unsafe void YamlDotNet_Serialization_IEventEmitter_Emit(global::YamlDotNet.Serialization.MappingEndEventInfo eventInfo, global::YamlDotNet.Core.IEmitter emitter)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
@@ -117,8 +117,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             return;
         }
 
-        // Metadata: System.Void YamlDotNet.Serialization.IEventEmitter.Emit(YamlDotNet.Serialization.EventEmitters.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public unsafe void YamlDotNet_Serialization_IEventEmitter_Emit(global::YamlDotNet.Serialization.EventEmitters.SequenceStartEventInfo eventInfo, global::YamlDotNet.Core.IEmitter emitter)
+        // Metadata: System.Void YamlDotNet.Serialization.IEventEmitter.Emit(YamlDotNet.Serialization.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public unsafe void YamlDotNet_Serialization_IEventEmitter_Emit(global::YamlDotNet.Serialization.SequenceStartEventInfo eventInfo, global::YamlDotNet.Core.IEmitter emitter)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
@@ -132,8 +132,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             return;
         }
 
-        // Metadata: System.Void YamlDotNet.Serialization.IEventEmitter.Emit(YamlDotNet.Serialization.EventEmitters.SequenceEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public unsafe void YamlDotNet_Serialization_IEventEmitter_Emit(global::YamlDotNet.Serialization.EventEmitters.SequenceEndEventInfo eventInfo, global::YamlDotNet.Core.IEmitter emitter)
+        // Metadata: System.Void YamlDotNet.Serialization.IEventEmitter.Emit(YamlDotNet.Serialization.SequenceEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public unsafe void YamlDotNet_Serialization_IEventEmitter_Emit(global::YamlDotNet.Serialization.SequenceEndEventInfo eventInfo, global::YamlDotNet.Core.IEmitter emitter)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             

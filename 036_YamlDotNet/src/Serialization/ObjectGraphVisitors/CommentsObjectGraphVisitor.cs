@@ -8,12 +8,8 @@ using YamlDotNet.Core;
 using YamlDotNet.Core.Events;
 using YamlDotNet.Helpers;
 using YamlDotNet.RepresentationModel;
-using YamlDotNet.RepresentationModel.Serializers;
 using YamlDotNet.Serialization;
-using YamlDotNet.Serialization.BufferedDeserialization;
-using YamlDotNet.Serialization.Converters;
 using YamlDotNet.Serialization.EventEmitters;
-using YamlDotNet.Serialization.Internal;
 using YamlDotNet.Serialization.NamingConventions;
 using YamlDotNet.Serialization.NodeDeserializers;
 using YamlDotNet.Serialization.NodeTypeResolvers;
@@ -23,7 +19,6 @@ using YamlDotNet.Serialization.ObjectGraphVisitors;
 using YamlDotNet.Serialization.TypeInspectors;
 using YamlDotNet.Serialization.TypeResolvers;
 using YamlDotNet.Serialization.Utilities;
-using YamlDotNet.Serialization.ValueDeserializers;
 
 namespace YamlDotNet.Serialization.ObjectGraphVisitors;
 

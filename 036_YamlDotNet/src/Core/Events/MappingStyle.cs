@@ -1,0 +1,8 @@
+namespace YamlDotNet.Core.Events;
+
+public enum MappingStyle
+{
+    Any,
+    Block,
+    Flow,
+}

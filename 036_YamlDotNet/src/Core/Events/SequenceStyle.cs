@@ -1,0 +1,8 @@
+namespace YamlDotNet.Core.Events;
+
+public enum SequenceStyle
+{
+    Any,
+    Block,
+    Flow,
+}

@@ -1,0 +1,12 @@
+namespace YamlDotNet.Core;
+
+public enum ScalarStyle
+{
+    Any,
+    Plain,
+    SingleQuoted,
+    DoubleQuoted,
+    Literal,
+    Folded,
+    ForcePlain,
+}

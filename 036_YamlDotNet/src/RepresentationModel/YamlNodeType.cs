@@ -1,0 +1,9 @@
+namespace YamlDotNet.RepresentationModel;
+
+public enum YamlNodeType
+{
+    Alias,
+    Mapping,
+    Scalar,
+    Sequence,
+}

@@ -1,0 +1,9 @@
+namespace YamlDotNet.Serialization;
+
+public enum DefaultValuesHandling
+{
+    Preserve,
+    OmitNull,
+    OmitDefaults,
+    OmitEmptyCollections,
+}
