@@ -55,6 +55,32 @@ public class IParser : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num2);
     }
 
+    /// <summary>
+    /// Takes the current event, which must be a T, and moves past it. The events and the moves
+    /// are the native parser's.
+    /// </summary>
+    public T Expect<T>() where T : global::YamlDotNet.Core.Events.ParsingEvent
+    {
+        if (!TryConsume<T>(out var @event))
+            throw new InvalidOperationException("Expected '" + typeof(T).Name + "', got '" + Current?.GetType().Name + "'.");
+        return @event;
+    }
+
+    /// <summary>
+    /// Takes the current event and moves past it where it is a T; else leaves the parser on it.
+    /// Before the first event the parser is moved onto it.
+    /// </summary>
+    public bool TryConsume<T>(out T @event) where T : global::YamlDotNet.Core.Events.ParsingEvent
+    {
+        if (Current == null && !MoveNext())
+            throw new System.IO.EndOfStreamException();
+        @event = Current as T;
+        if (@event == null)
+            return false;
+        MoveNext();
+        return true;
+    }
+
     public IParser(nint pointer) : base(pointer)
     {
     }

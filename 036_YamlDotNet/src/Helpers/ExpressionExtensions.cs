@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 
 namespace YamlDotNet.Helpers
 {
@@ -7,6 +8,16 @@ namespace YamlDotNet.Helpers
         // #-= IL2CPP Injection Code =-#
         private static readonly nint NativeMethodInfoPtr_AsProperty_Public_Static_PropertyInfo_LambdaExpression_0;
         private static readonly nint NativeMethodInfoPtr_TryGetMemberExpression_Private_Static_TMemberInfo_LambdaExpression_0;
+
+        private static readonly IntPtr NativeClassPtr;
+
+        static ExpressionExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("YamlDotNet.dll", "YamlDotNet.Helpers", "ExpressionExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_AsProperty_Public_Static_PropertyInfo_LambdaExpression_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AsProperty", "System.Reflection.PropertyInfo", "System.Linq.Expressions.LambdaExpression");
+            NativeMethodInfoPtr_TryGetMemberExpression_Private_Static_TMemberInfo_LambdaExpression_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "TryGetMemberExpression", "TMemberInfo", "System.Linq.Expressions.LambdaExpression");
+        }
 
         public static unsafe global::Il2CppSystem.Reflection.PropertyInfo AsProperty(this global::Il2CppSystem.Linq.Expressions.LambdaExpression propertyAccessor)
         {
@@ -37,7 +48,7 @@ namespace YamlDotNet.Helpers
         /// </summary>
         private sealed class MethodInfoStoreGeneric_TryGetMemberExpression_Private_Static_TMemberInfo_LambdaExpression_0<TMemberInfo>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_TryGetMemberExpression_Private_Static_TMemberInfo_LambdaExpression_0, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMemberInfo>.NativeClassPtr)) }))));
         }
     }
 }

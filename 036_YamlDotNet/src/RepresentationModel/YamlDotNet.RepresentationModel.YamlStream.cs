@@ -192,6 +192,13 @@ namespace YamlDotNet.RepresentationModel
         /// constructor is chained to, because the native side cannot take a managed array directly.
         /// An empty argument list gives an empty native array rather than null.
         /// </summary>
+        public unsafe YamlStream(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::YamlDotNet.RepresentationModel.YamlDocument> documents) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<YamlStream>.NativeClassPtr))
+        {
+            var __temp_arg0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(documents);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(YamlStream.NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_YamlDocument_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) &__temp_arg0, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         public YamlStream(params global::YamlDotNet.RepresentationModel.YamlDocument[] documents) : this(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::YamlDotNet.RepresentationModel.YamlDocument>(documents)) { }
 
         /// <summary>

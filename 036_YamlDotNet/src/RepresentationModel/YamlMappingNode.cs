@@ -797,6 +797,22 @@ public sealed partial class YamlMappingNode : YamlNode
 		return val == (IntPtr)0 ? null : Il2CppObjectPool.Get<YamlMappingNode>(val);
 	}
 
+	public unsafe YamlMappingNode(Il2CppReferenceArray<global::Il2CppSystem.Collections.Generic.KeyValuePair<YamlNode, YamlNode>> children)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<YamlMappingNode>.NativeClassPtr))
+	{
+		IntPtr arg = IL2CPP.Il2CppObjectBaseToPtr(children);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_KeyValuePair_2_YamlNode_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe YamlMappingNode(Il2CppReferenceArray<YamlNode> children)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<YamlMappingNode>.NativeClassPtr))
+	{
+		IntPtr arg = IL2CPP.Il2CppObjectBaseToPtr(children);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_YamlNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Copies the managed params array into a native reference array, then forwards to the
 	/// constructor that takes that array.

@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using YamlDotNet.Core;
 using YamlDotNet.Core.Events;
 using YamlDotNet.Serialization;
@@ -12,8 +14,18 @@ namespace YamlDotNet.RepresentationModel
 	/// <summary>
 	/// Represents a YAML !!seq.
 	/// </summary>
-	public sealed class YamlSequenceNode : YamlNode, IEnumerable<YamlNode>, IYamlConvertible
+	public sealed class YamlSequenceNode : YamlNode, IEnumerable<YamlNode>
 	{
+		static YamlSequenceNode()
+		{
+			// The node is handed to native code, so it has a native class of its own.
+			ClassInjector.RegisterTypeInIl2Cpp<YamlSequenceNode>();
+		}
+
+		public YamlSequenceNode(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		private readonly IList<YamlNode> children = new List<YamlNode>();
 
 		/// <summary>
@@ -31,7 +43,7 @@ namespace YamlDotNet.RepresentationModel
 		/// </summary>
 		/// <param name="parser">The <see cref="YamlDotNet.Core.IParser"/> to load the node from.</param>
 		/// <param name="state">The state of the document that contains the current node.</param>
-		internal YamlSequenceNode(YamlDotNet.Core.IParser parser, DocumentLoadingState state)
+		internal YamlSequenceNode(YamlDotNet.Core.IParser parser, DocumentLoadingState state) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<YamlSequenceNode>.NativeClassPtr))
 #nullable disable
 		{
 			Load(parser, state);
@@ -55,7 +67,7 @@ namespace YamlDotNet.RepresentationModel
 			// end at their own end event. An empty sequence adds no children.
 			while (!parser.TryConsume<YamlDotNet.Core.Events.SequenceEnd>(out var end))
 			{
-				var child = CreateNode(parser, end, state);
+				var child = ParseNode(parser, state);
 				children.Add(child);
 			}
 #nullable enable
@@ -64,7 +76,7 @@ namespace YamlDotNet.RepresentationModel
 		/// <summary>
 		/// Initializes a new instance of the <see cref="YamlSequenceNode"/> class.
 		/// </summary>
-		public YamlSequenceNode()
+		public YamlSequenceNode() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<YamlSequenceNode>.NativeClassPtr))
 		{
 		}
 
@@ -72,7 +84,7 @@ namespace YamlDotNet.RepresentationModel
 		/// Initializes a new instance of the <see cref="YamlSequenceNode"/> class.
 		/// </summary>
 		/// <param name="children">The child nodes that are contained by this instance.</param>
-		public YamlSequenceNode(IEnumerable<YamlNode> children)
+		public YamlSequenceNode(IEnumerable<YamlNode> children) : this()
 		{
 			if (children is null)
 			{
@@ -117,7 +129,7 @@ namespace YamlDotNet.RepresentationModel
 		/// Resolves the aliases that could not be resolved when the node was created.
 		/// </summary>
 		/// <param name="state">The <see cref="DocumentLoadingState"/> associated with the document that contains the node.</param>
-		internal override void ResolveAliases(DocumentLoadingState state)
+		public override void ResolveAliases(DocumentLoadingState state)
 		{
 			// ResolveAlias may swap the child through the ref, so each result is written back at
 			// the same index to keep the order.
@@ -135,11 +147,11 @@ namespace YamlDotNet.RepresentationModel
 		/// </summary>
 		/// <param name="emitter">The emitter.</param>
 		/// <param name="state">The state of the document that contains this node.</param>
-		internal override void Emit(YamlDotNet.Core.IEmitter emitter, EmitterState state)
+		public override void Emit(YamlDotNet.Core.IEmitter emitter, EmitterState state)
 		{
 			// The SequenceStart and SequenceEnd events enclose the children, which are written in
 			// list order.
-			emitter.Emit(new YamlDotNet.Core.Events.SequenceStart(Anchor, Tag, Style));
+			emitter.Emit(new YamlDotNet.Core.Events.SequenceStart(Anchor, Tag, Tag.IsEmpty, Style));
 
 			foreach (var item in children)
 			{
@@ -167,12 +179,12 @@ namespace YamlDotNet.RepresentationModel
 		/// <returns>
 		///   <c>true</c> if the specified <see cref="object"/> is equal to this instance; otherwise, <c>false</c>.
 		/// </returns>
-		public override bool Equals(object? obj)
+		public override bool Equals(Il2CppSystem.Object? obj)
 		{
 			var other = obj as YamlSequenceNode;
 			// Equality is by content: the same tag, the same count and equal children in the same
 			// order. Anchor and Style are not compared.
-			if (other is null || children.Count != other.children.Count || !Equals(tag, other.tag))
+			if (other is null || children.Count != other.children.Count || !Tag.Equals(other.Tag))
 			{
 				return false;
 			}
@@ -204,9 +216,9 @@ namespace YamlDotNet.RepresentationModel
 			// Multiplying by 397 can overflow, and unchecked lets it wrap instead of throwing.
 			unchecked
 			{
-				if (tag is not null)
+				if (Tag is not null)
 				{
-					hashCode += tag.GetHashCode();
+					hashCode += Tag.GetHashCode();
 				}
 
 				for (var i = 0; i < count; ++i)
@@ -222,14 +234,17 @@ namespace YamlDotNet.RepresentationModel
 		/// This is a lazy iterator. The depth is raised when enumeration starts and lowered only
 		/// once every child has been enumerated.
 		/// </summary>
-		internal override IEnumerable<YamlNode> SafeAllNodes(RecursionLevel level)
+		public new IEnumerable<YamlNode> SafeAllNodes(RecursionLevel level)
 		{
 			// The depth is raised before descending, so deeply nested or self-referencing content
 			// reaches the RecursionLevel limit.
 			level.Increment();
+			yield return this;
 			foreach (var child in children)
 			{
-				foreach (var node in child.SafeAllNodes(level))
+				// A child sequence is walked here; a node of another kind is a proxy whose own walk
+				// is the host's, so it stands for itself.
+				foreach (var node in child is YamlSequenceNode sequence ? sequence.SafeAllNodes(level) : [child])
 				{
 					yield return node;
 				}
@@ -245,7 +260,7 @@ namespace YamlDotNet.RepresentationModel
 		/// <summary>
 		/// Builds the text form of the node and its children.
 		/// </summary>
-		internal override string ToString(RecursionLevel level)
+		public override string ToString(RecursionLevel level)
 		{
 			// Same depth tracking as SafeAllNodes. Children ["a", "b"] render as "[a, b]", and an
 			// empty sequence renders as "[]".
@@ -276,13 +291,13 @@ namespace YamlDotNet.RepresentationModel
 		IEnumerator IEnumerable.GetEnumerator() => children.GetEnumerator();
 #nullable enable
 
-		void IYamlConvertible.Read(YamlDotNet.Core.IParser parser, Type expectedType, ObjectDeserializer nestedObjectDeserializer)
+		public void YamlDotNet_Serialization_IYamlConvertible_Read(YamlDotNet.Core.IParser parser, Il2CppSystem.Type expectedType, ObjectDeserializer nestedObjectDeserializer)
 #nullable disable
 		{
 			Load(parser, null);
 		}
 #nullable enable
 
-		void IYamlConvertible.Write(YamlDotNet.Core.IEmitter emitter, ObjectSerializer nestedObjectSerializer) => Emit(emitter);
+		public void YamlDotNet_Serialization_IYamlConvertible_Write(YamlDotNet.Core.IEmitter emitter, ObjectSerializer nestedObjectSerializer) => Emit(emitter, new EmitterState());
 	}
 }

@@ -12,14 +12,22 @@ namespace YamlDotNet.Serialization
     /// </summary>
     public static class LazyComponentRegistrationListExtensions
     {
-        /// <summary>
-        /// These method-info pointers stay IntPtr.Zero unless something outside this file assigns
-        /// them; the wrappers below read only the per-type generic stores.
-        /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_BuildComponentChain_Public_Static_TComponent_LazyComponentRegistrationList_2_TComponent_TComponent_TComponent_0;
         private static readonly IntPtr NativeMethodInfoPtr_BuildComponentChain_Public_Static_TComponent_LazyComponentRegistrationList_2_TArgument_TComponent_TComponent_Func_2_TComponent_TArgument_0;
         private static readonly IntPtr NativeMethodInfoPtr_BuildComponentList_Public_Static_List_1_TComponent_LazyComponentRegistrationList_2_Nothing_TComponent_0;
         private static readonly IntPtr NativeMethodInfoPtr_BuildComponentList_Public_Static_List_1_TComponent_LazyComponentRegistrationList_2_TArgument_TComponent_TArgument_0;
+
+        private static readonly IntPtr NativeClassPtr;
+
+        static LazyComponentRegistrationListExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("YamlDotNet.dll", "YamlDotNet.Serialization", "LazyComponentRegistrationListExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_BuildComponentChain_Public_Static_TComponent_LazyComponentRegistrationList_2_TComponent_TComponent_TComponent_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "BuildComponentChain", "TComponent", "YamlDotNet.Serialization.LazyComponentRegistrationList`2<TComponent,TComponent>", "TComponent");
+            NativeMethodInfoPtr_BuildComponentChain_Public_Static_TComponent_LazyComponentRegistrationList_2_TArgument_TComponent_TComponent_Func_2_TComponent_TArgument_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "BuildComponentChain", "TComponent", "YamlDotNet.Serialization.LazyComponentRegistrationList`2<TArgument,TComponent>", "TComponent", "System.Func`2<TComponent,TArgument>");
+            NativeMethodInfoPtr_BuildComponentList_Public_Static_List_1_TComponent_LazyComponentRegistrationList_2_Nothing_TComponent_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "BuildComponentList", "System.Collections.Generic.List`1<TComponent>", "YamlDotNet.Serialization.LazyComponentRegistrationList`2<YamlDotNet.Serialization.Nothing,TComponent>");
+            NativeMethodInfoPtr_BuildComponentList_Public_Static_List_1_TComponent_LazyComponentRegistrationList_2_TArgument_TComponent_TArgument_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "BuildComponentList", "System.Collections.Generic.List`1<TComponent>", "YamlDotNet.Serialization.LazyComponentRegistrationList`2<TArgument,TComponent>", "TArgument");
+        }
 
         /// <summary>
         /// Passing a null registrations list sends a null pointer to the native method instead of
@@ -50,22 +58,22 @@ namespace YamlDotNet.Serialization
         /// </summary>
         private sealed class MethodInfoStoreGeneric_BuildComponentChain_Public_Static_TComponent_LazyComponentRegistrationList_2_TComponent_TComponent_TComponent_0<TComponent>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_BuildComponentChain_Public_Static_TComponent_LazyComponentRegistrationList_2_TComponent_TComponent_TComponent_0, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_BuildComponentChain_Public_Static_TComponent_LazyComponentRegistrationList_2_TArgument_TComponent_TComponent_Func_2_TComponent_TArgument_0<TArgument, TComponent>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_BuildComponentChain_Public_Static_TComponent_LazyComponentRegistrationList_2_TArgument_TComponent_TComponent_Func_2_TComponent_TArgument_0, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TArgument>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_BuildComponentList_Public_Static_List_1_TComponent_LazyComponentRegistrationList_2_Nothing_TComponent_0<TComponent>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_BuildComponentList_Public_Static_List_1_TComponent_LazyComponentRegistrationList_2_Nothing_TComponent_0, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_BuildComponentList_Public_Static_List_1_TComponent_LazyComponentRegistrationList_2_TArgument_TComponent_TArgument_0<TArgument, TComponent>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_BuildComponentList_Public_Static_List_1_TComponent_LazyComponentRegistrationList_2_TArgument_TComponent_TArgument_0, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TArgument>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent>.NativeClassPtr)) }))));
         }
 
         [Serializable]
@@ -127,6 +135,16 @@ namespace YamlDotNet.Serialization
                 }
             }
 
+            static __c__0()
+            {
+                Il2CppClassPointerStore<__c__0<TComponent>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__0<TComponent>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TComponent>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TComponent>>.NativeClassPtr, "<>9__0_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TComponent>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__BuildComponentChain_b__0_0_Internal_TComponent_TComponent_Func_2_TComponent_TComponent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TComponent>>.NativeClassPtr, false, "<BuildComponentChain>b__0_0", "TComponent", "TComponent", "System.Func`2<TComponent,TComponent>");
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr___9;
             private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -172,6 +190,15 @@ namespace YamlDotNet.Serialization
                     // collector sees the new reference; a plain pointer write would skip it.
                     IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr2, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
+            }
+
+            static __c__DisplayClass1_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass1_0<TArgument, TComponent>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__DisplayClass1_0`2"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TArgument>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass1_0<TArgument, TComponent>>.NativeClassPtr);
+                NativeFieldInfoPtr_argumentBuilder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0<TArgument, TComponent>>.NativeClassPtr, "argumentBuilder");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0<TArgument, TComponent>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__BuildComponentChain_b__0_Internal_TComponent_TComponent_Func_2_TArgument_TComponent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0<TArgument, TComponent>>.NativeClassPtr, false, "<BuildComponentChain>b__0", "TComponent", "TComponent", "System.Func`2<TArgument,TComponent>");
             }
 
             private static readonly IntPtr NativeFieldInfoPtr_argumentBuilder;
@@ -241,6 +268,16 @@ namespace YamlDotNet.Serialization
                 }
             }
 
+            static __c__2()
+            {
+                Il2CppClassPointerStore<__c__2<TComponent>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__2`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__2<TComponent>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__2<TComponent>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__2_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__2<TComponent>>.NativeClassPtr, "<>9__2_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__2<TComponent>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__BuildComponentList_b__2_0_Internal_TComponent_Func_2_Nothing_TComponent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__2<TComponent>>.NativeClassPtr, false, "<BuildComponentList>b__2_0", "TComponent", "System.Func`2<YamlDotNet.Serialization.Nothing,TComponent>");
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr___9;
             private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -287,6 +324,15 @@ namespace YamlDotNet.Serialization
             }
             public __c__DisplayClass3_0(IntPtr pointer) : base(pointer)
             {
+            }
+
+            static __c__DisplayClass3_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass3_0<TArgument, TComponent>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__DisplayClass3_0`2"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TArgument>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_0<TArgument, TComponent>>.NativeClassPtr);
+                NativeFieldInfoPtr_argument = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0<TArgument, TComponent>>.NativeClassPtr, "argument");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TArgument, TComponent>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__BuildComponentList_b__0_Internal_TComponent_Func_2_TArgument_TComponent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TArgument, TComponent>>.NativeClassPtr, false, "<BuildComponentList>b__0", "TComponent", "System.Func`2<TArgument,TComponent>");
             }
 
             private static readonly IntPtr NativeFieldInfoPtr_argument;

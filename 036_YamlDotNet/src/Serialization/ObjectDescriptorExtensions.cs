@@ -10,6 +10,15 @@ public static class ObjectDescriptorExtensions
 {
     private static readonly IntPtr NativeMethodInfoPtr_NonNullValue_Public_Static_Object_IObjectDescriptor_0;
 
+    private static readonly IntPtr NativeClassPtr;
+
+    static ObjectDescriptorExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("YamlDotNet.dll", "YamlDotNet.Serialization", "ObjectDescriptorExtensions");
+        IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_NonNullValue_Public_Static_Object_IObjectDescriptor_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "NonNullValue", "System.Object", "YamlDotNet.Serialization.IObjectDescriptor");
+    }
+
     public static unsafe Il2CppSystem.Object NonNullValue(this IObjectDescriptor objectDescriptor)
     {
         IntPtr exception;

@@ -21,7 +21,7 @@ public sealed class PropertyDescriptor : Il2CppSystem.Object
 		get
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_baseDescriptor);
+			nint num2 = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_baseDescriptor);
 			// The field holds a raw native object pointer at a runtime-resolved offset. Zero means
 			// the native field is null, which maps to a managed null, not to an empty proxy.
 			nint num3 = *(nint*)((byte*)num + (int)num2);
@@ -39,7 +39,7 @@ public sealed class PropertyDescriptor : Il2CppSystem.Object
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_baseDescriptor);
+			nint num2 = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_baseDescriptor);
 			// The store goes through the write-barrier stub, not a plain pointer write, so the
 			// native garbage collector sees the new reference. A null value stores zero.
 			IL2CPP.FieldWriteWbarrierStub(num, (IntPtr)((byte*)num + (int)num2), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -51,7 +51,7 @@ public sealed class PropertyDescriptor : Il2CppSystem.Object
 		get
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField);
+			nint num2 = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField);
 			// The native string is copied into a new managed string on every read, so edits to the
 			// result never reach the native field.
 			return IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)num + (int)num2));
@@ -59,7 +59,7 @@ public sealed class PropertyDescriptor : Il2CppSystem.Object
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField);
+			nint num2 = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField);
 			// The managed string is converted to a new native string before it is stored, and the
 			// store goes through the write barrier.
 			IL2CPP.FieldWriteWbarrierStub(num, (IntPtr)((byte*)num + (int)num2), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -71,13 +71,13 @@ public sealed class PropertyDescriptor : Il2CppSystem.Object
 		get
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Order_k__BackingField);
+			nint num2 = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Order_k__BackingField);
 			return *(int*)((byte*)num + (int)num2);
 		}
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num2 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Order_k__BackingField);
+			nint num2 = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Order_k__BackingField);
 			*(int*)((byte*)num + (int)num2) = value;
 		}
 	}

@@ -108,6 +108,18 @@ public sealed class SequenceStart : NodeEvent
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe SequenceStart(AnchorName anchor, TagName tag, bool isImplicit, SequenceStyle style)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SequenceStart>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[4];
+		ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(anchor));
+		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(tag));
+		ptr[2] = (IntPtr)(&isImplicit);
+		ptr[3] = (IntPtr)(&style);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AnchorName_TagName_Boolean_SequenceStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public SequenceStart(IntPtr pointer)
 		: base(pointer)
 	{

@@ -57,7 +57,7 @@ namespace YamlDotNet.Serialization.EventEmitters
             void** parameters = stackalloc void*[1];
             // A null nextEmitter is passed as a zero pointer. Whether it is accepted is left to
             // the native constructor.
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nextEmitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nextEmitter);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter.NativeMethodInfoPtr__ctor_Protected_Void_IEventEmitter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             // Turns a native exception captured by il2cpp_runtime_invoke into a managed throw.
             // Without this line, native failures would pass silently.
@@ -74,8 +74,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             // Native invoke takes an array of argument pointers. Reference arguments go in as raw
             // object pointers, and a null argument becomes zero.
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // Resolves the method through the native object's vtable rather than calling the base
             // pointer directly. This lets a native subclass override run even when called through
             // this base wrapper, which is how the end-of-mapping and end-of-sequence events reach
@@ -90,8 +90,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // Dispatched virtually for the same reason as the alias overload. Removing the lookup
             // would always run the base forwarding logic.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter.NativeMethodInfoPtr_Emit_Public_Virtual_New_Void_ScalarEventInfo_IEmitter_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
@@ -104,8 +104,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // Virtual lookup keeps a native override of mapping start in effect.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter.NativeMethodInfoPtr_Emit_Public_Virtual_New_Void_MappingStartEventInfo_IEmitter_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -117,8 +117,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // JsonEventEmitter has no managed override of this overload, so the virtual lookup
             // here is the only path to any native override for mapping end.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter.NativeMethodInfoPtr_Emit_Public_Virtual_New_Void_MappingEndEventInfo_IEmitter_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
@@ -131,8 +131,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // Virtual lookup keeps a native override of sequence start in effect.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter.NativeMethodInfoPtr_Emit_Public_Virtual_New_Void_SequenceStartEventInfo_IEmitter_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -144,8 +144,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // As with mapping end, sequence end has no managed override in the sealed subclass and
             // relies on this virtual lookup.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter.NativeMethodInfoPtr_Emit_Public_Virtual_New_Void_SequenceEndEventInfo_IEmitter_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);

@@ -47,7 +47,7 @@ namespace YamlDotNet.Serialization.EventEmitters
         {
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[1];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nextEmitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nextEmitter);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(YamlDotNet.Serialization.EventEmitters.JsonEventEmitter.NativeMethodInfoPtr__ctor_Public_Void_IEventEmitter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             // A native constructor exception is rethrown here as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -61,8 +61,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // Calls the bound method pointer directly, with no vtable lookup. This is sound
             // because the class is sealed on the managed side, so no further override can exist to
             // be skipped.
@@ -76,8 +76,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // Direct call to the native scalar override. Any forwarding to the next emitter
             // happens inside native code.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(YamlDotNet.Serialization.EventEmitters.JsonEventEmitter.NativeMethodInfoPtr_Emit_Public_Virtual_Void_ScalarEventInfo_IEmitter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
@@ -90,8 +90,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // Direct call to the native mapping-start override, without dispatch through the base.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(YamlDotNet.Serialization.EventEmitters.JsonEventEmitter.NativeMethodInfoPtr_Emit_Public_Virtual_Void_MappingStartEventInfo_IEmitter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -103,8 +103,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // Direct call to the native sequence-start override. A sequence end emitted afterward
             // takes the base class's virtual path instead.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(YamlDotNet.Serialization.EventEmitters.JsonEventEmitter.NativeMethodInfoPtr_Emit_Public_Virtual_Void_SequenceStartEventInfo_IEmitter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
