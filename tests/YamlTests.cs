@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Xunit;
+using YamlDotNet.Core;
+using YamlDotNet.Core.Events;
+using YamlDotNet.RepresentationModel;
+
+namespace Tests;
+
+/// <summary>
+/// The hand-written YAML sequence node. Its children are scalar proxies and its tag and emitter are the host's, so
+/// these tests answer for the host: a scalar holds the text it was made with, a node's tag is the one a test gives
+/// it, and a recursion level counts up to its maximum and then fails.
+/// </summary>
+public class YamlTests
+{
+    private static readonly Dictionary<IntPtr, TagName> Tags = new();
+
+    static YamlTests()
+    {
+        const string scalar = "YamlDotNet.RepresentationModel.YamlScalarNode";
+        IL2CPP.SetNativeBody(scalar, "ToString", c => Made(scalar, c.Instance));
+        IL2CPP.SetNativeBody(scalar, "Equals", c => c.Args[0] is YamlScalarNode o && Made(scalar, o.Pointer) == Made(scalar, c.Instance));
+        IL2CPP.SetNativeBody(scalar, "GetHashCode", c => Made(scalar, c.Instance).GetHashCode());
+        IL2CPP.SetNativeBody("YamlDotNet.RepresentationModel.YamlNode", "get_Tag", c => { lock (Tags) return Tags.GetValueOrDefault(c.Instance); });
+        IL2CPP.SetNativeBody("YamlDotNet.Core.TagName", "Equals", c => Made("YamlDotNet.Core.TagName", c.Instance) == Made("YamlDotNet.Core.TagName", (IntPtr)c.Args[0]));
+        IL2CPP.SetNativeBody("YamlDotNet.Core.RecursionLevel", "Increment", c =>
+        {
+            var level = Il2CppObjectPool.Get<RecursionLevel>(c.Instance);
+            if (++level.current > level._Maximum_k__BackingField)
+                throw new InvalidOperationException("Maximum level of recursion reached");
+            return null;
+        });
+        IL2CPP.SetNativeBody("YamlDotNet.Core.RecursionLevel", "Decrement", c => Il2CppObjectPool.Get<RecursionLevel>(c.Instance).current--);
+    }
+
+    /// <summary>The text an object of the class was constructed with (null for one the host made itself).</summary>
+    private static string Made(string className, IntPtr instance)
+    {
+        return IL2CPP.Calls.LastOrDefault(c => c.Instance == instance && c.Class == className && c.Method == ".ctor")?.Args[0] as string;
+    }
+
+    private static RecursionLevel Level(int maximum)
+    {
+        return new RecursionLevel(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RecursionLevel>.NativeClassPtr)) { _Maximum_k__BackingField = maximum };
+    }
+
+    private static YamlSequenceNode Tagged(string tag, params YamlNode[] children)
+    {
+        var node = new YamlSequenceNode(children);
+        lock (Tags) Tags[node.Pointer] = new TagName(tag);
+        return node;
+    }
+
+    [Fact]
+    public void SequenceHoldsItsChildrenInOrderAndWrapsStrings()
+    {
+        var first = new YamlScalarNode("x");
+        var node = new YamlSequenceNode(first);
+        node.Add("y");
+
+        Assert.Equal(YamlNodeType.Sequence, node.NodeType);
+        Assert.Equal(2, node.Children.Count);
+        Assert.Same(first, node.Children[0]);
+        Assert.IsType<YamlScalarNode>(node.Children[1]);
+        Assert.Equal("y", Made("YamlDotNet.RepresentationModel.YamlScalarNode", node.Children[1].Pointer));
+        Assert.Equal(node.Children.Select(n => n.Pointer), node.Select(n => n.Pointer));
+        Assert.Same(node, Il2CppObjectPool.Get<YamlNode>(node.Pointer));
+    }
+
+    [Fact]
+    public void NullChildIsRefused()
+    {
+        Assert.Throws<ArgumentNullException>(() => new YamlSequenceNode().Add((YamlNode)null));
+        Assert.Throws<ArgumentNullException>(() => new YamlSequenceNode(new YamlScalarNode("a"), null));
+        Assert.Throws<ArgumentNullException>(() => new YamlSequenceNode((IEnumerable<YamlNode>)null));
+    }
+
+    [Fact]
+    public void SequencePrintsItsChildrenInBrackets()
+    {
+        var level = Level(10);
+
+        Assert.Equal("[a, b]", new YamlSequenceNode(new YamlScalarNode("a"), new YamlScalarNode("b")).ToString(level));
+        Assert.Equal("[a, [b], []]", new YamlSequenceNode(new YamlScalarNode("a"), new YamlSequenceNode(new YamlScalarNode("b")), new YamlSequenceNode()).ToString(level));
+        Assert.Equal(0, level.current);
+    }
+
+    [Fact]
+    public void SequencesAreEqualByTagAndChildren()
+    {
+        YamlNode[] Children(params string[] texts) => texts.Select(t => (YamlNode)new YamlScalarNode(t)).ToArray();
+        var node = Tagged("!list", Children("a", "b"));
+        var same = Tagged("!list", Children("a", "b"));
+
+        Assert.True(node.Equals(same));
+        Assert.Equal(node.GetHashCode(), same.GetHashCode());
+        Assert.False(node.Equals(Tagged("!list", Children("a", "c"))));
+        Assert.False(node.Equals(Tagged("!list", Children("b", "a"))));
+        Assert.False(node.Equals(Tagged("!list", Children("a"))));
+        Assert.False(node.Equals(Tagged("!other", Children("a", "b"))));
+        Assert.False(node.Equals(new YamlScalarNode("a")));
+        Assert.True(new YamlSequenceNode((YamlNode)new YamlSequenceNode(Children("a"))).Equals(new YamlSequenceNode((YamlNode)new YamlSequenceNode(Children("a")))));
+    }
+
+    [Fact]
+    public void WalkVisitsEveryNodeOnceAndEndsLevelled()
+    {
+        var a = new YamlScalarNode("a");
+        var b = new YamlScalarNode("b");
+        var inner = new YamlSequenceNode(b);
+        var node = new YamlSequenceNode(a, inner);
+        var level = Level(10);
+
+        Assert.Equal(new[] { node.Pointer, a.Pointer, inner.Pointer, b.Pointer }, node.SafeAllNodes(level).Select(n => n.Pointer));
+        Assert.Equal(0, level.current);
+    }
+
+    [Fact]
+    public void WalkOfASequenceThatHoldsItselfStopsAtTheRecursionLimit()
+    {
+        var node = new YamlSequenceNode(new YamlScalarNode("a"));
+        node.Add(node);
+        var seen = new List<IntPtr>();
+
+        Assert.Throws<InvalidOperationException>(() => seen.AddRange(node.SafeAllNodes(Level(3)).Select(n => n.Pointer)));
+        var a = node.Children[0].Pointer;
+        Assert.Equal(new[] { node.Pointer, a, node.Pointer, a, node.Pointer, a }, seen);
+        Assert.Throws<InvalidOperationException>(() => node.ToString(Level(3)));
+    }
+
+    [Fact]
+    public void EmitSendsSequenceStartChildrenAndSequenceEndToTheEmitter()
+    {
+        var emitter = new IEmitter(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IEmitter>.NativeClassPtr));
+        var children = new YamlNode[] { new YamlScalarNode("a"), new YamlScalarNode("b") };
+        var node = new YamlSequenceNode(children) { Style = SequenceStyle.Flow };
+        var state = new EmitterState();
+        var before = IL2CPP.Calls.Count;
+
+        node.Emit(emitter, state);
+
+        var calls = IL2CPP.Calls.Skip(before).Where(c => c.Instance == emitter.Pointer || children.Any(n => n.Pointer == c.Instance)).ToList();
+        Assert.Equal(new[] { "Emit", "Emit", "Emit", "Emit" }, calls.Select(c => c.Method));
+        var start = Assert.IsType<SequenceStart>(calls[0].Args[0]);
+        Assert.Equal(new object[] { emitter, state }, calls[1].Args);
+        Assert.Equal(children[0].Pointer, calls[1].Instance);
+        Assert.Equal(children[1].Pointer, calls[2].Instance);
+        Assert.IsType<SequenceEnd>(calls[3].Args[0]);
+        var made = IL2CPP.Calls.Single(c => c.Instance == start.Pointer && c.Method == ".ctor");
+        Assert.Equal(SequenceStyle.Flow, made.Args[3]);
+    }
+}
