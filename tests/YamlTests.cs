@@ -13,11 +13,12 @@ namespace Tests;
 /// <summary>
 /// The hand-written YAML sequence node. Its children are scalar proxies and its tag and emitter are the host's, so
 /// these tests answer for the host: a scalar holds the text it was made with, a node's tag is the one a test gives
-/// it, and a recursion level counts up to its maximum and then fails.
+/// it, a parser hands out the events a test gives it, and a recursion level counts up to its maximum and then fails.
 /// </summary>
 public class YamlTests
 {
     private static readonly Dictionary<IntPtr, TagName> Tags = new();
+    private static readonly Dictionary<IntPtr, (ParsingEvent[] Events, int At)> Parsers = new();
 
     static YamlTests()
     {
@@ -33,6 +34,15 @@ public class YamlTests
             if (++level.current > level._Maximum_k__BackingField)
                 throw new InvalidOperationException("Maximum level of recursion reached");
             return null;
+        });
+        IL2CPP.SetNativeBody("YamlDotNet.Core.IParser", "get_Current", c => { lock (Parsers) return Parsers[c.Instance].Events.ElementAtOrDefault(Parsers[c.Instance].At); });
+        IL2CPP.SetNativeBody("YamlDotNet.Core.IParser", "MoveNext", c => { lock (Parsers) { var p = Parsers[c.Instance]; Parsers[c.Instance] = (p.Events, p.At + 1); return p.At + 1 < p.Events.Length; } });
+        IL2CPP.SetNativeBody("YamlDotNet.RepresentationModel.YamlNode", "ParseNode", c =>
+        {
+            var parser = (IParser)c.Args[0];
+            var text = parser.Current.Pointer.ToString();
+            parser.MoveNext();
+            return new YamlScalarNode(text);
         });
         IL2CPP.SetNativeBody("YamlDotNet.Core.RecursionLevel", "Decrement", c => Il2CppObjectPool.Get<RecursionLevel>(c.Instance).current--);
     }
@@ -53,6 +63,18 @@ public class YamlTests
         var node = new YamlSequenceNode(children);
         lock (Tags) Tags[node.Pointer] = new TagName(tag);
         return node;
+    }
+
+    private static IParser Parser(params ParsingEvent[] events)
+    {
+        var parser = new IParser(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IParser>.NativeClassPtr));
+        lock (Parsers) Parsers[parser.Pointer] = (events, -1);
+        return parser;
+    }
+
+    private static T Event<T>() where T : ParsingEvent
+    {
+        return Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
     }
 
     [Fact]
@@ -152,5 +174,31 @@ public class YamlTests
         Assert.IsType<SequenceEnd>(calls[3].Args[0]);
         var made = IL2CPP.Calls.Single(c => c.Instance == start.Pointer && c.Method == ".ctor");
         Assert.Equal(SequenceStyle.Flow, made.Args[3]);
+    }
+
+    [Fact]
+    public void LoadTakesTheEventsUpToItsOwnSequenceEnd()
+    {
+        var inner = Event<Scalar>();
+        var after = Event<MappingEnd>();
+        var parser = Parser(Event<SequenceStart>(), inner, Event<Scalar>(), Event<SequenceEnd>(), after);
+        var node = new YamlSequenceNode();
+
+        node.YamlDotNet_Serialization_IYamlConvertible_Read(parser, null, null);
+
+        Assert.Equal(2, node.Children.Count);
+        Assert.Equal(inner.Pointer.ToString(), Made("YamlDotNet.RepresentationModel.YamlScalarNode", node.Children[0].Pointer));
+        Assert.Same(after, parser.Current);
+    }
+
+    [Fact]
+    public void LoadRefusesEventsThatDoNotStartASequence()
+    {
+        var first = Event<MappingEnd>();
+        var parser = Parser(first, Event<SequenceEnd>());
+
+        Assert.Throws<InvalidOperationException>(() => new YamlSequenceNode().YamlDotNet_Serialization_IYamlConvertible_Read(parser, null, null));
+        Assert.Same(first, parser.Current);
+        Assert.Throws<System.IO.EndOfStreamException>(() => new YamlSequenceNode().YamlDotNet_Serialization_IYamlConvertible_Read(Parser(), null, null));
     }
 }
