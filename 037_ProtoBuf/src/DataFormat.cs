@@ -2,4 +2,10 @@ namespace ProtoBuf;
 
 public enum DataFormat
 {
+    Default,
+    ZigZag,
+    TwosComplement,
+    FixedSize,
+    Group,
+    WellKnown,
 }

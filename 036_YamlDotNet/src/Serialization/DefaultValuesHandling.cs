@@ -1,9 +1,10 @@
 namespace YamlDotNet.Serialization;
 
+[System.Flags]
 public enum DefaultValuesHandling
 {
-    Preserve,
-    OmitNull,
-    OmitDefaults,
-    OmitEmptyCollections,
+    Preserve = 0,
+    OmitNull = 1,
+    OmitDefaults = 2,
+    OmitEmptyCollections = 4,
 }
