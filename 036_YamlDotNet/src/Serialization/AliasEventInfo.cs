@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace YamlDotNet.Serialization;
 
-public class AliasEventInfo : Il2CppSystem.Object
+public class AliasEventInfo : EventInfo
 {
     static AliasEventInfo()
     {
