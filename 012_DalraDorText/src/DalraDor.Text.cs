@@ -237,6 +237,11 @@ public class SeparateRubi : SeparateBase
 	{
 	}
 
+	/// <summary>
+	/// Time between the ruby characters, as LayoutTextRect lays them out.
+	/// </summary>
+	public float DeltaTime { get; set; }
+
 	public unsafe ModeType _Mode_k__BackingField
 	{
 		get

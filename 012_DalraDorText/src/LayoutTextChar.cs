@@ -277,6 +277,17 @@ public class LayoutTextChar : Il2CppSystem.Object
 	{
 	}
 
+	/// <summary>
+	/// A character for the layout: its text and the time it shows at are kept in its fields.
+	/// </summary>
+	public static LayoutTextChar Create(string str, float time)
+	{
+		var textChar = new LayoutTextChar(str);
+		textChar._Text_k__BackingField = str;
+		textChar.OffsetTime = time;
+		return textChar;
+	}
+
 	static LayoutTextChar()
 	{
 		// The native class pointer must be stored before anything else here, because every field

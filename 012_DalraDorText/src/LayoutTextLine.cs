@@ -293,6 +293,15 @@ public class LayoutTextLine : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(value2);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr value2 = default(IntPtr);
+			IntPtr* intPtr = stackalloc IntPtr[1];
+			*intPtr = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsVertical_Protected_set_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
+			Il2CppException.RaiseExceptionIfNecessary(value2);
+		}
 	}
 
 	/// <summary>
@@ -687,5 +696,181 @@ public class LayoutTextLine : Il2CppSystem.Object
 	public LayoutTextLine(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	/// <summary>
+	/// The layout that the managed callers (LayoutTextRect) build here: the characters laid into the
+	/// line and the lines it holds (ruby lines, line feed markers), in order.
+	/// </summary>
+	private readonly System.Collections.Generic.List<Il2CppSystem.Object> items = new System.Collections.Generic.List<Il2CppSystem.Object>();
+
+	private string text;
+
+	public UnityEngine.Rect OriginalRect { get; set; }
+
+	public UnityEngine.Vector2 OriginalPoint { get; set; }
+
+	public UnityEngine.Vector2 OriginalSize { get; set; }
+
+	public LayoutFontSize OriginalFontSize { get; set; }
+
+	public bool IsFirstCharIndent { get; set; }
+
+	public LayoutAttribute.Alignment TextAlignment { get; set; }
+
+	public float OneTimeFeedSize { get; set; }
+
+	public float FeedSpace { get; set; }
+
+	public float DeltaTime { get; set; }
+
+	public float RubiHeight { get; protected set; }
+
+	public float RubiOffset { get; set; }
+
+	/// <summary>
+	/// The text set on the line (a line feed marker's), else the text of its characters and of the
+	/// lines it holds, ruby lines left out.
+	/// </summary>
+	public string Text
+	{
+		get
+		{
+			if (text != null) return text;
+			var builder = new System.Text.StringBuilder();
+			foreach (var item in items)
+			{
+				if (item is LayoutTextChar textChar) builder.Append(textChar._Text_k__BackingField);
+				else if (item is LayoutTextLine line && line._Type_k__BackingField != TextType.Rubi) builder.Append(line.Text);
+			}
+			return builder.ToString();
+		}
+		set
+		{
+			text = value;
+		}
+	}
+
+	public System.Collections.Generic.IEnumerator<Il2CppSystem.Object> GetEnumerator()
+	{
+		// An iterator keeps its last item as Current once it has run out, which GetLastChar reads.
+		foreach (var item in items)
+		{
+			yield return item;
+		}
+	}
+
+	public void Add(LayoutTextLine textLine)
+	{
+		items.Add(textLine);
+	}
+
+	/// <summary>
+	/// Feed space of the line, with the one-time feed that Withdraw takes back.
+	/// </summary>
+	public float GetFeedSpace()
+	{
+		return FeedSpace + OneTimeFeedSize;
+	}
+
+	/// <summary>
+	/// Measures the line: its length is the sum of its characters' widths (heights when vertical),
+	/// its thickness the largest character across plus the ruby height when ruby is shown and the
+	/// feed space of the line and of the lines it holds. A vertical size comes back turned.
+	/// </summary>
+	public UnityEngine.Vector2 GetTextLineSize(bool isVertical, bool isEnableRubi)
+	{
+		float length = 0f;
+		float thickness = 0f;
+		float feed = GetFeedSpace();
+		foreach (var item in items)
+		{
+			if (item is LayoutTextChar textChar)
+			{
+				length += isVertical ? textChar._FontHeight_k__BackingField : textChar._FontWidth_k__BackingField;
+				thickness = Math.Max(thickness, isVertical ? textChar._FontWidth_k__BackingField : textChar._FontHeight_k__BackingField);
+			}
+			else if (item is LayoutTextLine line && line._Type_k__BackingField != TextType.Rubi)
+			{
+				feed += line.GetFeedSpace();
+			}
+		}
+		thickness += feed + (isEnableRubi ? RubiHeight : 0f);
+		return isVertical ? new UnityEngine.Vector2(thickness, length) : new UnityEngine.Vector2(length, thickness);
+	}
+
+	/// <summary>
+	/// Takes back the one-time feed once the line has been measured, so it counts once.
+	/// </summary>
+	public void Withdraw()
+	{
+		OneTimeFeedSize = 0f;
+	}
+
+	/// <summary>
+	/// A new line with this line's settings and items (the items themselves are shared).
+	/// </summary>
+	public LayoutTextLine Clone()
+	{
+		var line = new LayoutTextLine();
+		line.items.AddRange(items);
+		line.text = text;
+		line._Type_k__BackingField = _Type_k__BackingField;
+		line.OriginalRect = OriginalRect;
+		line.OriginalPoint = OriginalPoint;
+		line.OriginalSize = OriginalSize;
+		line.OriginalFontSize = OriginalFontSize;
+		line.IsFirstCharIndent = IsFirstCharIndent;
+		line.TextAlignment = TextAlignment;
+		line.OneTimeFeedSize = OneTimeFeedSize;
+		line.FeedSpace = FeedSpace;
+		line.DeltaTime = DeltaTime;
+		line.RubiHeight = RubiHeight;
+		line.RubiOffset = RubiOffset;
+		return line;
+	}
+
+	/// <summary>
+	/// Lays a normal segment's text into this line.
+	/// </summary>
+	public void SetText(SeparateNormal separate)
+	{
+		SetText(this, separate.ToText(), false, 0f, 0f);
+	}
+
+	/// <summary>
+	/// Lays each character of the text into textLine, the first at time and each next one DeltaTime
+	/// later. A null text (no native text) lays nothing.
+	/// </summary>
+	public void SetText(LayoutTextLine textLine, TextEnumerator enumerator, bool isEnableRubi, float time, float linefeedTime)
+	{
+		if (enumerator == null) return;
+		for (int i = 0; enumerator.MoveNext(); i++)
+		{
+			textLine.items.Add(LayoutTextChar.Create(enumerator.Current, time + i * textLine.DeltaTime));
+		}
+	}
+
+	/// <summary>
+	/// Lays the base text into this line. When ruby is shown, its ruby goes first into a ruby line
+	/// of its own (characters marked as ruby, deltaTime apart), and the line's ruby height becomes
+	/// the ruby font size.
+	/// </summary>
+	public void SetRubiText(TextEnumerator baseText, TextEnumerator rubiText, bool isEnableRubi, float deltaTime)
+	{
+		if (isEnableRubi && rubiText != null)
+		{
+			var rubi = new LayoutTextLine();
+			rubi._Type_k__BackingField = TextType.Rubi;
+			rubi.DeltaTime = deltaTime;
+			rubi.SetText(rubi, rubiText, true, 0f, 0f);
+			foreach (LayoutTextChar textChar in rubi.items)
+			{
+				textChar._IsRubi_k__BackingField = true;
+			}
+			items.Add(rubi);
+			RubiHeight = OriginalFontSize != null ? OriginalFontSize.GetRubiFontSize() : 0f;
+		}
+		SetText(this, baseText, isEnableRubi, 0f, 0f);
 	}
 }

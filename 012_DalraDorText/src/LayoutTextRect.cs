@@ -12,7 +12,7 @@ namespace DalraDor.Text
 	/// Lays out text into TextLines. CurrentTextLine indexes the line being filled, and Current
 	/// reads through it.
 	/// </summary>
-	public class LayoutTextRect
+	public class LayoutTextRect : Il2CppSystem.Object
 	{
 		public Rect Rect
 		{
@@ -170,7 +170,7 @@ namespace DalraDor.Text
 		{
 			get;
 			protected set;
-		}
+		} = new List<LayoutTextLine>();
 
 		protected float BaseTime;
 		
@@ -349,10 +349,10 @@ namespace DalraDor.Text
 
 		protected virtual bool SeparateError(TextSeparator textSeparator)
 		{
-			return true;
+			return false;
 		}
 
-		protected virtual bool IsTextEndFeed(LinkedList<SeparateBase> separatedTexts)
+		protected virtual bool IsTextEndFeed(Il2CppSystem.Collections.Generic.LinkedList<SeparateBase> separatedTexts)
 		{
 			return true;
 		}
@@ -386,6 +386,11 @@ namespace DalraDor.Text
 		}
 
 		public LayoutTextRect()
+		{
+			Initialize();
+		}
+
+		public LayoutTextRect(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -514,9 +519,10 @@ namespace DalraDor.Text
 			// 先にインデント制御
 			ControlIndentIfEnable(text);
 			// セパレーターでテキストの分解
-			var separatedList = textSeparator.Separate(text);
+			var separated = textSeparator.Separate(text);
+			var separatedList = textSeparator.SeparatedTexts;
 			// テキストの分解に失敗しているかのチェック
-			if (SeparateError(textSeparator))
+			if (!separated || SeparateError(textSeparator))
 			{
 				throw new DalraDorException(DalraDorException.ExceptionType.Exception, "failed to separate", null);
 			}
@@ -528,7 +534,7 @@ namespace DalraDor.Text
 			}
 
 			// 改行タグか文末の場合はテキストエンド処理
-			if (IsTextEndFeed(separatedList))
+			if (IsTextEndFeed(separatedList) && TextLines.Count > 1)
 			{
 				TextLines[TextLines.Count - 2].GetTextLineSize(IsVertical, IsEnableRubi);
 				TextLines[TextLines.Count - 2].Withdraw();
@@ -545,15 +551,16 @@ namespace DalraDor.Text
 			if (!CheckIndentTarget(text)) return;
 		}
 
-		protected virtual void TextSeparated(LinkedList<SeparateBase> separatedTexts)
+		protected virtual void TextSeparated(Il2CppSystem.Collections.Generic.LinkedList<SeparateBase> separatedTexts)
 		{
 		}
 
 		protected virtual void TextAddDebug(LayoutTextLine textLine, SeparateBase separatedText)
 		{
+			Log(textLine.Text);
 		}
 
-		private void AddSeparatedTexts(LinkedList<SeparateBase> separatedTexts)
+		private void AddSeparatedTexts(Il2CppSystem.Collections.Generic.LinkedList<SeparateBase> separatedTexts)
 		{
 			foreach (var separate in separatedTexts)
 			{
@@ -589,14 +596,14 @@ namespace DalraDor.Text
 				}
 				if (separate is SeparateText)
 				{
-					AddLayoutText(Current, (separate as SeparateText).GetEnumerator(), IsEnableRubi, time: 0f, linefeedTime: 0f, deltaTime: Current.DeltaTime);
+					AddLayoutText(Current, (separate as SeparateText).ToText(), IsEnableRubi, time: 0f, linefeedTime: 0f, deltaTime: Current.DeltaTime);
 					
 					TextAddDebug(Current, separate);
 					continue;
 				}
 				if (separate is SeparateSlang)
 				{
-					AddLayoutText(Current, (separate as SeparateSlang).GetEnumerator(), IsEnableRubi, time: 0f, linefeedTime: 0f, deltaTime: Current.DeltaTime);
+					AddLayoutText(Current, (separate as SeparateSlang).ToText(), IsEnableRubi, time: 0f, linefeedTime: 0f, deltaTime: Current.DeltaTime);
 					
 					TextAddDebug(Current, separate);
 					continue;
@@ -607,7 +614,7 @@ namespace DalraDor.Text
 			}
 		}
 
-		private void AddLayoutTextLine(LayoutTextLine textLine)
+		private void AddLayoutTextLine(SeparateNormal textLine)
 		{
 			Current.SetText(textLine);
 		}
@@ -623,7 +630,7 @@ namespace DalraDor.Text
 
 		private void AddLayoutRubiText(LayoutTextLine textLine, SeparateRubi separateRubi)
 		{
-			textLine.SetRubiText(separateRubi.BaseText, separateRubi.RubiText, IsEnableRubi, separateRubi.DeltaTime);
+			textLine.SetRubiText(separateRubi.Text, separateRubi.RubiText, IsEnableRubi, separateRubi.DeltaTime);
 		}
 
 		public void SetLineFeedSpaceSize(int fontSize)

@@ -3,13 +3,10 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Text;
 using UnityEngine;
-using UnityEngine.Internal;
-using UnityEngine.Scripting;
 
 namespace DalraDor.Text;
 
@@ -291,6 +288,17 @@ public class SeparateEscape : SeparateBase
 	public SeparateEscape(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	/// <summary>
+	/// Analyses the escapes among the separated texts: each one runs its native post-parse step.
+	/// </summary>
+	public static void UpdateSeparate(Il2CppSystem.Collections.Generic.LinkedList<SeparateBase> separatedTexts, LayoutFontSize layoutFontSize)
+	{
+		foreach (var separate in separatedTexts)
+		{
+			(separate as SeparateEscape)?.AfterProcess();
+		}
 	}
 
 	/// <summary>

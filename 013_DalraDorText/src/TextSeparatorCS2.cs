@@ -2,7 +2,6 @@ using System;
 using DalraDor.Text;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 
 namespace DalraDor.Text;
 

@@ -204,6 +204,11 @@ public static unsafe class IL2CPP
         return NewMethod(clazz, "#" + token, null);
     }
 
+    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token)
+    {
+        return GetIl2CppMethodByToken(clazz, (int)token);
+    }
+
     public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
     {
         return NewMethod(clazz, methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName, methodName);

@@ -23,4 +23,16 @@ public struct Rect
     public float width { get => m_Width; set => m_Width = value; }
 
     public float height { get => m_Height; set => m_Height = value; }
+
+    public Vector2 position
+    {
+        get => new Vector2(m_XMin, m_YMin);
+        set { m_XMin = value.x; m_YMin = value.y; }
+    }
+
+    public Vector2 size
+    {
+        get => new Vector2(m_Width, m_Height);
+        set { m_Width = value.x; m_Height = value.y; }
+    }
 }
