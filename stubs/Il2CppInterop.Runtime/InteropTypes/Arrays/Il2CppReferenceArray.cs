@@ -14,7 +14,7 @@ public class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObject
     {
     }
 
-    public Il2CppReferenceArray(T[] arr) : this(arr.Length)
+    public Il2CppReferenceArray(T[] arr) : this((long)arr.Length)
     {
         for (var i = 0; i < arr.Length; i++)
             this[i] = arr[i];

@@ -13,7 +13,7 @@ public class Il2CppStringArray : Il2CppArrayBase<string>
     {
     }
 
-    public Il2CppStringArray(string[] arr) : this(arr.Length)
+    public Il2CppStringArray(string[] arr) : this((long)arr.Length)
     {
         for (var i = 0; i < arr.Length; i++)
             this[i] = arr[i];

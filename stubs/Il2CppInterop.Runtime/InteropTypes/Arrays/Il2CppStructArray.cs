@@ -13,7 +13,7 @@ public class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
     {
     }
 
-    public Il2CppStructArray(T[] arr) : this(arr.Length)
+    public Il2CppStructArray(T[] arr) : this((long)arr.Length)
     {
         for (var i = 0; i < arr.Length; i++)
             this[i] = arr[i];
