@@ -134,15 +134,18 @@ public class TextLayoutTests
     [Fact]
     public void LineFeedPutsAMarkerCopyOfTheLineBeforeIntoTheCurrentLine()
     {
-        var rect = Layout(new LayoutTextRect(), Piece<SeparateText>("ab"), Piece<SeparateNormal>("cd"));
+        var rect = new LayoutTextRect();
         rect.SetLineFeedSpaceSize(24);
+        Layout(rect, Piece<SeparateText>("ab"), Piece<SeparateNormal>("cd"), Piece<SeparateNormal>("ef"));
 
         rect.LineFeed();
 
-        Assert.Equal(new[] { "ab", "cd(line feed)" }, rect.TextLines.Select(l => l.Text));
+        Assert.Equal(new[] { "ab", "cd", "ef(line feed)" }, rect.TextLines.Select(l => l.Text));
         var marker = Assert.IsType<LayoutTextLine>(Items(rect.Current).Last());
+        Assert.Equal("d", Assert.IsType<LayoutTextChar>(Items(marker).Last())._Text_k__BackingField);
+        // The copy adds no gap; the line it copies keeps its own.
         Assert.Equal(0f, marker.GetFeedSpace());
-        Assert.Equal("b", Assert.IsType<LayoutTextChar>(Items(marker).Last())._Text_k__BackingField);
+        Assert.Equal(2.4f, rect.TextLines[1].GetFeedSpace());
         // The last item is the marker, not a character.
         Assert.Null(rect.GetLastChar());
         // It needs a line before the current one.
