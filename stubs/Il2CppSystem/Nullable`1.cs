@@ -13,5 +13,5 @@ public class Nullable<T> : Il2CppSystem.ValueType where T : new()
 
     public bool HasValue => Pointer != IntPtr.Zero;
 
-    public T Value => HasValue ? IL2CPP.PointerToValueGeneric<T>(Pointer, false, true) : throw new InvalidOperationException("Nullable object must have a value.");
+    public T Value => HasValue ? IL2CPP.PointerToValueGeneric<T>(Pointer, false, true) : throw new System.InvalidOperationException("Nullable object must have a value.");
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.Color32: a blittable value, laid out as the engine's.
+// Stand-in for the Unity engine's UnityEngine.Color32: a blittable value of four bytes, laid out as the engine's.
 namespace UnityEngine;
 
 public struct Color32

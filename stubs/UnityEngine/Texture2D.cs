@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.Texture2D: an engine 2D texture, reached through the pointer it wraps.
+// Stand-in for the Unity engine's UnityEngine.Texture2D: a 2D image asset (a font's atlas); blank here.
 using System;
 
 namespace UnityEngine;

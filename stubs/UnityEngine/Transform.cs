@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.Transform: the position part of a GameObject.
+// Stand-in for the Unity engine's UnityEngine.Transform: an object's place in the scene, reached through the pointer it wraps.
 using System;
 
 namespace UnityEngine;
