@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Text;
+using YamlDotNet.RepresentationModel;
 using DalraDor.YamlModel;
 
 namespace DalraDor.Utility;
@@ -41,10 +45,9 @@ public class UnityHierarchy
         foreach (var t in unityScene.Objects)
             Entry(t);
 
-        // Entry returns true for every GameObject or Transform it is handed, so this loop repeats
-        // while any pending object is a GameObject or Transform. A pending GameObject with no
-        // Transform component is added back to transformObjects on every pass and keeps the loop
-        // running.
+        // Entry returns true for a GameObject or Transform it handles, so this loop repeats while
+        // a pending object is handled. A pending GameObject with no Transform component is parked
+        // once; on a later pass it counts as not handled.
         while (SetupTransform()) { }
         // SetupChildren returns true only when it drops an entry without a "Transform" mapping.
         // Entries lacking that mapping were already filtered out of the list passed here, so in
@@ -173,11 +176,13 @@ public class UnityHierarchy
             _ => name
         };
 
-        // Without a Transform the object is parked in transformObjects so that a later pass can
-        // retry it. It still counts as handled.
+        // Without a Transform the object is parked in transformObjects once. It counts as handled
+        // only when it is parked.
         if (transform == null)
         {
             gameObjects[fileId] = new UnityHierarchyGameObject(this, false, gameObject);
+            if (transformObjects.Contains(gameObject))
+                return false;
             transformObjects.Add(gameObject);
             return true;
         }

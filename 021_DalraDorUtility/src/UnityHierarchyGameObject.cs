@@ -16,7 +16,7 @@ namespace DalraDor.Utility
     /// through its resolved pointer or reads and writes a native field in place. The node's state
     /// therefore lives on the native object, not in this wrapper.
     /// </summary>
-    public class UnityHierarchyGameObject : Il2CppSystem.Object
+    public partial class UnityHierarchyGameObject : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_UnityScene;
         private static readonly IntPtr NativeFieldInfoPtr__Name_k__BackingField;

@@ -23,6 +23,7 @@ public class UnityScene : ErrorMessage
     public IReadOnlyDictionary<long, UnitySceneObject> UnitySceneObjects => this.unitySceneObjects;
     public IReadOnlyList<long> UnitySceneIDs => this.unitySceneIDs;
     public int Count => this.unitySceneObjects.Count;
+    public IEnumerable<UnitySceneObject> Objects => this.unitySceneIDs.Select(id => this.unitySceneObjects[id]);
 
     public long[] FindClassID(int classID)
     {
@@ -53,6 +54,10 @@ public class UnityScene : ErrorMessage
         this.Clear();
     }
 
+    public UnityScene(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public void Clear()
     {
         this.Text = new TextReadHelper();
@@ -68,7 +73,7 @@ public class UnityScene : ErrorMessage
 
         try
         {
-            this.Text = new(path);
+            this.Text = new(File.ReadAllText(path));
         }
         catch (Exception exception)
         {
@@ -180,7 +185,7 @@ public class UnityScene : ErrorMessage
         // Each object runs up to the next line starting with "--- ", so its text includes its own
         // document marker.
         var text = this.Text.ReadWhileExcept("--- ");
-        var unitySceneObject = new UnitySceneObject();
+        var unitySceneObject = new UnitySceneObject { UnityScene = this };
 
         return unitySceneObject.LoadFromString(text) ? unitySceneObject : null;
     }

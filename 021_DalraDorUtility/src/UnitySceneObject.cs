@@ -10,7 +10,7 @@ namespace DalraDor.Utility;
 /// runtime, so state lives on the native side and is shared with game code that holds the same
 /// object.
 /// </summary>
-public class UnitySceneObject : Il2CppSystem.Object
+public partial class UnitySceneObject : Il2CppSystem.Object
 {
     /// <summary>
     /// Native field handles, filled once by the static constructor. A field is located by adding

@@ -13,7 +13,7 @@ using YamlDotNet.Core.Events;
 
 namespace YamlDotNet.RepresentationModel;
 
-public unsafe class YamlNode : Il2CppSystem.Object
+public unsafe partial class YamlNode : Il2CppSystem.Object
 {
 	public static int MaximumRecursionLevel
 	{

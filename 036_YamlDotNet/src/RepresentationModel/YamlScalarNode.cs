@@ -20,7 +20,7 @@ namespace YamlDotNet.RepresentationModel;
 /// Managed wrapper for a native scalar node; every member forwards to the native implementation
 /// through method or field handles resolved once in the static constructor.
 /// </summary>
-public sealed class YamlScalarNode : YamlNode
+public sealed partial class YamlScalarNode : YamlNode
 {
 	[ObfuscatedName("YamlDotNet.RepresentationModel.YamlScalarNode+<SafeAllNodes>d__19")]
 	public sealed class _SafeAllNodes_d__19 : Il2CppSystem.Object
