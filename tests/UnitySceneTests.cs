@@ -8,13 +8,14 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Xunit;
 using Xunit.Abstractions;
+using YamlDotNet.RepresentationModel;
 
 namespace Tests;
 
 /// <summary>
 /// 021's hand-written jobs: the Unity scene reader and the scene hierarchy. A document's header is read here; its
 /// YAML body goes to YamlDotNet, whose nodes are the host's, so these tests answer for the host where a step's
-/// result comes from it: an object's name and its text are the ones the scene below gives it.
+/// result comes from it: an object's name and text, and the nodes of its body, are the ones the scene below gives.
 /// </summary>
 public class UnitySceneTests
 {
@@ -30,6 +31,18 @@ public class UnitySceneTests
     };
 
     private static readonly List<string> Bodies = new();
+    private static readonly Dictionary<IntPtr, long> Streams = new();
+    private static readonly Dictionary<IntPtr, (object[] Items, int At)> Enumerators = new();
+    private static readonly Dictionary<IntPtr, (YamlNode Key, YamlNode Value)[]> Mappings = new();
+    private static readonly Dictionary<IntPtr, (YamlNode Key, YamlNode Value)> Entries = new();
+    private static readonly Dictionary<long, YamlNode> Roots = new()
+    {
+        [300] = Map(("GameObject", Map(("m_Name", Text("Child")), ("m_Component", new YamlSequenceNode(Map(("component", Ref(301)))))))),
+        [301] = Map(("Transform", Map(("m_GameObject", Ref(300)), ("m_Father", Ref(101)), ("m_Children", new YamlSequenceNode()), ("m_RootOrder", Text("0"))))),
+        [100] = Map(("GameObject", Map(("m_Name", Text("Root")), ("m_Component", new YamlSequenceNode(Map(("component", Ref(101)))))))),
+        [101] = Map(("Transform", Map(("m_GameObject", Ref(100)), ("m_Father", Ref(0)), ("m_Children", new YamlSequenceNode(Ref(301))), ("m_RootOrder", Text("0"))))),
+        [200] = Map(("GameObject", Map(("m_CorrespondingSourceObject", Ref(100))))),
+    };
 
     private readonly ITestOutputHelper output;
 
@@ -38,11 +51,79 @@ public class UnitySceneTests
         const string sceneObject = "DalraDor.Utility.UnitySceneObject";
         IL2CPP.SetNativeBody(sceneObject, "get_Name", c => Objects.GetValueOrDefault(Il2CppObjectPool.Get<UnitySceneObject>(c.Instance).anchor).Name);
         IL2CPP.SetNativeBody(sceneObject, "ToString", c => Objects[Il2CppObjectPool.Get<UnitySceneObject>(c.Instance).anchor].Text.TrimEnd('\n'));
-        IL2CPP.SetNativeBody("YamlDotNet.RepresentationModel.YamlStream", "Load", c =>
+        const string yaml = "YamlDotNet.RepresentationModel.";
+        IL2CPP.SetNativeBody(yaml + "YamlStream", "Load", c =>
         {
-            lock (Bodies) Bodies.Add(((Il2CppSystem.IO.StringReader)c.Args[0]).ReadToEnd());
+            var body = ((Il2CppSystem.IO.StringReader)c.Args[0]).ReadToEnd();
+            lock (Bodies)
+            {
+                Bodies.Add(body);
+                Streams[c.Instance] = Objects.Single(x => x.Value.Text.EndsWith("\n" + body)).Key;
+            }
             return null;
         });
+        IL2CPP.SetNativeBody(yaml + "YamlStream", "GetEnumerator", c =>
+        {
+            var document = new YamlDocument(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<YamlDocument>.NativeClassPtr));
+            lock (Bodies) Streams[document.Pointer] = Streams[c.Instance];
+            return Enumerate<YamlDocument>(document);
+        });
+        IL2CPP.SetNativeBody(yaml + "YamlDocument", "get_RootNode", c => { lock (Bodies) return Roots[Streams[c.Instance]]; });
+        IL2CPP.SetNativeBody("System.Collections.IEnumerator", "MoveNext", c =>
+        {
+            lock (Enumerators)
+            {
+                var (items, at) = Enumerators[c.Instance];
+                Enumerators[c.Instance] = (items, at + 1);
+                return at + 1 < items.Length;
+            }
+        });
+        IL2CPP.SetNativeBody("System.Collections.Generic.IEnumerator`1", "get_Current", c => { lock (Enumerators) return Enumerators[c.Instance].Items[Enumerators[c.Instance].At]; });
+        IL2CPP.SetNativeBody(yaml + "YamlMappingNode", "get_NodeType", c => YamlNodeType.Mapping);
+        IL2CPP.SetNativeBody(yaml + "YamlScalarNode", "get_NodeType", c => YamlNodeType.Scalar);
+        IL2CPP.SetNativeBody(yaml + "YamlScalarNode", "get_Value", c => Made(c.Instance));
+        IL2CPP.SetNativeBody(yaml + "YamlNode", "get_Item", c =>
+        {
+            lock (Mappings) return Mappings.GetValueOrDefault(c.Instance)?.FirstOrDefault(x => Made(x.Key.Pointer) == Made(((YamlNode)c.Args[0]).Pointer)).Value;
+        });
+        IL2CPP.SetNativeBody(yaml + "YamlMappingNode", "GetEnumerator", c =>
+        {
+            lock (Mappings)
+                return Enumerate<Il2CppSystem.Collections.Generic.KeyValuePair<YamlNode, YamlNode>>(Mappings[c.Instance].Select(x =>
+                {
+                    var entry = new Il2CppSystem.Collections.Generic.KeyValuePair<YamlNode, YamlNode>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<YamlNode, YamlNode>>.NativeClassPtr));
+                    lock (Entries) Entries[IL2CPP.il2cpp_object_unbox(entry.Pointer)] = x;
+                    return entry;
+                }).ToArray());
+        });
+        IL2CPP.SetNativeBody("System.Collections.Generic.KeyValuePair`2", "get_Key", c => { lock (Entries) return Entries[c.Instance].Key; });
+        IL2CPP.SetNativeBody("System.Collections.Generic.KeyValuePair`2", "get_Value", c => { lock (Entries) return Entries[c.Instance].Value; });
+    }
+
+    /// <summary>A mapping node of the host, holding the entries given.</summary>
+    private static YamlMappingNode Map(params (string Key, YamlNode Value)[] entries)
+    {
+        var node = new YamlMappingNode(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<YamlMappingNode>.NativeClassPtr));
+        lock (Mappings) Mappings[node.Pointer] = entries.Select(x => ((YamlNode)Text(x.Key), x.Value)).ToArray();
+        return node;
+    }
+
+    private static YamlScalarNode Text(string value) => new(value);
+
+    private static YamlMappingNode Ref(long fileId) => Map(("fileID", Text(fileId.ToString())));
+
+    /// <summary>The text a scalar node was made with.</summary>
+    private static string Made(IntPtr scalar)
+    {
+        return IL2CPP.Calls.LastOrDefault(c => c.Instance == scalar && c.Class == "YamlDotNet.RepresentationModel.YamlScalarNode" && c.Method == ".ctor")?.Args[0] as string;
+    }
+
+    /// <summary>An enumerator of the host over the items given.</summary>
+    private static Il2CppSystem.Collections.Generic.IEnumerator<T> Enumerate<T>(params object[] items)
+    {
+        var enumerator = new Il2CppSystem.Collections.Generic.IEnumerator<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.IEnumerator<T>>.NativeClassPtr));
+        lock (Enumerators) Enumerators[enumerator.Pointer] = (items, -1);
+        return enumerator;
     }
 
     public UnitySceneTests(ITestOutputHelper output)
@@ -116,25 +197,30 @@ public class UnitySceneTests
     }
 
     [Fact]
-    public async Task SetupBuildsTheHierarchyOfAScene()
+    public async Task SetupWalksTheSceneThroughTheHostsNodes()
     {
         var scene = UnityScene.LoadFile(WriteScene(Scene));
         var hierarchy = new UnityHierarchy();
 
-        // A GameObject whose Transform the host's nodes don't name is parked once, so Setup ends.
+        // The stripped GameObject names no m_Component: it is parked once, so Setup ends.
         var setup = Task.Run(() => hierarchy.Setup(scene));
 
         Assert.Same(setup, await Task.WhenAny(setup, Task.Delay(TimeSpan.FromSeconds(10))));
         Assert.True(await setup);
         Assert.Same(scene, hierarchy.UnityScene);
-        foreach (var sceneObject in scene.Objects.Where(x => x.stripped == 0))
-            Assert.Contains(IL2CPP.Calls, c => c.Instance == sceneObject.Pointer && c.Method == "get_Name");
+        // Each GameObject's m_Component led to its Transform, which was added to its own document under its type.
+        foreach (var transform in new long[] { 101, 301 })
+        {
+            var created = Assert.Single(scene.UnitySceneObjects[transform].Document.Document.Created);
+            Assert.Contains(IL2CPP.Calls, c => c.Instance == created.Pointer && c.Method == "Add" && (string)c.Args[0] == "Transform" && c.Args[1] == Roots[transform]);
+        }
+        // No object names a source object, so no Transform is re-parented: the tree is the root.
+        Assert.Empty(hierarchy.Children);
         output.WriteLine(hierarchy.ToString());
 
         hierarchy.Clear();
 
         Assert.Null(hierarchy.UnityScene);
-        Assert.Empty(hierarchy.Children);
         Assert.Equal(" (0)> RootTransform\n", hierarchy.ToString());
         Assert.False(hierarchy.Setup(null));
     }

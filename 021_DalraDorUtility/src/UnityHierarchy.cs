@@ -160,13 +160,13 @@ public class UnityHierarchy
         var fileId = long.Parse(gameObject.FileId);
         var children = root?.Value
             .As<YamlMappingNode>()["m_Component", YamlNodeType.Sequence]
-            .AsSequence
+            ?.AsSequence
             .Select(x => x.AsMapping["component", YamlNodeType.Mapping]["fileID", YamlNodeType.Scalar].AsScalar.IntValue)
             .Select(x => gameObject.Document.Document.Find(x))
             .Where(x => x != null)
             .ToList();
         var transform = children?.FirstOrDefault(x => x.OriginalType == "Transform");
-        var name = root?.Value.As<YamlMappingNode>()["m_Name", YamlNodeType.Scalar].AsScalar.Value;
+        var name = root?.Value.As<YamlMappingNode>()["m_Name", YamlNodeType.Scalar]?.AsScalar.Value;
         // Two names are mapped to fixed lookup paths under the root's children. Any other name is
         // used as its own path.
         var refPath = name switch

@@ -38,7 +38,7 @@ public partial class UnitySceneObject
         var stream = new YamlStream();
         stream.Load(new Il2CppSystem.IO.StringReader(string.Join('\n', lines.Skip(1))));
         var documents = stream.GetEnumerator();
-        var root = documents != null && documents.Cast<Il2CppSystem.Collections.IEnumerator>().MoveNext() ? documents.Current.RootNode : null;
+        var root = documents != null && documents.MoveNext() ? documents.Current.RootNode : null;
         Document = new YamlObjectDocument(this, new YamlSceneDocument(UnityScene, root));
         return true;
     }

@@ -31,9 +31,10 @@ public static class YamlUtility
     public static KeyValuePair<YamlNode, YamlNode> FirstOrDefault(this YamlMappingNode node, Func<KeyValuePair<YamlNode, YamlNode>, bool> predicate)
     {
         var entries = node.GetEnumerator();
-        while (entries != null && entries.Cast<Il2CppSystem.Collections.IEnumerator>().MoveNext())
+        while (entries != null && entries.MoveNext())
         {
-            var entry = new KeyValuePair<YamlNode, YamlNode>(entries.Current.Key, entries.Current.Value);
+            var current = entries.Current;
+            var entry = new KeyValuePair<YamlNode, YamlNode>(current.Key, current.Value);
             if (predicate(entry))
                 return entry;
         }

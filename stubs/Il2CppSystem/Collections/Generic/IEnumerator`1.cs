@@ -4,9 +4,15 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic;
 
-public class IEnumerator<T> : Il2CppSystem.Object
+public class IEnumerator<T> : Il2CppSystem.Collections.IEnumerator
 {
-    private static readonly IntPtr NativeMethodInfoPtr_get_Current_Public_Abstract_Virtual_New_get_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr, false, "get_Current", "T");
+    private static readonly IntPtr NativeMethodInfoPtr_get_Current_Public_Abstract_Virtual_New_get_T_0;
+
+    static IEnumerator()
+    {
+        Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "IEnumerator`1");
+        NativeMethodInfoPtr_get_Current_Public_Abstract_Virtual_New_get_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr, false, "get_Current", "T");
+    }
 
     public IEnumerator(IntPtr pointer) : base(pointer)
     {

@@ -6,8 +6,15 @@ namespace Il2CppSystem.Collections.Generic;
 
 public class KeyValuePair<TKey,TValue> : Il2CppSystem.ValueType
 {
-    private static readonly IntPtr NativeMethodInfoPtr_get_Key_Public_get_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr, false, "get_Key", "TKey");
-    private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_get_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr, false, "get_Value", "TValue");
+    private static readonly IntPtr NativeMethodInfoPtr_get_Key_Public_get_TKey_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_get_TValue_0;
+
+    static KeyValuePair()
+    {
+        Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "KeyValuePair`2");
+        NativeMethodInfoPtr_get_Key_Public_get_TKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr, false, "get_Key", "TKey");
+        NativeMethodInfoPtr_get_Value_Public_get_TValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr, false, "get_Value", "TValue");
+    }
 
     public KeyValuePair(IntPtr pointer) : base(pointer)
     {
