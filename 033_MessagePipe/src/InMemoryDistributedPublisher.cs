@@ -22,5 +22,5 @@ public sealed class InMemoryDistributedPublisher<TKey, TMessage> : IDistributedP
     /// token.
     /// </summary>
     public async UniTask PublishAsync(TKey key, TMessage message, CancellationToken cancellationToken = default(CancellationToken)) =>
-        await publisher.PublishAsync(key, message, cancellationToken);
+        await publisher.PublishAsync(key, message, new Il2CppSystem.Threading.CancellationToken(cancellationToken));
 }

@@ -4,7 +4,9 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Cysharp.Threading.Tasks;
 
 namespace MessagePipe;
 
@@ -210,14 +212,43 @@ public class IAsyncPublisher<TKey, TMessage> : Il2CppObjectBase
 		NativeMethodInfoPtr_PublishAsync_Public_Abstract_Virtual_New_UniTask_TKey_TMessage_AsyncPublishStrategy_CancellationToken_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAsyncPublisher<TKey, TMessage>>.NativeClassPtr, 100663550);
 	}
 
+	public unsafe virtual UniTask PublishAsync(TKey key, TMessage message, Il2CppSystem.Threading.CancellationToken cancellationToken)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** args = stackalloc void*[3];
+		args[0] = GenericArgument.Of(ref key);
+		args[1] = GenericArgument.Of(ref message);
+		args[2] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PublishAsync_Public_Abstract_Virtual_New_UniTask_TKey_TMessage_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new UniTask(result);
+	}
+
 	public IAsyncPublisher(IntPtr pointer)
 		: base(pointer)
 	{
 	}
 }
 
+/// <summary>
+/// How a generic argument goes to the host: a value by the address of its data, a string as a
+/// native string, an object by its native pointer.
+/// </summary>
+internal static unsafe class GenericArgument
+{
+	public static void* Of<T>(ref T value) => typeof(T).IsValueType ? Unsafe.AsPointer(ref value) : value is string text ? (void*)IL2CPP.ManagedStringToIl2Cpp(text) : (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+}
+
 public class IAsyncSubscriber<TKey, TMessage> : Il2CppObjectBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_SubscribeAsync_IMessageHandler;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SubscribeAsync_IMessageHandler_Filters;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SubscribeAsync_IAsyncMessageHandler;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SubscribeAsync_IAsyncMessageHandler_Filters;
+
 	private static readonly IntPtr NativeMethodInfoPtr_Subscribe_Public_Abstract_Virtual_New_IDisposable_TKey_IAsyncMessageHandler_1_TMessage_Il2CppReferenceArray_1_AsyncMessageHandlerFilter_1_TMessage_0;
 
 	static IAsyncSubscriber()
@@ -230,6 +261,61 @@ public class IAsyncSubscriber<TKey, TMessage> : Il2CppObjectBase
 		})).TypeHandle.value);
 		// The handle is resolved, but this wrapper offers no method that calls it.
 		NativeMethodInfoPtr_Subscribe_Public_Abstract_Virtual_New_IDisposable_TKey_IAsyncMessageHandler_1_TMessage_Il2CppReferenceArray_1_AsyncMessageHandlerFilter_1_TMessage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IAsyncSubscriber<TKey, TMessage>>.NativeClassPtr, 100663551);
+		// Bound by name: no token is known for the overloads the in-memory distributed subscriber calls.
+		NativeMethodInfoPtr_SubscribeAsync_IMessageHandler = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IAsyncSubscriber<TKey, TMessage>>.NativeClassPtr, false, "SubscribeAsync", "Cysharp.Threading.Tasks.UniTask<Cysharp.Threading.Tasks.IUniTaskAsyncDisposable>", "TKey", "MessagePipe.IMessageHandler<TMessage>", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr_SubscribeAsync_IMessageHandler_Filters = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IAsyncSubscriber<TKey, TMessage>>.NativeClassPtr, false, "SubscribeAsync", "Cysharp.Threading.Tasks.UniTask<Cysharp.Threading.Tasks.IUniTaskAsyncDisposable>", "TKey", "MessagePipe.IMessageHandler<TMessage>", "MessagePipe.AsyncMessageHandlerFilter<TMessage>[]", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr_SubscribeAsync_IAsyncMessageHandler = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IAsyncSubscriber<TKey, TMessage>>.NativeClassPtr, false, "SubscribeAsync", "Cysharp.Threading.Tasks.UniTask<Cysharp.Threading.Tasks.IUniTaskAsyncDisposable>", "TKey", "MessagePipe.IAsyncMessageHandler<TMessage>", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr_SubscribeAsync_IAsyncMessageHandler_Filters = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IAsyncSubscriber<TKey, TMessage>>.NativeClassPtr, false, "SubscribeAsync", "Cysharp.Threading.Tasks.UniTask<Cysharp.Threading.Tasks.IUniTaskAsyncDisposable>", "TKey", "MessagePipe.IAsyncMessageHandler<TMessage>", "MessagePipe.AsyncMessageHandlerFilter<TMessage>[]", "System.Threading.CancellationToken");
+	}
+
+	public unsafe virtual UniTask<IUniTaskAsyncDisposable> SubscribeAsync(TKey key, IMessageHandler<TMessage> handler, Il2CppSystem.Threading.CancellationToken cancellationToken)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** args = stackalloc void*[3];
+		args[0] = GenericArgument.Of(ref key);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(handler);
+		args[2] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SubscribeAsync_IMessageHandler), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new UniTask<IUniTaskAsyncDisposable>(result);
+	}
+
+	public unsafe virtual UniTask<IUniTaskAsyncDisposable> SubscribeAsync(TKey key, IMessageHandler<TMessage> handler, Il2CppReferenceArray<AsyncMessageHandlerFilter<TMessage>> filters, Il2CppSystem.Threading.CancellationToken cancellationToken)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** args = stackalloc void*[4];
+		args[0] = GenericArgument.Of(ref key);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(handler);
+		args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(filters);
+		args[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SubscribeAsync_IMessageHandler_Filters), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new UniTask<IUniTaskAsyncDisposable>(result);
+	}
+
+	public unsafe virtual UniTask<IUniTaskAsyncDisposable> SubscribeAsync(TKey key, IAsyncMessageHandler<TMessage> handler, Il2CppSystem.Threading.CancellationToken cancellationToken)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** args = stackalloc void*[3];
+		args[0] = GenericArgument.Of(ref key);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(handler);
+		args[2] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SubscribeAsync_IAsyncMessageHandler), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new UniTask<IUniTaskAsyncDisposable>(result);
+	}
+
+	public unsafe virtual UniTask<IUniTaskAsyncDisposable> SubscribeAsync(TKey key, IAsyncMessageHandler<TMessage> handler, Il2CppReferenceArray<AsyncMessageHandlerFilter<TMessage>> filters, Il2CppSystem.Threading.CancellationToken cancellationToken)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** args = stackalloc void*[4];
+		args[0] = GenericArgument.Of(ref key);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(handler);
+		args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(filters);
+		args[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SubscribeAsync_IAsyncMessageHandler_Filters), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return new UniTask<IUniTaskAsyncDisposable>(result);
 	}
 
 	public IAsyncSubscriber(IntPtr pointer)

@@ -1,0 +1,19 @@
+using System;
+using Il2CppInterop.Runtime;
+
+/// <summary>
+/// Proxy of MessagePipe's native <>f__AnonymousType0`2 (constructor and parameters of one constructor); its behaviour is the host's.
+/// </summary>
+[Il2CppInterop.Common.Attributes.ObfuscatedName("<>f__AnonymousType0`2")]
+public sealed class __f__AnonymousType0<T1, T2> : Il2CppSystem.Object
+{
+	static __f__AnonymousType0()
+	{
+		Il2CppClassPointerStore<__f__AnonymousType0<T1, T2>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("MessagePipe.dll", "", "<>f__AnonymousType0`2"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>((Il2CppSystem.Type[])[Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr))])).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__f__AnonymousType0<T1, T2>>.NativeClassPtr);
+	}
+
+	public __f__AnonymousType0(IntPtr pointer) : base(pointer)
+	{
+	}
+}
