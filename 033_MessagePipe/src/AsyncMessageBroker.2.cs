@@ -99,4 +99,15 @@ public sealed unsafe partial class AsyncMessageBroker<TKey, TMessage> : Il2CppSy
     /// </summary>
     public Il2CppSystem.IDisposable Subscribe(TKey key, IAsyncMessageHandler<TMessage> handler, params AsyncMessageHandlerFilter<TMessage>[] filters)
             => Subscribe(key, handler, new Il2CppReferenceArray<AsyncMessageHandlerFilter<TMessage>>(filters));
+
+    public Il2CppSystem.IDisposable Subscribe(TKey key, IAsyncMessageHandler<TMessage> handler, Il2CppReferenceArray<AsyncMessageHandlerFilter<TMessage>> filters)
+    {
+        void** args = stackalloc void*[3];
+        args[0] = GenericArgument.Of(ref key);
+        args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(handler);
+        args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(filters);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Virtual_Final_New_IDisposable_TKey_IAsyncMessageHandler_1_TMessage_Il2CppReferenceArray_1_AsyncMessageHandlerFilter_1_TMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.IDisposable>(result);
+    }
 }
