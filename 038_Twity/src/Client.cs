@@ -88,7 +88,7 @@ namespace Twity
             request.method = "POST";
 
             //Custom Header
-            request.SetRequestHeader("Authorization", ("Basic " + Authentication.base64EncodedBearer()));
+            request.SetRequestHeader("Authorization", ("Basic " + Oauth.base64EncodedBearer()));
             request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
             request.SetRequestHeader("Accept-Encoding", "*");
             
@@ -106,13 +106,13 @@ namespace Twity
 
             if (request.isNetworkError || request.isHttpError)
             {
-                callback(null, false, ("BearerTokenError:" + json));
+                callback.Invoke(null, false, ("BearerTokenError:" + json));
             }
             else
             {
-                Twity.Authentication.bearerToken = Twity.JSON.Deserialize(json)["access_token"];
+                Twity.Oauth.bearerToken = Twity.JSON.Deserialize(json)["access_token"];
                 
-                callback(json, true, null);
+                callback.Invoke(json, true, null);
                 yield break;
             }
         }
@@ -143,7 +143,7 @@ namespace Twity
             request.method = "POST";
 
             //Custom Header
-            request.SetRequestHeader("Authorization", ("Basic " + Authentication.base64EncodedBearer()));
+            request.SetRequestHeader("Authorization", ("Basic " + Oauth.base64EncodedBearer()));
             request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
             request.SetRequestHeader("Accept-Encoding", "gzip");
             
@@ -159,20 +159,20 @@ namespace Twity
             // Exit if a connection error or a data error has occurred
             if (request.error != null)
             {
-                callback(null, false, ("RequestTokenError: " + request.error + "\n" + response));
+                callback.Invoke(null, false, ("RequestTokenError: " + request.error + "\n" + response));
             }
             else if (response.StartsWith("<?xml"))
             {
-                callback(null, false, ("RequestTokenError: " + response));
+                callback.Invoke(null, false, ("RequestTokenError: " + response));
             }
             else
             {
                 Dictionary<string, string> responseParams = WebRequests.GetUrlParameters(response);
 
-                Twity.Authentication.requestToken = responseParams["oauth_token"];
-                Twity.Authentication.requestTokenSecret = responseParams["oauth_token_secret"];
+                Twity.Oauth.requestToken = responseParams["oauth_token"];
+                Twity.Oauth.requestTokenSecret = responseParams["oauth_token_secret"];
 
-                callback(Authentication.requestToken, true, null);
+                callback.Invoke(Oauth.requestToken, true, null);
             }
 		}
 
@@ -193,7 +193,7 @@ namespace Twity
             request.method = "POST";
 
             //Custom Header
-            request.SetRequestHeader("Authorization", ("Basic " + Authentication.base64EncodedBearer()));
+            request.SetRequestHeader("Authorization", ("Basic " + Oauth.base64EncodedBearer()));
             request.SetRequestHeader("Content-Type", "application/x-www-form-urlencoded");
             request.SetRequestHeader("Accept-Encoding", "gzip");
             
@@ -208,10 +208,10 @@ namespace Twity
             
             Dictionary<string, string> responseParams = WebRequests.GetUrlParameters(response);
 
-            Twity.Authentication.accessToken = responseParams["oauth_token"];
-            Twity.Authentication.accessTokenSecret = responseParams["oauth_token_secret"];
+            Twity.Oauth.accessToken = responseParams["oauth_token"];
+            Twity.Oauth.accessTokenSecret = responseParams["oauth_token_secret"];
 
-            callback(responseParams["oauth_token"], true, null);
+            callback.Invoke(responseParams["oauth_token"], true, null);
         }
 
 		/// <summary>
@@ -225,7 +225,7 @@ namespace Twity
 				yield return Extras.RequestSignature.SetOauthHeader(request, method, parameters);
 
             //Custom Header
-            request.SetRequestHeader("Authorization", ("Bearer " + Authentication.bearerToken));
+            request.SetRequestHeader("Authorization", ("Bearer " + Oauth.bearerToken));
             request.SetRequestHeader("Content-Type", "application/json");
             
             
@@ -237,24 +237,24 @@ namespace Twity
                 #if TWITY_DEBUG
 				Debug.Log (request.error);
                 #endif
-                callback(null, false, ("WebRequestError: " + request.error));
+                callback.Invoke(null, false, ("WebRequestError: " + request.error));
             }
             else
             {
                 #if TWITY_DEBUG
 				Debug.Log (request.downloadHandler.text);
                 #endif
-                callback(request.downloadHandler.text, true, null);
+                callback.Invoke(request.downloadHandler.text, true, null);
             }
         }
 
 		private static void ClearTokens()
 		{
-			Authentication.accessToken = "";
-			Authentication.accessTokenSecret = "";
+			Oauth.accessToken = "";
+			Oauth.accessTokenSecret = "";
 
-			Authentication.requestToken = "";
-			Authentication.requestTokenSecret = "";
+			Oauth.requestToken = "";
+			Oauth.requestTokenSecret = "";
 		}
 	}
 }

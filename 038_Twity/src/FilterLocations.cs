@@ -50,8 +50,8 @@ namespace Twity
                 Coordinate coordinates = locations[i];
                 // Longitude comes before latitude, and InvariantCulture keeps "." as the decimal
                 // separator in every locale.
-                builder.Append(coordinates.longitude.ToString(CultureInfo.InvariantCulture) + ",");
-                builder.Append(coordinates.latitude.ToString(CultureInfo.InvariantCulture) + ",");
+                builder.Append(coordinates.lng.ToString(CultureInfo.InvariantCulture) + ",");
+                builder.Append(coordinates.lat.ToString(CultureInfo.InvariantCulture) + ",");
             }
             // An empty list yields the whole-globe value, never an empty string.
             if (builder.Length > 0)

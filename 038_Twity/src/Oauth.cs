@@ -260,6 +260,15 @@ namespace Twity
         }
 
         /// <summary>
+        /// The app's credentials for a Basic header: the URL-encoded consumer key and secret, joined by ':', in
+        /// Base64.
+        /// </summary>
+        public static string base64EncodedBearer()
+        {
+            return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(Uri.EscapeDataString(consumerKey) + ":" + Uri.EscapeDataString(consumerSecret)));
+        }
+
+        /// <summary>
         /// Returns the header text the native code builds from parameters, the HTTP method and the
         /// URL. The dictionary is passed by reference, so any entries the native code adds to it
         /// remain visible to the caller afterwards.

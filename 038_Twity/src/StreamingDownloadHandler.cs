@@ -5,6 +5,7 @@ using System.Threading;
 using UnityEngine.Networking;
 using UnityEngine;
 using Newtonsoft.Json.Linq;
+using Twity.DataModels.Core;
 
 namespace Twity
 {
@@ -14,7 +15,7 @@ namespace Twity
     public class StreamingDownloadHandler : DownloadHandlerScript
     {
         public TwitterStreamCallback callback;
-        public StreamMessageType messageType = StreamMessageType.Other;
+        public StreamMessageType messageType = StreamMessageType.None;
 
         public StreamingDownloadHandler(TwitterStreamCallback callback)
         {
@@ -51,7 +52,7 @@ namespace Twity
                 Dispatcher.Dispatch(this.callback, Tweet.LoadJson(parsedJson));
                 return true;
             }
-            else if (messageType == StreamMessageType.Error)
+            else if (messageType == StreamMessageType.DisconnectMessage)
             {
                 parsedJson = JObject.Parse(stringData);
 
@@ -88,11 +89,11 @@ namespace Twity
             }
             else if (data.Contains("disconnect"))
             {
-                messageType = StreamMessageType.Error;
+                messageType = StreamMessageType.DisconnectMessage;
             }
             else
             {
-                messageType = StreamMessageType.Other;
+                messageType = StreamMessageType.None;
             }
         }
     }

@@ -4,15 +4,15 @@ using Il2CppInterop.Runtime;
 namespace Twity;
 
 /// <summary>
-/// Managed proxy for a native delegate whose handlers take a success flag and a message. Instances
+/// Managed proxy for a native delegate whose handlers take the response, a success flag and an error message. Instances
 /// wrap an existing native object by pointer, so the native class must be resolvable before any
 /// instance is used.
 /// </summary>
 public sealed class TwitterCallback : Il2CppSystem.MulticastDelegate
 {
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Boolean_String_0;
-    private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Boolean_String_AsyncCallback_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_Boolean_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_Boolean_String_AsyncCallback_Object_0;
     private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
     static TwitterCallback()
@@ -24,13 +24,24 @@ public sealed class TwitterCallback : Il2CppSystem.MulticastDelegate
         // Metadata tokens are fixed per compiled assembly, so these lookups only hold while the
         // native assembly matches the one they were taken from.
         NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663321);
-        NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663322);
-        NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Boolean_String_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663323);
+        NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663322);
+        NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_Boolean_String_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663323);
         NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663324);
     }
 
     public TwitterCallback(IntPtr pointer) : base(pointer)
     {
+    }
+
+    public unsafe void Invoke(string response, bool success, string error)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(response);
+        args[1] = (IntPtr)(&success);
+        args[2] = IL2CPP.ManagedStringToIl2Cpp(error);
+        IntPtr exception = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
@@ -48,7 +59,7 @@ public sealed class TwitterCallback : Il2CppSystem.MulticastDelegate
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
-    public static implicit operator TwitterCallback(Action<bool, string> handler)
+    public static implicit operator TwitterCallback(Action<string, bool, string> handler)
     {
         // Lets a managed lambda be assigned wherever the native delegate type is expected.
         return DelegateSupport.ConvertDelegate<TwitterCallback>(handler);
@@ -70,13 +81,13 @@ public sealed class TwitterCallback : Il2CppSystem.MulticastDelegate
 }
 
 /// <summary>
-/// Same wrapper pattern for sign-in results, whose handlers take only the success flag.
+/// Same wrapper pattern for sign-in results, whose handlers take the same three values.
 /// </summary>
 public sealed class TwitterAuthenticationCallback : Il2CppSystem.MulticastDelegate
 {
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Boolean_0;
-    private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Boolean_AsyncCallback_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_Boolean_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_Boolean_String_AsyncCallback_Object_0;
     private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
     static TwitterAuthenticationCallback()
@@ -84,13 +95,24 @@ public sealed class TwitterAuthenticationCallback : Il2CppSystem.MulticastDelega
         Il2CppClassPointerStore<TwitterAuthenticationCallback>.NativeClassPtr = IL2CPP.GetIl2CppClass("Twity.dll", "Twity", "TwitterAuthenticationCallback");
         IntPtr classPtr = Il2CppClassPointerStore<TwitterAuthenticationCallback>.NativeClassPtr;
         NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663325);
-        NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663326);
-        NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Boolean_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663327);
+        NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663326);
+        NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_Boolean_String_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663327);
         NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663328);
     }
 
     public TwitterAuthenticationCallback(IntPtr pointer) : base(pointer)
     {
+    }
+
+    public unsafe void Invoke(string response, bool success, string error)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(response);
+        args[1] = (IntPtr)(&success);
+        args[2] = IL2CPP.ManagedStringToIl2Cpp(error);
+        IntPtr exception = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
@@ -104,7 +126,7 @@ public sealed class TwitterAuthenticationCallback : Il2CppSystem.MulticastDelega
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
-    public static implicit operator TwitterAuthenticationCallback(Action<bool> handler)
+    public static implicit operator TwitterAuthenticationCallback(Action<string, bool, string> handler)
     {
         return DelegateSupport.ConvertDelegate<TwitterAuthenticationCallback>(handler);
     }

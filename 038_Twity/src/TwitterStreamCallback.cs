@@ -13,6 +13,16 @@ namespace Twity
 		{
 		}
 
+		public unsafe void Invoke(string message, StreamMessageType type)
+		{
+			IntPtr zero = IntPtr.Zero;
+			void** ptr = stackalloc void*[2];
+			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+			ptr[1] = &type;
+			IL2CPP.il2cpp_runtime_invoke(Twity.TwitterStreamCallback.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_StreamMessageType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
+			Il2CppException.RaiseExceptionIfNecessary(zero);
+		}
+
 		/// <summary>
 		/// Calls the native EndInvoke through its method pointer; a native exception is rethrown as
 		/// a managed one.

@@ -1,4 +1,6 @@
 using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace Twity.DataModels.Core
 {
@@ -12,5 +14,17 @@ namespace Twity.DataModels.Core
         /// Typed as the base class, so an embedded message has no retweeted_status of its own.
         /// </summary>
         public TweetObjectWithUser retweeted_status { get; set; }
+
+        public Tweet(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
+        /// The tweet a stream chunk holds, as the one-line JSON text the stream callback takes.
+        /// </summary>
+        public static string LoadJson(JObject json)
+        {
+            return json.ToString(Formatting.None);
+        }
     }
 }

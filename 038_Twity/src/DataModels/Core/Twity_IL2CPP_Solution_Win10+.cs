@@ -169,7 +169,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 namespace Twity
 {
 	/// <summary>
-	/// Values follow declaration order, so Tweet is 0 and None is 11. Inserting or reordering
+	/// Values follow declaration order, so Tweet is 0, None is 11 and KeepAlive 12. Inserting or reordering
 	/// members changes what each stored or compared number means.
 	/// </summary>
 	public enum StreamMessageType
@@ -196,7 +196,9 @@ namespace Twity
 
 		StreamEvent,
 
-		None
+		None,
+
+		KeepAlive
 	}
 }
 namespace Twity
