@@ -4,9 +4,9 @@ using Il2CppInterop.Runtime;
 namespace Twity;
 
 /// <summary>
-/// Managed proxy for a native delegate whose handlers take the response, a success flag and an error message. Instances
-/// wrap an existing native object by pointer, so the native class must be resolvable before any
-/// instance is used.
+/// Managed proxy for a native delegate whose handlers take the response, a success flag and an
+/// error message. Instances wrap an existing native object by pointer, so the native class must be
+/// resolvable before any instance is used.
 /// </summary>
 public sealed class TwitterCallback : Il2CppSystem.MulticastDelegate
 {

@@ -118,14 +118,16 @@ public class UnityWebRequest : Il2CppSystem.Object
     /// <summary>Hands the bytes received so far to the download handler; one that answers false stops the request.</summary>
     internal void Deliver()
     {
-        while (received.TryDequeue(out var chunk))
+        while (!abort.IsCancellationRequested && received.TryDequeue(out var chunk))
         {
-            if (downloadHandler != null && !downloadHandler.Receive(chunk) && !abort.IsCancellationRequested)
+            if (downloadHandler != null && !downloadHandler.Receive(chunk))
             {
                 error = "Request aborted";
                 abort.Cancel();
             }
         }
+        if (abort.IsCancellationRequested)
+            received.Clear();
     }
 
     internal void Wait(int milliseconds)
