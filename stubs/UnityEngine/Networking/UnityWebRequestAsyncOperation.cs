@@ -6,7 +6,7 @@ using System.Collections;
 
 namespace UnityEngine.Networking;
 
-public class UnityWebRequestAsyncOperation : Il2CppSystem.Object, IEnumerator
+public class UnityWebRequestAsyncOperation : AsyncOperation, IEnumerator
 {
     public UnityWebRequestAsyncOperation(IntPtr pointer) : base(pointer)
     {

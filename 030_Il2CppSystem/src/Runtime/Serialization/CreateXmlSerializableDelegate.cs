@@ -48,7 +48,7 @@ public sealed class CreateXmlSerializableDelegate : Il2CppSystem.MulticastDelega
 	{
 	}
 
-	public static implicit operator CreateXmlSerializableDelegate(Func<Il2CppSystem.Xml.Serialization.IXmlSerializable> b)
+	public static implicit operator CreateXmlSerializableDelegate(System.Func<Il2CppSystem.Xml.Serialization.IXmlSerializable> b)
 	{
 		// Converts a managed Func into a native delegate that the runtime can call.
 		return DelegateSupport.ConvertDelegate<CreateXmlSerializableDelegate>(b);

@@ -54,7 +54,7 @@ public sealed class XmlFormatClassReaderDelegate : Il2CppSystem.MulticastDelegat
 	{
 	}
 
-	public static implicit operator XmlFormatClassReaderDelegate(Func<XmlReaderDelegator, XmlObjectSerializerReadContext, Il2CppReferenceArray<Il2CppSystem.Xml.XmlDictionaryString>, Il2CppReferenceArray<Il2CppSystem.Xml.XmlDictionaryString>, Il2CppSystem.Object> d)
+	public static implicit operator XmlFormatClassReaderDelegate(System.Func<XmlReaderDelegator, XmlObjectSerializerReadContext, Il2CppReferenceArray<Il2CppSystem.Xml.XmlDictionaryString>, Il2CppReferenceArray<Il2CppSystem.Xml.XmlDictionaryString>, Il2CppSystem.Object> d)
 	{
 		return DelegateSupport.ConvertDelegate<XmlFormatClassReaderDelegate>(d);
 	}
