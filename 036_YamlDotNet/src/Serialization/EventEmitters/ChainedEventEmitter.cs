@@ -51,21 +51,21 @@ namespace YamlDotNet.Serialization.EventEmitters
         /// protected constructor on it. If that constructor throws, the managed wrapper already
         /// exists but the native object is only partly built.
         /// </summary>
-        public ChainedEventEmitter(YamlDotNet.Serialization.EventEmitters.IEventEmitter nextEmitter) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter>.NativeClassPtr))
+        public ChainedEventEmitter(YamlDotNet.Serialization.IEventEmitter nextEmitter) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter>.NativeClassPtr))
         {
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[1];
             // A null nextEmitter is passed as a zero pointer. Whether it is accepted is left to
             // the native constructor.
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nextEmitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(nextEmitter);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter.NativeMethodInfoPtr__ctor_Protected_Void_IEventEmitter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             // Turns a native exception captured by il2cpp_runtime_invoke into a managed throw.
             // Without this line, native failures would pass silently.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.EventEmitters.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public virtual void Emit(YamlDotNet.Serialization.EventEmitters.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public virtual void Emit(YamlDotNet.Serialization.AliasEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             // The result is discarded. The call only makes a wrapper whose native pointer is zero
             // fail here, before any arguments are marshalled.
@@ -74,8 +74,8 @@ namespace YamlDotNet.Serialization.EventEmitters
             // Native invoke takes an array of argument pointers. Reference arguments go in as raw
             // object pointers, and a null argument becomes zero.
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // Resolves the method through the native object's vtable rather than calling the base
             // pointer directly. This lets a native subclass override run even when called through
             // this base wrapper, which is how the end-of-mapping and end-of-sequence events reach
@@ -84,68 +84,68 @@ namespace YamlDotNet.Serialization.EventEmitters
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.EventEmitters.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public virtual void Emit(YamlDotNet.Serialization.EventEmitters.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public virtual void Emit(YamlDotNet.Serialization.ScalarEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // Dispatched virtually for the same reason as the alias overload. Removing the lookup
             // would always run the base forwarding logic.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter.NativeMethodInfoPtr_Emit_Public_Virtual_New_Void_ScalarEventInfo_IEmitter_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.EventEmitters.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public virtual void Emit(YamlDotNet.Serialization.EventEmitters.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public virtual void Emit(YamlDotNet.Serialization.MappingStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // Virtual lookup keeps a native override of mapping start in effect.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter.NativeMethodInfoPtr_Emit_Public_Virtual_New_Void_MappingStartEventInfo_IEmitter_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.EventEmitters.MappingEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public virtual void Emit(YamlDotNet.Serialization.EventEmitters.MappingEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.MappingEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public virtual void Emit(YamlDotNet.Serialization.MappingEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // JsonEventEmitter has no managed override of this overload, so the virtual lookup
             // here is the only path to any native override for mapping end.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter.NativeMethodInfoPtr_Emit_Public_Virtual_New_Void_MappingEndEventInfo_IEmitter_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.EventEmitters.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public virtual void Emit(YamlDotNet.Serialization.EventEmitters.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public virtual void Emit(YamlDotNet.Serialization.SequenceStartEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // Virtual lookup keeps a native override of sequence start in effect.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter.NativeMethodInfoPtr_Emit_Public_Virtual_New_Void_SequenceStartEventInfo_IEmitter_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.EventEmitters.SequenceEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
-        public virtual void Emit(YamlDotNet.Serialization.EventEmitters.SequenceEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        // System.Public Virtual New Void Emit(YamlDotNet.Serialization.SequenceEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
+        public virtual void Emit(YamlDotNet.Serialization.SequenceEndEventInfo eventInfo, YamlDotNet.Core.IEmitter emitter)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
             void** parameters = stackalloc void*[2];
-            parameters[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
-            parameters[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
+            parameters[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventInfo);
+            parameters[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(emitter);
             // As with mapping end, sequence end has no managed override in the sealed subclass and
             // relies on this virtual lookup.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), YamlDotNet.Serialization.EventEmitters.ChainedEventEmitter.NativeMethodInfoPtr_Emit_Public_Virtual_New_Void_SequenceEndEventInfo_IEmitter_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out exception);
@@ -171,7 +171,7 @@ namespace YamlDotNet.Serialization.EventEmitters
                 // A zero field yields null rather than a wrapper around a zero pointer. Non-zero
                 // pointers are looked up through the object pool, so repeated reads can return the
                 // same wrapper.
-                return *(System.IntPtr*) (fieldPointer) == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<YamlDotNet.Serialization.EventEmitters.IEventEmitter>(*(System.IntPtr*) (fieldPointer));
+                return *(System.IntPtr*) (fieldPointer) == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<YamlDotNet.Serialization.IEventEmitter>(*(System.IntPtr*) (fieldPointer));
             }
             set
             {
