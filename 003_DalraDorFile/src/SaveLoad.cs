@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace DalraDor.File
 {
-    public class SaveLoad : DalraDor.File.ErrorMessage
+    public class SaveLoad : DalraDor.ErrorMessage
     {
         static SaveLoad()
         {

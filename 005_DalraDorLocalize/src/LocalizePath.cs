@@ -5,12 +5,24 @@ using System.Collections.Generic;
 
 using DalraDor.File;
 using DalraDor.Utility;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace DalraDor.Localize
 {
-    public partial class LocalizePath
+    public partial class LocalizePath : Il2CppSystem.Object
     {
+        static LocalizePath()
+        {
+            // The manager holds these as native objects, so the class has a native class of its own.
+            ClassInjector.RegisterTypeInIl2Cpp<LocalizePath>();
+        }
+
+        public LocalizePath(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public LanguageType LanguageType { get; set; }
 
         public SortedDictionary<string, string> ConvertPaths { get; private set; }
@@ -18,7 +30,7 @@ namespace DalraDor.Localize
         public Il2CppStructArray<char> spaces;
         public ErrorMessage ErrorMessage { get; private set; }
 
-        public LocalizePath(LanguageType languageType)
+        public LocalizePath(LanguageType languageType) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizePath>.NativeClassPtr))
         {
             ConvertPaths = new SortedDictionary<string, string>();
             LanguageType = languageType;
@@ -116,6 +128,26 @@ namespace DalraDor.Localize
             else
                 reader.End();
 
+            return true;
+        }
+
+        /// <summary>
+        /// Reads one path in double quotes from the reader's position, after any spaces, and
+        /// leaves the position after the closing quote; false when no quoted path stands there.
+        /// </summary>
+        private bool GetPath(TextReadHelper reader, out string path)
+        {
+            path = null;
+            while (reader.Peek() == ' ' || reader.Peek() == '\t')
+                reader.AddPosition(1);
+            if (reader.Peek() != '"')
+                return false;
+            var end = reader.Text.IndexOf('"', reader.Position + 1);
+            var lineEnd = reader.Text.IndexOfAny(['\r', '\n'], reader.Position);
+            if (end < 0 || (lineEnd >= 0 && lineEnd < end))
+                return false;
+            path = NormalizePath(reader.Text.Substring(reader.Position + 1, end - reader.Position - 1));
+            reader.AddPosition(end + 1 - reader.Position);
             return true;
         }
 

@@ -36,6 +36,8 @@ public class ErrorMessage : Il2CppSystem.Object
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_String_0;
+
 	public unsafe Il2CppSystem.Collections.Generic.List<string> Errors
 	{
 		get
@@ -108,6 +110,7 @@ public class ErrorMessage : Il2CppSystem.Object
 		NativeMethodInfoPtr_CreateErrorMessage_Public_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorMessage>.NativeClassPtr, 100663363);
 		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorMessage>.NativeClassPtr, 100663364);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ErrorMessage>.NativeClassPtr, 100663365);
+		NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ErrorMessage>.NativeClassPtr, false, ".ctor", "System.Void", "System.String");
 	}
 
 	public unsafe void ClearError()
@@ -187,6 +190,16 @@ public class ErrorMessage : Il2CppSystem.Object
 	{
 		IntPtr val = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
+		Il2CppException.RaiseExceptionIfNecessary(val);
+	}
+
+	public unsafe ErrorMessage(string name)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ErrorMessage>.NativeClassPtr))
+	{
+		void* intPtr = default(void*);
+		((IntPtr*)(&intPtr))[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		IntPtr val = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr), out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
