@@ -1,10 +1,20 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using MessagePack;
 
 namespace DalraDor.MessagePackShare;
 
 [MessagePackObject(false)]
-public class ParamObject
+public class ParamObject : Il2CppSystem.Object
 {
+    static ParamObject()
+    {
+        ClassInjector.RegisterTypeInIl2Cpp<ParamObject>();
+    }
+
+    public ParamObject(IntPtr pointer) : base(pointer) { }
+
     [Key(0)]
     public string Sender { get; private set; }
 
@@ -30,8 +40,8 @@ public class ParamObject
     public object Tag { get; set; }
 
 
-    public ParamObject() { }
-    public ParamObject(string sender)
+    public ParamObject() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ParamObject>.NativeClassPtr)) { }
+    public ParamObject(string sender) : this()
     {
         Sender = sender;
     }
@@ -76,9 +86,9 @@ public class ParamObject
         result.Sender = this.Sender;
         result.Command = this.Command;
         result.Param = this.Param;
-        // Hash is recomputed from the three texts rather than copied, so any value set through
-        // SetHash is not carried over. The tag, tagType and Tag members are not copied either.
-        result.Hash = (this.Sender?.GetHashCode() ?? 0) + (this.Command?.GetHashCode() ?? 0) + (this.Param?.GetHashCode() ?? 0);
+        // The hash is copied, so a copy still answers the request whose hash SetHash gave it.
+        // The tag, tagType and Tag members are not copied.
+        result.Hash = this.Hash;
         return result;
     }
 }

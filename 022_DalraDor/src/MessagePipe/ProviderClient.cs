@@ -17,6 +17,10 @@ public class ProviderClient<TKey, TMessage> : ProviderBase<TKey, TMessage>
     {
     }
 
+    public ProviderClient(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Only stores the host; connecting happens later through Start in the base class.
     /// </summary>
@@ -35,6 +39,6 @@ public class ProviderClient<TKey, TMessage> : ProviderBase<TKey, TMessage>
         // Publisher is never assigned in this class; it must be set before this call, or a
         // NullReferenceException is thrown. The token is forwarded so cancellation stops the
         // publish.
-        await this.Publisher.PublishAsync(key, message, token).AsUniTask();
+        await this.Publisher.PublishAsync(key, message, token);
     }
 }

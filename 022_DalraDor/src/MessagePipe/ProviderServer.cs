@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using MessagePipe;
-using MessagePipe.Interprocess;
 using System.Threading;
 using Cysharp.Threading.Tasks;
 using MessagePack;
@@ -93,7 +92,7 @@ namespace DalraDor.MessagePipe
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
-                *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
                 // The setter is private on the runtime side but is still invoked here by its
                 // method pointer.
                 IL2CPP.il2cpp_runtime_invoke(ProviderServer<TKey, TMessage>.NativeMethodInfoPtr_set_Subscriber_Private_set_Void_IDistributedSubscriber_2_TKey_TMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
@@ -140,6 +139,39 @@ namespace DalraDor.MessagePipe
         }
 
         /// <summary>
+        /// Arguments go in the native order key, handler, token: a value key by the address of its
+        /// data, a string as a native string, an object by its pointer.
+        /// </summary>
+        public unsafe Il2CppSystem.Threading.Tasks.Task SubscribeAsync(TKey key, IMessageHandler<TMessage> handler, Il2CppSystem.Threading.CancellationToken token = null)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = typeof(TKey).IsValueType ? (IntPtr)Unsafe.AsPointer(ref key) : key is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)key);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(handler);
+            ptr[2] = token == null ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(token));
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeAsync_Public_Task_TKey_IMessageHandler_1_TMessage_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(result);
+        }
+
+        /// <summary>
+        /// As above; the handler reaches the runtime as a native Action that calls it back.
+        /// </summary>
+        public unsafe Il2CppSystem.Threading.Tasks.Task SubscribeAsync(TKey key, Il2CppSystem.Action<TMessage> handler, Il2CppSystem.Threading.CancellationToken token = null)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = default(IntPtr);
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = typeof(TKey).IsValueType ? (IntPtr)Unsafe.AsPointer(ref key) : key is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)key);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(handler);
+            ptr[2] = token == null ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(token));
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeAsync_Public_Task_TKey_Action_1_TMessage_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(result);
+        }
+
+        /// <summary>
         /// Wraps an existing runtime object without running any constructor; the pointer must refer
         /// to an object of this closed class.
         /// </summary>
@@ -179,7 +211,7 @@ namespace DalraDor.MessagePipe
                 // Reference fields are written through the write barrier so the runtime's
                 // collector sees the new reference; a plain store could let the target be freed
                 // while still referenced. A null value stores zero.
-                IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ProviderServer<TKey, TMessage>.NativeFieldInfoPtr__Subscriber_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ProviderServer<TKey, TMessage>.NativeFieldInfoPtr__Subscriber_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
 

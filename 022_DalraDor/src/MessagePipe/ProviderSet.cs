@@ -38,7 +38,7 @@ namespace DalraDor.MessagePipe
         public async Task PublishAsync(
             TKey key, TMessage message)
         {
-            await Server.Publish(key, message);
+            await Server.PublishAsync(key, message, CreateCancellationToken());
         }
 
         public async Task SubscribeAsync(
@@ -52,7 +52,7 @@ namespace DalraDor.MessagePipe
             TKey key,
             Action<TMessage> handler)
         {
-            await Server.SubscribeAsync(key, handler);
+            await Server.SubscribeAsync(key, Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<TMessage>>(handler));
         }
 
         /// <summary>

@@ -1,11 +1,24 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+
 namespace DalraDor.Script
 {
     /// <summary>
     /// Wraps one engine object for scripts; an instance is usable only after Initialize assigns its
     /// manager, id and object.
     /// </summary>
-    public class LuaObjectBase<T> where T: class, new()
+    public class LuaObjectBase<T> : Il2CppSystem.Object where T: class, new()
     {
+        static LuaObjectBase()
+        {
+            ClassInjector.RegisterTypeInIl2Cpp<LuaObjectBase<T>>();
+        }
+
+        public LuaObjectBase(IntPtr pointer) : base(pointer) { }
+
+        public LuaObjectBase() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LuaObjectBase<T>>.NativeClassPtr)) { }
+
         public T LuaObject { get; private set; }
 
         protected LuaManagerBase<T> Manager { get; private set; }

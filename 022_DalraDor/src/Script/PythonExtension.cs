@@ -1,11 +1,23 @@
+using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using DalraDor.Script;
 
 namespace DalraDor.Script
 {
     #region PythonExtension
-    public class PyManagerBase<T> where T : class, new()
+    public class PyManagerBase<T> : Il2CppSystem.Object where T : class, new()
     {
+        static PyManagerBase()
+        {
+            ClassInjector.RegisterTypeInIl2Cpp<PyManagerBase<T>>();
+        }
+
+        public PyManagerBase(IntPtr pointer) : base(pointer) { }
+
+        public PyManagerBase() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PyManagerBase<T>>.NativeClassPtr)) { }
+
         /// <summary>
         /// Each base is a multiple of 65536, so Image starts at 65536 and Graphic at 131072,
         /// leaving 65536 ids per kind.
