@@ -1,3 +1,11 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using DalraDor.File;
+
 namespace DalraDor.Image;
 
 public class LoaderWebP : Il2CppSystem.Object

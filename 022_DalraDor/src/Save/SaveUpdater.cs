@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
+using DalraDor.UnityUtility;
 
 namespace DalraDor.Save;
 

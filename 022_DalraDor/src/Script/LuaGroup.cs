@@ -5,7 +5,6 @@ using Il2CppCollections = Il2CppSystem.Collections;
 using Il2CppGeneric = Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using DalraDor.Script;
