@@ -39,7 +39,7 @@ public class LuaContainerUI : UIContainer
     public Object luaGlobalTable;
 
     /// <inheritdoc />
-    public LuaContainerUI(UIManager manager)
+    public LuaContainerUI(UIManager manager) : base(manager)
     {
         // The cast throws for any manager that is not a LuaUIManager.
         uiManager = (LuaUIManager)manager;
@@ -54,7 +54,7 @@ public class LuaContainerUI : UIContainer
     }
 
     /// <inheritdoc />
-    internal override RootUILayer CreateRoot()
+    public override RootUILayer CreateRoot()
     {
         var layer = new LuaRootUILayer(uiManager)
         {
@@ -67,43 +67,43 @@ public class LuaContainerUI : UIContainer
     }
 
     /// <inheritdoc />
-    internal override UILayer CreateLayer()
+    public override UILayer CreateLayer()
     {
         return new LuaUILayer(uiManager);
     }
 
     /// <inheritdoc />
-    internal override IArrayUI CreateArray()
+    public override IArrayUI CreateArray()
     {
         return new LuaArrayUI(uiManager);
     }
 
     /// <inheritdoc />
-    internal override IObjectUI CreateObject()
+    public override IObjectUI CreateObject()
     {
         return new LuaObjectUI(uiManager);
     }
 
     /// <inheritdoc />
-    internal override IButtonUI CreateButton()
+    public override IButtonUI CreateButton()
     {
         return new LuaButtonUI(uiManager);
     }
 
     /// <inheritdoc />
-    internal override IColorBoardUI CreateColorBoard()
+    public override IColorBoardUI CreateColorBoard()
     {
         return new LuaColorBoardUI(uiManager);
     }
 
     /// <inheritdoc />
-    internal override ISceneImageUI CreateSceneImage()
+    public override ISceneImageUI CreateSceneImage()
     {
         return new LuaSceneImageUI(uiManager);
     }
 
     /// <inheritdoc />
-    internal override bool LoadScript(string name)
+    public override bool LoadScript(string name)
     {
         var path = uiManager.ScriptFolder + name;
         // The second argument is passed as false and the script text comes back through the out
