@@ -1,10 +1,26 @@
 using MessagePack;
 using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 
 namespace MessagePipe.Interprocess
 {
-    public class MessagePipeInterprocessOptions
+    public class MessagePipeInterprocessOptions : Il2CppSystem.Object
     {
+        static MessagePipeInterprocessOptions()
+        {
+            // The options are handed to native code, so they have a native class of their own.
+            ClassInjector.RegisterTypeInIl2Cpp<MessagePipeInterprocessOptions>();
+        }
+
+        public MessagePipeInterprocessOptions(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public MessagePipeInterprocessOptions() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MessagePipeInterprocessOptions>.NativeClassPtr))
+        {
+        }
+
         public MessagePackSerializerOptions MessagePackSerializerOptions { get; set; } = MessagePackSerializerOptions.Standard;
         public InstanceLifetime InstanceLifetime { get; set; } = InstanceLifetime.Singleton;
         /// <summary>
@@ -16,6 +32,10 @@ namespace MessagePipe.Interprocess
 
     public sealed class MessagePipeInterprocessUdpOptions : MessagePipeInterprocessOptions
     {
+        public MessagePipeInterprocessUdpOptions(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public string Host { get; }
         /// <summary>
         /// Host and Port have no setter, so they can only be assigned inside this class.

@@ -1,0 +1,18 @@
+// Stand-in for mscorlib's Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable proxy: a native System.Runtime.CompilerServices.ConfiguredTaskAwaitable, reached through the pointer it wraps.
+using System;
+
+namespace Il2CppSystem.Runtime.CompilerServices;
+
+public class ConfiguredTaskAwaitable : Il2CppSystem.ValueType
+{
+    public ConfiguredTaskAwaitable(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public class ConfiguredTaskAwaiter : Il2CppSystem.ValueType
+    {
+        public ConfiguredTaskAwaiter(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
