@@ -24,6 +24,7 @@ public class AsyncCallback : Il2CppSystem.MulticastDelegate
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(ar);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        GC.KeepAlive(ar);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

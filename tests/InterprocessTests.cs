@@ -1,0 +1,111 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using MessagePack;
+using MessagePipe;
+using MessagePipe.Interprocess;
+using MessagePipe.Interprocess.Workers;
+using Xunit;
+
+namespace Tests;
+
+public class InterprocessTests
+{
+    private static readonly TimeSpan Wait = TimeSpan.FromSeconds(10);
+
+    private static Task<int> Of(Cysharp.Threading.Tasks.UniTask<int> task) => Awaited(task).WaitAsync(Wait);
+
+    private static async Task<int> Awaited(Cysharp.Threading.Tasks.UniTask<int> task) => await task;
+
+    private static async Task<(SocketTcpClient client, TcpClient peer, TcpListener listener)> Connected()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var client = SocketTcpClient.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+        var peer = await listener.AcceptTcpClientAsync().WaitAsync(Wait);
+        return (client, peer, listener);
+    }
+
+    [Fact]
+    public async Task TcpClientSendsReceivesAtTheOffsetAndDisposeEndsTheConnection()
+    {
+        var (client, peer, listener) = await Connected();
+        using (peer)
+        {
+            var stream = peer.GetStream();
+            Assert.Equal(4, await Of(client.SendAsync(new byte[] { 1, 2, 3, 4 })));
+            var arrived = new byte[4];
+            await stream.ReadExactlyAsync(arrived).AsTask().WaitAsync(Wait);
+            Assert.Equal(new byte[] { 1, 2, 3, 4 }, arrived);
+
+            await stream.WriteAsync(new byte[] { 9, 8, 7 });
+            var buffer = new Il2CppStructArray<byte>(new byte[8]);
+            Assert.Equal(3, await Of(client.ReceiveAsync(buffer, 2, 6)));
+            Assert.Equal(new byte[] { 0, 0, 9, 8, 7, 0, 0, 0 }, (byte[])buffer);
+
+            client.Dispose();
+            Assert.Equal(0, await stream.ReadAsync(new byte[1]).AsTask().WaitAsync(Wait));
+        }
+        listener.Stop();
+    }
+
+    [Fact]
+    public async Task TcpReceiveAnswersZeroAndLeavesTheBufferWhenThePeerCloses()
+    {
+        var (client, peer, listener) = await Connected();
+        peer.Close();
+        var buffer = new Il2CppStructArray<byte>(new byte[] { 5, 5, 5 });
+        Assert.Equal(0, await Of(client.ReceiveAsync(buffer, 1, 2)));
+        Assert.Equal(new byte[] { 5, 5, 5 }, (byte[])buffer);
+        client.Dispose();
+        listener.Stop();
+    }
+
+    [Fact]
+    public void TcpConnectWhereNothingListensFailsWithTheSocketsError()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        var error = Assert.Throws<SocketException>(() => SocketTcpClient.Connect("127.0.0.1", port));
+        Assert.Equal(SocketError.ConnectionRefused, error.SocketErrorCode);
+    }
+
+    [Fact]
+    public unsafe void NewOptionsCarryTheHostsStandardOptionsAndSingletonLifetime()
+    {
+        // The host's MessagePackSerializerOptions.Standard: a native options object in the class's static field.
+        var klass = Il2CppClassPointerStore<MessagePackSerializerOptions>.NativeClassPtr;
+        var standard = IL2CPP.il2cpp_object_new(klass);
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(klass, "Standard"), &standard);
+
+        var options = new MessagePipeInterprocessOptions();
+        Assert.Equal(standard, options.MessagePackSerializerOptions.Pointer);
+        Assert.Equal(InstanceLifetime.Singleton, options.InstanceLifetime);
+    }
+
+    [Fact]
+    public void OptionsErrorHandlerLogsTheExceptionThroughDebugLogException()
+    {
+        var message = "message " + Guid.NewGuid();
+        var exception = new InvalidOperationException("failure " + Guid.NewGuid());
+        var log = new StringWriter();
+        var original = Console.Error;
+        Console.SetError(log);
+        try
+        {
+            new MessagePipeInterprocessOptions().UnhandledErrorHandler(message, exception);
+        }
+        finally
+        {
+            Console.SetError(original);
+        }
+        Assert.Contains("Exception: " + exception, log.ToString());
+        Assert.DoesNotContain(message, log.ToString());
+    }
+}
