@@ -251,6 +251,15 @@ public class CommandModel : Object
 		NativeMethodInfoPtr_get_BlockClose_Public_Static_get_CommandModel_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CommandModel>.NativeClassPtr, 100663870);
 	}
 
+	public unsafe CommandModel(CommandType type)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommandModel>.NativeClassPtr))
+	{
+		nint* args = stackalloc nint[1];
+		args[0] = (nint)(&type);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CommandType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public virtual unsafe bool Play()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 
 namespace DalraDor.Command;
 
@@ -6,8 +9,22 @@ namespace DalraDor.Command;
 /// Commands are grouped by source line in a sorted map; each line's block is drained from the
 /// front, so commands leave in the order they were added.
 /// </summary>
-public class CommandQueue
+public class CommandQueue : Il2CppSystem.Object
 {
+	static CommandQueue()
+	{
+		// Proxies hand the queue through the object pool, so it has a native class of its own.
+		ClassInjector.RegisterTypeInIl2Cpp<CommandQueue>();
+	}
+
+	public CommandQueue() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommandQueue>.NativeClassPtr))
+	{
+	}
+
+	public CommandQueue(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public int CurrentSourceLine { get; protected set; }
 
 	public int CurrentCommandIndex { get; protected set; }
@@ -84,10 +101,7 @@ public class CommandQueue
 		// An empty or missing line yields a fresh End command rather than null.
 		if (!found)
 		{
-			commandModel = new CommandModel
-			{
-				Type = CommandType.End
-			};
+			commandModel = new CommandModel(CommandType.End);
 		}
 		// The line moves even when End was returned, so an exhausted line is simply skipped.
 		this.CurrentSourceLine = nextSourceLine;
@@ -110,10 +124,7 @@ public class CommandQueue
 		}
 		if (!found)
 		{
-			commandModel = new CommandModel
-			{
-				Type = CommandType.End
-			};
+			commandModel = new CommandModel(CommandType.End);
 		}
 		// Counts every call, End results included; only Clear resets it.
 		this.CurrentCommandIndex++;
@@ -135,10 +146,7 @@ public class CommandQueue
 				return true;
 			}
 		}
-		model = new CommandModel
-		{
-			Type = CommandType.End
-		};
+		model = new CommandModel(CommandType.End);
 		// The returned flag, not the End model, says whether a real command came out.
 		return false;
 	}
@@ -158,10 +166,7 @@ public class CommandQueue
 				return commandBlock.Models[0];
 			}
 		}
-		CommandModel result = new CommandModel
-		{
-			Type = CommandType.End
-		};
+		CommandModel result = new CommandModel(CommandType.End);
 		return result;
 	}
 

@@ -87,7 +87,7 @@ public class BlockedTextData<TBlock> : Il2CppSystem.Object where TBlock : class
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100663741);
 	}
 
-	public unsafe global::ITextBlock CurrentTextBlock
+	public unsafe DalraDor.Utility.ITextBlock CurrentTextBlock
 	{
 		get
 		{
@@ -98,7 +98,7 @@ public class BlockedTextData<TBlock> : Il2CppSystem.Object where TBlock : class
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero native pointer maps to null; any other pointer is wrapped through the object
 			// pool, which may hand back an existing wrapper.
-			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::ITextBlock>(result);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.Utility.ITextBlock>(result);
 		}
 	}
 

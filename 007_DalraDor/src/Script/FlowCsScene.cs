@@ -2,7 +2,6 @@ using System;
 using Il2CppSystem.Collections.Generic;
 using DalraDor.Utility;
 using DalraDor.File;
-using DalraDor.FileUtility;
 using DalraDor.Value;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

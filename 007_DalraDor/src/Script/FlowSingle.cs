@@ -1,7 +1,6 @@
 using System;
 using DalraDor.Utility;
 using DalraDor.File;
-using DalraDor.FileUtility;
 using DalraDor.Value;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

@@ -152,6 +152,36 @@ public class LabelInfo : Il2CppSystem.Object
     }
 
     /// <summary>
+    /// A label that LabelManager found in a script file: its file's index in the file list, its
+    /// offset and line, and its name, kept here for the label cache that LabelManager writes.
+    /// </summary>
+    public LabelInfo(string path, string label, int fileIndex, int offset, int line) : this(label, path)
+    {
+        this.label = label;
+        this.fileIndex = fileIndex;
+        this.offset = offset;
+        this.line = line;
+    }
+
+    /// <summary>
+    /// A label read back from the label cache, which holds no path.
+    /// </summary>
+    public LabelInfo(int fileIndex, int offset, string label) : this(label, null)
+    {
+        this.label = label;
+        this.fileIndex = fileIndex;
+        this.offset = offset;
+    }
+
+    public string label;
+
+    public int fileIndex;
+
+    public int offset;
+
+    public int line;
+
+    /// <summary>
     /// These accessors read and write the field memory directly at its runtime offset, bypassing
     /// the native property getter and setter.
     /// </summary>

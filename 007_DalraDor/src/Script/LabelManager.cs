@@ -43,6 +43,10 @@ namespace DalraDor.Script
             this.fileTag = tag;
         }
 
+        public LabelManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// 清空日志
         /// </summary>

@@ -1,6 +1,5 @@
 using System;
 using DalraDor.File;
-using DalraDor.FileUtility;
 using DalraDor.Utility;
 using DalraDor.Value;
 using Il2CppInterop.Runtime;

@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using DalraDor.Event;
-using DalraDor.Event.Element;
-using DalraDor.Event.Element.Sys;
 using DalraDor.File;
-using DalraDor.FileUtility;
-using DalraDor.Log;
 using DalraDor.Scene;
-using DalraDor.Utility.Sys;
 using DalraDor.Value;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using Debug = UnityEngine.Debug;
 
 namespace DalraDor.Script
@@ -17,8 +13,22 @@ namespace DalraDor.Script
 	/// <summary>
 	/// スクリプト処理タスククラス。
 	/// </summary>
-	public class ScriptTask
+	public class ScriptTask : Il2CppSystem.Object
 	{
+		static ScriptTask()
+		{
+			// TaskCsScene's proxy derives from it and proxies hand tasks through the object pool.
+			ClassInjector.RegisterTypeInIl2Cpp<ScriptTask>();
+		}
+
+		public ScriptTask() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScriptTask>.NativeClassPtr))
+		{
+		}
+
+		public ScriptTask(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public ScriptModel ScriptModel { get; protected set; }
 
 		public bool IsEnd { get; protected set; }

@@ -86,7 +86,7 @@ namespace DalraDor.Script
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
-        public unsafe override void Initialize()
+        protected unsafe override void Initialize()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr zero = IntPtr.Zero;
@@ -108,7 +108,7 @@ namespace DalraDor.Script
         /// The native call returns a boxed bool, which is unboxed and read. The result is only
         /// valid after the exception check above it has passed.
         /// </summary>
-        public unsafe override bool IsPlayWait
+        protected unsafe override bool IsPlayWait
         {
             get
             {
@@ -131,7 +131,7 @@ namespace DalraDor.Script
         /// <summary>
         /// Returns the native bool result, unboxed in the same way as IsPlayWait.
         /// </summary>
-        public unsafe override bool PlayNextBlock()
+        protected unsafe override bool PlayNextBlock()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr zero = IntPtr.Zero;
@@ -140,7 +140,7 @@ namespace DalraDor.Script
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
-        public unsafe override void PlayStep()
+        protected unsafe override void PlayStep()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr zero = IntPtr.Zero;

@@ -1,9 +1,8 @@
 using System;
-using DalraDor.FileUtility;
+using DalraDor.File;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 namespace DalraDor.Script
 {
@@ -67,6 +66,39 @@ namespace DalraDor.Script
 		}
 
 		public TextFile(IntPtr pointer) : base(pointer) { }
+
+		/// <summary>
+		/// A reader of the script files of one tag, as LabelManager reads them: the tag names each
+		/// file's path, and Load reads its lines into textList.
+		/// </summary>
+		public TextFile(FileTag fileTag) : this()
+		{
+			this.fileTag = fileTag;
+		}
+
+		public readonly FileTag fileTag;
+
+		public bool isPure;
+
+		public System.Collections.Generic.List<string> textList = new System.Collections.Generic.List<string>();
+
+		public string GetFilePath(string fileName)
+		{
+			return this.fileTag.GetFilePath(fileName);
+		}
+
+		/// <summary>
+		/// Whether the tag holds the file; here the tag's files are plain files.
+		/// </summary>
+		public bool CheckIndexedFileToAssetBundle(string filePath, FileTag fileTag, TaskPriority priority)
+		{
+			return System.IO.File.Exists(filePath);
+		}
+
+		public void Load(string filePath)
+		{
+			this.textList = new System.Collections.Generic.List<string>(System.IO.File.ReadAllLines(filePath));
+		}
 
 		public unsafe string _FileName_k__BackingField
 		{

@@ -1,5 +1,4 @@
 using System;
-using DalraDor.FileUtility;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -3,11 +3,10 @@ using System;
 namespace DalraDor.Utility;
 
 /// <summary>
-/// Managed proxy over a native BinaryBuffer object. Every member forwards to the native runtime, so
-/// the wrapper keeps no state of its own apart from the native object pointer held by the base
-/// class.
+/// Managed proxy over a native BinaryBuffer object. Members forward to the native runtime, except
+/// the reads and writes of the label cache (LabelManager's), which work on a managed stream.
 /// </summary>
-public class BinaryBuffer : Il2CppSystem.Object
+public class BinaryBuffer : Il2CppSystem.Object, IDisposable
 {
 	/// <summary>
 	/// Native field handles are resolved once in the static constructor. Each field access asks the
@@ -205,6 +204,65 @@ public class BinaryBuffer : Il2CppSystem.Object
 		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)data);
 		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		stream = new System.IO.MemoryStream(System.Linq.Enumerable.ToArray(data));
+	}
+
+	private System.IO.MemoryStream stream = new System.IO.MemoryStream();
+
+	public BinaryBuffer(int capacity, bool compress) : this()
+	{
+		stream = new System.IO.MemoryStream(capacity);
+	}
+
+	public byte[] ToArray()
+	{
+		return stream.ToArray();
+	}
+
+	public void Dispose()
+	{
+		stream.Dispose();
+	}
+
+	public void WriteInt32(int value)
+	{
+		stream.Write(BitConverter.GetBytes(value));
+	}
+
+	public int ReadInt32()
+	{
+		var bytes = new byte[4];
+		stream.ReadExactly(bytes);
+		return BitConverter.ToInt32(bytes);
+	}
+
+	/// <summary>
+	/// A string is its UTF-8 length, -1 for null, then its bytes.
+	/// </summary>
+	public void WriteString(string value)
+	{
+		var bytes = value == null ? null : System.Text.Encoding.UTF8.GetBytes(value);
+		WriteInt32(bytes == null ? -1 : bytes.Length);
+		stream.Write(bytes);
+	}
+
+	public void WriteStringArray(string[] values)
+	{
+		WriteInt32(values.Length);
+		foreach (var value in values)
+		{
+			WriteString(value);
+		}
+	}
+
+	public string[] ReadStringArray()
+	{
+		var values = new string[ReadInt32()];
+		for (var i = 0; i < values.Length; i++)
+		{
+			values[i] = ReadString();
+		}
+		return values;
 	}
 	/// <summary>
 	/// Forwards to the native Clear. Which buffers and which position it resets is defined
@@ -388,16 +446,18 @@ public class BinaryBuffer : Il2CppSystem.Object
 		return (Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>)((intPtr2 != IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(intPtr3) : null);
 	}
 	/// <summary>
-	/// A null native string converts to a null managed string.
+	/// Reads a string as WriteString writes it; the length -1 reads back as null.
 	/// </summary>
-	public unsafe string ReadString()
+	public string ReadString()
 	{
-		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-		IntPtr exc = default(IntPtr);
-		void* intPtr = null;
-		IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Utility.BinaryBuffer.NativeMethodInfoPtr_ReadString_Public_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
+		var length = ReadInt32();
+		if (length < 0)
+		{
+			return null;
+		}
+		var bytes = new byte[length];
+		stream.ReadExactly(bytes);
+		return System.Text.Encoding.UTF8.GetString(bytes);
 	}
 	/// <summary>
 	/// Reads a length value as written by the native WriteLength, which this wrapper does not

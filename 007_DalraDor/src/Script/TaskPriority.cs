@@ -1,0 +1,10 @@
+namespace DalraDor.Script
+{
+	/// <summary>
+	/// The priority a file read is queued with.
+	/// </summary>
+	public enum TaskPriority
+	{
+		None
+	}
+}
