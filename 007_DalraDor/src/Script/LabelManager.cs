@@ -22,7 +22,7 @@ namespace DalraDor.Script
         private Il2CppStructArray<char> spaces = new Il2CppStructArray<char>(new char[3] { (char)0x0020, (char)0x000c, (char)0x000a });
 
         private bool isFirstLoad = true;
-        private bool loadingFlag = false;
+        private bool loadingFlag = true;
         public Task LoadingTask;
         public Action loadingEndCallback;
 
@@ -122,7 +122,7 @@ namespace DalraDor.Script
             // real wait longer.
             for (int ms = 5000; ms > 0; ms -= 1)
             {
-                if (this.IsLoading)
+                if (!this.IsLoading)
                 {
                     return;
                 }
@@ -149,6 +149,8 @@ namespace DalraDor.Script
                     // A null list means every file in fileList is scanned.
                     files = this.fileList;
                 }
+                // The files scanned are the file list that Save writes and the labels index.
+                this.fileList = files.ToArray();
                 var textFile = new TextFile(this.fileTag);
                 foreach (var fileName in files)
                 {
