@@ -6,7 +6,9 @@ using System.Threading;
 using System.Threading.Tasks;
 using DalraDor.Command;
 using DalraDor.File;
+using DalraDor.Scene;
 using DalraDor.Script;
+using DalraDor.Value;
 using Il2CppInterop.Runtime;
 using Xunit;
 
@@ -143,5 +145,86 @@ public class ScriptTests : IDisposable
         Assert.True(wait.Wait(5000));
         Assert.NotNull(labels.FindLabel("#LATE"));
         Assert.True(scan.Result);
+    }
+
+    /// <summary>A script task whose steps the test takes one at a time.</summary>
+    private sealed class SteppedTask : ScriptTask
+    {
+        public void Step() => PlayStep();
+    }
+
+    private static LabelBlocks.Block Block(string name, int start, int count) =>
+        new LabelBlocks.Block((DalraDor.Utility.BinaryBuffer)null) { Name = name, _StartLine_k__BackingField = start, _LineCount_k__BackingField = count };
+
+    /// <summary>A small script in one block, "main".</summary>
+    private static (SteppedTask, System.Collections.Generic.List<string>) Script(params string[] lines)
+    {
+        ScriptLines.Data = new(lines);
+        var blocks = new LabelBlocks((MacroExpandedText)null);
+        blocks.Entries.Add(Block("main", 0, lines.Length));
+        blocks.Current = blocks.Entries[0];
+        var task = new SteppedTask();
+        task.Initialize(null, blocks);
+        var called = new System.Collections.Generic.List<string>();
+        InstructionSet.Instructions["msg"] = info => { called.Add(info.Content); return true; };
+        InstructionSet.Instructions["stop"] = info => { called.Add(info.Content); task.IsInputWait = false; return true; };
+        return (task, called);
+    }
+
+    [Fact]
+    public void ScriptTaskPlaysLinesSwallowingItsOwnKeywords()
+    {
+        var (task, called) = Script("@begin", "@msg hello", "@  save", "@stop", "@end", "@msg next");
+        task.IsInputWait = true;
+        task.Play();
+        Assert.Equal(new[] { "@msg hello", "@stop" }, called);
+        Assert.Equal("main", ScriptTask.strCurrentLabel);
+        Assert.Equal("@stop", ScriptTask.strCurrentLine);
+        Assert.Equal(1, ScriptLines.ColorColumn);
+    }
+
+    [Fact]
+    public void ScriptTaskRejectsAnUnknownInstructionAndKeepsTheColour()
+    {
+        var (task, _) = Script("@begin", "@bogus 1", "@msg x");
+        var red = new Color32 { r = 255, a = 255 };
+        ScriptData.SetColor(red);
+        task.Step();
+        var error = Assert.Throws<Exception>(task.Step);
+        Assert.Equal("Illegal call. index:1 taskName:Script content:@bogus 1", error.Message);
+        Assert.Equal(red, ScriptData.RichTextFontColor);
+    }
+
+    [Fact]
+    public void ScriptTaskSkippingABlockPushesItsKeywordsAsInput()
+    {
+        var (task, called) = Script("@if x", "@msg y", "@end");
+        task.IsBlockSkip = true;
+        int before = ScriptInput.Instance.Inputs.Count;
+        task.Step();
+        task.Step();
+        Assert.Equal(new[] { "@msg y" }, called);
+        Assert.Equal(new[] { (int)DalraDor.BacklogIgnore.SCRIPT }, ScriptInput.Instance.Inputs.Skip(before));
+    }
+
+    [Fact]
+    public void ScriptTaskRestartsOrEndsTheSceneWhenItsBlockRunsOut()
+    {
+        var (task, called) = Script("@msg a", "@msg b");
+        int backlog = ScriptBacklog.CurrentScriptBacklog.BlockCount;
+        VariableSet.Instance.Properties["最初から実行"] = true;
+        for (int i = 0; i < 4; i++)
+            task.Step();
+        Assert.False(task.IsEnd);
+        Assert.Equal(backlog + 1, ScriptBacklog.CurrentScriptBacklog.BlockCount);
+        Assert.Equal(new[] { "@msg a", "@msg b", "@msg a" }, called);
+        VariableSet.Instance.Properties["最初から実行"] = false;
+        task.SetExitCode(7);
+        task.Step();
+        task.Step();
+        Assert.True(task.IsEnd);
+        Assert.True(SceneManager.Instance.IsEnd);
+        Assert.Equal(7, SceneManager.Instance.ExitCode);
+        VariableSet.Instance.Properties.Remove("最初から実行");
     }
 }

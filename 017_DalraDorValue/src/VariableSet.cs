@@ -175,6 +175,28 @@ namespace DalraDor.Value
         /// </summary>
         public VariableSet(nint pointer) : base(pointer) { }
 
+        private static VariableSet instance;
+
+        /// <summary>
+        /// The variables that every script task shares.
+        /// </summary>
+        public static VariableSet Instance => instance ??= new VariableSet();
+
+        /// <summary>
+        /// The shared properties, by name, that the script tasks test.
+        /// </summary>
+        public readonly System.Collections.Generic.Dictionary<string, object> Properties = new System.Collections.Generic.Dictionary<string, object>();
+
+        public bool ExistsProperty(string name)
+        {
+            return Properties.ContainsKey(name);
+        }
+
+        public bool GetBool(string name)
+        {
+            return Convert.ToBoolean(Properties[name]);
+        }
+
         // Methods
         public unsafe void CopyValue(VariableSet src)
         {

@@ -332,6 +332,50 @@ public class LabelBlocks : Il2CppSystem.Object
 			get => ReadValueField<bool>(this, FieldCacheFlag);
 			set => WriteValueField(this, FieldCacheFlag, value);
 		}
+
+		/// <summary>
+		/// The block's name, and how many of its lines a script task has fetched.
+		/// </summary>
+		public string Name;
+
+		public int FetchedLines;
+
+		/// <summary>
+		/// The index of the block's next script line, from its start line on, or null once all its
+		/// lines were given.
+		/// </summary>
+		public int? Fetch()
+		{
+			return FetchedLines < _LineCount_k__BackingField ? _StartLine_k__BackingField + FetchedLines++ : null;
+		}
+	}
+
+	/// <summary>
+	/// The blocks a script task plays, in entry order, and the one it plays now.
+	/// </summary>
+	public readonly System.Collections.Generic.List<Block> Entries = new System.Collections.Generic.List<Block>();
+
+	public Block Current { get; set; }
+
+	/// <summary>
+	/// The block whose next line is played: the current one.
+	/// </summary>
+	public Block GetGotoLine()
+	{
+		return Current;
+	}
+
+	/// <summary>
+	/// The first entry, to be read again from its first line; null when there is none.
+	/// </summary>
+	public Block GetFirstEntry()
+	{
+		var first = Entries.Count > 0 ? Entries[0] : null;
+		if (first != null)
+		{
+			first.FetchedLines = 0;
+		}
+		return first;
 	}
 
 	public class CurrentStock : Il2CppSystem.Object

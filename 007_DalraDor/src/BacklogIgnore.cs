@@ -1,0 +1,10 @@
+namespace DalraDor
+{
+	/// <summary>
+	/// Inputs that the backlog does not record.
+	/// </summary>
+	public enum BacklogIgnore
+	{
+		SCRIPT
+	}
+}

@@ -1,0 +1,17 @@
+namespace DalraDor.Script
+{
+	/// <summary>
+	/// The backlog of the lines played, kept in blocks.
+	/// </summary>
+	public class ScriptBacklog
+	{
+		public static ScriptBacklog CurrentScriptBacklog { get; set; } = new ScriptBacklog();
+
+		public int BlockCount { get; private set; }
+
+		public void NextBlock()
+		{
+			BlockCount++;
+		}
+	}
+}
