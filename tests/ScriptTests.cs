@@ -128,6 +128,16 @@ public class ScriptTests : IDisposable
     }
 
     [Fact]
+    public void LabelCacheOfAnotherHeaderIsNotRead()
+    {
+        using var other = new DalraDor.Utility.BinaryBuffer(16, false);
+        other.WriteString("other");
+        var labels = new LabelManager(tag);
+        Assert.False(labels.BinaryLoad(new DalraDor.Utility.BinaryBuffer(other.ToArray())));
+        Assert.Empty(labels.GetLabels());
+    }
+
+    [Fact]
     public void LoadingWaitWaitsForTheBackgroundScan()
     {
         Write("a.txt", "*#late@x");
