@@ -31,7 +31,7 @@ public class DevelopEventArgs : Il2CppSystem.EventArgs
 	/// Allocates a native object, then runs the native constructor on it; a native exception
 	/// rethrown by the last line aborts construction.
 	/// </summary>
-	public DevelopEventArgs()
+	public unsafe DevelopEventArgs()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DevelopEventArgs>.NativeClassPtr))
 	{
 		IntPtr arg = default(IntPtr);

@@ -157,7 +157,7 @@ public class DevelopToolBase : Il2CppSystem.Object
 	/// <summary>
 	/// Allocates a native object, then runs the native constructor on it.
 	/// </summary>
-	public DevelopToolBase()
+	public unsafe DevelopToolBase()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DevelopToolBase>.NativeClassPtr))
 	{
 		IntPtr arg = default(IntPtr);

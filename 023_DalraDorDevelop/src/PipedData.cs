@@ -422,7 +422,7 @@ namespace DalraDor.Develop
             get
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Message_k__BackingField);
+                IntPtr intPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Message_k__BackingField);
                 // The offset is in bytes, and dividing by sizeof(byte), which is 1, leaves it
                 // unchanged. For example, an offset of 16 reads the pointer 16 bytes past the
                 // object start.
@@ -447,7 +447,7 @@ namespace DalraDor.Develop
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Develop.PipedData.NativeFieldInfoPtr_Param);
+                IntPtr intPtr2 = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Develop.PipedData.NativeFieldInfoPtr_Param);
                 IntPtr num = *(IntPtr*)((byte*)intPtr + (nint)intPtr2 / sizeof(byte));
                 Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray result;
                 if (num == IntPtr.Zero)
@@ -478,7 +478,7 @@ namespace DalraDor.Develop
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Develop.PipedData.NativeFieldInfoPtr__Datas_k__BackingField);
+                IntPtr intPtr2 = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Develop.PipedData.NativeFieldInfoPtr__Datas_k__BackingField);
                 IntPtr num = *(IntPtr*)((byte*)intPtr + (nint)intPtr2 / sizeof(byte));
                 Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>> result;
                 if (num == IntPtr.Zero)
