@@ -1,5 +1,7 @@
 using UnityEngine;
 using DalraDor;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 
 namespace DalraDor.Status;
 
@@ -85,7 +87,16 @@ public class CommonVisualStatus : CsStatus
         get { return screenMag.x; }
     }
 
-    public CommonVisualStatus()
+    static CommonVisualStatus()
+    {
+        ClassInjector.RegisterTypeInIl2Cpp<CommonVisualStatus>();
+    }
+
+    public CommonVisualStatus() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommonVisualStatus>.NativeClassPtr))
+    {
+    }
+
+    public CommonVisualStatus(System.IntPtr pointer) : base(pointer)
     {
     }
 

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using DalraDor.UnityUtility;
-using DalraDor.FileUtility;
 using UnityEngine;
 
 namespace DalraDor.Status

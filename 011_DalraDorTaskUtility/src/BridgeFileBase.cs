@@ -358,14 +358,14 @@ public class BridgeFileBase : Il2CppSystem.Object
 			// The accessors from here down read and write the native fields directly at their
 			// offsets. They skip the native property setters, SetState and CountUp or CountDown,
 			// so nothing those methods do alongside the write happens.
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__State_k__BackingField);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__State_k__BackingField);
 			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			return *(States*)((byte*)value + (nint)fieldOffset);
 		}
 		[param: In]
 		set
 		{
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__State_k__BackingField);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__State_k__BackingField);
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*(States*)((byte*)value2 + (nint)fieldOffset) = value;
 		}
@@ -377,7 +377,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 		{
 			// The offset is looked up on every access, not cached, and is then added to the native
 			// object's address.
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsedFlag);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsedFlag);
 			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			return *(byte*)((byte*)value + (nint)fieldOffset) != 0;
 		}
@@ -387,7 +387,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 			// The native bool occupies one byte. The setter stores exactly 1 or 0, and the getter
 			// treats any nonzero byte as true.
 			byte b = (byte)(value ? 1 : 0);
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsedFlag);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsedFlag);
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*(byte*)((byte*)value2 + (nint)fieldOffset) = b;
 		}
@@ -397,7 +397,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FilePath_k__BackingField);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FilePath_k__BackingField);
 			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			return IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)value + (nint)fieldOffset));
 		}
@@ -405,7 +405,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 		[param: AllowNull]
 		set
 		{
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FilePath_k__BackingField);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FilePath_k__BackingField);
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A reference stored into a native object goes through the write barrier stub so the
 			// native garbage collector records it. The value fields in this class are written with
@@ -418,7 +418,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsNeedExpand_k__BackingField);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsNeedExpand_k__BackingField);
 			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			return *(byte*)((byte*)value + (nint)fieldOffset) != 0;
 		}
@@ -426,7 +426,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 		set
 		{
 			byte b = (byte)(value ? 1 : 0);
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsNeedExpand_k__BackingField);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsNeedExpand_k__BackingField);
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*(byte*)((byte*)value2 + (nint)fieldOffset) = b;
 		}
@@ -436,7 +436,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsNeedMainThreadProcess_k__BackingField);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsNeedMainThreadProcess_k__BackingField);
 			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			return *(byte*)((byte*)value + (nint)fieldOffset) != 0;
 		}
@@ -444,7 +444,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 		set
 		{
 			byte b = (byte)(value ? 1 : 0);
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsNeedMainThreadProcess_k__BackingField);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsNeedMainThreadProcess_k__BackingField);
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*(byte*)((byte*)value2 + (nint)fieldOffset) = b;
 		}
@@ -454,7 +454,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReferenceCount_k__BackingField);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReferenceCount_k__BackingField);
 			nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writing this field changes the count without going through the native private setter
 			// or the counting methods.
@@ -463,7 +463,7 @@ public class BridgeFileBase : Il2CppSystem.Object
 		[param: In]
 		set
 		{
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReferenceCount_k__BackingField);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ReferenceCount_k__BackingField);
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*(int*)((byte*)value2 + (nint)fieldOffset) = value;
 		}

@@ -1,6 +1,4 @@
 using System;
-using DalraDor.TaskBridge;
-using DalraDor.TaskUtility.FileInternal;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -144,6 +144,24 @@ namespace DalraDor
         {
         }
 
+        public unsafe ImageFlipAttribute(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<ImageFlipAttribute.AttributeType> types) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ImageFlipAttribute>.NativeClassPtr))
+        {
+            global::System.IntPtr exception = default;
+            byte** ptr = stackalloc byte*[1];
+            *ptr = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(types);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_AttributeType_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public unsafe ImageFlipAttribute(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray types) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ImageFlipAttribute>.NativeClassPtr))
+        {
+            global::System.IntPtr exception = default;
+            byte** ptr = stackalloc byte*[1];
+            *ptr = (byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(types);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ImageFlipAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         public unsafe void Clear()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
