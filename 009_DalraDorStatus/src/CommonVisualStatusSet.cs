@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using DalraDor.Common;
 using DalraDor.File;
-using DalraDor.RenderTexture;
-using DalraDor.Script;
-using DalraDor.Status.Extension;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
