@@ -16,7 +16,11 @@ public static class ClassInjector
             if (!Registered.Add(typeof(T)))
                 return;
         }
-        IL2CPP.BindClass(Il2CppClassPointerStore<T>.NativeClassPtr, typeof(T));
+        // Zero while T's class store is being set up (it ran T's static constructor, which registers T): the
+        // store gives T a class of its own right after.
+        var klass = Il2CppClassPointerStore<T>.NativeClassPtr;
+        if (klass != IntPtr.Zero)
+            IL2CPP.BindClass(klass, typeof(T));
     }
 
     public static bool IsTypeRegisteredInIl2Cpp<T>() where T : class
