@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using DalraDor.Status;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -41,24 +42,35 @@ public class StatusTests
         Assert.Equal(1.5f, status.ScreenMag);
     }
 
-    [Fact]
-    public void SubclassesFromAPointerAreOneObjectWhenPooled()
+    private static readonly ConcurrentDictionary<IntPtr, IntPtr> NowOf = new();
+
+    static StatusTests()
     {
-        // A camera status made here and one the host hands over as a bare pointer.
-        var camera = new CameraVisualStatus();
-        Assert.Same(camera, Il2CppObjectPool.Get<CommonVisualStatus>(camera.Pointer));
+        // The host's set answers Now with the status it holds for that set.
+        IL2CPP.SetNativeBody("DalraDor.Status.CommonVisualStatusSet", "get_Now", call => NowOf.TryGetValue(call.Instance, out var now) ? now : null);
+    }
 
-        IntPtr graphicPtr = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GraphicVisualStatus>.NativeClassPtr);
-        var graphic = Il2CppObjectPool.Get<CommonVisualStatus>(graphicPtr);
-        Assert.IsType<GraphicVisualStatus>(graphic);
-        graphic.position = new Vector3(3f, 4f, 5f);
-        graphic.isDisplay = true;
+    [Fact]
+    public void ASetHandsBackItsSubclassStatusAsOnePooledObject()
+    {
+        // A camera status the host made, reached only as a pointer through the set.
+        var set = new CommonVisualStatusSet();
+        NowOf[set.Pointer] = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CameraVisualStatus>.NativeClassPtr);
+        var now = set.Now;
+        Assert.IsType<CameraVisualStatus>(now);
+        now.position = new Vector3(3f, 4f, 5f);
+        now.isDisplay = true;
 
-        // Asked again, under either type, the pool gives the same object with the values it holds.
-        var again = Il2CppObjectPool.Get<CsStatus>(graphicPtr);
-        Assert.Same(graphic, again);
-        Assert.Equal(new Vector3(3f, 4f, 5f), ((CommonVisualStatus)again).Position);
-        Assert.True(((CommonVisualStatus)again).IsDisplay);
+        // Asked again, the set gives the same object with the values it holds; so does the pool under its base type.
+        Assert.Same(now, set.Now);
+        Assert.Equal(new Vector3(3f, 4f, 5f), set.Now.Position);
+        Assert.True(set.Now.IsDisplay);
+        Assert.Same(now, Il2CppObjectPool.Get<CsStatus>(now.Pointer));
+
+        // One made here and stored in the set's field reads back as itself.
+        var graphic = new GraphicVisualStatus();
+        set._defaultVisualStatus_k__BackingField = graphic;
+        Assert.Same(graphic, set._defaultVisualStatus_k__BackingField);
     }
 
     [Fact]
