@@ -14,7 +14,7 @@ namespace DalraDor
     /// forwarded to native code through the method pointers resolved once in the static
     /// constructor.
     /// </summary>
-    public class AtxFileInfoUnity : DalraDor.AtxFileInfo
+    public class AtxFileInfoUnity : global::DalraDor.AtxFileInfo
     {
         
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_ImageFlipAttribute_0;

@@ -5,11 +5,9 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Events;
 using UnityEngine.UI;
 using Il2CppSystem.Collections.Generic;
 using Object = Il2CppSystem.Object;
-using String = Il2CppSystem.String;
 using DalraDor;
 
 namespace DalraDor

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Unity.Profiling;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 namespace DalraDor;

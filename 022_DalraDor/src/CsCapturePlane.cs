@@ -150,7 +150,7 @@ namespace DalraDor
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
-		public override unsafe void UpdateObjectName(string name)
+		protected override unsafe void UpdateObjectName(string name)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ex;

@@ -12,7 +12,7 @@ namespace DalraDor
     /// Managed wrapper over a native CsColorMesh instance. Every member reads or calls through the
     /// native object's pointer, so a wrapper without a live native object cannot be used.
     /// </summary>
-    public unsafe class CsColorMesh : DalraDor.CsMeshRenderer
+    public unsafe class CsColorMesh : global::DalraDor.CsMeshRenderer
     {
         private static readonly nint NativeFieldInfoPtr__VertexList_k__BackingField;
         private static readonly nint NativeFieldInfoPtr__ColorList_k__BackingField;

@@ -241,7 +241,7 @@ namespace DalraDor
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        public unsafe override void UpdateObjectName(string name)
+        protected unsafe override void UpdateObjectName(string name)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The name is passed as a new native string. A null name is passed to the native
@@ -312,7 +312,7 @@ namespace DalraDor
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        public unsafe override void OnSaveData(DalraDor.File.SaveBuffer saveBuffer)
+        public unsafe override void OnSaveData(global::DalraDor.File.SaveBuffer saveBuffer)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
@@ -322,7 +322,7 @@ namespace DalraDor
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        public unsafe override bool OnLoadData(DalraDor.File.SaveBuffer saveBuffer)
+        public unsafe override bool OnLoadData(global::DalraDor.File.SaveBuffer saveBuffer)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
@@ -335,7 +335,7 @@ namespace DalraDor
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
-        public unsafe override void OnDebugData(DalraDor.File.SaveBuffer saveBuffer, DalraDor.File.SaveDebugText text)
+        public unsafe override void OnDebugData(global::DalraDor.File.SaveBuffer saveBuffer, global::DalraDor.File.SaveDebugText text)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Two slots, and their order must match the native signature: saveBuffer first, then

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
-using UnityEngine.Experimental.Rendering;
 using UnityEngine.Video;
 using DalraDor;
 using DalraDor.File;
@@ -252,7 +251,7 @@ namespace DalraDor
 		{
 		}
 
-		public unsafe DalraDor.DisplayTargetType DisplayTarget
+		public unsafe global::DalraDor.DisplayTargetType DisplayTarget
 		{
 			get
 			{
@@ -1186,7 +1185,7 @@ namespace DalraDor
 		/// The backing-field accessors read and write memory directly at the field offset. They
 		/// skip the property setters and any native side effects.
 		/// </summary>
-		public unsafe DalraDor.DisplayTargetType _DisplayTarget_k__BackingField
+		public unsafe global::DalraDor.DisplayTargetType _DisplayTarget_k__BackingField
 		{
 			get
 			{

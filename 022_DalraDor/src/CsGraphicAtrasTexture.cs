@@ -453,7 +453,7 @@ namespace DalraDor
             Call(Virtual(clearGraphicMethod), null);
         }
 
-        public override unsafe void Invalidate(DalraDor.Status.CommonVisualStatus visualStatus)
+        public override unsafe void Invalidate(global::DalraDor.Status.CommonVisualStatus visualStatus)
         {
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(visualStatus);

@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace DalraDor {
-    public class CsGraphicRenderTexture : DalraDor.CsGraphic {
+    public class CsGraphicRenderTexture : global::DalraDor.CsGraphic {
         private static readonly nint NativeFieldInfoPtr_cameraObject;
         private static readonly nint NativeFieldInfoPtr__nearZ_k__BackingField;
         private static readonly nint NativeFieldInfoPtr__renderTexture_k__BackingField;

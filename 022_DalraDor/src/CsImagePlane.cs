@@ -140,7 +140,7 @@ namespace DalraDor
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        public unsafe override void UpdateObjectName(string name)
+        protected unsafe override void UpdateObjectName(string name)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;

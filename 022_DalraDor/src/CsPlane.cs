@@ -343,7 +343,7 @@ public partial class CsPlane : CsPlaneBase
     /// The name is converted to a native string before the call. Resolved virtually like the other
     /// overrides.
     /// </summary>
-    public override unsafe void UpdateObjectName(string name)
+    protected override unsafe void UpdateObjectName(string name)
     {
         nint* args = stackalloc nint[1];
         args[0] = IL2CPP.ManagedStringToIl2Cpp(name);

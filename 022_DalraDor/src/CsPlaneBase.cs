@@ -151,7 +151,7 @@ namespace DalraDor
 			}
 		}
 
-		public override void OnSaveData(DalraDor.File.SaveBuffer saveBuffer)
+		public override void OnSaveData(global::DalraDor.File.SaveBuffer saveBuffer)
 		{
 		}
 
@@ -159,12 +159,12 @@ namespace DalraDor
 		/// The result of loading is whatever OnAfterLoad reports, so a subclass overriding
 		/// OnAfterLoad decides load success.
 		/// </summary>
-		public override bool OnLoadData(DalraDor.File.SaveBuffer saveBuffer)
+		public override bool OnLoadData(global::DalraDor.File.SaveBuffer saveBuffer)
 		{
 			return this.OnAfterLoad();
 		}
 
-		public override void OnDebugData(DalraDor.File.SaveBuffer saveBuffer, DalraDor.File.SaveDebugText text)
+		public override void OnDebugData(global::DalraDor.File.SaveBuffer saveBuffer, global::DalraDor.File.SaveDebugText text)
 		{
 		}
 

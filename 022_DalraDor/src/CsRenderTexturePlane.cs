@@ -191,7 +191,7 @@ public class CsRenderTexturePlane : CsPlaneBase
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public override unsafe void UpdateObjectName(string name)
+    protected override unsafe void UpdateObjectName(string name)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;

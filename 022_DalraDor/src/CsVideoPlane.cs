@@ -620,7 +620,7 @@ public class CsVideoPlane : CsPlaneBase
 	/// <summary>
 	/// Virtual dispatch to the protected native override.
 	/// </summary>
-	public unsafe override void UpdateObjectName(string name)
+	protected unsafe override void UpdateObjectName(string name)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
-using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine.Rendering;
 using DalraDor;
@@ -41,7 +40,7 @@ namespace DalraDor
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         
         // Properties
-        public unsafe DalraDor.Localize.LanguageType Language {
+        public unsafe global::DalraDor.Localize.LanguageType Language {
             get {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Language_Public_get_LanguageType_0, __0, (void**)null, out var __exception);
@@ -118,7 +117,7 @@ namespace DalraDor
             return IL2CPP.Il2CppStringToManaged(__2);
         }
         
-        public unsafe Il2CppSystem.Collections.Generic.IEnumerable<string> GetDifferencePaths(DalraDor.Localize.LocalizePath newPaths, DalraDor.Localize.LocalizePath oldPaths) {
+        public unsafe Il2CppSystem.Collections.Generic.IEnumerable<string> GetDifferencePaths(global::DalraDor.Localize.LocalizePath newPaths, global::DalraDor.Localize.LocalizePath oldPaths) {
             var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __1 = stackalloc IntPtr[2];
             // Null arguments become zero pointers here rather than throwing, unlike the receiver,
@@ -148,7 +147,7 @@ namespace DalraDor
         }
         
         // Properties
-        public unsafe Il2CppSystem.EventHandler<DalraDor.ChangeLanguageEventArgs> ChangeLanguage {
+        public unsafe Il2CppSystem.EventHandler<global::DalraDor.ChangeLanguageEventArgs> ChangeLanguage {
             get {
                 // Fields are read straight from native memory at the offset the runtime reports,
                 // which bypasses any accessor logic in the game.
@@ -167,7 +166,7 @@ namespace DalraDor
             }
         }
         
-        public unsafe DalraDor.Localize.LanguageType _Language_k__BackingField {
+        public unsafe global::DalraDor.Localize.LanguageType _Language_k__BackingField {
             get {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Language_k__BackingField);
                 // This value-type field is read and written in place with no barrier, as it holds
@@ -185,7 +184,7 @@ namespace DalraDor
         /// Maps each language to its path set; replacing or editing it does not by itself change
         /// CurrentLocalizePath.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.Dictionary<DalraDor.Localize.LanguageType, DalraDor.Localize.LocalizePath> LocalizePaths {
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<global::DalraDor.Localize.LanguageType, global::DalraDor.Localize.LocalizePath> LocalizePaths {
             get {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LocalizePaths);
                 var __1 = *(IntPtr*)__0;
@@ -200,7 +199,7 @@ namespace DalraDor
         /// <summary>
         /// The path set for the active language; may be null before Setup has run.
         /// </summary>
-        public unsafe DalraDor.Localize.LocalizePath CurrentLocalizePath {
+        public unsafe global::DalraDor.Localize.LocalizePath CurrentLocalizePath {
             get {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentLocalizePath);
                 var __1 = *(IntPtr*)__0;
@@ -212,7 +211,7 @@ namespace DalraDor
             }
         }
         
-        public unsafe DalraDor.File.FileTag fileTag {
+        public unsafe global::DalraDor.File.FileTag fileTag {
             get {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fileTag);
                 var __1 = *(IntPtr*)__0;

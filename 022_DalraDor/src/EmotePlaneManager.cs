@@ -32,7 +32,7 @@ public class EmotePlaneManager : KeyManager<EmotePlaneManager, CsEmotePlane>
     }
 
     // IL2CPP Field: System.Collections.Generic.Dictionary<DalraDor.LayerType, System.String> PlaneTypes
-    public unsafe Il2CppSystem.Collections.Generic.Dictionary<DalraDor.LayerType, System.String> PlaneTypes
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<global::DalraDor.LayerType, System.String> PlaneTypes
     {
         get
         {

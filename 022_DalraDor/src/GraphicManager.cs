@@ -62,7 +62,7 @@ public class GraphicManager : KeyManager<GraphicManager, CsGraphic>
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, DalraDor.Status.CommonVisualStatus> statusBuffer
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, global::DalraDor.Status.CommonVisualStatus> statusBuffer
     {
         get
         {

@@ -5,7 +5,7 @@ namespace DalraDor;
 /// instance's memory, or calls its native methods, through handles resolved once in the static
 /// constructor. The wrapper keeps no state of its own.
 /// </summary>
-unsafe public class ImageBlur : DalraDor.SubRenderer
+unsafe public class ImageBlur : global::DalraDor.SubRenderer
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_blurCameraGameObject;
     private static readonly System.IntPtr NativeFieldInfoPtr_blurCamera;

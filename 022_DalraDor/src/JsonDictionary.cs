@@ -11,7 +11,6 @@ using Il2CppSystem.Reflection;
 using Il2CppSystem.Runtime.Serialization;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
-using String = Il2CppSystem.String;
 
 /// <summary>
 /// Dictionary that also keeps its entries as parallel key and value lists for saving and loading.

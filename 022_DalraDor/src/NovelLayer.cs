@@ -384,7 +384,7 @@ public class NovelLayer : CsLayerBase
     /// The argument is passed by its native pointer, so it must be a wrapper around a live native
     /// LayoutFontSize, or null.
     /// </summary>
-    public unsafe void SetFontSize(DalraDor.Text.LayoutFontSize layoutFontSize)
+    public unsafe void SetFontSize(global::DalraDor.Text.LayoutFontSize layoutFontSize)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(layoutFontSize) };
@@ -392,7 +392,7 @@ public class NovelLayer : CsLayerBase
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe DalraDor.Text.LayoutFontSize GetLayoutFontSize()
+    public unsafe global::DalraDor.Text.LayoutFontSize GetLayoutFontSize()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLayoutFontSize_Public_LayoutFontSize_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -429,7 +429,7 @@ public class NovelLayer : CsLayerBase
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
-    public unsafe DalraDor.Text.LayoutTextChar GetLastChar()
+    public unsafe global::DalraDor.Text.LayoutTextChar GetLastChar()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastChar_Public_LayoutTextChar_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);

@@ -44,7 +44,7 @@ namespace DalraDor	{
 	/// Predicate used while loading; it returns true for a pair whose entry matches the captured
 	/// type.
 	/// </summary>
-	public unsafe bool _OnLoadData_b__0(Il2CppSystem.Collections.Generic.KeyValuePair<DalraDor.LayerType, System.String> pair)
+	public unsafe bool _OnLoadData_b__0(Il2CppSystem.Collections.Generic.KeyValuePair<global::DalraDor.LayerType, System.String> pair)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ThreadLocalException = (nint)0;
@@ -125,7 +125,7 @@ namespace DalraDor	{
 	/// Hook run before a plane stored under a key is replaced by newPlane; newPlane may be null,
 	/// since it is passed with the non-checking conversion.
 	/// </summary>
-	public override unsafe void BeforeOverWrite(System.String key, DalraDor.CsPlaneBase newPlane)
+	public override unsafe void BeforeOverWrite(System.String key, global::DalraDor.CsPlaneBase newPlane)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ThreadLocalException = (nint)0;
@@ -179,7 +179,7 @@ namespace DalraDor	{
 	/// <summary>
 	/// Puts newPlane under key in place of the existing plane.
 	/// </summary>
-	public unsafe void ReplacePlane(System.String key, DalraDor.CsPlaneBase newPlane)
+	public unsafe void ReplacePlane(System.String key, global::DalraDor.CsPlaneBase newPlane)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ThreadLocalException = (nint)0;
@@ -193,7 +193,7 @@ namespace DalraDor	{
 	/// <summary>
 	/// Writes plane data into saveBuffer; OnLoadData must read it back in the same order.
 	/// </summary>
-	public virtual unsafe void OnSaveData(DalraDor.File.SaveBuffer saveBuffer)
+	public virtual unsafe void OnSaveData(global::DalraDor.File.SaveBuffer saveBuffer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ThreadLocalException = (nint)0;
@@ -206,7 +206,7 @@ namespace DalraDor	{
 	/// <summary>
 	/// Reads plane data from saveBuffer and returns whether loading succeeded.
 	/// </summary>
-	public virtual unsafe System.Boolean OnLoadData(DalraDor.File.SaveBuffer saveBuffer)
+	public virtual unsafe System.Boolean OnLoadData(global::DalraDor.File.SaveBuffer saveBuffer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ThreadLocalException = (nint)0;
@@ -220,7 +220,7 @@ namespace DalraDor	{
 	/// <summary>
 	/// Writes a readable dump of the saved plane data to text, for debugging.
 	/// </summary>
-	public virtual unsafe void OnDebugData(DalraDor.File.SaveBuffer saveBuffer, DalraDor.File.SaveDebugText text)
+	public virtual unsafe void OnDebugData(global::DalraDor.File.SaveBuffer saveBuffer, global::DalraDor.File.SaveDebugText text)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ThreadLocalException = (nint)0;
@@ -278,7 +278,7 @@ namespace DalraDor	{
 	/// <summary>
 	/// Visual states per plane key, held between PushStatus and PopStatus.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.Dictionary<System.String, DalraDor.Status.CommonVisualStatus> statusBuffer
+	public unsafe Il2CppSystem.Collections.Generic.Dictionary<System.String, global::DalraDor.Status.CommonVisualStatus> statusBuffer
 	{
 		get
 		{
@@ -302,7 +302,7 @@ namespace DalraDor	{
 	/// <summary>
 	/// Maps each layer type to the plane name used for it; OnLoadData filters these pairs by type.
 	/// </summary>
-	public unsafe Il2CppSystem.Collections.Generic.Dictionary<DalraDor.LayerType, System.String> PlaneTypes
+	public unsafe Il2CppSystem.Collections.Generic.Dictionary<global::DalraDor.LayerType, System.String> PlaneTypes
 	{
 		get
 		{

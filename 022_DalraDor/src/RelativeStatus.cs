@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
-using UnityEngine.Serialization;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -74,7 +71,7 @@ public class RelativeStatus : CsObject
 		}
 	}
 
-	public unsafe DalraDor.Status.CommonVisualStatusSet VisualStatusSet
+	public unsafe global::DalraDor.Status.CommonVisualStatusSet VisualStatusSet
 	{
 		get
 		{
@@ -101,7 +98,7 @@ public class RelativeStatus : CsObject
 	/// Read-only; it has no native setter, so the current status can only change through native
 	/// logic such as SetMotion or Update.
 	/// </summary>
-	public unsafe DalraDor.Status.CommonVisualStatus Status
+	public unsafe global::DalraDor.Status.CommonVisualStatus Status
 	{
 		get
 		{
@@ -281,7 +278,7 @@ public class RelativeStatus : CsObject
 		}
 	}
 
-	public unsafe DalraDor.Status.CommonVisualStatusSet _VisualStatusSet
+	public unsafe global::DalraDor.Status.CommonVisualStatusSet _VisualStatusSet
 	{
 		get
 		{

@@ -118,7 +118,7 @@ namespace DalraDor
 		public SubRenderer(System.IntPtr pointer) : base(pointer)
 		{
 		}
-		public unsafe DalraDor.CsGraphic OwnerGraphic
+		public unsafe global::DalraDor.CsGraphic OwnerGraphic
 		{
 			get
 			{

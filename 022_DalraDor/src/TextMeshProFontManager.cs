@@ -61,7 +61,7 @@ namespace DalraDor
         /// Reads the field straight from the object's memory at its runtime offset, without calling
         /// any native getter.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, DalraDor.Text.TextMeshProFontSet> fontSets
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, global::DalraDor.Text.TextMeshProFontSet> fontSets
         {
             get
             {
@@ -93,7 +93,7 @@ namespace DalraDor
         /// Raw field access. The DefaultFont property below calls the native getter instead, which
         /// may do more than read this field.
         /// </summary>
-        public unsafe DalraDor.Text.TextMeshProFont defaultFont
+        public unsafe global::DalraDor.Text.TextMeshProFont defaultFont
         {
             get
             {
@@ -117,7 +117,7 @@ namespace DalraDor
         /// <summary>
         /// Same raw layout and null rule as defaultFont, but for the ruby font.
         /// </summary>
-        public unsafe DalraDor.Text.TextMeshProFont defaultRubiFont
+        public unsafe global::DalraDor.Text.TextMeshProFont defaultRubiFont
         {
             get
             {
@@ -142,7 +142,7 @@ namespace DalraDor
         /// Calls the native indexer. What happens on an unknown key is decided by native code; any
         /// native exception is rethrown here as a managed one.
         /// </summary>
-        public unsafe DalraDor.Text.TextMeshProFontSet this[string fontKeyName]
+        public unsafe global::DalraDor.Text.TextMeshProFontSet this[string fontKeyName]
         {
             get
             {
@@ -177,7 +177,7 @@ namespace DalraDor
             }
         }
 
-        public unsafe DalraDor.Text.TextMeshProFont DefaultFont
+        public unsafe global::DalraDor.Text.TextMeshProFont DefaultFont
         {
             get
             {
@@ -189,7 +189,7 @@ namespace DalraDor
             }
         }
 
-        public unsafe DalraDor.Text.TextMeshProFont DefaultRubiFont
+        public unsafe global::DalraDor.Text.TextMeshProFont DefaultRubiFont
         {
             get
             {
@@ -205,7 +205,7 @@ namespace DalraDor
         /// Lookup by key through a separate native method. It can differ from the indexer on a
         /// missing key, so do not treat the two as the same.
         /// </summary>
-        public unsafe DalraDor.Text.TextMeshProFontSet GetFontSetByFontKeyName(string fontKeyName)
+        public unsafe global::DalraDor.Text.TextMeshProFontSet GetFontSetByFontKeyName(string fontKeyName)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* __args = stackalloc IntPtr[1];
@@ -234,7 +234,7 @@ namespace DalraDor
         /// Registers a font with the native manager. A null font is passed through as a zero
         /// pointer, and the native side decides how to handle it.
         /// </summary>
-        public unsafe void Add(DalraDor.Text.TextMeshProFont font)
+        public unsafe void Add(global::DalraDor.Text.TextMeshProFont font)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* __args = stackalloc IntPtr[1];

@@ -51,7 +51,7 @@ namespace DalraDor
         /// Texts currently handed out. This is a live native list, so editing it here bypasses the
         /// pool's own bookkeeping.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.LinkedList<DalraDor.Text.TextMeshProText> UsedTexts
+        public unsafe Il2CppSystem.Collections.Generic.LinkedList<global::DalraDor.Text.TextMeshProText> UsedTexts
         {
             get
             {
@@ -76,7 +76,7 @@ namespace DalraDor
         /// Texts available for reuse. Replacing this list through the setter replaces the native
         /// field itself.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.LinkedList<DalraDor.Text.TextMeshProText> FreeTexts
+        public unsafe Il2CppSystem.Collections.Generic.LinkedList<global::DalraDor.Text.TextMeshProText> FreeTexts
         {
             get
             {
@@ -122,7 +122,7 @@ namespace DalraDor
         /// Hands out a text from the native pool. The result is null if the native method returns
         /// none.
         /// </summary>
-        public unsafe DalraDor.Text.TextMeshProText AllocText()
+        public unsafe global::DalraDor.Text.TextMeshProText AllocText()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __i2cpp_exception = default(IntPtr);
@@ -135,7 +135,7 @@ namespace DalraDor
         /// Returns a text to the pool. The bool is the native method's answer, read by unboxing the
         /// returned object.
         /// </summary>
-        public unsafe bool ReleaseText(DalraDor.Text.TextMeshProText text)
+        public unsafe bool ReleaseText(global::DalraDor.Text.TextMeshProText text)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* __args = stackalloc IntPtr[1];
@@ -153,7 +153,7 @@ namespace DalraDor
         /// A separate native call from ReleaseText. Which of the two a text needs is decided by
         /// native code.
         /// </summary>
-        public unsafe void FreeText(DalraDor.Text.TextMeshProText text)
+        public unsafe void FreeText(global::DalraDor.Text.TextMeshProText text)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* __args = stackalloc IntPtr[1];

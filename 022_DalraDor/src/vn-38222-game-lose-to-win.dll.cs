@@ -11,7 +11,13 @@ namespace DalraDor
         Unknown,
         Plane,
         LayerSet2D,
-        LayerSet3D
+        LayerSet3D,
+        Display3D,
+        Display3DNear,
+        Display3DFar,
+        Display2D,
+        Display2DNear,
+        Display2DFar
     }
     public enum GraphicType
     {

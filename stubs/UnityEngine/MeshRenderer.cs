@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine;
 
-public class MeshRenderer : Component
+public class MeshRenderer : Renderer
 {
     public MeshRenderer(IntPtr pointer) : base(pointer)
     {

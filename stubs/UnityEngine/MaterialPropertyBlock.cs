@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine's UnityEngine.MaterialPropertyBlock: per-renderer material values.
+using System;
+
+namespace UnityEngine;
+
+public class MaterialPropertyBlock : Il2CppSystem.Object
+{
+    public MaterialPropertyBlock(IntPtr pointer) : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine's UnityEngine.Screen: the size of the game's screen (1280x720 here).
+namespace UnityEngine;
+
+public static class Screen
+{
+    public static int width { get; set; } = 1280;
+
+    public static int height { get; set; } = 720;
+}
