@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.Camera: the component that renders a view, reached through the pointer it wraps.
+// Stand-in for the Unity engine's UnityEngine.Camera: the component that renders a view.
 using System;
 
 namespace UnityEngine;

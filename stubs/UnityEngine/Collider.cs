@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.Collider: a 3D collision shape, reached through the pointer it wraps.
+// Stand-in for the Unity engine's UnityEngine.Collider: the base of the physics colliders.
 using System;
 
 namespace UnityEngine;

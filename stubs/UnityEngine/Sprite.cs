@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.Sprite: an image region of a texture, reached through the pointer it wraps.
+// Stand-in for the Unity engine's UnityEngine.Sprite: a 2D image cut from a texture.
 using System;
 
 namespace UnityEngine;
