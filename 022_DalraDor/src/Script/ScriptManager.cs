@@ -9,7 +9,6 @@ using global::Il2CppInterop.Runtime.InteropTypes;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
 using global::Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace DalraDor.Script;
 

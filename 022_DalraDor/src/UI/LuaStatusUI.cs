@@ -7,6 +7,7 @@ using MoonSharp.Interpreter;
 using DalraDor.Script;
 using DalraDor.Status;
 using UnityEngine;
+using Color32 = UnityEngine.Color32;
 
 namespace DalraDor.UI;
 
