@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 
+using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
 namespace DalraDor
@@ -9,8 +10,17 @@ namespace DalraDor
 		/// <summary>
 		/// Drawing state for one particle, kept apart from its simulation data.
 		/// </summary>
-		public class Cs2ParticleMesh
+		public class Cs2ParticleMesh : Il2CppSystem.Object
 		{
+			static Cs2ParticleMesh()
+			{
+				ClassInjector.RegisterTypeInIl2Cpp<Cs2ParticleMesh>();
+			}
+
+			public Cs2ParticleMesh(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public Cs2ParticleBase.PARTICLE particle;
 
 			public Vector3 position;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using DalraDor.UnityUtility;
 
 //エモートの「揺れ」実装
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using DalraDor;
-using DalraDor.Status;
 using DalraDor.File;
 using DalraDor.Motion;
 using DalraDor.Utility;

@@ -819,6 +819,18 @@ namespace DalraDor.Particle.Cs2Particle
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        public virtual unsafe void Exec(Cs2ParticleBase.EXECPARAM p, int stat, int nframe)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IntPtr exc;
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
+            ptr[1] = (IntPtr)(&stat);
+            ptr[2] = (IntPtr)(&nframe);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Cs2ParticleBase.NativeMethodInfoPtr_Exec_Public_Virtual_New_Void_EXECPARAM_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         public virtual unsafe void Stop(Cs2ParticleBase.STOPPARAM p)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using DalraDor.Script;
-using DalraDor.FileSystem.File;
 using System.Runtime.CompilerServices;
 using DalraDor.File;
 using DalraDor.Particle.Cs2Particle;

@@ -1,8 +1,5 @@
 using UnityEngine;
 using DalraDor.Utility;
-using DalraDor.Script;
-using DalraDor.Develop;
-using DalraDor.Status;
 using DalraDor.Text;
 using System;
 

@@ -5,7 +5,6 @@ using System.Security;
 using System.Security.Permissions;
 using MessagePack;
 using DalraDor;
-using DalraDor.Script;
 using DalraDor.Utility;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -19,10 +18,7 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Diagnostics;
 using Il2CppSystem.Runtime.CompilerServices;
 using DalraDor.Particle.Cs2Particle;
-using DalraDor.Particle.Cs2Particle.EASE;
-using DalraDor.Particle.Cs2Particle.SPLINE;
 using UnityEngine;
-using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 namespace DalraDor.Particle.Cs2Particle

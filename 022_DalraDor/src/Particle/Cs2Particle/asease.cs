@@ -160,7 +160,7 @@ public class asease : Cs2ParticleBaseEx
 		/// Allocates a native object, then runs the native constructor on it; the allocation alone
 		/// leaves the fields unset.
 		/// </summary>
-		public PARAM_T()
+		public unsafe PARAM_T()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PARAM_T>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);

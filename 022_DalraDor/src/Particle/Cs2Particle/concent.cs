@@ -1,10 +1,8 @@
 using System;
 using UnityEngine;
-using UnityEngine.Assertions;
 using System.Reflection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;

@@ -114,7 +114,7 @@ namespace DalraDor.Particle.Cs2Particle
 			// unboxed data; a null p throws here before the call.
 			void** args = stackalloc void*[1]
 			{
-				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p))
+				(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p))
 			};
 			// Virtual dispatch is resolved per call, so a derived native emitter's Init runs
 			// instead of this class's own.
@@ -130,7 +130,7 @@ namespace DalraDor.Particle.Cs2Particle
 			// pointer for the native call.
 			void** args = stackalloc void*[1]
 			{
-				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p))
+				(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p))
 			};
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Stop_Public_Virtual_Void_STOPPARAM_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
+using CachedScanResultsAttribute = Il2CppInterop.Common.Attributes.CachedScanResultsAttribute;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

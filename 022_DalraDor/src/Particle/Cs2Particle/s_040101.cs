@@ -149,7 +149,7 @@ public class s_040101 : Cs2ParticleBaseEx
 		/// <summary>
 		/// Allocates the native object first, then runs its native constructor on it.
 		/// </summary>
-		public PARAM_T()
+		public unsafe PARAM_T()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PARAM_T>.NativeClassPtr))
 		{
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out var exc);
@@ -411,14 +411,14 @@ public class s_040101 : Cs2ParticleBaseEx
 		NativeMethodInfoPtr_InitPos_Private_Void_Int64_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<s_040101>.NativeClassPtr, 100667972);
 	}
 
-	public s_040101()
+	public unsafe s_040101()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<s_040101>.NativeClassPtr))
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public void Finalize()
+	public unsafe void Finalize()
 	{
 		// The result is discarded. The call exists only for its not-null check, so a wrapper
 		// without a native object fails before any native call.
