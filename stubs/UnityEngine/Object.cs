@@ -22,6 +22,11 @@ public class Object : Il2CppSystem.Object
     {
     }
 
+    public static T Instantiate<T>(T original) where T : Object => (T)original.Copy();
+
+    // The copy Instantiate makes: a class that can be instantiated gives its own.
+    protected virtual Object Copy() => throw new NotSupportedException(GetType().Name + " cannot be instantiated here");
+
     public static void Destroy(Object obj)
     {
         if (obj is null)

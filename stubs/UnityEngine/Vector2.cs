@@ -11,4 +11,8 @@ public struct Vector2
         this.x = x;
         this.y = y;
     }
+
+    public static Vector2 operator +(Vector2 a, Vector2 b) => new Vector2(a.x + b.x, a.y + b.y);
+
+    public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2(a.x - b.x, a.y - b.y);
 }

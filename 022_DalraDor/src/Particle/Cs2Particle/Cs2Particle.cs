@@ -309,6 +309,16 @@ namespace DalraDor.Particle.Cs2Particle {
 				*(byte*)field = value;
 			}
 		}
+		public unsafe Il2CppStructArray<Vector2> tbl_uv {
+			get {
+				nint value = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tbl_uv));
+				return value == 0 ? null : Il2CppObjectPool.Get<Il2CppStructArray<Vector2>>(value);
+			}
+			set {
+				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tbl_uv), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
 		/// <summary>
 		/// Wrapper for the native nested value type. Instances made with the parameterless
 		/// constructor are separate native boxes and are not tied to any component.
@@ -397,6 +407,7 @@ namespace DalraDor.Particle.Cs2Particle {
 		private static readonly IntPtr NativeFieldInfoPtr_isActive;
 		private static readonly IntPtr NativeFieldInfoPtr_parentPosition;
 		private static readonly IntPtr NativeFieldInfoPtr_particleAlpha;
+		private static readonly IntPtr NativeFieldInfoPtr_tbl_uv;
 		private static readonly IntPtr NativeMethodInfoPtr_get_isExecute_Public_get_Boolean_0;
 		private static readonly IntPtr NativeMethodInfoPtr_set_isExecute_Public_set_Void_Boolean_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_Cs2Particle_0;
@@ -444,6 +455,7 @@ namespace DalraDor.Particle.Cs2Particle {
 			NativeFieldInfoPtr_isActive = IL2CPP.GetIl2CppField(classPtr, "isActive");
 			NativeFieldInfoPtr_parentPosition = IL2CPP.GetIl2CppField(classPtr, "parentPosition");
 			NativeFieldInfoPtr_particleAlpha = IL2CPP.GetIl2CppField(classPtr, "particleAlpha");
+			NativeFieldInfoPtr_tbl_uv = IL2CPP.GetIl2CppField(classPtr, "tbl_uv");
 			// Methods are found by metadata token rather than by name, so these numbers must match
 			// the loaded game assembly exactly. A mismatch yields the wrong method or none.
 			NativeMethodInfoPtr_get_isExecute_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100667550);

@@ -153,7 +153,23 @@ namespace DalraDor.Particle.Cs2Particle
             private static readonly IntPtr NativeFieldInfoPtr_screen_height;
             private static readonly IntPtr NativeFieldInfoPtr_width;
             private static readonly IntPtr NativeFieldInfoPtr_height;
+            public unsafe MeshFilter meshfilter
+            {
+                get
+                {
+                    IntPtr* intPtr = (IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IntPtr intPtr2 = *(IntPtr*)(void*)(IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(INITPARAM.NativeFieldInfoPtr_meshfilter));
+                    return intPtr2 == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MeshFilter>(intPtr2);
+                }
+                set
+                {
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                    IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(INITPARAM.NativeFieldInfoPtr_meshfilter)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                }
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr_param;
+            private static readonly IntPtr NativeFieldInfoPtr_meshfilter;
 
             /// <summary>
             /// The nested class pointer has to be resolved before any field lookup, because every
@@ -172,6 +188,7 @@ namespace DalraDor.Particle.Cs2Particle
                 INITPARAM.NativeFieldInfoPtr_width = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<INITPARAM>.NativeClassPtr, "width");
                 INITPARAM.NativeFieldInfoPtr_height = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<INITPARAM>.NativeClassPtr, "height");
                 INITPARAM.NativeFieldInfoPtr_param = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<INITPARAM>.NativeClassPtr, "param");
+                INITPARAM.NativeFieldInfoPtr_meshfilter = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<INITPARAM>.NativeClassPtr, "meshfilter");
             }
         }
 
@@ -798,6 +815,20 @@ namespace DalraDor.Particle.Cs2Particle
             }
         }
 
+        public unsafe Cs2Particle cs2part
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)(void*)(IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Cs2ParticleBase.NativeFieldInfoPtr_cs2part));
+                return intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Cs2Particle>(intPtr);
+            }
+            set
+            {
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(Cs2ParticleBase.NativeFieldInfoPtr_cs2part)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
         public virtual unsafe void Init(Cs2ParticleBase.INITPARAM p)
         {
             // The result is discarded; the call is there so that a wrapper whose native object
@@ -914,6 +945,7 @@ namespace DalraDor.Particle.Cs2Particle
         private static readonly IntPtr NativeFieldInfoPtr_bAttachPLDisp;
         private static readonly IntPtr NativeFieldInfoPtr_lateDraw;
         private static readonly IntPtr NativeFieldInfoPtr_updateMesh;
+        private static readonly IntPtr NativeFieldInfoPtr_cs2part;
         /// <summary>
         /// Several of these pointers, such as Exec and the maths helpers, are resolved here but
         /// have no wrapper method in this class.
@@ -972,6 +1004,7 @@ namespace DalraDor.Particle.Cs2Particle
             Cs2ParticleBase.NativeFieldInfoPtr_bAttachPLDisp = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cs2ParticleBase>.NativeClassPtr, "bAttachPLDisp");
             Cs2ParticleBase.NativeFieldInfoPtr_lateDraw = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cs2ParticleBase>.NativeClassPtr, "lateDraw");
             Cs2ParticleBase.NativeFieldInfoPtr_updateMesh = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cs2ParticleBase>.NativeClassPtr, "updateMesh");
+            Cs2ParticleBase.NativeFieldInfoPtr_cs2part = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cs2ParticleBase>.NativeClassPtr, "cs2part");
             // Methods are resolved by metadata token in a fixed sequence. Each token has to name
             // the method its field is named for, otherwise calls reach the wrong native method
             // with mismatched arguments.

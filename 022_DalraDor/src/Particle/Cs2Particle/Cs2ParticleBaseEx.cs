@@ -53,6 +53,11 @@ public class Cs2ParticleBaseEx : Cs2ParticleBase
 	{
 	}
 
+	/// <summary>
+	/// The effect's own meshes, one per shared mesh asset it draws with.
+	/// </summary>
+	public System.Collections.Generic.Dictionary<UnityEngine.Mesh, part_mesh> mSharedMesh = new System.Collections.Generic.Dictionary<UnityEngine.Mesh, part_mesh>();
+
 	public unsafe Il2CppReferenceArray<Cs2ParticleBaseEx.BASE_T> m_pBase
 	{
 		get

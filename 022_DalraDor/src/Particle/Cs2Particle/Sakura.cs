@@ -15,8 +15,8 @@ namespace DalraDor.Particle.Cs2Particle
 		public override void Init(Cs2ParticleBase.INITPARAM p)
 		{
 			// One state record per petal; a p.num of zero gives an empty array.
-			Sakura.PARAM_T[] paramArray = new Sakura.PARAM_T[p.num];
-			for (int i = 0; i < p.num; i++)
+			Sakura.PARAM_T[] paramArray = new Sakura.PARAM_T[p.count];
+			for (int i = 0; i < p.count; i++)
 			{
 				paramArray[i] = new Sakura.PARAM_T();
 			}
@@ -25,10 +25,10 @@ namespace DalraDor.Particle.Cs2Particle
 			this.m_outframe = 0;
 			this.m_scale = 1f;
 			this.m_chance = 0;
-			// The spawn span is param.z minus param.x, so z = 60 and x = 10 give 50.
-			this.m_create = p.param.z - p.param.x;
-			this.m_adjust = p.param.y;
-			this.m_reset = p.param.w;
+			// The spawn span is param[2] minus param[0], so z = 60 and x = 10 give 50.
+			this.m_create = (int)(p.param[2] - p.param[0]);
+			this.m_adjust = (int)p.param[1];
+			this.m_reset = (int)p.param[3];
 			this.tbl_uv = new Vector2[this.cs2part.tbl_uv.Length];
 			for (int j = 0; j < this.cs2part.tbl_uv.Length; j++)
 			{

@@ -22,9 +22,9 @@ namespace DalraDor.Particle.Cs2Particle
 
 		public override void Init(global::DalraDor.Particle.Cs2Particle.Cs2ParticleBase.INITPARAM p)
 		{
-			this.m_pParam = new global::DalraDor.Particle.Cs2Particle.a_080102.PARAM_T[p.num];
-			this.m_num = p.num;
-			for (int i = 0; i < p.num; i++)
+			this.m_pParam = new global::DalraDor.Particle.Cs2Particle.a_080102.PARAM_T[p.count];
+			this.m_num = p.count;
+			for (int i = 0; i < p.count; i++)
 			{
 				this.m_pParam[i] = new global::DalraDor.Particle.Cs2Particle.a_080102.PARAM_T();
 				this.m_pParam[i].pos_old = global::UnityEngine.Vector3.zero;
@@ -32,6 +32,34 @@ namespace DalraDor.Particle.Cs2Particle
 				this.m_pParam[i].state = 0;
 				this.m_pParam[i].spline = new cs2ParticleSpline();
 			}
+			// Slots 0 to 2 stay unused: Exec fills slots from 3 on, three per particle.
+			int size = (p.count + 1) * 3;
+			this.SplineData = new global::UnityEngine.Vector3[size];
+			this.AgeData = new float[size];
+			this.ColorA = new float[size];
+			this.ColorB = new float[size];
+			this.ColorC = new float[size];
+			this.ColorD = new float[size];
+			this.RadiusData = new global::UnityEngine.Vector4[size];
+			this.tbl_uv = new global::UnityEngine.Vector2[size];
+			this.m_start_pos = new cs2ParticleSpline();
+		}
+
+		/// <summary>
+		/// The stage of a particle's life: 0 before visibleframe, 1 before moveframe, 2 before
+		/// outframe, then 3. It picks the spline point the particle is drawn at.
+		/// </summary>
+		private int compFrame(int visibleframe, int moveframe, int outframe, int age)
+		{
+			if (age < visibleframe)
+			{
+				return 0;
+			}
+			if (age < moveframe)
+			{
+				return 1;
+			}
+			return age < outframe ? 2 : 3;
 		}
 
 		public override void Exec(global::DalraDor.Particle.Cs2Particle.Cs2ParticleBase.EXECPARAM p, global::System.Int32 stat, global::System.Int32 nframe)
@@ -181,6 +209,8 @@ namespace DalraDor.Particle.Cs2Particle
 
 		private global::System.Single m_speed;
 
+		private global::System.Single m_power;
+
 		private global::System.Int32 m_visibleframe;
 
 		private global::System.Int32 m_moveframe;
@@ -192,6 +222,58 @@ namespace DalraDor.Particle.Cs2Particle
 		private global::System.Int32 m_num;
 
 		private global::UnityEngine.Vector2[] tbl_uv;
+
+		// What Exec hands to the renderer, three slots a particle.
+		public global::UnityEngine.Vector3[] SplineData;
+
+		public float[] AgeData;
+
+		public float[] ColorA;
+
+		public float[] ColorB;
+
+		public float[] ColorC;
+
+		public float[] ColorD;
+
+		public global::UnityEngine.Vector4[] RadiusData;
+
+		// Shared by every particle.
+		public global::UnityEngine.Vector2 speed;
+
+		public global::UnityEngine.Vector2 acceleration;
+
+		public float alpha = 1f;
+
+		public float alphaInit = 1f;
+
+		public float alphaMove;
+
+		public float colorR = 1f;
+
+		public float colorRInit = 1f;
+
+		public float colorRMove;
+
+		public float colorG = 1f;
+
+		public float colorGInit = 1f;
+
+		public float colorGMove;
+
+		public float colorB = 1f;
+
+		public float colorBInit = 1f;
+
+		public float colorBMove;
+
+		// Counts down by 1 / appear a call; each time it runs out the ages step.
+		public float timer;
+
+		public float appear = 100f;
+
+		// Moves the height under which a particle goes back to full colour.
+		public int add;
 
 		public class PARAM_T
 		{

@@ -276,6 +276,11 @@ public class cs2ParticleSpline : Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// The four control points a managed effect moves the spline by.
+	/// </summary>
+	public UnityEngine.Vector3[] pos = new UnityEngine.Vector3[4];
+
+	/// <summary>
 	/// The object is allocated first and the native constructor is run on it afterwards. A native
 	/// exception is rethrown as a managed one.
 	/// </summary>
