@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Collections.Generic;
+using DalraDor.Emote;
 using DalraDor.Particle.Cs2Particle;
 using UnityEngine;
 using Xunit;
@@ -102,5 +104,77 @@ public class ParticleMotionTests
         var rgb = new[] { effect.ColorB[3], effect.ColorC[3], effect.ColorD[3] };
         Assert.Equal(1, rgb.Count(c => c == 1f));
         Assert.Equal(2, rgb.Count(c => c == 0.2f));
+    }
+
+    private static ETLib Word(string text, params ETLib[] children) => Node(text, ETLib.EelType.STRING, children);
+
+    private static ETLib Cmd(string key, params string[] values) => Node(key, ETLib.EelType.CMD_STRING, values.Select(v => Word(v)).ToArray());
+
+    private static ETLib Node(string text, ETLib.EelType type, ETLib[] children)
+    {
+        var node = new ETLib { text = text, Type = type };
+        node.eels.AddRange(children);
+        return node;
+    }
+
+    private static ETLib Lib(params ETLib[] entries)
+    {
+        var lib = new ETLib();
+        lib.ettlib.AddRange(entries);
+        return lib;
+    }
+
+    [Fact]
+    public void InertiaReadInfoReadsMaterialsExaggerationsTargetsAndTables()
+    {
+        var lib = Lib(
+            Word("emote", Word("midmaterial"), Cmd("var", "hair"), Cmd("mass", "2.5"), Cmd("k", "4"), Cmd("reg", "1"), Cmd("dt", "0.01"),
+                Cmd("r", "0.5"), Cmd("rev", "-1"), Cmd("scale", "2"), Cmd("shift", "0.5")),
+            Word("emote", Word("midmaterial")),
+            null,
+            Word("emote", Word("inerdif"), Cmd("target", "eye"), Cmd("src", "head"), Cmd("pow", "2")),
+            Word("emote", Word("inerlr"), Cmd("target", "hair"), Cmd("target", "ribbon")),
+            Word("emote", Word("inerud"), Cmd("target", "chest")),
+            Word("emote", Word("inerlv", Word("hair", Word("front"), Word("back")), Word("body", Word("chest")))),
+            Word("emote", Word("inerenable", Word("all", Word("on")))));
+        var inertia = new Inertia();
+
+        inertia.ReadInfo(lib);
+
+        var hair = inertia.materialMid[0];
+        Assert.Equal(("hair", 2.5f, 4f, 1f, 0.01f, 0.5f, true, 2f, 0.5f), (hair.var, hair.mass, hair.k, hair.reg, hair.dt, hair.r, hair.rev, hair.scale, hair.shift));
+        var plain = inertia.materialMid[1];
+        Assert.Equal(((string)null, 3f, 5f, 3f, 0.007f, 0.35f, false, 1f, 0f), (plain.var, plain.mass, plain.k, plain.reg, plain.dt, plain.r, plain.rev, plain.scale, plain.shift));
+        Assert.Equal(1, inertia.materialMidIndex);
+        var dif = Assert.Single(inertia.inerDif);
+        Assert.Equal(("eye", "head", 2f, 999f), (dif.target, dif.src, dif.pow, dif.max));
+        Assert.Equal(new[] { "hair", "ribbon" }, inertia.inerLR.Select(i => i.target));
+        Assert.Equal(new[] { "chest" }, inertia.inerUD.Select(i => i.target));
+        Assert.Equal(new[] { "front", "back" }, inertia.inerLV["hair"]);
+        Assert.Equal(new[] { "chest" }, inertia.inerLV["body"]);
+        Assert.Equal(new[] { "on" }, inertia.inerEnable["all"]);
+        Assert.Equal((3, 4, 5, 6, 7), (inertia.inerDifIndex, inertia.inerLRIndex, inertia.inerUDIndex, inertia.inerLVIndex, inertia.inerEnableIndex));
+        Assert.Equal((-1, -1), (inertia.materialMinIndex, inertia.materialMaxIndex));
+    }
+
+    [Fact]
+    public void InertiaReadsOnlyValuedCommandsKeepsTheLastOfARepeatAndStartsAfreshEachTime()
+    {
+        var inertia = new Inertia();
+        inertia.ReadInfo(Lib(Word("emote", Word("inerlr"), Cmd("target", "old"))));
+
+        inertia.ReadInfo(Lib(
+            Word("emote", Word("midmaterial"), Word("mass", Word("9")), Cmd("k"), Cmd("reg", "2"), Cmd("reg", "6")),
+            Word("emote", Word("inerlv")),
+            Word("emote", Word("inerlv", Word("hair", Word("a")))),
+            Word("emote", Word("inerlv", Word("hair", Word("b"))))));
+
+        var mt = Assert.Single(inertia.materialMid);
+        Assert.Equal((3f, 5f, 6f), (mt.mass, mt.k, mt.reg));
+        Assert.Empty(inertia.inerLR);
+        Assert.Equal(-1, inertia.inerLRIndex);
+        // The empty inerlv entry is skipped; the two others feed one table.
+        Assert.Equal(new[] { "a", "b" }, inertia.inerLV["hair"]);
+        Assert.Equal(3, inertia.inerLVIndex);
     }
 }

@@ -8,7 +8,7 @@ namespace DalraDor.Emote
 {
     /// <summary>
     /// Managed wrapper over a native IL2CPP object; every member forwards to the native instance,
-    /// and no state is kept on the managed side beyond the object pointer.
+    /// except the parsed tree (ettlib, eels, text, Type) that managed readers walk.
     /// </summary>
     public class ETLib : Il2CppSystem.Object
     {
@@ -111,6 +111,51 @@ namespace DalraDor.Emote
         /// to an ETLib instance.
         /// </summary>
         public ETLib(IntPtr pointer) : base (pointer) { }
+
+        public enum EelType
+        {
+            CMD_STRING,
+            STRING
+        }
+
+        /// <summary>
+        /// A node's children. Walking them pairs each child with whether it has a value under it.
+        /// </summary>
+        public class EelList : System.Collections.Generic.List<ETLib>
+        {
+            public new System.Collections.Generic.IEnumerator<(ETLib, bool)> GetEnumerator()
+            {
+                foreach (ETLib eel in (System.Collections.Generic.List<ETLib>)this)
+                {
+                    yield return (eel, eel != null && eel.eels.Count > 0);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The entries read, one node each.
+        /// </summary>
+        public System.Collections.Generic.List<ETLib> ettlib = new System.Collections.Generic.List<ETLib>();
+
+        public EelList eels = new EelList();
+
+        public string text;
+
+        public EelType Type;
+
+        public float Float => float.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
+
+        public int Int => int.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
+
+        /// <summary>
+        /// Whether the node's word at index is str: word 0 is its own text, word n the text of its
+        /// n-th child.
+        /// </summary>
+        public bool IsString(int index, string str)
+        {
+            ETLib word = index == 0 ? this : index <= eels.Count ? eels[index - 1] : null;
+            return word != null && word.text == str;
+        }
         public unsafe EditText editText
         {
             get
