@@ -1,5 +1,6 @@
 using UnityEngine;
 using DalraDor;
+using DalraDor.Status;
 using DalraDor.File;
 using DalraDor.Motion;
 using DalraDor.Utility;
