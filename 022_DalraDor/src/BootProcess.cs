@@ -23,7 +23,7 @@ public unsafe class BootProcess : Il2CppSystem.Object
 
     public virtual bool IsEnd
     {
-        [Il2CppInterop.Runtime.Attributes.CallerCount(1)]
+        [Il2CppInterop.Common.Attributes.CallerCount(1)]
 		[Il2CppInterop.Runtime.Attributes.CachedScanResult(CachedResult = false)]
 		get { 
 			var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;

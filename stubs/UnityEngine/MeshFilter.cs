@@ -8,4 +8,6 @@ public class MeshFilter : Component
     public MeshFilter(IntPtr pointer) : base(pointer)
     {
     }
+
+    public Mesh sharedMesh { get; set; }
 }
