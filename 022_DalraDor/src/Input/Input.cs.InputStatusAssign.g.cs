@@ -1,3 +1,8 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
 namespace DalraDor.Input;
 
 public class InputStatusAssign : InputStatusPress
