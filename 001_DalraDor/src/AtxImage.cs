@@ -16,6 +16,8 @@ namespace DalraDor
 
 		private static readonly IntPtr NativeFieldInfoPtr_LockCount;
 
+		private static readonly IntPtr NativeFieldInfoPtr_listVecs;
+
 		private static readonly IntPtr NativeMethodInfoPtr_get_texture2D_Public_get_List_1_Texture2D_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_set_texture2D_Private_set_Void_List_1_Texture2D_0;
@@ -46,6 +48,7 @@ namespace DalraDor
 			NativeFieldInfoPtr__texture2D_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AtxImage>.NativeClassPtr, "<texture2D>k__BackingField");
 			NativeFieldInfoPtr_plusName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AtxImage>.NativeClassPtr, "plusName");
 			NativeFieldInfoPtr_LockCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AtxImage>.NativeClassPtr, "LockCount");
+			NativeFieldInfoPtr_listVecs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AtxImage>.NativeClassPtr, "listVecs");
 			// Methods are found by metadata token rather than by name; these numbers must match
 			// the loaded assembly or the handles point at the wrong method.
 			NativeMethodInfoPtr_get_texture2D_Public_get_List_1_Texture2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtxImage>.NativeClassPtr, 100663336);
@@ -237,6 +240,23 @@ namespace DalraDor
 				// native garbage collector sees the new reference; a plain pointer write could let
 				// the list be collected while still referenced.
 				IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__texture2D_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		/// <summary>
+		/// Per-image vectors by kind: list 0 holds the image positions, list 1 their sizes.
+		/// </summary>
+		public unsafe Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<Vector2>> listVecs
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_listVecs));
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<Vector2>>>(intPtr);
+			}
+			set
+			{
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_listVecs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

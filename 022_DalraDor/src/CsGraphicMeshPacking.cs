@@ -196,7 +196,66 @@ namespace DalraDor
             CsGraphicMeshPacking.NativeMethodInfoPtr_OnSaveData_Public_Virtual_Void_SaveBuffer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CsGraphicMeshPacking>.NativeClassPtr, 100664857);
             CsGraphicMeshPacking.NativeMethodInfoPtr_OnLoadData_Public_Virtual_Boolean_SaveBuffer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CsGraphicMeshPacking>.NativeClassPtr, 100664858);
             CsGraphicMeshPacking.NativeMethodInfoPtr_GetSavePackKeys_Public_Virtual_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CsGraphicMeshPacking>.NativeClassPtr, 100664859);
+            // No token is known for the packing parts' members; they are bound by name and signature.
+            CsGraphicMeshPacking.NativeFieldInfoPtr_parts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CsGraphicMeshPacking>.NativeClassPtr, "parts");
+            CsGraphicMeshPacking.NativeMethodInfoPtr_AddPackingPart_Public_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CsGraphicMeshPacking>.NativeClassPtr, false, "AddPackingPart", "System.Void", "System.Object");
+            CsGraphicMeshPacking.NativeMethodInfoPtr_DeletePackingPart_Public_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CsGraphicMeshPacking>.NativeClassPtr, false, "DeletePackingPart", "System.Void", "System.Object");
+            CsGraphicMeshPacking.NativeMethodInfoPtr_GetPartsID_Public_Int32_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CsGraphicMeshPacking>.NativeClassPtr, false, "GetPartsID", "System.Int32", "System.Single", "System.Single");
         }
+        private static readonly IntPtr NativeFieldInfoPtr_parts;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddPackingPart_Public_Void_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DeletePackingPart_Public_Void_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetPartsID_Public_Int32_Single_Single_0;
+
+        /// <summary>
+        /// The packed parts in their slots; the first empty slot ends them.
+        /// </summary>
+        public unsafe Il2CppReferenceArray<Il2CppSystem.Object> parts
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphicMeshPacking.NativeFieldInfoPtr_parts));
+                return intPtr == IntPtr.Zero ? null : new Il2CppReferenceArray<Il2CppSystem.Object>(intPtr);
+            }
+            set
+            {
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(CsGraphicMeshPacking.NativeFieldInfoPtr_parts), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe void AddPackingPart(Il2CppSystem.Object part)
+        {
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(part);
+            IL2CPP.il2cpp_runtime_invoke(CsGraphicMeshPacking.NativeMethodInfoPtr_AddPackingPart_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+        }
+
+        public unsafe void DeletePackingPart(Il2CppSystem.Object part)
+        {
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(part);
+            IL2CPP.il2cpp_runtime_invoke(CsGraphicMeshPacking.NativeMethodInfoPtr_DeletePackingPart_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+        }
+
+        /// <summary>
+        /// The ID of the part under a point.
+        /// </summary>
+        public unsafe int GetPartsID(float x, float y)
+        {
+            void** ptr = stackalloc void*[2];
+            ptr[0] = &x;
+            ptr[1] = &y;
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(CsGraphicMeshPacking.NativeMethodInfoPtr_GetPartsID_Public_Int32_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+            return *(int*)IL2CPP.il2cpp_object_unbox(value);
+        }
+
         public override unsafe void Dispose()
         {
             IntPtr num;

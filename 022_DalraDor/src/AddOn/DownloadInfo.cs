@@ -1,16 +1,45 @@
+using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 
 namespace DalraDor.AddOn;
 
 /// <summary>
 /// Catalogue of add-on downloads, keyed by entry name.
 /// </summary>
-public class DownloadInfo
+public class DownloadInfo : Il2CppSystem.Object
 {
+	static DownloadInfo()
+	{
+		ClassInjector.RegisterTypeInIl2Cpp<DownloadInfo>();
+	}
+
+	public DownloadInfo(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public DownloadInfo() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DownloadInfo>.NativeClassPtr))
+	{
+	}
+
 	public Dictionary<string, DownloadSet> dlList;
 
-	public class DownloadSet
+	public class DownloadSet : Il2CppSystem.Object
 	{
+		static DownloadSet()
+		{
+			ClassInjector.RegisterTypeInIl2Cpp<DownloadSet>();
+		}
+
+		public DownloadSet(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public DownloadSet() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DownloadSet>.NativeClassPtr))
+		{
+		}
+
 		/// <summary>
 		/// Checksum used to verify the installed file.
 		/// </summary>

@@ -63,6 +63,20 @@ public class LP02MiniGameMain : MonoBehaviour
 
     private static readonly nint NativeFieldInfoPtr_testLog;
 
+    private static readonly nint NativeFieldInfoPtr_dataFilePathRoot;
+
+    private static readonly nint NativeFieldInfoPtr_resourceCache;
+
+    private static readonly nint NativeFieldInfoPtr_resourceCreater;
+
+    private static readonly nint NativeFieldInfoPtr_activeMain;
+
+    private static readonly nint NativeFieldInfoPtr_roadFiles;
+
+    private static readonly nint NativeFieldInfoPtr_graphic;
+
+    private static readonly nint NativeFieldInfoPtr_soundControl;
+
     private static readonly nint NativeMethodInfoPtr_get_uiManager_Public_get_UIManager_0;
 
     private static readonly nint NativeMethodInfoPtr_set_uiManager_Private_set_Void_UIManager_0;
@@ -421,6 +435,13 @@ public class LP02MiniGameMain : MonoBehaviour
         // their values when read.
         Il2CppClassPointerStore<LP02MiniGameMain>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.AddOn", "LP02MiniGameMain");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LP02MiniGameMain>.NativeClassPtr);
+        NativeFieldInfoPtr_dataFilePathRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LP02MiniGameMain>.NativeClassPtr, "dataFilePathRoot");
+        NativeFieldInfoPtr_resourceCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LP02MiniGameMain>.NativeClassPtr, "resourceCache");
+        NativeFieldInfoPtr_resourceCreater = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LP02MiniGameMain>.NativeClassPtr, "resourceCreater");
+        NativeFieldInfoPtr_activeMain = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LP02MiniGameMain>.NativeClassPtr, "activeMain");
+        NativeFieldInfoPtr_roadFiles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LP02MiniGameMain>.NativeClassPtr, "roadFiles");
+        NativeFieldInfoPtr_graphic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LP02MiniGameMain>.NativeClassPtr, "graphic");
+        NativeFieldInfoPtr_soundControl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LP02MiniGameMain>.NativeClassPtr, "soundControl");
         // Fields are looked up by name, including compiler-made backing field names such as
         // "<uiManager>k__BackingField", so a renamed field on the native side makes the lookup
         // fail.
@@ -930,6 +951,103 @@ public class LP02MiniGameMain : MonoBehaviour
     /// Values are stored as the native enum's underlying integers, so their order must match the
     /// native declaration: Opening is 0, Main 1, Result 2, Ending 3.
     /// </summary>
+    public unsafe string dataFilePathRoot
+    {
+        get
+        {
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dataFilePathRoot)));
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dataFilePathRoot)), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe ResourceCache resourceCache
+    {
+        get
+        {
+            IntPtr ptr = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourceCache));
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ResourceCache>(ptr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourceCache)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe ResourceCreater resourceCreater
+    {
+        get
+        {
+            IntPtr ptr = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourceCreater));
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ResourceCreater>(ptr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourceCreater)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe LP02ATActive activeMain
+    {
+        get
+        {
+            IntPtr ptr = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeMain));
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<LP02ATActive>(ptr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeMain)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe RoadFiles roadFiles
+    {
+        get
+        {
+            IntPtr ptr = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roadFiles));
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<RoadFiles>(ptr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roadFiles)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe GraphicControl graphic
+    {
+        get
+        {
+            IntPtr ptr = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphic));
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GraphicControl>(ptr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphic)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe SoundControl soundControl
+    {
+        get
+        {
+            IntPtr ptr = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundControl));
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<SoundControl>(ptr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_soundControl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
     public enum Flow
     {
         Opening,

@@ -4,11 +4,26 @@ using DalraDor;
 using DalraDor.Utility;
 using DalraDor.Text;
 using UnityEngine;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 
 namespace DalraDor.AddOn.MiniGameLP02
 {
-    public class UIManager
+    public class UIManager : Il2CppSystem.Object
     {
+        static UIManager()
+        {
+            ClassInjector.RegisterTypeInIl2Cpp<UIManager>();
+        }
+
+        public UIManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public UIManager() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIManager>.NativeClassPtr))
+        {
+        }
+
         public enum UI
         {
             TopMask,
@@ -197,7 +212,7 @@ namespace DalraDor.AddOn.MiniGameLP02
         public bool IsOnCursor(Vector2 vec)
         {
             bool result;
-            result = GetUI(UI.Main).IsOnCursor();
+            result = GetUI(UI.Main).IsOnCursor(vec);
             return result;
         }
 
@@ -217,8 +232,8 @@ namespace DalraDor.AddOn.MiniGameLP02
             // nothing.
             if (num <= 3)
             {
-                uiContents[UI.CountDown].Alpha = 1.0f;
-                uiContents[UI.CountDown].Disp = true;
+                uiContents[UI.CountDown].SetAlpha(1.0f);
+                uiContents[UI.CountDown].SetDisp(true);
                 uiContents[UI.CountDown].ChangeAnim(1, true);
 
                 mainGame.soundControl.SE_Play(5, 1);
@@ -232,17 +247,17 @@ namespace DalraDor.AddOn.MiniGameLP02
 
         public void SetUIAlpha(UI type, float alpha)
         {
-            uiContents[type].Alpha = alpha;
+            uiContents[type].SetAlpha(alpha);
         }
 
         public void SetUIDisp(UI type, bool disp)
         {
-            uiContents[type].Disp = disp;
+            uiContents[type].SetDisp(disp);
         }
 
         public void SetTopMaskAlpha(float alpha)
         {
-            uiContents[UI.TopMask].Alpha = alpha;
+            uiContents[UI.TopMask].SetAlpha(alpha);
         }
 
         public void SetTime(float tim)
