@@ -11,6 +11,8 @@ using UnityEngine.UI;
 
 namespace DalraDor.AddOn;
 
+using Text = UnityEngine.UI.Text;
+
 public class InputTextDialog : AddOnGameObject
 {
 	/// <summary>

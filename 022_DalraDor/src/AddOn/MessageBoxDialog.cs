@@ -4,6 +4,8 @@ using UnityEngine.UI;
 
 namespace DalraDor.AddOn;
 
+using Text = UnityEngine.UI.Text;
+
 /// <summary>
 /// Pop-up state is held in properties; the owning code reads isOK and flow to learn the player's
 /// answer and the dialog's stage.

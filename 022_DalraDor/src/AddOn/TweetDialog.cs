@@ -8,6 +8,8 @@ using UnityEngine.UI;
 
 namespace DalraDor.AddOn;
 
+using Image = UnityEngine.UI.Image;
+
 /// <summary>
 /// Managed wrapper over the native dialog object. Every member reads or writes native memory or
 /// calls into native code, so names, field layout and method tokens must agree with the loaded game

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using DalraDor.UnityUtility;
 
 namespace DalraDor.Video;
 

@@ -6,6 +6,8 @@ using UnityEngine.UI;
 
 namespace DalraDor.AddOn.Download
 {
+    using Text = UnityEngine.UI.Text;
+
     /// <summary>
     /// Managed proxy over a native MessageBox object; every call and field access goes through the
     /// native pointer held by the base class.

@@ -7,6 +7,8 @@ using UnityEngine.UI;
 
 namespace DalraDor.AddOn.Download
 {
+    using Text = UnityEngine.UI.Text;
+
     /// <summary>
     /// Managed proxy for the native dialog with an OK button; isExit reports whether the user has
     /// closed it.

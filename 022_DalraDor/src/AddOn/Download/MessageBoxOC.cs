@@ -5,6 +5,8 @@ using UnityEngine;
 using UnityEngine.UI;
 namespace DalraDor.AddOn.Download
 {
+    using Text = UnityEngine.UI.Text;
+
     public class MessageBoxOC : MonoBehaviour
     {
         static MessageBoxOC()

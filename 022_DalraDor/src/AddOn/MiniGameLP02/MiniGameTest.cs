@@ -6,6 +6,8 @@ using UnityEngine;
 using UnityEngine.UI;
 namespace DalraDor.AddOn.MiniGameLP02
 {
+    using Text = UnityEngine.UI.Text;
+
     public class MiniGameTest : MonoBehaviour
     {
         private static readonly IntPtr NativeFieldInfoPtr_mainGame;
