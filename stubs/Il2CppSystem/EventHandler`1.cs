@@ -1,4 +1,4 @@
-// Stand-in for mscorlib's Il2CppSystem.EventHandler<TEventArgs> proxy: a native System.EventHandler<T>, reached through the pointer it wraps.
+// Stand-in for mscorlib's Il2CppSystem.EventHandler<TEventArgs> proxy: a native System.EventHandler<TEventArgs>, reached through the pointer it wraps.
 using System;
 
 namespace Il2CppSystem;

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.Sprite: a 2D image asset for UI and sprite renderers.
+// Stand-in for the Unity engine's UnityEngine.Sprite: a 2D image cut from a texture.
 using System;
 
 namespace UnityEngine;
