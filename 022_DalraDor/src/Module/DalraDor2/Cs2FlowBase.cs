@@ -9,32 +9,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using DalraDor;
-using DalraDor.Log;
-using DalraDor.Api;
-using DalraDor.Data;
 using DalraDor.Video;
-using DalraDor.Voice;
-using DalraDor.Images;
-using DalraDor.Library;
-using DalraDor.Events;
-using DalraDor.Assets;
-using DalraDor.Manage;
-using DalraDor.Scripts;
-using DalraDor.FileCaches;
-using DalraDor.Platforms;
-using DalraDor.Configure;
-using DalraDor.Environment;
-using DalraDor.File.Extension;
-using DalraDor.UserInterface;
-using DalraDor.ImagePattern;
-using DalraDor.Module.Actions;
-using DalraDor.Module.Scenario;
-using DalraDor.Module.PrintText;
-using DalraDor.Module.CustomLayer;
-using DalraDor.ScriptModels;
-using DalraDor.File.FileSystems;
-using DalraDor.Module.DalraDor2.Coms;
-using DalraDor.Module.DalraDor2.Scenario;
 
 namespace DalraDor.Module.DalraDor2
 {

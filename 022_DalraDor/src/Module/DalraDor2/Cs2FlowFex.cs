@@ -3,8 +3,6 @@ using DalraDor;
 using DalraDor.Module;
 using DalraDor.Module.DalraDor2;
 using DalraDor.Module.FeScript;
-using DalraDor.Module.Interface;
-using DalraDor.UnityUtility.Scene;
 using DalraDor.Utility;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,15 +1,9 @@
 using System;
 using DalraDor;
-using DalraDor.AssetAccess;
 using DalraDor.Develop;
-using DalraDor.Load;
 using DalraDor.Localize;
-using DalraDor.Native;
 using DalraDor.Script;
-using DalraDor.Script.Bridge;
-using DalraDor.Slate;
 using DalraDor.UI;
-using DalraDor.Values;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -17,7 +11,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Events;
 using UnityEngine.UI;
 
 namespace DalraDor.Module.DalraDor2;

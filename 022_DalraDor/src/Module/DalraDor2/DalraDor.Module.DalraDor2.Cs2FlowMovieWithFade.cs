@@ -3,7 +3,6 @@ using DalraDor.Module.DalraDor2;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Scripting;
 using UnityEngine.Video;
 
 namespace DalraDor.Module.DalraDor2

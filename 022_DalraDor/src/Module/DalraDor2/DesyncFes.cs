@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using DalraDor.Script;
-using DalraDor.SystemData;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -1,6 +1,5 @@
 #nullable disable
 using System.Diagnostics.CodeAnalysis;
-using DalraDor.GraphicUtility;
 using DalraDor.Script;
 using DalraDor.Utility;
 using DalraDor.Develop;

@@ -1,15 +1,10 @@
 using System;
 using DalraDor.File;
 using DalraDor.Localize;
-using DalraDor.Module.Layer;
-using DalraDor.Module.Logic;
-using DalraDor.Module.Movie;
-using DalraDor.Project;
 using DalraDor.Save;
 using DalraDor.Script;
 using DalraDor.Sound;
 using DalraDor.Status;
-using DalraDor.Step;
 using DalraDor.Text;
 using DalraDor.Utility;
 using DalraDor.Value;

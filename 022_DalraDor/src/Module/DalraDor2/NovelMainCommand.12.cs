@@ -1,6 +1,5 @@
 using System;
 using DalraDor.Command;
-using DalraDor.Script.Model;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 
 namespace DalraDor.Module.DalraDor2

@@ -1,12 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using DalraDor.Script;
-using DalraDor.Script.Model;
-using DalraDor.Script.Model.Command;
-using DalraDor.Script.Parser;
 using DalraDor.UnityUtility;
 using DalraDor.Utility;
-using DalraDor.Value.Variable;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 

@@ -1,8 +1,5 @@
 using System;
-using DalraDor.Address;
-using DalraDor.ApplicationFile;
 using DalraDor.File;
-using DalraDor.Module.EmulatorUtility;
 using DalraDor.Module.DalraDor2;
 using DalraDor.Utility;
 using DalraDor.Value;

@@ -1,4 +1,3 @@
-using DalraDor.FileUtility;
 using DalraDor.Script;
 using DalraDor.Utility;
 using Il2CppInterop.Common;

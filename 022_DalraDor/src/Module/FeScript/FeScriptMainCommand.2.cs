@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using DalraDor.Module.Script;
-using DalraDor.Module.Text;
 namespace DalraDor.Module.FeScript;
 
 public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainCommand>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DalraDor.Module.FeScript.Object;
 using DalraDor.Script;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

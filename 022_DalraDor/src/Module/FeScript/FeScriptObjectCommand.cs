@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using SiglusNameSpace;
 using UnityEngine;
 
 namespace DalraDor.Module.FeScript;

@@ -4,11 +4,7 @@ using UnityEngine.UI;
 using MessagePack;
 using DalraDor;
 using DalraDor.Text;
-using DalraDor.IO;
-using DalraDor.MsgPack;
 using DalraDor.Localize;
-using DalraDor.ColorExtension;
-using DalraDor.UnityEngineExtension;
 using DalraDor.Utility;
 using Cysharp.Threading.Tasks;
 

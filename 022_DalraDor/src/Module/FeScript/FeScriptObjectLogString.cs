@@ -3,20 +3,14 @@ using Il2CppSystem.Collections.Generic;
 using System.Text;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Events;
 using TMPro;
 using Il2CppSystem.Xml.Linq;
-using DalraDor.Injection.Json;
 using DalraDor.Develop;
 using DalraDor.Text;
-using DalraDor.FileCache;
 using DalraDor.Script;
 using DalraDor.Localize;
-using DalraDor.Object.Layout;
-using DalraDor.Object.Layer;
 using DalraDor.Module.DalraDor2;
 using DalraDor.Status;
-using DalraDor.Module.LogString;
 
 namespace DalraDor.Module.FeScript
 {

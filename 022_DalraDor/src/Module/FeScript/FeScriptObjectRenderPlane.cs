@@ -1,5 +1,3 @@
-using DalraDor.Extension;
-using DalraDor.Game;
 using DalraDor.Script;
 using DalraDor.File;
 using Il2CppInterop.Runtime;

@@ -1,4 +1,3 @@
-using DalraDor.Game;
 using DalraDor.Script;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
