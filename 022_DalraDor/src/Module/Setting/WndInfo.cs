@@ -35,7 +35,7 @@ namespace DalraDor.Module.Setting
             try
             {
                 using (var stream = MyAssetFile.LoadFile(configFile))
-                using (var reader = XmlReader.Create(stream, new() { IgnoreWhitespace = true }))
+                using (var reader = System.Xml.XmlReader.Create(stream, new() { IgnoreWhitespace = true }))
                 {
                     this.wndSet = new Dictionary<string, WndSet>();
                     var id = 0;
@@ -97,9 +97,10 @@ namespace DalraDor.Module.Setting
         /// null if the closing rootname tag or the end of input comes first, so Mes, Log or Fselect
         /// can be null.
         /// </summary>
-        private WndSet.Info ReadInfo(XmlReader reader, string rootname, string infoname)
+        private WndSet.Info ReadInfo(System.Xml.XmlReader reader, string rootname, string infoname)
         {
-            while (reader.Read())
+            // The reader may already stand on the entry (IsExistInfo stops on it).
+            while ((reader.NodeType == XmlNodeType.Element && reader.Name is "script" or "img") || reader.Read())
             {
                 switch (reader.NodeType)
                 {
@@ -145,7 +146,7 @@ namespace DalraDor.Module.Setting
         /// Reports whether another script or img element comes before the closing rootname tag. It
         /// advances the reader while doing so.
         /// </summary>
-        private bool IsExistInfo(XmlReader reader, string rootname, string infoname)
+        private bool IsExistInfo(System.Xml.XmlReader reader, string rootname, string infoname)
         {
             while (reader.Read())
             {
