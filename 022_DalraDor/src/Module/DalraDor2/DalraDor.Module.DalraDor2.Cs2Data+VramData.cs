@@ -4,7 +4,7 @@ namespace DalraDor.Module.DalraDor2
 {
     public partial class Cs2Data
     {
-        public partial struct VramData
+        public sealed partial class VramData
         {
             public string key;
 

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Video;
+using UnityEngine.Scripting;
 
 namespace DalraDor.Module.DalraDor2
 {

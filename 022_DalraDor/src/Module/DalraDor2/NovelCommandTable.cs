@@ -7,7 +7,7 @@ using DalraDor.Controller;
 
 using static Utilitys;
 
-public class NovelCommandTable<T> where T : class, new()
+public class NovelCommandTable<T> : Il2CppSystem.Object where T : class, new()
 {
     public static char[] ParamSeparatorSpace;
     public static char[] ParamSeparatorComma;
@@ -113,10 +113,14 @@ public class NovelCommandTable<T> where T : class, new()
     {
     }
 
+    public NovelCommandTable(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public void SetPlayer(Cs2Player player) => this.cs2Player = player;
     public Cs2Player GetPlayer() => this.cs2Player;
 
-    protected virtual void _Initialize() { }
+    public virtual void _Initialize() { }
 
     public virtual bool TryGetCommand(string command)
     {
@@ -142,7 +146,7 @@ public class NovelCommandTable<T> where T : class, new()
         return false;
     }
 
-    protected delegate NovelCommandModel NovelCommandDelegate();
+    public delegate NovelCommandModel NovelCommandDelegate();
 
     protected Il2CppSystem.Collections.Generic.Dictionary<string, NovelCommandDelegate> NovelCommands;
     protected NovelCommandDelegate commandDelegate;

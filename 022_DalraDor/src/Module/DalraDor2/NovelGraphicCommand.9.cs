@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -15,7 +14,6 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using UnityEngine;
 using VContainer;
-using List_1_System_String_ = Il2CppSystem.Collections.Generic.List<Il2CppSystem.String>;
 
 namespace DalraDor.Module.DalraDor2;
 

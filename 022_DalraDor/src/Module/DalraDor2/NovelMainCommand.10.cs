@@ -12,7 +12,6 @@ using Cysharp.Threading.Tasks;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem.IO;
 using Il2CppSystem.Text;
 using MessagePack;

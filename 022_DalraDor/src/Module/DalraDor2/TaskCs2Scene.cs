@@ -98,7 +98,7 @@ namespace DalraDor.Module.DalraDor2
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ScriptTask>(intPtr2);
 		}
 
-		public unsafe override void Initialize()
+		protected unsafe override void Initialize()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -135,7 +135,7 @@ namespace DalraDor.Module.DalraDor2
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Cs2Player>(intPtr2);
 		}
 
-		public unsafe override bool PlayNextBlock()
+		protected unsafe override bool PlayNextBlock()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;

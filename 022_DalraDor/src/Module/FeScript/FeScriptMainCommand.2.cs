@@ -15,21 +15,6 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
     /// swapping two fields would run the wrong native command with no managed error. A field that
     /// is still zero when its wrapper runs has no method to invoke.
     /// </summary>
-    private static readonly IntPtr NativeMethodInfoPtr_Command_cgreg_init_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_cgreg_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_cgreg_t_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_cgregnum_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_cgregmax_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_cgregtbl_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_cgflag_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_saveexist_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_call_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_datasave_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_config_open_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_automove_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_restoremove_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_movecursor_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
-    private static readonly IntPtr NativeMethodInfoPtr_Command_react_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0;
     /// <summary>
     /// Every command here takes the player, the script objects and the command parameter, and
     /// returns the wait state the native command reports. The managed side adds no checks, so rules

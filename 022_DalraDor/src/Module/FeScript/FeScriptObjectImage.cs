@@ -23,5 +23,7 @@ namespace DalraDor.Module.FeScript {
         public System.Int32 currentId;
         public System.Boolean posMode;
         public System.Boolean setInitIds;
+
+        public FeScriptObjectImage(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -12,6 +12,8 @@ using DalraDor.Localize;
 using DalraDor.Module.DalraDor2;
 using DalraDor.Status;
 
+using Color32 = UnityEngine.Color32;
+
 namespace DalraDor.Module.FeScript
 {
     public partial class FeScriptObjectLogString : FeScriptObject

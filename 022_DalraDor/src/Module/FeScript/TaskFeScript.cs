@@ -156,7 +156,7 @@ public unsafe class TaskFeScript : global::DalraDor.Script.ScriptTask
   /// <summary>
   /// The native method is protected; this wrapper makes it callable from managed code.
   /// </summary>
-  public override unsafe void Initialize()
+  protected override unsafe void Initialize()
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr num;
