@@ -6,6 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using IntPtr = System.IntPtr;
+using Object = Il2CppSystem.Object;
+using ValueType = Il2CppSystem.ValueType;
 
 namespace DalraDor.Module.DalraDor2;
 
@@ -13,46 +15,6 @@ public partial class Cs2Data : Object
 {
 	public partial class LipSyncInfo : Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr__csvTable_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__dbtTable_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__lpbTable_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__plvTable_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr__soundName_k__BackingField;
-
-		private static readonly IntPtr NativeFieldInfoPtr_enable;
-
-		private static readonly IntPtr NativeFieldInfoPtr_fixAttachBank;
-
-		private static readonly IntPtr NativeFieldInfoPtr_playedTime;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_csvTable_Public_get_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_dbtTable_Public_get_Il2CppStructArray_1_Byte_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_lpbTable_Public_get_Il2CppStructArray_1_Byte_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_playedFrame_Public_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_plvTable_Public_get_Il2CppStructArray_1_Byte_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_soundName_Public_get_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_csvTable_Public_set_Void_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_dbtTable_Public_set_Void_Il2CppStructArray_1_Byte_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_lpbTable_Public_set_Void_Il2CppStructArray_1_Byte_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_plvTable_Public_set_Void_Il2CppStructArray_1_Byte_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_soundName_Public_set_Void_String_0;
-
 		/// <summary>
 		/// Reads go through the native getter by runtime invoke, so any logic in that getter runs.
 		/// The _lpbTable_k__BackingField property reads the same storage directly and skips that

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
+using Object = Il2CppSystem.Object;
 
 namespace DalraDor.Module.DalraDor2;
 
