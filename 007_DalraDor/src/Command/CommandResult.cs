@@ -1,7 +1,15 @@
 namespace DalraDor.Command;
 
-public class CommandResult
+public class CommandResult : Il2CppSystem.Object
 {
+	public CommandResult()
+	{
+	}
+
+	public CommandResult(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public bool IsError
 	{
 		get
