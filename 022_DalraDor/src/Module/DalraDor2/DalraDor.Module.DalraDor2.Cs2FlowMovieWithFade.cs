@@ -3,8 +3,8 @@ using DalraDor.Module.DalraDor2;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Scripting;
 using UnityEngine.Video;
+using UnityEngine.Scripting;
 
 namespace DalraDor.Module.DalraDor2
 {

@@ -4,11 +4,7 @@ using UnityEngine.UI;
 using MessagePack;
 using DalraDor;
 using DalraDor.Text;
-using DalraDor.IO;
-using DalraDor.MsgPack;
 using DalraDor.Localize;
-using DalraDor.ColorExtension;
-using DalraDor.UnityEngineExtension;
 using DalraDor.Utility;
 using Cysharp.Threading.Tasks;
 
@@ -27,5 +23,7 @@ namespace DalraDor.Module.FeScript {
         public System.Int32 currentId;
         public System.Boolean posMode;
         public System.Boolean setInitIds;
+
+        public FeScriptObjectImage(IntPtr pointer) : base(pointer) { }
     }
 }
