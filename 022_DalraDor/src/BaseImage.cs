@@ -29,7 +29,7 @@ public unsafe class BaseImage : Il2CppSystem.Object
 
     public CsCapturePlane CapturePlane
     {
-        [Il2CppInterop.Runtime.Attributes.CallerCount(1)]
+        [Il2CppInterop.Common.Attributes.CallerCount(1)]
 		get { 
 			var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
 			       
@@ -43,7 +43,7 @@ public unsafe class BaseImage : Il2CppSystem.Object
             // to get a managed wrapper of the requested type.
             return objectPointer == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.CsCapturePlane>(objectPointer);
 		}
-		[Il2CppInterop.Runtime.Attributes.CallerCount(18)]
+		[Il2CppInterop.Common.Attributes.CallerCount(18)]
 		set { 
 			var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
 			 
@@ -62,7 +62,7 @@ public unsafe class BaseImage : Il2CppSystem.Object
 
     public CsGraphicCaptureTexture CaptureTexture
     {
-        [Il2CppInterop.Runtime.Attributes.CallerCount(2)]
+        [Il2CppInterop.Common.Attributes.CallerCount(2)]
 		get { 
 			var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
 			       
@@ -71,7 +71,7 @@ public unsafe class BaseImage : Il2CppSystem.Object
             System.IntPtr objectPointer = (*(System.IntPtr*)(void*)fieldPtr);
             return objectPointer == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.CsGraphicCaptureTexture>(objectPointer);
 		}
-		[Il2CppInterop.Runtime.Attributes.CallerCount(18)]
+		[Il2CppInterop.Common.Attributes.CallerCount(18)]
 		set { 
 			var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
 			 
@@ -86,7 +86,7 @@ public unsafe class BaseImage : Il2CppSystem.Object
 
     public bool ReserveDestroy
     {
-        [Il2CppInterop.Runtime.Attributes.CallerCount(10)]
+        [Il2CppInterop.Common.Attributes.CallerCount(10)]
 		get { 
 			var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
 			       
@@ -95,7 +95,7 @@ public unsafe class BaseImage : Il2CppSystem.Object
 			// runtime method runs, so setting it changes nothing beyond the field itself.
 			return *(bool*)fieldPtr;
 		}
-		[Il2CppInterop.Runtime.Attributes.CallerCount(2)]
+		[Il2CppInterop.Common.Attributes.CallerCount(2)]
 		[Il2CppInterop.Runtime.Attributes.CachedScanResult(CachedResult = false)]
 		set { 
 			var __this = (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;

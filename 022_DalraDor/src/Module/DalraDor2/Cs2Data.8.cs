@@ -6,6 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using IntPtr = System.IntPtr;
+using Object = Il2CppSystem.Object;
+using ValueType = Il2CppSystem.ValueType;
 
 namespace DalraDor.Module.DalraDor2;
 
@@ -347,5 +349,9 @@ public partial class Cs2Data : Object
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_Int32_Int32_Int32_Int32_Int32_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_IsValid_Public_Boolean_0;
+
+		public VramData(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }

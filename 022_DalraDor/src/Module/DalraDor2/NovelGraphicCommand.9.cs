@@ -3,23 +3,17 @@ using System.Runtime.CompilerServices;
 using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using DalraDor.File;
 using DalraDor.Localize;
-using DalraDor.Module.Cache;
 using DalraDor.Script;
-using DalraDor.ScriptModels;
-using DalraDor.Services;
-using DalraDor.Values;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using UnityEngine;
 using VContainer;
-using List_1_System_String_ = Il2CppSystem.Collections.Generic.List<Il2CppSystem.String>;
 
 namespace DalraDor.Module.DalraDor2;
 
