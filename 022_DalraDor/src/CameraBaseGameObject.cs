@@ -8,6 +8,10 @@ namespace DalraDor
     /// </summary>
     public class CameraBaseGameObject : MonoBehaviour
     {
+        public CameraBaseGameObject(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public CsCameraBase OwnerCamera { get; set; }
 
         public DalraDorEvent DalraDorEvent { get; set; }

@@ -2,12 +2,12 @@ using System;
 using DalraDor.Input;
 using DalraDor.Localize;
 using DalraDor.Script;
+using DalraDor.UnityUtility;
 using DalraDor.Utility;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using Unity.Profiling;
 using UnityEngine;
 using UnityEngine.UI;
 

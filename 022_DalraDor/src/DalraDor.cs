@@ -5,6 +5,7 @@ using UnityEngine;
 using DalraDor.Config;
 using DalraDor.Module;
 using DalraDor.Script;
+using DalraDor.UnityUtility;
 using DalraDor.Value;
 using DalraDor.Develop;
 

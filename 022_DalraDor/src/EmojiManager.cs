@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 using DalraDor.Text;
+using DalraDor.UnityUtility;
 
 namespace DalraDor
 {

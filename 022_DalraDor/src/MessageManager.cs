@@ -1,4 +1,5 @@
 using System;
+using DalraDor.UnityUtility;
 using Il2CppInterop.Runtime;
 
 namespace DalraDor;

@@ -394,7 +394,7 @@ public class NovelLayoutText : LayoutTextRect
     /// <summary>
     /// Virtual on the native side, so the object's own override supplies the separator.
     /// </summary>
-    public override unsafe TextSeparator GetDefaultTextSeparator()
+    protected override unsafe TextSeparator GetDefaultTextSeparator()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr;
@@ -410,7 +410,7 @@ public class NovelLayoutText : LayoutTextRect
     /// <summary>
     /// Virtual on the native side, so the object's own override supplies the font size.
     /// </summary>
-    public override unsafe LayoutFontSize GetDefaultLayoutFontSize()
+    protected override unsafe LayoutFontSize GetDefaultLayoutFontSize()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr;
@@ -540,7 +540,7 @@ public class NovelLayoutText : LayoutTextRect
     /// <summary>
     /// Dispatches through the vtable, so a native subclass override runs.
     /// </summary>
-    public override unsafe void ControlIndent(string text)
+    protected override unsafe void ControlIndent(string text)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr;
@@ -553,7 +553,7 @@ public class NovelLayoutText : LayoutTextRect
     /// <summary>
     /// Dispatches through the vtable and unboxes the native bool result.
     /// </summary>
-    public override unsafe bool CheckIndentTarget(string text)
+    protected override unsafe bool CheckIndentTarget(string text)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr;
@@ -568,7 +568,7 @@ public class NovelLayoutText : LayoutTextRect
     /// <summary>
     /// Takes the native linked list itself. Its native pointer is what reaches the native method.
     /// </summary>
-    public override unsafe bool IsTextEndFeed(Il2CppSystem.Collections.Generic.LinkedList<SeparateBase> separatedTexts)
+    protected override unsafe bool IsTextEndFeed(Il2CppSystem.Collections.Generic.LinkedList<SeparateBase> separatedTexts)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr;

@@ -540,7 +540,7 @@ namespace DalraDor
 		/// Color32 is four bytes, one per channel, so a whole colour is written in one store.
 		/// Setting it here changes only the stored field and calls no native method.
 		/// </summary>
-		public unsafe Color32 Color
+		public unsafe UnityEngine.Color32 Color
 		{
 			get
 			{

@@ -180,7 +180,7 @@ public class MotionPlayer : Il2CppSystem.Object
         }
     }
 
-    public unsafe DalraDor.Status.CommonVisualStatusSet startVisualStatus
+    public unsafe global::DalraDor.Status.CommonVisualStatusSet startVisualStatus
     {
         get
         {
@@ -206,7 +206,7 @@ public class MotionPlayer : Il2CppSystem.Object
         }
     }
 
-    public unsafe DalraDor.Status.SoundStatusSet startSoundStatus
+    public unsafe global::DalraDor.Status.SoundStatusSet startSoundStatus
     {
         get
         {
@@ -228,7 +228,7 @@ public class MotionPlayer : Il2CppSystem.Object
         }
     }
 
-    public unsafe bool SetGraphicMotion(DalraDor.Status.CommonVisualStatusSet visualStatus, Il2CppStringArray param)
+    public unsafe bool SetGraphicMotion(global::DalraDor.Status.CommonVisualStatusSet visualStatus, Il2CppStringArray param)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -244,7 +244,7 @@ public class MotionPlayer : Il2CppSystem.Object
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(obj);
     }
 
-    public unsafe bool SetPlaneMotion(DalraDor.Status.CommonVisualStatusSet visualStatus, Il2CppStringArray param)
+    public unsafe bool SetPlaneMotion(global::DalraDor.Status.CommonVisualStatusSet visualStatus, Il2CppStringArray param)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -256,7 +256,7 @@ public class MotionPlayer : Il2CppSystem.Object
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(obj);
     }
 
-    public unsafe bool SetCameraMotion(DalraDor.Status.CommonVisualStatusSet visualStatus, Il2CppStringArray param)
+    public unsafe bool SetCameraMotion(global::DalraDor.Status.CommonVisualStatusSet visualStatus, Il2CppStringArray param)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -268,7 +268,7 @@ public class MotionPlayer : Il2CppSystem.Object
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(obj);
     }
 
-    public unsafe bool SetSoundMotion(DalraDor.Status.SoundStatusSet soundStatus, Il2CppStringArray param)
+    public unsafe bool SetSoundMotion(global::DalraDor.Status.SoundStatusSet soundStatus, Il2CppStringArray param)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -280,7 +280,7 @@ public class MotionPlayer : Il2CppSystem.Object
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(obj);
     }
 
-    public unsafe bool InsertTopGraphicMotion(DalraDor.Status.CommonVisualStatusSet visualStatus, Il2CppStringArray param)
+    public unsafe bool InsertTopGraphicMotion(global::DalraDor.Status.CommonVisualStatusSet visualStatus, Il2CppStringArray param)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -292,7 +292,7 @@ public class MotionPlayer : Il2CppSystem.Object
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(obj);
     }
 
-    public unsafe bool InsertTopPlaneMotion(DalraDor.Status.CommonVisualStatusSet visualStatus, Il2CppStringArray param)
+    public unsafe bool InsertTopPlaneMotion(global::DalraDor.Status.CommonVisualStatusSet visualStatus, Il2CppStringArray param)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -304,7 +304,7 @@ public class MotionPlayer : Il2CppSystem.Object
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(obj);
     }
 
-    public unsafe bool InsertTopSoundMotion(DalraDor.Status.SoundStatusSet soundStatus, Il2CppStringArray param)
+    public unsafe bool InsertTopSoundMotion(global::DalraDor.Status.SoundStatusSet soundStatus, Il2CppStringArray param)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -437,7 +437,7 @@ public class MotionPlayer : Il2CppSystem.Object
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(obj);
     }
 
-    public unsafe void SetStartStatus(DalraDor.Status.CommonVisualStatusSet visualStatus)
+    public unsafe void SetStartStatus(global::DalraDor.Status.CommonVisualStatusSet visualStatus)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -447,7 +447,7 @@ public class MotionPlayer : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void SetStartStatus(DalraDor.Status.SoundStatusSet soundStatus)
+    public unsafe void SetStartStatus(global::DalraDor.Status.SoundStatusSet soundStatus)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -457,7 +457,7 @@ public class MotionPlayer : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void LoadStartStatus(DalraDor.Status.CommonVisualStatusSet visualStatus, DalraDor.Status.SoundStatusSet soundStatus)
+    public unsafe void LoadStartStatus(global::DalraDor.Status.CommonVisualStatusSet visualStatus, global::DalraDor.Status.SoundStatusSet soundStatus)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -468,7 +468,7 @@ public class MotionPlayer : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void SetTargetStatus(DalraDor.Status.CommonVisualStatusSet visualStatus, DalraDor.Status.SoundStatusSet soundStatus)
+    public unsafe void SetTargetStatus(global::DalraDor.Status.CommonVisualStatusSet visualStatus, global::DalraDor.Status.SoundStatusSet soundStatus)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
@@ -625,7 +625,7 @@ public class MotionPlayer : Il2CppSystem.Object
         }
     }
 
-    public unsafe DalraDor.Status.CommonVisualStatusSet _startVisualStatus_k__BackingField
+    public unsafe global::DalraDor.Status.CommonVisualStatusSet _startVisualStatus_k__BackingField
     {
         get
         {
@@ -640,7 +640,7 @@ public class MotionPlayer : Il2CppSystem.Object
         }
     }
 
-    public unsafe DalraDor.Status.SoundStatusSet _startSoundStatus_k__BackingField
+    public unsafe global::DalraDor.Status.SoundStatusSet _startSoundStatus_k__BackingField
     {
         get
         {
@@ -655,7 +655,7 @@ public class MotionPlayer : Il2CppSystem.Object
         }
     }
 
-    public unsafe DalraDor.Status.CommonVisualStatusSet targetVisualStatus
+    public unsafe global::DalraDor.Status.CommonVisualStatusSet targetVisualStatus
     {
         get
         {
@@ -670,7 +670,7 @@ public class MotionPlayer : Il2CppSystem.Object
         }
     }
 
-    public unsafe DalraDor.Status.SoundStatusSet targetSoundStatus
+    public unsafe global::DalraDor.Status.SoundStatusSet targetSoundStatus
     {
         get
         {

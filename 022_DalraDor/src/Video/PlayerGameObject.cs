@@ -10,12 +10,10 @@ using DalraDor;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Video;
-using DalraDor.Develop;
 using DalraDor.Utility;
 using DalraDor.Status;
 using DalraDor.Script;
 using DalraDor.Value;
-using DalraDor.ImagePattern;
 
 namespace DalraDor.Video
 {

@@ -8,4 +8,18 @@ public class VideoPlayer : Behaviour
     public VideoPlayer(IntPtr pointer) : base(pointer)
     {
     }
+
+    public class EventHandler : Il2CppSystem.MulticastDelegate
+    {
+        public EventHandler(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class ErrorEventHandler : Il2CppSystem.MulticastDelegate
+    {
+        public ErrorEventHandler(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }

@@ -1,0 +1,6 @@
+namespace DalraDor
+{
+	public class CsEplPlane : CsPlaneBase
+	{
+	}
+}

@@ -1,0 +1,11 @@
+// Stand-in for Unity's UnityEngine.UI.Button: a clickable UI component.
+using System;
+
+namespace UnityEngine.UI;
+
+public class Button : MonoBehaviour
+{
+    public Button(IntPtr pointer) : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for Unity's UnityEngine.UI.Text: a UI component that shows a string.
+using System;
+
+namespace UnityEngine.UI;
+
+public class Text : MonoBehaviour
+{
+    public Text(IntPtr pointer) : base(pointer)
+    {
+    }
+}
