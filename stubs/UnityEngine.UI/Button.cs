@@ -1,4 +1,4 @@
-// Stand-in for Unity's UnityEngine.UI.Button: a clickable UI component.
+// Stand-in for Unity's UnityEngine.UI.Button: a clickable UI button.
 using System;
 
 namespace UnityEngine.UI;

@@ -1,4 +1,4 @@
-// Stand-in for Unity's UnityEngine.UI.Text: a UI component that shows a string.
+// Stand-in for Unity's UnityEngine.UI.Text: a UI text label.
 using System;
 
 namespace UnityEngine.UI;

@@ -3,6 +3,7 @@ using DalraDor.UnityUtility;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using DalraDor.UnityUtility;
 
 namespace DalraDor.Video;
 
