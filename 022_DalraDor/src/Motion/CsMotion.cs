@@ -792,9 +792,9 @@ public class CsMotion : Il2CppSystem.Object
 		// method in this class.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_FromByteArray_Protected_T_Il2CppStructArray_1_Byte_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		// The native result is boxed when T is a value type, which is why valueTypeWasBoxed is
+		// The native result is boxed when T is a value type, which is why valueTypeWouldBeBoxed is
 		// true. Reference types come back as wrappers or null.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWasBoxed: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	public unsafe virtual void OnSaveData(SaveBuffer saveBuffer)

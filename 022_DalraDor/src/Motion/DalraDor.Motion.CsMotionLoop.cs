@@ -65,8 +65,8 @@ public class CsMotionLoop : CsMotion
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[2]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(status),
-			IL2CPP.Il2CppObjectBaseToPtr(param)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(status),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(param)
 		};
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -103,7 +103,7 @@ public class CsMotionLoop : CsMotion
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(param) };
+		void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(param) };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Protected_Virtual_New_Boolean_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

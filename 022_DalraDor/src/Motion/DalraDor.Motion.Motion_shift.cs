@@ -83,8 +83,8 @@ public class Motion_shift : CsMotionFix
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[2]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(status),
-			IL2CPP.Il2CppObjectBaseToPtr(param)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(status),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(param)
 		};
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -96,7 +96,7 @@ public class Motion_shift : CsMotionFix
 		// is discarded.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(param) };
+		void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(param) };
 		// The handle is resolved against the object's runtime class, so a native subclass override
 		// runs, not only Motion_shift's own body.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Protected_Virtual_Boolean_Il2CppStringArray_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
@@ -109,7 +109,7 @@ public class Motion_shift : CsMotionFix
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(stream) };
+		void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(stream) };
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -122,7 +122,7 @@ public class Motion_shift : CsMotionFix
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(stream) };
+		void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(stream) };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -135,7 +135,7 @@ public class Motion_shift : CsMotionFix
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(buffer) };
+		void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(buffer) };
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_SerializeBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -144,7 +144,7 @@ public class Motion_shift : CsMotionFix
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(buffer) };
+		void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(buffer) };
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Protected_Virtual_Void_SerializeBuffer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -156,8 +156,8 @@ public class Motion_shift : CsMotionFix
 		// Order matters: buffer first, then text, matching the native signature.
 		void** ptr = stackalloc void*[2]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(buffer),
-			IL2CPP.Il2CppObjectBaseToPtr(text)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(buffer),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(text)
 		};
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DebugDeserialize_Protected_Virtual_Void_SerializeBuffer_SaveDebugText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -61,11 +61,11 @@ public class Motion_m2ascalesfp : Motion_ascalesfp
         void** NativeMethodInfoPtr_ = stackalloc void*[2];
         // Il2CppObjectBaseToPtr turns a null wrapper into a null pointer, so a null status reaches
         // the native constructor as null rather than failing here.
-        NativeMethodInfoPtr_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(status);
+        NativeMethodInfoPtr_[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(status);
 
         // A null param array is passed as a null pointer as well; how the native side treats it is
         // up to that code.
-        NativeMethodInfoPtr_[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        NativeMethodInfoPtr_[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
 
         // Called directly rather than virtually, because a constructor must run exactly this
         // class's native body.
@@ -86,7 +86,7 @@ public class Motion_m2ascalesfp : Motion_ascalesfp
         void** NativeMethodInfoPtr_ = stackalloc void*[1];
         // Only the wrapper's native pointer is passed; the stream must be a live native
         // Il2CppSystem stream.
-        NativeMethodInfoPtr_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
+        NativeMethodInfoPtr_[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
 
         // Dispatch goes through il2cpp_object_get_virtual_method on the live object, so a further
         // native override of Serialize is honoured rather than always calling this class's
@@ -105,7 +105,7 @@ public class Motion_m2ascalesfp : Motion_ascalesfp
         IntPtr @intPtr = default;
 
         void** NativeMethodInfoPtr_ = stackalloc void*[1];
-        NativeMethodInfoPtr_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
+        NativeMethodInfoPtr_[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
 
         // The method is resolved through il2cpp_object_get_virtual_method on this instance, so an
         // override in a more derived native class runs instead of this class's own Deserialize
@@ -171,9 +171,9 @@ public class Motion_m2ascaless : Motion_ascaless
         IntPtr @intPtr = default;
 
         void** NativeMethodInfoPtr_ = stackalloc void*[2];
-        NativeMethodInfoPtr_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(status);
+        NativeMethodInfoPtr_[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(status);
 
-        NativeMethodInfoPtr_[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        NativeMethodInfoPtr_[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
 
         IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_, out @intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@intPtr);
@@ -187,7 +187,7 @@ public class Motion_m2ascaless : Motion_ascaless
         IntPtr @intPtr = default;
 
         void** NativeMethodInfoPtr_ = stackalloc void*[1];
-        NativeMethodInfoPtr_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
+        NativeMethodInfoPtr_[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
 
         IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_, out @intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@intPtr);
@@ -199,7 +199,7 @@ public class Motion_m2ascaless : Motion_ascaless
         IntPtr @intPtr = default;
 
         void** NativeMethodInfoPtr_ = stackalloc void*[1];
-        NativeMethodInfoPtr_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
+        NativeMethodInfoPtr_[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
 
         IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_, out @intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@intPtr);
@@ -254,9 +254,9 @@ public class Motion_m2ascalessp : Motion_ascalessp
         IntPtr @intPtr = default;
 
         void** NativeMethodInfoPtr_ = stackalloc void*[2];
-        NativeMethodInfoPtr_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(status);
+        NativeMethodInfoPtr_[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(status);
 
-        NativeMethodInfoPtr_[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        NativeMethodInfoPtr_[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
 
         IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_, out @intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@intPtr);
@@ -270,7 +270,7 @@ public class Motion_m2ascalessp : Motion_ascalessp
         IntPtr @intPtr = default;
 
         void** NativeMethodInfoPtr_ = stackalloc void*[1];
-        NativeMethodInfoPtr_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
+        NativeMethodInfoPtr_[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
 
         IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_, out @intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@intPtr);
@@ -282,7 +282,7 @@ public class Motion_m2ascalessp : Motion_ascalessp
         IntPtr @intPtr = default;
 
         void** NativeMethodInfoPtr_ = stackalloc void*[1];
-        NativeMethodInfoPtr_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
+        NativeMethodInfoPtr_[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
 
         IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_, out @intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@intPtr);
@@ -337,9 +337,9 @@ public class Motion_m2base : Motion_mbase
         IntPtr @intPtr = default;
 
         void** NativeMethodInfoPtr_ = stackalloc void*[2];
-        NativeMethodInfoPtr_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(status);
+        NativeMethodInfoPtr_[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(status);
 
-        NativeMethodInfoPtr_[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        NativeMethodInfoPtr_[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
 
         IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_, out @intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@intPtr);
@@ -353,7 +353,7 @@ public class Motion_m2base : Motion_mbase
         IntPtr @intPtr = default;
 
         void** NativeMethodInfoPtr_ = stackalloc void*[1];
-        NativeMethodInfoPtr_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
+        NativeMethodInfoPtr_[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
 
         IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_, out @intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@intPtr);
@@ -365,7 +365,7 @@ public class Motion_m2base : Motion_mbase
         IntPtr @intPtr = default;
 
         void** NativeMethodInfoPtr_ = stackalloc void*[1];
-        NativeMethodInfoPtr_[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
+        NativeMethodInfoPtr_[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
 
         IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_, out @intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@intPtr);

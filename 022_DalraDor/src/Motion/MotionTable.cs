@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using DalraDor;
 using DalraDor.File;
-using DalraDor.FileCache;
-using DalraDor.FileUtility;
 using DalraDor.Script;
 using DalraDor.Status;
 using DalraDor.UnityUtility;

@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Rendering;
-using UnityEngine.Events;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using TMPro;
 using Il2CppInterop.Runtime;
@@ -15,12 +12,11 @@ using DalraDor.Value;
 using DalraDor.File;
 using DalraDor.Utility;
 using DalraDor.UnityUtility;
-using DalraDor.ImagePattern;
 using DalraDor.Motion;
 using DalraDor.Script;
-using DalraDor.ScriptModels;
 using DalraDor.Status;
 using DalraDor.Localize;
+using Color32 = UnityEngine.Color32;
 
 namespace DalraDor.Motion
 {

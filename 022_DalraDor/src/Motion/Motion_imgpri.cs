@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using DalraDor.File;
-using DalraDor.Develop;
 using DalraDor.Status;
 using UnityEngine;
 using Il2CppInterop.Runtime;

@@ -39,8 +39,8 @@ public class Motion_m2amovessp : Motion_amovessp
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = stackalloc void*[2];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(status);
-		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(param);
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(status);
+		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(param);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -51,7 +51,7 @@ public class Motion_m2amovessp : Motion_amovessp
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** intPtr = stackalloc void*[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stream);
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
 		// The method is resolved against the runtime object, so an override in a further-derived
 		// native class runs instead of this class's own.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
@@ -65,7 +65,7 @@ public class Motion_m2amovessp : Motion_amovessp
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** intPtr = stackalloc void*[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stream);
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero native result comes back as null. Any other result is wrapped as CsMotion, even

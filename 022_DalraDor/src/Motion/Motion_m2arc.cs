@@ -38,8 +38,8 @@ public class Motion_m2arc : Motion_arc
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = stackalloc void*[2];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(status);
-		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(param);
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(status);
+		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(param);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -50,7 +50,7 @@ public class Motion_m2arc : Motion_arc
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** intPtr = stackalloc void*[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stream);
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
 		// Virtual dispatch on the native object: a more derived native override is the one that
 		// runs.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
@@ -63,7 +63,7 @@ public class Motion_m2arc : Motion_arc
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** intPtr = stackalloc void*[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stream);
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Null when the native call returns zero, otherwise a wrapper typed as CsMotion.

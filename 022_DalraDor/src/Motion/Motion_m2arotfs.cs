@@ -39,8 +39,8 @@ public class Motion_m2arotfs : Motion_arotfs
 	{
 		IntPtr exc = default(IntPtr);
 		void** intPtr = stackalloc void*[2];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(status);
-		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(param);
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(status);
+		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(param);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -51,7 +51,7 @@ public class Motion_m2arotfs : Motion_arotfs
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** intPtr = stackalloc void*[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stream);
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
 		// Resolves the override on the actual native object, so derived native types keep their
 		// own serialization.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
@@ -64,7 +64,7 @@ public class Motion_m2arotfs : Motion_arotfs
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** intPtr = stackalloc void*[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stream);
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer maps to null. Otherwise a pooled CsMotion wrapper is returned for the

@@ -5,7 +5,6 @@ using VContainer;
 using DalraDor.File;
 using DalraDor.Status;
 using DalraDor.Utility;
-using DalraDor.FileUtility;
 using DalraDor.UnityUtility;
 using UnityEngine;
 using Debug = UnityEngine.Debug;

@@ -1,7 +1,6 @@
 using System;
 using MessagePack;
 using MessagePack.Formatters;
-using MessagePack.Resolvers;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;

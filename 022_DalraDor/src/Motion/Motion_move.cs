@@ -12,6 +12,10 @@ namespace DalraDor.Motion
     /// </summary>
     public class Motion_move : CsMotionOneShot
     {
+		public Motion_move(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public Vector3 StartPosition { get; set; }
 
 		public Vector3 EndPosition { get; set; }

@@ -88,14 +88,14 @@ public class Motion_spline_s : global::DalraDor.Motion.CsMotionOneShot
     {
     }
 
-    public unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.ScriptModels.ParamSpline> splineData
+    public unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.Motion.ParamSpline> splineData
     {
         get
         {
             // The array is read as a raw pointer at the field's runtime offset. A zero pointer
             // maps to null, so callers must handle a motion with no spline data.
             nint value = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_splineData));
-            global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.ScriptModels.ParamSpline> result;
+            global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.Motion.ParamSpline> result;
             if (value == IntPtr.Zero)
             {
                 result = null;
@@ -104,7 +104,7 @@ public class Motion_spline_s : global::DalraDor.Motion.CsMotionOneShot
             {
                 // The object pool returns a managed wrapper for the native array; it does not copy
                 // the elements.
-                result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.ScriptModels.ParamSpline>>(value);
+                result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.Motion.ParamSpline>>(value);
             }
             return result;
         }

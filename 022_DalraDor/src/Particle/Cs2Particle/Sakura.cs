@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using DalraDor.Script;
 using System.Runtime.CompilerServices;
 using DalraDor.File;
 using DalraDor.Particle.Cs2Particle;

@@ -1,5 +1,7 @@
 using UnityEngine;
 using DalraDor.Utility;
+using DalraDor.Script;
+using DalraDor.Status;
 using DalraDor.Text;
 using System;
 

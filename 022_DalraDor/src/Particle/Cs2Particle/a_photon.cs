@@ -5,6 +5,7 @@ using System.Security;
 using System.Security.Permissions;
 using MessagePack;
 using DalraDor;
+using DalraDor.Script;
 using DalraDor.Utility;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

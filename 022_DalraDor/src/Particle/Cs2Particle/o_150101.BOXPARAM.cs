@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using DalraDor;
 using DalraDor.File;
+using DalraDor.Localize;
 using DalraDor.Particle.Cs2Particle;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
