@@ -29,6 +29,8 @@ public static unsafe class IL2CPP
         public Type Managed;
         public int Size = Header;
         public bool Laid;
+        // Made for a type that bound none (ClassOf): the proxy's own class, bound later, takes its place.
+        public bool Auto;
     }
 
     private sealed class NativeField
@@ -78,7 +80,7 @@ public static unsafe class IL2CPP
             if (key != null && ClassByName.TryGetValue(key, out var known))
                 return known;
             var ptr = Alloc(256);
-            Classes[ptr] = new NativeClass { Name = name, Managed = managed };
+            Classes[ptr] = new NativeClass { Name = name, Managed = managed, Auto = key == null };
             if (key != null)
                 ClassByName[key] = ptr;
             if (managed != null)
@@ -94,7 +96,10 @@ public static unsafe class IL2CPP
         {
             if (Classes.TryGetValue(klass, out var c) && c.Managed == null)
                 c.Managed = managed;
-            ClassByType.TryAdd(managed, klass);
+            // A proxy whose static constructor runs before its class store's gets an Auto class from the store
+            // first; its own class then replaces it, so that subclasses are laid out after its fields.
+            if (!ClassByType.TryAdd(managed, klass) && c != null && !c.Auto && Classes[ClassByType[managed]].Auto)
+                ClassByType[managed] = klass;
         }
     }
 
