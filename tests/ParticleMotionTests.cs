@@ -1,6 +1,9 @@
 using System.Linq;
 using System.Collections.Generic;
 using DalraDor.Emote;
+using DalraDor.File;
+using DalraDor.Motion;
+using Il2CppInterop.Runtime;
 using DalraDor.Particle.Cs2Particle;
 using UnityEngine;
 using Xunit;
@@ -176,5 +179,42 @@ public class ParticleMotionTests
         // The empty inerlv entry is skipped; the two others feed one table.
         Assert.Equal(new[] { "a", "b" }, inertia.inerLV["hair"]);
         Assert.Equal(3, inertia.inerLVIndex);
+    }
+
+    private sealed class Pendulum : Motion_mcpend
+    {
+        public void Step(float delta) => Lerp(delta);
+    }
+
+    [Fact]
+    public void McpendInitializeParsesItsAnglesEasesBetweenThemAndPushAndPopRestoreThem()
+    {
+        var motion = new Pendulum();
+
+        Assert.True(motion.Initialize(new[] { "10", "20", "30", "50", "-20", "90" }));
+        Assert.Equal((new Vector3(10f, 20f, 30f), new Vector3(10f, 20f, 30f), new Vector3(50f, -20f, 90f)), (motion.Rotate, motion.StartRotate, motion.EndRotate));
+        Assert.Contains(IL2CPP.Calls.ToArray(), c => c.Instance == motion.Pointer && c.Method == "EnableFromCurrent");
+
+        // Eased in and out: a quarter of the way in time is 0.15625 of the way in angle, the middle is the middle.
+        motion.Step(0.25f);
+        Assert.Equal(new Vector3(16.25f, 13.75f, 39.375f), motion.Rotate);
+        motion.Step(0.5f);
+        Assert.Equal(new Vector3(30f, 0f, 60f), motion.Rotate);
+
+        var buffer = new SerializeBuffer();
+        motion.Serialize(buffer);
+        var copy = new Motion_mcpend();
+        copy.Deserialize(buffer);
+        Assert.Equal((motion.Rotate, motion.StartRotate, motion.EndRotate), (copy.Rotate, copy.StartRotate, copy.EndRotate));
+    }
+
+    [Fact]
+    public void McpendRejectsFewerThanTwoParametersAndHoldsStillWithoutAnEndAngle()
+    {
+        Assert.False(new Motion_mcpend().Initialize(new[] { "10" }));
+
+        var motion = new Motion_mcpend();
+        Assert.True(motion.Initialize(new[] { "1", "2", "3" }));
+        Assert.Equal(motion.StartRotate, motion.EndRotate);
     }
 }

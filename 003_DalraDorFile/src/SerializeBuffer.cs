@@ -326,6 +326,19 @@ public class SerializeBuffer : Il2CppSystem.Object
 		return result;
 	}
 
+	// What Push saves and Pop gives back, first in first out.
+	private readonly System.Collections.Generic.Queue<object> pushed = new System.Collections.Generic.Queue<object>();
+
+	public void Push<T>(T value)
+	{
+		pushed.Enqueue(value);
+	}
+
+	public T Pop<T>()
+	{
+		return (T)pushed.Dequeue();
+	}
+
 	public T Read<T>()
 	{
 		unsafe

@@ -15,4 +15,10 @@ public struct Vector3
     }
 
     public static Vector3 zero => new Vector3(0f, 0f, 0f);
+
+    public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
+    {
+        t = t < 0f ? 0f : t > 1f ? 1f : t;
+        return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
+    }
 }

@@ -168,6 +168,8 @@ public class CsMotion : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr_ClearTerminateFlag_Public_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_EnableFromCurrent_Protected_Void_0;
+
 	private static readonly IntPtr NativeMethodInfoPtr_Terminate_Public_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_CalculateParamTime_Public_Boolean_String_byref_Single_0;
@@ -496,6 +498,7 @@ public class CsMotion : Il2CppSystem.Object
 		NativeMethodInfoPtr_ChangeTargetStatus_Public_Virtual_New_Void_CommonVisualStatusSet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CsMotion>.NativeClassPtr, 100668460u);
 		NativeMethodInfoPtr_ChangeTargetSoundStatus_Public_Virtual_New_Void_SoundStatusSet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CsMotion>.NativeClassPtr, 100668461u);
 		NativeMethodInfoPtr_ClearTerminateFlag_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CsMotion>.NativeClassPtr, 100668462u);
+		NativeMethodInfoPtr_EnableFromCurrent_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CsMotion>.NativeClassPtr, false, "EnableFromCurrent", "System.Void");
 		NativeMethodInfoPtr_Terminate_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CsMotion>.NativeClassPtr, 100668463u);
 		NativeMethodInfoPtr_CalculateParamTime_Public_Boolean_String_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CsMotion>.NativeClassPtr, 100668464u);
 		NativeMethodInfoPtr_GetParamColor32_Public_Color32_Color32_Il2CppStringArray_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CsMotion>.NativeClassPtr, 100668465u);
@@ -581,6 +584,26 @@ public class CsMotion : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(status);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ChangeTargetSoundStatus_Public_Virtual_New_Void_SoundStatusSet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void EnableFromCurrent()
+	{
+		IntPtr intPtr = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableFromCurrent_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// The three numbers from param[index] on as x, y and z; defaultValue where param ends before them.
+	/// </summary>
+	public UnityEngine.Vector3 GetVector3(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray param, int index, UnityEngine.Vector3 defaultValue)
+	{
+		if (param.Length < index + 3)
+		{
+			return defaultValue;
+		}
+		System.Globalization.CultureInfo c = System.Globalization.CultureInfo.InvariantCulture;
+		return new UnityEngine.Vector3(float.Parse(param[index], c), float.Parse(param[index + 1], c), float.Parse(param[index + 2], c));
 	}
 
 	public unsafe void ClearTerminateFlag()

@@ -95,6 +95,14 @@ public class CsMotionLoop : CsMotion
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	protected unsafe virtual void Lerp(float delta)
+	{
+		IntPtr exc = default(IntPtr);
+		void** ptr = stackalloc void*[1] { &delta };
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Lerp_Protected_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Declared virtual rather than override, so it starts a new slot that hides any base
 	/// Initialize; calls through a CsMotion reference do not reach it.

@@ -32,7 +32,7 @@ namespace DalraDor.Motion
             this.Rotate = Vector3.Lerp(this.StartRotate, this.EndRotate, delta);
         }
 
-        protected override bool Initialize(string[] param)
+        public override bool Initialize(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray param)
         {
             base.EnableFromCurrent();
             // Fewer than two parameters rejects the motion.
@@ -49,23 +49,23 @@ namespace DalraDor.Motion
             return true;
         }
 
-        protected override void Serialize(Stream stream)
+        public override void Serialize(Il2CppSystem.IO.Stream stream)
         {
         }
 
-        protected override CsMotion Deserialize(Stream stream)
+        public override CsMotion Deserialize(Il2CppSystem.IO.Stream stream)
         {
             return new Motion_mcpend();
         }
 
-        protected override void Serialize(SerializeBuffer buffer)
+        public override void Serialize(SerializeBuffer buffer)
         {
             buffer.Push(this.Rotate);
             buffer.Push(this.StartRotate);
             buffer.Push(this.EndRotate);
         }
 
-        protected override void Deserialize(SerializeBuffer buffer)
+        public override void Deserialize(SerializeBuffer buffer)
         {
             // Pop order must match the Push order in Serialize (Rotate, StartRotate, EndRotate),
             // or the values land in the wrong fields.
@@ -74,7 +74,7 @@ namespace DalraDor.Motion
             this.EndRotate = buffer.Pop<Vector3>();
         }
 
-        protected override void DebugDeserialize(SerializeBuffer buffer, SaveDebugText text)
+        public override void DebugDeserialize(SerializeBuffer buffer, SaveDebugText text)
         {
             DemoCatData catData = VContainerBooter.Container.Resolve<DemoCatData>();
             // These pops follow the same order as Serialize so each label shows its own value.
