@@ -136,7 +136,7 @@ namespace DalraDor {
 			Invoke(NativeMethodInfoPtr_DestroyObject_Private_Void_0, null);
 		}
 
-		[global::Il2CppInterop.Runtime.Attributes.CallerCount(0)]
+		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public override unsafe void OnChangeParent(CsLayerBase parentLayer)
 		{
 			SelfPointer();
@@ -146,7 +146,7 @@ namespace DalraDor {
 			Invoke(VirtualMethod(NativeMethodInfoPtr_OnChangeParent_Protected_Virtual_Void_CsLayerBase_0), args);
 		}
 
-		[global::Il2CppInterop.Runtime.Attributes.CallerCount(0)]
+		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public override unsafe bool SetMotion(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray param)
 		{
 			SelfPointer();
@@ -158,14 +158,14 @@ namespace DalraDor {
 			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 
-		[global::Il2CppInterop.Runtime.Attributes.CallerCount(0)]
+		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public override unsafe void UpdateStatus()
 		{
 			SelfPointer();
 			Invoke(VirtualMethod(NativeMethodInfoPtr_UpdateStatus_Public_Virtual_Void_0), null);
 		}
 
-		[global::Il2CppInterop.Runtime.Attributes.CallerCount(0)]
+		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public unsafe void SetSize(global::UnityEngine.Vector2 size)
 		{
 			SelfPointer();
@@ -176,7 +176,7 @@ namespace DalraDor {
 			Invoke(NativeMethodInfoPtr_SetSize_Public_Void_Vector2_0, args);
 		}
 
-		[global::Il2CppInterop.Runtime.Attributes.CallerCount(0)]
+		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public unsafe global::UnityEngine.BoxCollider GetCollider()
 		{
 			SelfPointer();
@@ -191,7 +191,7 @@ namespace DalraDor {
 			return global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.BoxCollider>(result);
 		}
 
-		[global::Il2CppInterop.Runtime.Attributes.CallerCount(0)]
+		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public override unsafe void SetName(string name)
 		{
 			SelfPointer();

@@ -4,4 +4,6 @@ namespace UnityEngine;
 public static class Mathf
 {
     public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
+
+    public static int FloorToInt(float f) => (int)System.Math.Floor(f);
 }
