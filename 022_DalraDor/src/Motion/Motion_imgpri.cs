@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using DalraDor.File;
+using DalraDor.Develop;
 using DalraDor.Status;
 using UnityEngine;
 using Il2CppInterop.Runtime;

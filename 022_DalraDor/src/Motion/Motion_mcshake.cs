@@ -1,6 +1,7 @@
 using System;
 using MessagePack;
 using MessagePack.Formatters;
+using MessagePack.Resolvers;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using DalraDor.Script;
+using DalraDor.Develop;
 using DalraDor.Value;
 using DalraDor.Status;
 using DalraDor.File;

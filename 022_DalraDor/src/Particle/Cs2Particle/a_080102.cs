@@ -1,6 +1,7 @@
 using UnityEngine;
 using DalraDor.Utility;
 using DalraDor.Script;
+using DalraDor.Develop;
 using DalraDor.Status;
 using DalraDor.Text;
 using System;

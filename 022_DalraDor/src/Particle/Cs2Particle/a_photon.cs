@@ -20,6 +20,7 @@ using Il2CppSystem.Diagnostics;
 using Il2CppSystem.Runtime.CompilerServices;
 using DalraDor.Particle.Cs2Particle;
 using UnityEngine;
+using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 namespace DalraDor.Particle.Cs2Particle
