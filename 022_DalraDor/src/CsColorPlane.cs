@@ -375,6 +375,17 @@ namespace DalraDor
         /// to an instance of this native class, because every field offset and method pointer here
         /// was resolved against it.
         /// </summary>
+        // Read by PlaneColorGameObject when it builds the plane's mesh and material.
+        public Color32 Color { get; set; }
+
+        public int WaveMode { get; set; }
+
+        public float Wave { get; set; }
+
+        public string Name { get; set; }
+
+        public CsGraphic OwnerRoot { get; set; }
+
         public CsColorPlane(IntPtr pointer) : base(pointer)
         {
         }

@@ -246,6 +246,9 @@ namespace DalraDor
 		/// Wraps an existing native object without running the native constructor. Object pools use
 		/// this when a pointer comes back from the runtime.
 		/// </summary>
+		// The object the planes of this graphic are parented under (PlaneColorGameObject.SetHierarchy).
+		public GameObject RootObject { get; set; }
+
 		public CsGraphic(IntPtr pointer)
 			: base(pointer)
 		{

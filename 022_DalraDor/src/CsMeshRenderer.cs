@@ -117,6 +117,52 @@ public class CsMeshRenderer : MonoBehaviour
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CsMeshRenderer>.NativeClassPtr, 100664350);
 	}
 
+	// Two triangles over the four corners of a quad.
+	public static readonly int[] POLYGON_BASE_INDEX = new int[6] { 0, 1, 2, 2, 1, 3 };
+
+	private static readonly System.Collections.Generic.Dictionary<CsPlaneBase.BlendMode, Material> baseMaterials = new();
+
+	protected MeshFilter mMeshFilter;
+
+	protected MeshRenderer mMeshRenderer;
+
+	/// <summary>Adds the filter and renderer a mesh is drawn with to gameObject and makes an empty mesh.</summary>
+	public static void Initialize(GameObject gameObject, out MeshFilter meshFilter, out MeshRenderer meshRenderer, out Mesh mesh)
+	{
+		meshFilter = gameObject.GetComponent<MeshFilter>() ?? gameObject.AddComponent<MeshFilter>();
+		meshRenderer = gameObject.GetComponent<MeshRenderer>() ?? gameObject.AddComponent<MeshRenderer>();
+		mesh = new Mesh();
+	}
+
+	/// <summary>The shared base material of a blend mode; callers copy it before changing it.</summary>
+	public static Material GetMaterial(CsPlaneBase plane, CsPlaneBase.BlendMode blendMode)
+	{
+		lock (baseMaterials)
+		{
+			if (!baseMaterials.TryGetValue(blendMode, out Material material) || material == null)
+			{
+				material = new Material(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Material>.NativeClassPtr));
+				material.name = "Plane" + blendMode;
+				baseMaterials[blendMode] = material;
+			}
+			return material;
+		}
+	}
+
+	/// <summary>Gives each of the renderer's materials the shader of the new blend mode's base material.</summary>
+	protected void ChangeBlendMode(CsPlaneBase.BlendMode blendMode)
+	{
+		if (mMeshRenderer == null)
+		{
+			return;
+		}
+		foreach (Material material in mMeshRenderer.materials)
+		{
+			material.shader = GetMaterial(null, blendMode).shader;
+			material.name = "Plane" + blendMode;
+		}
+	}
+
 	public virtual unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

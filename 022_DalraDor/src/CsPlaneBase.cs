@@ -19,6 +19,10 @@ namespace DalraDor
 		{
 		}
 
+		public CsPlaneBase(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public override void Dispose()
 		{
 			base.Dispose();

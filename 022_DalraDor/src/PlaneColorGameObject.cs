@@ -8,6 +8,10 @@ namespace DalraDor
 {
     public partial class PlaneColorGameObject : CsMeshRenderer
     {
+        public PlaneColorGameObject(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public override void Start()
         {
             base.Start();
@@ -28,7 +32,8 @@ namespace DalraDor
             List<Vector3> value = new Il2CppSystem.Collections.Generic.List<Vector3>();
             List<Vector2> value2 = new Il2CppSystem.Collections.Generic.List<Vector2>();
             List<Material> value3 = new Il2CppSystem.Collections.Generic.List<Material>();
-            CsMeshRenderer.Initialize(this.gameObject, out this.mMeshFilter, out this.mMeshRenderer, out this.Mesh);
+            CsMeshRenderer.Initialize(this.gameObject, out this.mMeshFilter, out this.mMeshRenderer, out Mesh mesh);
+            this.Mesh = mesh;
             this.Materials = value3;
             this.UVs = value2;
             this.Vertices = value;
@@ -36,7 +41,7 @@ namespace DalraDor
             this.isUpdateMesh = false;
             this.Color = this.OwnerPlane.Color;
             this.plSize = new Vector2Int(128, 128);
-            this.blendMode = this.OwnerPlane.BlendMode;
+            this.blendMode = this.OwnerPlane.blendMode;
             // Both modes start equal, so UpdateNow changes nothing until a different mode is
             // requested.
             this.changeBlendMode = this.blendMode;
@@ -121,7 +126,7 @@ namespace DalraDor
                 }
                 // A new material is built from the owner's current blend mode on every rebuild.
                 // The old ones were destroyed at the start, so Materials only ever holds this one.
-                Material material = new Material(CsMeshRenderer.GetMaterial(this.OwnerPlane, this.OwnerPlane.BlendMode));
+                Material material = new Material(CsMeshRenderer.GetMaterial(this.OwnerPlane, this.OwnerPlane.blendMode));
                 material.SetInt("_SrcAlpha", 5);
                 material.SetInt("_SrcBlend", 6);
                 material.SetInt("_DstBlend", 10);

@@ -545,13 +545,13 @@ namespace DalraDor
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Color);
-				return *(Color32*)intPtr;
+				return *(UnityEngine.Color32*)intPtr;
 			}
 			// Value-type fields are copied straight into native memory with no write barrier,
 			// because they hold no references for the collector to track.
 			set
 			{
-				*(Color32*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Color)) = value;
+				*(UnityEngine.Color32*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Color)) = value;
 			}
 		}
 

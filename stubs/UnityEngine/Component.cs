@@ -10,4 +10,6 @@ public class Component : Object
     }
 
     public GameObject gameObject { get; internal set; }
+
+    public Transform transform => gameObject?.transform;
 }

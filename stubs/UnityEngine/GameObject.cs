@@ -36,6 +36,8 @@ public sealed class GameObject : Object
         return component;
     }
 
+    public Transform transform => GetComponent<Transform>() ?? AddComponent<Transform>();
+
     public T GetComponent<T>() where T : Component
     {
         foreach (var component in components)

@@ -21,4 +21,14 @@ public class Material : Object
     public Shader shader { get; set; }
 
     public Texture mainTexture { get; set; }
+
+    private readonly System.Collections.Generic.Dictionary<string, float> values = new();
+
+    public void SetInt(string name, int value) => values[name] = value;
+
+    public void SetFloat(string name, float value) => values[name] = value;
+
+    public int GetInt(string name) => values.TryGetValue(name, out float value) ? (int)value : 0;
+
+    public float GetFloat(string name) => values.TryGetValue(name, out float value) ? value : 0f;
 }

@@ -23,5 +23,26 @@ public class Mesh : Object
         set => uvs = (Vector2[])value.Clone();
     }
 
+    public Vector3[] vertices { get; private set; } = [];
+
+    public Vector3[] normals { get; private set; } = [];
+
+    private int[] indices = [];
+
+    public void SetVertices(Il2CppSystem.Collections.Generic.List<Vector3> inVertices) => vertices = inVertices.ToArray();
+
+    public void SetNormals(Il2CppSystem.Collections.Generic.List<Vector3> inNormals) => normals = inNormals.ToArray();
+
+    public void SetUVs(int channel, Il2CppSystem.Collections.Generic.List<Vector2> inUVs) => uvs = inUVs.ToArray();
+
+    public void SetIndices(int[] inIndices, MeshTopology topology, int submesh) => indices = (int[])inIndices.Clone();
+
+    public int[] GetIndices(int submesh) => (int[])indices.Clone();
+
+    // Bounds are not kept by this stand-in.
+    public void RecalculateBounds()
+    {
+    }
+
     protected override Object Copy() => new Mesh { name = name + "(Clone)", uv = uvs };
 }

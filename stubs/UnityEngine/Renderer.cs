@@ -8,4 +8,6 @@ public class Renderer : Component
     public Renderer(IntPtr pointer) : base(pointer)
     {
     }
+
+    public Material[] materials { get; set; } = [];
 }

@@ -8,4 +8,8 @@ public class Transform : Component
     public Transform(IntPtr pointer) : base(pointer)
     {
     }
+
+    public Transform parent { get; private set; }
+
+    public void SetParent(Transform parent) => this.parent = parent;
 }

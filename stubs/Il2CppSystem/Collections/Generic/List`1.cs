@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic;
 
-public class List<T> : Il2CppSystem.Object
+public class List<T> : Il2CppSystem.Object, global::System.Collections.IEnumerable
 {
     private static readonly global::System.Collections.Generic.Dictionary<IntPtr, global::System.Collections.Generic.List<T>> Lists = new();
 
@@ -41,4 +41,10 @@ public class List<T> : Il2CppSystem.Object
     public void Add(T item) => Items.Add(item);
 
     public bool Contains(T item) => Items.Contains(item);
+
+    public void Clear() => Items.Clear();
+
+    public T[] ToArray() => Items.ToArray();
+
+    global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
 }
