@@ -2,7 +2,9 @@ using System.Linq;
 using DalraDor;
 using DalraDor.Localize;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine;
 using Xunit;
 
 namespace Tests;
@@ -29,5 +31,127 @@ public class AssemblyCSharpRootTests
         var call = Assert.Single(CallsOf(manager, "SetLanguages"));
         var languages = Assert.IsType<Il2CppStructArray<LanguageType>>(call.Args[0]);
         Assert.Equal([LanguageType.CN, LanguageType.EN], languages.ToArray());
+    }
+
+    private static readonly (DisplayTargetType Target, string Key)[] SaveKeys =
+    [
+        (DisplayTargetType.Display3D, "Display3D"), (DisplayTargetType.Display3DNear, "Display3DNear"),
+        (DisplayTargetType.Display3DFar, "Display3DFar"), (DisplayTargetType.Display2D, "Display2D"),
+        (DisplayTargetType.Display2DNear, "Display2DNear"), (DisplayTargetType.Display2DFar, "Display2DFar"),
+    ];
+
+    // Every plane class overrides the save-key members with its native ones, so the base's own are reached
+    // through a CsPlaneBase wrapper of a native plane.
+    private static CsPlaneBase NewPlaneBase()
+    {
+        return new CsPlaneBase(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CsColorPlane>.NativeClassPtr));
+    }
+
+    private static void SetTarget(CsPlaneBase plane, DisplayTargetType target)
+    {
+        typeof(CsPlaneBase).GetProperty("DisplayTarget").SetValue(plane, target);
+    }
+
+    private static void FromSaveKey(CsPlaneBase plane, string key)
+    {
+        typeof(CsPlaneBase).GetMethod("TargetModeFromSaveKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(plane, [key]);
+    }
+
+    [Fact]
+    public void PlaneTargetModeRoundTripsThroughItsSaveKey()
+    {
+        var plane = NewPlaneBase();
+        foreach (var (target, key) in SaveKeys)
+        {
+            SetTarget(plane, target);
+            Assert.Equal(key, plane.TargetModeToSaveKey());
+            SetTarget(plane, DisplayTargetType.Unknown);
+            FromSaveKey(plane, key);
+            Assert.Equal(target, plane.DisplayTarget);
+        }
+        var keys = plane.GetSavePackKeys();
+        Assert.Equal(10, keys.Count);
+        Assert.All(SaveKeys, k => Assert.True(keys.Contains(k.Key)));
+        Assert.True(keys.Contains("ColorMode"));
+    }
+
+    [Fact]
+    public void PlaneTargetModeKeepsItsTargetForUnknownKeysAndHasNoKeyForOtherTargets()
+    {
+        var plane = NewPlaneBase();
+        SetTarget(plane, DisplayTargetType.Display2DNear);
+        FromSaveKey(plane, null);
+        FromSaveKey(plane, "display2d");
+        Assert.Equal(DisplayTargetType.Display2DNear, plane.DisplayTarget);
+        SetTarget(plane, DisplayTargetType.LayerSet3D);
+        Assert.Null(plane.TargetModeToSaveKey());
+    }
+
+    private static PlaneColorGameObject NewColorObject(out CsColorPlane plane, out GameObject root)
+    {
+        ClassInjector.RegisterTypeInIl2Cpp<PlaneColorGameObject>();
+        root = new GameObject("root");
+        var graphic = New(p => new CsGraphic(p));
+        graphic.RootObject = root;
+        plane = New(p => new CsColorPlane(p));
+        plane.OwnerRoot = graphic;
+        plane.Name = "bg";
+        plane.WaveMode = 1;
+        plane.Wave = 2.5f;
+        var color = new GameObject("color").AddComponent<PlaneColorGameObject>();
+        color.Initialize(plane);
+        return color;
+    }
+
+    private static void FillQuad(PlaneColorGameObject color)
+    {
+        foreach (var (x, y) in new[] { (0f, 0f), (1f, 0f), (0f, 1f), (1f, 1f) })
+        {
+            color.Vertices.Add(new Vector3(x, y, 0f));
+            color.UVs.Add(new Vector2(x, y));
+        }
+        color.isUpdateMesh = true;
+    }
+
+    [Fact]
+    public void ColorPlaneBuildsItsQuadMeshAndMaterialFromTheWaveSettings()
+    {
+        var color = NewColorObject(out var plane, out var root);
+        Assert.Same(root.transform, color.transform.parent);
+        Assert.NotNull(color.Mesh);
+        FillQuad(color);
+
+        color.UpdateNow();
+
+        var mesh = color.gameObject.GetComponent<MeshFilter>().sharedMesh;
+        Assert.Same(color.Mesh, mesh);
+        Assert.Equal(4, mesh.vertices.Length);
+        Assert.Equal(CsMeshRenderer.POLYGON_BASE_INDEX, mesh.GetIndices(0));
+        Assert.All(mesh.normals, n => Assert.Equal(-1f, n.z));
+        var material = Assert.Single(color.gameObject.GetComponent<MeshRenderer>().materials);
+        Assert.Equal(1, material.GetInt("_WaveEnabled"));
+        Assert.Equal(2.5f, material.GetFloat("_WaveNumber"));
+        Assert.Equal(0, material.GetInt("_UseTexture"));
+        Assert.False(color.isUpdateMesh);
+    }
+
+    [Fact]
+    public void ColorPlaneRebuildReplacesItsMaterialAndAppliesABlendChangeOnce()
+    {
+        var color = NewColorObject(out var plane, out _);
+        var renderer = color.gameObject.GetComponent<MeshRenderer>();
+        FillQuad(color);
+        color.UpdateNow();
+        var first = Assert.Single(renderer.materials);
+
+        color.changeBlendMode = CsPlaneBase.BlendMode.Add1;
+        FillQuad(color);
+        color.UpdateNow();
+
+        var second = Assert.Single(renderer.materials);
+        Assert.True(first == null);
+        Assert.Equal("PlaneAdd1", second.name);
+        Assert.Equal(CsPlaneBase.BlendMode.Add1, color.blendMode);
+        Assert.Equal(1, color.Materials.Count);
     }
 }
