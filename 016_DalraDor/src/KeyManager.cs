@@ -238,6 +238,17 @@ namespace DalraDor
             }
         }
 
+        public virtual unsafe void BeforeOverWrite(string key, TObjectType newObject)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = default(IntPtr);
+            void** ptr = stackalloc void*[2];
+            *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
+            ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(newObject as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), KeyManager<TClassName, TObjectType>.NativeMethodInfoPtr_BeforeOverWrite_Public_Virtual_New_Void_String_TObjectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         public unsafe bool ContainsKey(string key)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
