@@ -5,11 +5,8 @@ namespace Il2CppInterop.Runtime;
 
 public class Il2CppException : Exception
 {
-    public readonly IntPtr Il2CppExceptionPointer;
-
     public Il2CppException(IntPtr exception) : base("Native exception " + exception)
     {
-        Il2CppExceptionPointer = exception;
     }
 
     public static void RaiseExceptionIfNecessary(IntPtr returnedException)

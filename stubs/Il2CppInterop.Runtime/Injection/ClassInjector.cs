@@ -22,9 +22,4 @@ public static class ClassInjector
         if (klass != IntPtr.Zero)
             IL2CPP.BindClass(klass, typeof(T));
     }
-
-    public static bool IsTypeRegisteredInIl2Cpp<T>() where T : class
-    {
-        lock (Registered) return Registered.Contains(typeof(T));
-    }
 }

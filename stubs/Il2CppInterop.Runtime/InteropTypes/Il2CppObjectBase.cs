@@ -16,8 +16,6 @@ public class Il2CppObjectBase
 
     public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(Pointer);
 
-    public bool WasCollected => false;
-
     public T Cast<T>() where T : Il2CppObjectBase
     {
         return TryCast<T>() ?? throw new InvalidCastException("Can't cast object of type " + GetType() + " to type " + typeof(T));
