@@ -32,6 +32,7 @@ public partial class Cs2Data : Il2CppSystem.Object
         Cs2Data.NativeFieldInfoPtr__GraphicCount_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cs2Data>.NativeClassPtr, "<GraphicCount>k__BackingField");
         Cs2Data.NativeFieldInfoPtr__soundTag_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cs2Data>.NativeClassPtr, "<soundTag>k__BackingField");
         Cs2Data.NativeFieldInfoPtr__localVariableSet_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cs2Data>.NativeClassPtr, "<localVariableSet>k__BackingField");
+        Cs2Data.NativeFieldInfoPtr_Variable = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cs2Data>.NativeClassPtr, "Variable");
         Cs2Data.NativeFieldInfoPtr__globalMotionManager_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cs2Data>.NativeClassPtr, "<globalMotionManager>k__BackingField");
         Cs2Data.NativeFieldInfoPtr__regidentScriptManager_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Cs2Data>.NativeClassPtr, "<regidentScriptManager>k__BackingField");
         // From here on, plain fields are looked up by their declared names, with no backing-field

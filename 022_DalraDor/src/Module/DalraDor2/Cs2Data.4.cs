@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using DalraDor.Module.Setting;
+using Cs2Particle = DalraDor.Particle.Cs2Particle;
 using DalraDor.Sound;
 using DalraDor.Value;
 
@@ -368,14 +369,6 @@ namespace DalraDor.Module.DalraDor2
 			IntPtr intPtr;
 			IL2CPP.il2cpp_runtime_invoke(Cs2Data.NativeMethodInfoPtr_ClearLog_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		}
-
-		/// <summary>
-		/// This constructor wraps an existing native object pointer. It creates no new native
-		/// object, so the pointer must refer to a live instance of this class.
-		/// </summary>
-		public Cs2Data(IntPtr pointer) : base(pointer)
-		{
 		}
 	}
 }

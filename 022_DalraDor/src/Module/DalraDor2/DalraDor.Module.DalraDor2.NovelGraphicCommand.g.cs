@@ -7,6 +7,19 @@ namespace DalraDor.Module.DalraDor2
     {
         public sealed partial class __c__DisplayClass87_0 : global::Il2CppSystem.Object
         {
+            static __c__DisplayClass87_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass87_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NovelGraphicCommand>.NativeClassPtr, "<>c__DisplayClass87_0");
+                NativeFieldInfoPtr_enable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass87_0>.NativeClassPtr, "enable");
+                NativeFieldInfoPtr_gtype = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass87_0>.NativeClassPtr, "gtype");
+                NativeFieldInfoPtr_keylist = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass87_0>.NativeClassPtr, "keylist");
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr_enable;
+            private static readonly IntPtr NativeFieldInfoPtr_gtype;
+            private static readonly IntPtr NativeFieldInfoPtr_keylist;
+
+
             public global::DalraDor.GraphicType gtype
             {
                 get

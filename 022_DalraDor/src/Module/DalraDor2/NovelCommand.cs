@@ -60,6 +60,8 @@ namespace DalraDor.Module.DalraDor2
 			NovelCommand.NativeFieldInfoPtr_isContinueMessage = IL2CPP.GetIl2CppField(classPtr, "isContinueMessage");
 			NovelCommand.NativeFieldInfoPtr_isNextLineFeed = IL2CPP.GetIl2CppField(classPtr, "isNextLineFeed");
 			NovelCommand.NativeFieldInfoPtr_isCancelAutoSkip = IL2CPP.GetIl2CppField(classPtr, "isCancelAutoSkip");
+			NovelCommand.NativeFieldInfoPtr_EndFlag = IL2CPP.GetIl2CppField(classPtr, "EndFlag");
+			NovelCommand.NativeMethodInfoPtr_UsingSkip_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UsingSkip", "System.Boolean");
 			NovelCommand.NativeFieldInfoPtr_DisplayTextIndex = IL2CPP.GetIl2CppField(classPtr, "DisplayTextIndex");
 			NovelCommand.NativeFieldInfoPtr_isReadPreviousMessage = IL2CPP.GetIl2CppField(classPtr, "isReadPreviousMessage");
 			NovelCommand.NativeFieldInfoPtr__IsInputWait_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<IsInputWait>k__BackingField");
@@ -1229,6 +1231,25 @@ namespace DalraDor.Module.DalraDor2
 			}
 		}
 
+		public unsafe bool EndFlag
+		{
+			get
+			{
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NovelCommand.NativeFieldInfoPtr_EndFlag));
+			}
+			set
+			{
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NovelCommand.NativeFieldInfoPtr_EndFlag)) = value;
+			}
+		}
+
+		public unsafe bool UsingSkip()
+		{
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NovelCommand.NativeMethodInfoPtr_UsingSkip_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
 		public unsafe bool isCancelAutoSkip
 		{
 			get
@@ -1357,6 +1378,10 @@ namespace DalraDor.Module.DalraDor2
 		private static readonly IntPtr NativeFieldInfoPtr_isNextLineFeed;
 
 		private static readonly IntPtr NativeFieldInfoPtr_isCancelAutoSkip;
+
+		private static readonly IntPtr NativeFieldInfoPtr_EndFlag;
+
+		private static readonly IntPtr NativeMethodInfoPtr_UsingSkip_Public_Boolean_0;
 
 		private static readonly IntPtr NativeFieldInfoPtr_DisplayTextIndex;
 

@@ -17,6 +17,8 @@ public class NovelCommandModel : DalraDor.Command.CommandModel
 
     private static readonly System.IntPtr NativeFieldInfoPtr_Action;
 
+    private static readonly System.IntPtr NativeFieldInfoPtr_NextQueue;
+
     private static readonly System.IntPtr NativeFieldInfoPtr__WaitStatus_k__BackingField;
 
     private static readonly System.IntPtr NativeFieldInfoPtr__ExitStatus_k__BackingField;
@@ -40,6 +42,8 @@ public class NovelCommandModel : DalraDor.Command.CommandModel
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_CommandType_0;
 
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Cs2Player_0;
 
     private static readonly System.IntPtr NativeMethodInfoPtr_Clone_Public_Virtual_CommandModel_0;
 
@@ -77,7 +81,38 @@ public class NovelCommandModel : DalraDor.Command.CommandModel
         NativeMethodInfoPtr_Clone_Public_Virtual_CommandModel_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<NovelCommandModel>.NativeClassPtr, 100670592);
         NativeMethodInfoPtr_CopyMember_Protected_Virtual_Void_CommandModel_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<NovelCommandModel>.NativeClassPtr, 100670593);
         NativeMethodInfoPtr_Play_Public_Virtual_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<NovelCommandModel>.NativeClassPtr, 100670594);
+        NativeFieldInfoPtr_NextQueue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NovelCommandModel>.NativeClassPtr, "NextQueue");
+        NativeMethodInfoPtr__ctor_Public_Void_Cs2Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelCommandModel>.NativeClassPtr, false, ".ctor", "System.Void", "DalraDor.Module.Cs2Player");
     }
+
+    public unsafe NovelCommandModel(Cs2Player player)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NovelCommandModel>.NativeClassPtr))
+    {
+        IntPtr exception;
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Cs2Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>
+    /// The queue that the commands a model adds are played from after it.
+    /// </summary>
+    public unsafe DalraDor.Command.CommandQueue NextQueue
+    {
+        get
+        {
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextQueue));
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.Command.CommandQueue>(intPtr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextQueue)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public static void Enqueue(DalraDor.Command.CommandQueue queue, NovelCommandModel model) => queue.Enqueue(model);
 
     public unsafe string CommandString
     {

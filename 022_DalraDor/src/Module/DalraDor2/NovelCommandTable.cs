@@ -35,7 +35,7 @@ public class NovelCommandTable<T> : Il2CppSystem.Object where T : class, new()
 
     public NovelCommand NovelCommand { get; protected set; }
 
-    protected NovelCommandModel PlayingModel => this.cs2Player.Novel.Command;
+    protected NovelCommandModel PlayingModel => this.cs2Player.Novel.PlayingModel;
 
     public CommandResult Result;
 
@@ -102,7 +102,7 @@ public class NovelCommandTable<T> : Il2CppSystem.Object where T : class, new()
         {
             if (this.cs2Data.Variable.ContainsKey(prm))
             {
-                return this.cs2Data.Variable[prm].ToSingleString();
+                return this.cs2Data.Variable[prm];
             }
         }
 
@@ -158,9 +158,11 @@ public class NovelCommandTable<T> : Il2CppSystem.Object where T : class, new()
 
     public void SetEndFlag() => this.NovelCommand.EndFlag = true;
 
+    public bool UsingSkip() => this.cs2Player.Novel.UsingSkip();
+
     public void Enqueue(NovelCommandModel model)
     {
-        NovelCommandModel.Enqueue(this.cs2Player.Novel.Command.NextQueue, model);
+        NovelCommandModel.Enqueue(this.cs2Player.Novel.PlayingModel.NextQueue, model);
     }
 
     public NovelCommandModel CreateModel() => new(this.cs2Player);

@@ -13,6 +13,16 @@ namespace DalraDor.Module.DalraDor2
     {
         public sealed partial class __c__DisplayClass21_1 : Il2CppSystem.Object
         {
+            static __c__DisplayClass21_1()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass21_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NovelGraphicCommand>.NativeClassPtr, "<>c__DisplayClass21_1");
+                NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass21_1>.NativeClassPtr, "CS$<>8__locals1");
+                NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass21_1>.NativeClassPtr, "type");
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0;
+            private static readonly IntPtr NativeFieldInfoPtr_type;
+
             /// <summary>
             /// The accessors resolve the field offset from native metadata on every access instead
             /// of caching it. The enum is read and written in place with no write barrier because
@@ -22,12 +32,12 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
                     return *(DalraDor.GraphicType*)intPtr;
                 }
                 set
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
                     *(DalraDor.GraphicType*)intPtr = value;
                 }
             }
@@ -36,7 +46,7 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public___c__DisplayClass21_0_0));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     // A zero pointer gives null. Otherwise the pooled wrapper for the captured
                     // outer closure is returned.
@@ -80,12 +90,12 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphicType));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphicType));
                     return *(DalraDor.GraphicType*)intPtr;
                 }
                 set
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphicType));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphicType));
                     *(DalraDor.GraphicType*)intPtr = value;
                 }
             }
@@ -96,7 +106,7 @@ namespace DalraDor.Module.DalraDor2
                 {
                     // A null native string reads back as null, so an unset srctype gives null, not
                     // an empty string.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_srctype));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_srctype));
                     return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
                 }
                 set
@@ -117,14 +127,14 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_srcbank));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_srcbank));
                     // srcbank is a plain int stored inline in the object, so it is read and
                     // written directly with no barrier and no null case.
                     return *(int*)intPtr;
                 }
                 set
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_srcbank));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_srcbank));
                     *(int*)intPtr = value;
                 }
             }
@@ -133,7 +143,7 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     // A zero native pointer maps to null. A non-zero pointer gets its managed
                     // wrapper from the pool, which can return an existing wrapper rather than a
@@ -156,7 +166,7 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key));
                     return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
                 }
                 set
@@ -264,7 +274,7 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<NovelGraphicCommand>(intPtr2);
                 }
@@ -281,12 +291,12 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gtype));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gtype));
                     return *(DalraDor.GraphicType*)intPtr;
                 }
                 set
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gtype));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gtype));
                     *(DalraDor.GraphicType*)intPtr = value;
                 }
             }
@@ -295,7 +305,7 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keylist));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keylist));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     // The array is returned as a wrapper over the native array, not as a managed
                     // copy, so element writes through it change the native array.
@@ -314,7 +324,7 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_orgFileName));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_orgFileName));
                     return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
                 }
                 set
@@ -330,7 +340,7 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_planeKey));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_s_planeKey));
                     return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
                 }
                 set
@@ -346,14 +356,14 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regist));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regist));
                     // The value is read as a one-byte C# bool straight from native memory. Any
                     // non-zero byte the native side stores counts as true.
                     return *(bool*)intPtr;
                 }
                 set
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regist));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_regist));
                     *(bool*)intPtr = value;
                 }
             }
@@ -362,7 +372,7 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attribute));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attribute));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     // ImageFlipAttribute is a reference type here. A zero field therefore gives
                     // null, and callers must check for it before using members.
@@ -381,7 +391,7 @@ namespace DalraDor.Module.DalraDor2
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)Il2CppObjectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spos));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spos));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2);
                 }

@@ -11,6 +11,29 @@ namespace DalraDor.Module.DalraDor2
 	{
 		public sealed partial class __c__DisplayClass37_0 : Il2CppSystem.Object
 		{
+		    private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		    static __c__DisplayClass37_0()
+		    {
+		        Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NovelGraphicCommand>.NativeClassPtr, "<>c__DisplayClass37_0");
+		        NativeFieldInfoPtr_bgBank = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, "bgBank");
+		        NativeFieldInfoPtr_gt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, "gt");
+		        NativeFieldInfoPtr_reset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, "reset");
+		        NativeFieldInfoPtr_tone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, "tone");
+		        NativeFieldInfoPtr_useCurrent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, "useCurrent");
+		        NativeMethodInfoPtr__CommandTone_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, false, "<CommandTone>b__0", "System.Void");
+		        NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, "__4__this");
+		        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass37_0>.NativeClassPtr, false, ".ctor", "System.Void");
+		    }
+
+		    private static readonly IntPtr NativeFieldInfoPtr_bgBank;
+		    private static readonly IntPtr NativeFieldInfoPtr_gt;
+		    private static readonly IntPtr NativeFieldInfoPtr_reset;
+		    private static readonly IntPtr NativeFieldInfoPtr_tone;
+		    private static readonly IntPtr NativeFieldInfoPtr_useCurrent;
+		    private static readonly IntPtr NativeMethodInfoPtr__CommandTone_b__0_Internal_Void_0;
+
 			/// <summary>
 			/// Allocates the native object first, then runs the native constructor on it, so the
 			/// managed wrapper and the runtime instance are created together; the constructor takes

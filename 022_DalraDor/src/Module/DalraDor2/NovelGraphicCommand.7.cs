@@ -381,6 +381,10 @@ public partial class NovelGraphicCommand : NovelCommandTable<NovelGraphicCommand
 			NovelGraphicCommand.__c__DisplayClass46_0.NativeMethodInfoPtr__CommandVram_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NovelGraphicCommand.__c__DisplayClass46_0>.NativeClassPtr, 100671034);
 		}
 
+		public __c__DisplayClass46_0(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe __c__DisplayClass46_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NovelGraphicCommand.__c__DisplayClass46_0>.NativeClassPtr))
 		{
 			IntPtr intPtr;

@@ -21,6 +21,15 @@ public partial class NovelGraphicCommand : NovelCommandTable<NovelGraphicCommand
 {
 	public sealed partial class __c__DisplayClass64_0 : Il2CppSystem.Object
 	{
+	    private static readonly IntPtr NativeFieldInfoPtr___4__this;
+	    private static readonly IntPtr NativeFieldInfoPtr_gtype;
+	    private static readonly IntPtr NativeFieldInfoPtr_id;
+	    private static readonly IntPtr NativeFieldInfoPtr_keylist;
+	    private static readonly IntPtr NativeFieldInfoPtr_varX;
+	    private static readonly IntPtr NativeFieldInfoPtr_varY;
+	    private static readonly IntPtr NativeMethodInfoPtr__CommandAttpos_b__0_Internal_Void_0;
+	    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		public unsafe NovelGraphicCommand __4__this
 		{
 			get

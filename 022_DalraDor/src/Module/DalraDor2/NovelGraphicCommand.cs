@@ -10,6 +10,7 @@ namespace DalraDor.Module.DalraDor2
         private static readonly IntPtr NativeFieldInfoPtr_GraphicCommands;
         private static readonly IntPtr NativeFieldInfoPtr_PlaneCommands;
         private static readonly IntPtr NativeFieldInfoPtr_CameraCommands;
+        private static readonly IntPtr NativeFieldInfoPtr_graphicType;
         private static readonly IntPtr NativeFieldInfoPtr_keys;
         private static readonly IntPtr NativeMethodInfoPtr_TryGetGraphicCommand_Private_Boolean_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_TryGetPlaneCommand_Private_Boolean_String_0;
@@ -58,6 +59,13 @@ namespace DalraDor.Module.DalraDor2
         private static readonly IntPtr NativeMethodInfoPtr_CommandVcom_Public_NovelCommandModel_0;
         private static readonly IntPtr NativeMethodInfoPtr_CommandSpeed_Public_NovelCommandModel_0;
         private static readonly IntPtr NativeMethodInfoPtr_CommandPl_Public_NovelCommandModel_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Clear_Private_Void_GraphicType_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Clear_Private_Void_GraphicType_Il2CppStringArray_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GraphicSpeed_Private_Void_GraphicType_Il2CppStringArray_String_String_String_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GraphicPlane_Private_Void_GraphicType_Il2CppStringArray_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GraphicCreate_Private_Void_GraphicType_Il2CppStringArray_String_Int32_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Graphic3DInstance_Private_Void_GraphicType_Il2CppStringArray_Int32_Action_0;
         private static readonly IntPtr NativeMethodInfoPtr_Command2D_Public_NovelCommandModel_0;
         private static readonly IntPtr NativeMethodInfoPtr_Command3D_Public_NovelCommandModel_0;
         private static readonly IntPtr NativeMethodInfoPtr_CommandCapture_Public_NovelCommandModel_0;
@@ -264,6 +272,12 @@ namespace DalraDor.Module.DalraDor2
             // This binds the public parameterless constructor. The managed wrapper uses it to
             // create native instances, so its token must stay correct or construction fails.
             NovelGraphicCommand.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NovelGraphicCommand>.NativeClassPtr, 100670992);
+            NovelGraphicCommand.NativeMethodInfoPtr_Clear_Private_Void_GraphicType_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelGraphicCommand>.NativeClassPtr, false, "Clear", "System.Void", "DalraDor.GraphicType", "System.String");
+            NovelGraphicCommand.NativeMethodInfoPtr_Clear_Private_Void_GraphicType_Il2CppStringArray_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelGraphicCommand>.NativeClassPtr, false, "Clear", "System.Void", "DalraDor.GraphicType", "System.String[]", "System.String");
+            NovelGraphicCommand.NativeMethodInfoPtr_GraphicSpeed_Private_Void_GraphicType_Il2CppStringArray_String_String_String_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelGraphicCommand>.NativeClassPtr, false, "GraphicSpeed", "System.Void", "DalraDor.GraphicType", "System.String[]", "System.String", "System.String", "System.String", "System.Action");
+            NovelGraphicCommand.NativeMethodInfoPtr_GraphicPlane_Private_Void_GraphicType_Il2CppStringArray_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelGraphicCommand>.NativeClassPtr, false, "GraphicPlane", "System.Void", "DalraDor.GraphicType", "System.String[]", "System.String");
+            NovelGraphicCommand.NativeMethodInfoPtr_GraphicCreate_Private_Void_GraphicType_Il2CppStringArray_String_Int32_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelGraphicCommand>.NativeClassPtr, false, "GraphicCreate", "System.Void", "DalraDor.GraphicType", "System.String[]", "System.String", "System.Int32", "System.Action");
+            NovelGraphicCommand.NativeMethodInfoPtr_Graphic3DInstance_Private_Void_GraphicType_Il2CppStringArray_Int32_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelGraphicCommand>.NativeClassPtr, false, "Graphic3DInstance", "System.Void", "DalraDor.GraphicType", "System.String[]", "System.Int32", "System.Action");
             // The last three pointers are compiler-named lambda bodies that belong to
             // CommandGraphicAllClear. Their name suffixes run 1, 3, 0, while their tokens run
             // 100670993 to 100670995. The tokens are what bind them, so the suffixes say nothing
@@ -273,6 +287,73 @@ namespace DalraDor.Module.DalraDor2
             // This is the final lookup, and its token, 100670995, closes the consecutive range
             // that started at 100670902.
             NovelGraphicCommand.NativeMethodInfoPtr__CommandGraphicAllClear_b__20_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NovelGraphicCommand>.NativeClassPtr, 100670995);
+        }
+    
+
+        public unsafe void Clear(DalraDor.GraphicType gtype, string extend)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&gtype);
+            args[1] = IL2CPP.ManagedStringToIl2Cpp(extend);
+            IL2CPP.il2cpp_runtime_invoke(NovelGraphicCommand.NativeMethodInfoPtr_Clear_Private_Void_GraphicType_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>Native; the graphic commands' steps that the overloads of NovelGraphicCommand.8.cs run in order.</summary>
+        public unsafe void Clear(DalraDor.GraphicType gtype, Il2CppStringArray keylist, string p)
+        {
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = (IntPtr)(&gtype);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(keylist);
+            args[2] = IL2CPP.ManagedStringToIl2Cpp(p);
+            IL2CPP.il2cpp_runtime_invoke(NovelGraphicCommand.NativeMethodInfoPtr_Clear_Private_Void_GraphicType_Il2CppStringArray_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void GraphicSpeed(DalraDor.GraphicType gtype, Il2CppStringArray keylist, string p, string speed, string extend, System.Action onEnd)
+        {
+            IntPtr* args = stackalloc IntPtr[6];
+            args[0] = (IntPtr)(&gtype);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(keylist);
+            args[2] = IL2CPP.ManagedStringToIl2Cpp(p);
+            args[3] = IL2CPP.ManagedStringToIl2Cpp(speed);
+            args[4] = IL2CPP.ManagedStringToIl2Cpp(extend);
+            args[5] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(onEnd));
+            IL2CPP.il2cpp_runtime_invoke(NovelGraphicCommand.NativeMethodInfoPtr_GraphicSpeed_Private_Void_GraphicType_Il2CppStringArray_String_String_String_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void GraphicPlane(DalraDor.GraphicType gtype, Il2CppStringArray keylist, string planeKey)
+        {
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = (IntPtr)(&gtype);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(keylist);
+            args[2] = IL2CPP.ManagedStringToIl2Cpp(planeKey);
+            IL2CPP.il2cpp_runtime_invoke(NovelGraphicCommand.NativeMethodInfoPtr_GraphicPlane_Private_Void_GraphicType_Il2CppStringArray_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void GraphicCreate(DalraDor.GraphicType gtype, Il2CppStringArray keylist, string pos, int mode, System.Action onEnd = null)
+        {
+            IntPtr* args = stackalloc IntPtr[5];
+            args[0] = (IntPtr)(&gtype);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(keylist);
+            args[2] = IL2CPP.ManagedStringToIl2Cpp(pos);
+            args[3] = (IntPtr)(&mode);
+            args[4] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(onEnd));
+            IL2CPP.il2cpp_runtime_invoke(NovelGraphicCommand.NativeMethodInfoPtr_GraphicCreate_Private_Void_GraphicType_Il2CppStringArray_String_Int32_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void Graphic3DInstance(DalraDor.GraphicType gtype, Il2CppStringArray keylist, int mode, System.Action onEnd = null)
+        {
+            IntPtr* args = stackalloc IntPtr[4];
+            args[0] = (IntPtr)(&gtype);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(keylist);
+            args[2] = (IntPtr)(&mode);
+            args[3] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(onEnd));
+            IL2CPP.il2cpp_runtime_invoke(NovelGraphicCommand.NativeMethodInfoPtr_Graphic3DInstance_Private_Void_GraphicType_Il2CppStringArray_Int32_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

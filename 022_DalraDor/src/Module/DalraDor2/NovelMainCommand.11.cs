@@ -13,6 +13,12 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 {
 	public sealed partial class __c__DisplayClass63_0 : Il2CppSystem.Object
 	{
+	    private static readonly IntPtr NativeFieldInfoPtr___4__this;
+	    private static readonly IntPtr NativeFieldInfoPtr_frame;
+	    private static readonly IntPtr NativeFieldInfoPtr_near;
+	    private static readonly IntPtr NativeMethodInfoPtr__CommandRdraw_b__0_Internal_Void_0;
+	    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		static __c__DisplayClass63_0()
 		{
 			// The nested type is looked up under the outer class pointer, so NovelMainCommand's

@@ -8,6 +8,15 @@ using Il2CppInterop.Runtime.Runtime;
 namespace DalraDor.Module.DalraDor2 {
 	public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand> {
 		public sealed partial class __c__DisplayClass85_0 : Il2CppSystem.Object {
+		    static __c__DisplayClass85_0()
+		    {
+		        Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NovelMainCommand>.NativeClassPtr, "<>c__DisplayClass85_0");
+		        NativeFieldInfoPtr_n = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr, "n");
+		    }
+
+		    private static readonly IntPtr NativeFieldInfoPtr_n;
+
+
 			public unsafe Il2CppStringArray n {
 				get {
 					// The field offset is looked up from the runtime on every read rather than

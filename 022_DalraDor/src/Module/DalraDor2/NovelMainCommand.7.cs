@@ -6,6 +6,16 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 {
     public sealed partial class __c__DisplayClass115_1 : Il2CppSystem.Object
     {
+        static __c__DisplayClass115_1()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass115_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NovelMainCommand>.NativeClassPtr, "<>c__DisplayClass115_1");
+            NativeFieldInfoPtr_field_Public___c__DisplayClass115_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass115_1>.NativeClassPtr, "CS$<>8__locals1");
+            NativeFieldInfoPtr_prm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass115_1>.NativeClassPtr, "prm");
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass115_0_0;
+        private static readonly IntPtr NativeFieldInfoPtr_prm;
+
         public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> prm
         {
             get

@@ -10,6 +10,13 @@ namespace DalraDor.Module.DalraDor2
 	{
 		public sealed partial class __c__DisplayClass23_0 : Il2CppSystem.Object
 		{
+		    private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		    private static readonly IntPtr NativeFieldInfoPtr_frame;
+		    private static readonly IntPtr NativeFieldInfoPtr_near;
+		    private static readonly IntPtr NativeMethodInfoPtr__CommandDraw_b__0_Internal_Void_0;
+
 			static __c__DisplayClass23_0()
 			{
 				// The nested type is found by its native name under the outer class's pointer, so
@@ -362,6 +369,10 @@ namespace DalraDor.Module.DalraDor2
 				NativeMethodInfoPtr__CommandParticle_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NovelMainCommand.__c__DisplayClass30_0>.NativeClassPtr, 100670827);
 				NativeMethodInfoPtr__CommandParticle_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NovelMainCommand.__c__DisplayClass30_0>.NativeClassPtr, 100670828);
 				NativeMethodInfoPtr__CommandParticle_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NovelMainCommand.__c__DisplayClass30_0>.NativeClassPtr, 100670829);
+			}
+
+			public __c__DisplayClass30_0(IntPtr pointer) : base(pointer)
+			{
 			}
 
 			public unsafe __c__DisplayClass30_0()

@@ -46,5 +46,7 @@ public class List<T> : Il2CppSystem.Object, global::System.Collections.IEnumerab
 
     public T[] ToArray() => Items.ToArray();
 
+    public global::System.Collections.Generic.List<T>.Enumerator GetEnumerator() => Items.GetEnumerator();
+
     global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
 }
