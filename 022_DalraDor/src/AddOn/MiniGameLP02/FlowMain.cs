@@ -1,6 +1,5 @@
 using System;
 using DalraDor.Value;
-using DalraDor.ScriptModels;
 using UnityEngine;
 using UnityEngine.UI;
 using Il2CppSystem.Collections.Generic;

@@ -7,7 +7,7 @@ using DalraDor.UnityUtility;
 using DalraDor.Utility;
 using Il2CppInterop.Runtime.Attributes;
 using MessagePack;
-using SonyPS4SaveData;
+using Sony.PS4.SaveData;
 using UnityEngine;
 using UnityEngine.UI;
 

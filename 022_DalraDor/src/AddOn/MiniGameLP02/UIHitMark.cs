@@ -115,14 +115,14 @@ namespace DalraDor.AddOn.MiniGameLP02
             }
             
             // Desc: atxImage
-            public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.AddOn.MiniGameLP02.AtxImage> atxImage
+            public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.AtxImage> atxImage
             {
                 // A zero pointer reads as null. Otherwise this wraps the live native array, not a
                 // copy.
                 get
                 {
                     IntPtr value = *(IntPtr*) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atxImage));
-                    return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.AddOn.MiniGameLP02.AtxImage>>(value);
+                    return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.AtxImage>>(value);
                 }
                 // Uses the write barrier for the same reason as HitMarkList.
                 set

@@ -6,6 +6,10 @@ namespace DalraDor.AddOn.MiniGameLP02;
 /// </summary>
 public class UIResultButton : UIBase
 {
+	public UIResultButton(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public enum State
 	{
 		Norm,
