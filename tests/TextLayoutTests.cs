@@ -21,6 +21,7 @@ public class TextLayoutTests
     private static readonly ConcurrentDictionary<IntPtr, object> Host = new();
     private static readonly ConcurrentDictionary<IntPtr, TextEnumerator> Rubi = new();
     private static readonly ConcurrentDictionary<IntPtr, int> Read = new();
+    private static readonly ConcurrentDictionary<IntPtr, (float Text, float Rubi)> Sizes = new();
 
     static TextLayoutTests()
     {
@@ -33,8 +34,27 @@ public class TextLayoutTests
         IL2CPP.SetNativeBody("DalraDor.Text.TextEnumerator", "MoveNext",
             c => Read.AddOrUpdate(c.Instance, 1, (_, n) => n + 1) <= ((string)Host[c.Instance]).Length);
         IL2CPP.SetNativeBody("DalraDor.Text.TextEnumerator", "get_Current", c => ((string)Host[c.Instance])[Read[c.Instance] - 1].ToString());
-        IL2CPP.SetNativeBody("DalraDor.Text.LayoutFontSize", "GetRubiFontSize", c => 12f);
+        IL2CPP.SetNativeBody("DalraDor.Text.LayoutFontSize", "GetFontSize", c => Sizes.TryGetValue(c.Instance, out var size) ? size.Text : 0f);
+        IL2CPP.SetNativeBody("DalraDor.Text.LayoutFontSize", "GetRubiFontSize", c => Sizes.TryGetValue(c.Instance, out var size) ? size.Rubi : 12f);
+        IL2CPP.SetNativeBody("DalraDor.Text.SeparateKinsokuText", "IsKinsokuChar", c => "、。」".Contains((string)c.Args[0]));
     }
+
+    private static LayoutFontSize Font(float size, float rubi = 12f)
+    {
+        var font = new LayoutFontSize();
+        Sizes[font.Pointer] = (size, rubi);
+        return font;
+    }
+
+    /// <summary>A rectangle of the given width that lays characters of font size 10 out.</summary>
+    private static LayoutTextRect Sized(float width, float height = 100f)
+    {
+        var rect = new LayoutTextRect { Rect = new Rect(0, 0, width, height) };
+        rect.SetFontSize(Font(10f));
+        return rect;
+    }
+
+    private static string[] Texts(LayoutTextRect rect) => rect.TextLines.Select(l => l.Text).ToArray();
 
     private static TextEnumerator Chars(string text)
     {
@@ -100,56 +120,121 @@ public class TextLayoutTests
     [Fact]
     public void AddLaysTheSeparatedTextsOutIntoLines()
     {
-        var rect = new LayoutTextRect { Rect = new Rect(0, 0, 1, 1), IsEnableRubi = true };
+        var rect = new LayoutTextRect { IsEnableRubi = true };
         rect.SetLineFeedSpaceSize(24);
         var escape = new SeparateEscape();
         Layout(rect, Piece<SeparateText>("ab"), escape, Piece<SeparateText>("cd"), Piece<SeparateNormal>("ef"),
             Ruby("漢字", "かんじ"), Piece<SeparateSlang>("gh"));
 
-        // An escape and a normal segment each start a line; a text does not fit the 1x1 rectangle, and nothing
-        // checks it against it.
+        // An escape and a normal segment each start a line.
         Assert.Equal(new[] { "ab", "cd", "ef漢字gh" }, rect.TextLines.Select(l => l.Text));
         Assert.Equal(new[] { 0f, 2.4f, 2.4f }, rect.TextLines.Select(l => l.FeedSpace));
         var ruby = Assert.IsType<LayoutTextLine>(Items(rect.TextLines[2])[2]);
         Assert.Equal("かんじ", ruby.Text);
         Assert.All(Items(ruby), c => Assert.True(((LayoutTextChar)c)._IsRubi_k__BackingField));
         Assert.Equal(12f, rect.TextLines[2].RubiHeight);
-
-        Assert.Same(rect.TextLines[2], rect.Current);
-        Assert.False(rect.MoveNext());
-        Assert.Equal("h", rect.GetLastChar()._Text_k__BackingField);
         Assert.Contains(IL2CPP.Calls, c => c.Instance == escape.Pointer && c.Method == "AfterProcess");
     }
 
     [Fact]
-    public void RubyIsLeftOutWhenNotShown()
+    public void RubyTakesTheSetRubyFontSizeMovesWithItsBaseTextAndIsLeftOutWhenNotShown()
     {
-        var rect = Layout(new LayoutTextRect(), Ruby("字", "じ"));
+        var rect = Sized(20f);
+        rect.IsEnableRubi = true;
+        rect.SetFontSize(Font(10f, rubi: 8f));
+        Layout(rect, Piece<SeparateNormal>("ab"), Ruby("字", "じ"));
 
+        // The ruby goes on to the next line with its base character, and that line's ruby height is the set font's.
+        Assert.Equal(new[] { "", "ab", "字" }, Texts(rect));
+        Assert.Equal("じ", Assert.IsType<LayoutTextLine>(Items(rect.Current)[0]).Text);
+        Assert.Equal(8f, rect.Current.RubiHeight);
+        Assert.Equal(0f, rect.TextLines[1].RubiHeight);
+        // On the first line the ruby height is the host's default ruby font size.
+        Assert.Equal(12f, Layout(new LayoutTextRect { IsEnableRubi = true }, Ruby("字", "じ")).Current.RubiHeight);
+
+        rect = Layout(new LayoutTextRect(), Ruby("字", "じ"));
         Assert.Equal("字", rect.Current.Text);
         Assert.Single(Items(rect.Current));
         Assert.Equal(0f, rect.Current.RubiHeight);
     }
 
     [Fact]
-    public void LineFeedPutsAMarkerCopyOfTheLineBeforeIntoTheCurrentLine()
+    public void LineFeedStartsANewLine()
     {
         var rect = new LayoutTextRect();
         rect.SetLineFeedSpaceSize(24);
-        Layout(rect, Piece<SeparateText>("ab"), Piece<SeparateNormal>("cd"), Piece<SeparateNormal>("ef"));
+        Layout(rect, Piece<SeparateText>("ab"));
 
         rect.LineFeed();
+        Assert.Empty(Items(rect.Current));
+        Assert.Equal(2.4f, rect.Current.FeedSpace);
 
-        Assert.Equal(new[] { "ab", "cd", "ef(line feed)" }, rect.TextLines.Select(l => l.Text));
-        var marker = Assert.IsType<LayoutTextLine>(Items(rect.Current).Last());
-        Assert.Equal("d", Assert.IsType<LayoutTextChar>(Items(marker).Last())._Text_k__BackingField);
-        // The copy adds no gap; the line it copies keeps its own.
-        Assert.Equal(0f, marker.GetFeedSpace());
-        Assert.Equal(2.4f, rect.TextLines[1].GetFeedSpace());
-        // The last item is the marker, not a character.
+        rect.SetTextSeparator(Separator(Piece<SeparateText>("cd")));
+        rect.Add(new Il2CppStringArray(new[] { "cd" }));
+        Assert.Equal(new[] { "ab", "cd" }, Texts(rect));
+    }
+
+    [Fact]
+    public void MoveNextAndCurrentWalkTheLinesAndLeaveCurrentOnTheLineBeingFilled()
+    {
+        var rect = Layout(new LayoutTextRect(), Piece<SeparateText>("ab"), Piece<SeparateNormal>("cd"), Piece<SeparateNormal>("ef"));
+
+        for (var pass = 0; pass < 2; pass++)
+        {
+            var walked = new System.Collections.Generic.List<string>();
+            while (rect.MoveNext())
+                walked.Add(rect.Current.Text);
+            Assert.Equal(new[] { "ab", "cd", "ef" }, walked);
+            Assert.Same(rect.TextLines[2], rect.Current);
+        }
+    }
+
+    [Fact]
+    public void TextWrapsAtTheRectangleWidthWithTheLetterSpacingBetweenCharacters()
+    {
+        var rect = Layout(Sized(40f), Piece<SeparateText>("abcdefg"));
+        Assert.Equal(new[] { "abcd", "efg" }, Texts(rect));
+
+        rect = Sized(40f);
+        rect.SetAdjustLetterSpacing(2);
+        rect.SetLineFeedSpaceSize(24);
+        Layout(rect, Piece<SeparateText>("abc"), Piece<SeparateSlang>("defg"));
+
+        Assert.Equal(new[] { "abc", "def", "g" }, Texts(rect));
+        Assert.Equal(new[] { 0f, 2.4f, 2.4f }, rect.TextLines.Select(l => l.FeedSpace));
+    }
+
+    [Fact]
+    public void AKinsokuCharacterHangsIntoTheKinsokuMargin()
+    {
+        var rect = Layout(Sized(30f), Piece<SeparateText>("abc。d"));
+        Assert.Equal(new[] { "abc", "。d" }, Texts(rect));
+
+        rect = Sized(30f);
+        rect.SetKinsokuMargin(10f);
+        Layout(rect, Piece<SeparateText>("abc。d"), Piece<SeparateNormal>("abcd"), Piece<SeparateNormal>("abc。。"));
+
+        // Only a kinsoku character hangs, and only as far as the margin.
+        Assert.Equal(new[] { "abc。", "d", "abc", "d", "abc。", "。" }, Texts(rect));
+    }
+
+    [Fact]
+    public void TextThatDoesNotFitTakesALineACharacterAndGoesOnPastTheRectangle()
+    {
+        var rect = Layout(Sized(5f, height: 10f), Piece<SeparateText>("abc"));
+
+        // A character wider than the rectangle stays alone on its line, and nothing checks the lines against its height.
+        Assert.Equal(new[] { "a", "b", "c" }, Texts(rect));
+    }
+
+    [Fact]
+    public void GetLastCharGivesTheLastCharacterOfTheLastLine()
+    {
+        var rect = Layout(new LayoutTextRect(), Piece<SeparateText>("ab"), Ruby("字", "じ"));
+        Assert.Equal("字", rect.GetLastChar()._Text_k__BackingField);
+
+        rect.LineFeed();
         Assert.Null(rect.GetLastChar());
-        // It needs a line before the current one.
-        Assert.Throws<ArgumentOutOfRangeException>(() => new LayoutTextRect().LineFeed());
     }
 
     [Fact]

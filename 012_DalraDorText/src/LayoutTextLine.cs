@@ -700,11 +700,9 @@ public class LayoutTextLine : Il2CppSystem.Object
 
 	/// <summary>
 	/// The layout that the managed callers (LayoutTextRect) build here: the characters laid into the
-	/// line and the lines it holds (ruby lines, line feed markers), in order.
+	/// line and the ruby lines it holds, in order.
 	/// </summary>
 	private readonly System.Collections.Generic.List<Il2CppSystem.Object> items = new System.Collections.Generic.List<Il2CppSystem.Object>();
-
-	private string text;
 
 	public UnityEngine.Rect OriginalRect { get; set; }
 
@@ -729,25 +727,18 @@ public class LayoutTextLine : Il2CppSystem.Object
 	public float RubiOffset { get; set; }
 
 	/// <summary>
-	/// The text set on the line (a line feed marker's), else the text of its characters and of the
-	/// lines it holds, ruby lines left out.
+	/// The text of its characters, ruby left out.
 	/// </summary>
 	public string Text
 	{
 		get
 		{
-			if (text != null) return text;
 			var builder = new System.Text.StringBuilder();
 			foreach (var item in items)
 			{
 				if (item is LayoutTextChar textChar) builder.Append(textChar._Text_k__BackingField);
-				else if (item is LayoutTextLine line && line._Type_k__BackingField != TextType.Rubi) builder.Append(line.Text);
 			}
 			return builder.ToString();
-		}
-		set
-		{
-			text = value;
 		}
 	}
 
@@ -760,9 +751,41 @@ public class LayoutTextLine : Il2CppSystem.Object
 		}
 	}
 
+	/// <summary>
+	/// Takes on the items of a line split off another, and its ruby height.
+	/// </summary>
 	public void Add(LayoutTextLine textLine)
 	{
-		items.Add(textLine);
+		items.AddRange(textLine.items);
+		RubiHeight = Math.Max(RubiHeight, textLine.RubiHeight);
+	}
+
+	/// <summary>
+	/// Splits off the characters that end past width, each taking fontSize with letterSpacing between
+	/// them; a kinsoku character may end in the kinsoku margin. The first character stays, and a ruby
+	/// line goes with the character after it. Answers the line split off, or null when all fit.
+	/// </summary>
+	public LayoutTextLine Split(float width, float fontSize, float letterSpacing, float kinsokuMargin)
+	{
+		float end = -letterSpacing;
+		bool first = true;
+		for (int i = 0; i < items.Count; i++)
+		{
+			if (!(items[i] is LayoutTextChar textChar)) continue;
+			end += letterSpacing + fontSize;
+			if (!first && end > width && (end > width + kinsokuMargin || !SeparateKinsokuText.IsKinsokuChar(textChar._Text_k__BackingField)))
+			{
+				int split = items[i - 1] is LayoutTextLine ? i - 1 : i;
+				var rest = new LayoutTextLine();
+				rest.items.AddRange(items.GetRange(split, items.Count - split));
+				items.RemoveRange(split, items.Count - split);
+				rest.RubiHeight = rest.items.Exists(item => item is LayoutTextLine) ? RubiHeight : 0f;
+				RubiHeight = items.Exists(item => item is LayoutTextLine) ? RubiHeight : 0f;
+				return rest;
+			}
+			first = false;
+		}
+		return null;
 	}
 
 	/// <summary>
@@ -776,13 +799,12 @@ public class LayoutTextLine : Il2CppSystem.Object
 	/// <summary>
 	/// Measures the line: its length is the sum of its characters' widths (heights when vertical),
 	/// its thickness the largest character across plus the ruby height when ruby is shown and the
-	/// feed space of the line and of the lines it holds. A vertical size comes back turned.
+	/// feed space. A vertical size comes back turned.
 	/// </summary>
 	public UnityEngine.Vector2 GetTextLineSize(bool isVertical, bool isEnableRubi)
 	{
 		float length = 0f;
 		float thickness = 0f;
-		float feed = GetFeedSpace();
 		foreach (var item in items)
 		{
 			if (item is LayoutTextChar textChar)
@@ -790,12 +812,8 @@ public class LayoutTextLine : Il2CppSystem.Object
 				length += isVertical ? textChar._FontHeight_k__BackingField : textChar._FontWidth_k__BackingField;
 				thickness = Math.Max(thickness, isVertical ? textChar._FontWidth_k__BackingField : textChar._FontHeight_k__BackingField);
 			}
-			else if (item is LayoutTextLine line && line._Type_k__BackingField != TextType.Rubi)
-			{
-				feed += line.GetFeedSpace();
-			}
 		}
-		thickness += feed + (isEnableRubi ? RubiHeight : 0f);
+		thickness += GetFeedSpace() + (isEnableRubi ? RubiHeight : 0f);
 		return isVertical ? new UnityEngine.Vector2(thickness, length) : new UnityEngine.Vector2(length, thickness);
 	}
 
@@ -805,29 +823,6 @@ public class LayoutTextLine : Il2CppSystem.Object
 	public void Withdraw()
 	{
 		OneTimeFeedSize = 0f;
-	}
-
-	/// <summary>
-	/// A new line with this line's settings and items (the items themselves are shared).
-	/// </summary>
-	public LayoutTextLine Clone()
-	{
-		var line = new LayoutTextLine();
-		line.items.AddRange(items);
-		line.text = text;
-		line._Type_k__BackingField = _Type_k__BackingField;
-		line.OriginalRect = OriginalRect;
-		line.OriginalPoint = OriginalPoint;
-		line.OriginalSize = OriginalSize;
-		line.OriginalFontSize = OriginalFontSize;
-		line.IsFirstCharIndent = IsFirstCharIndent;
-		line.TextAlignment = TextAlignment;
-		line.OneTimeFeedSize = OneTimeFeedSize;
-		line.FeedSpace = FeedSpace;
-		line.DeltaTime = DeltaTime;
-		line.RubiHeight = RubiHeight;
-		line.RubiOffset = RubiOffset;
-		return line;
 	}
 
 	/// <summary>
@@ -869,7 +864,7 @@ public class LayoutTextLine : Il2CppSystem.Object
 				textChar._IsRubi_k__BackingField = true;
 			}
 			items.Add(rubi);
-			RubiHeight = OriginalFontSize != null ? OriginalFontSize.GetRubiFontSize() : 0f;
+			RubiHeight = (OriginalFontSize ?? new LayoutFontSize()).GetRubiFontSize();
 		}
 		SetText(this, baseText, isEnableRubi, 0f, 0f);
 	}

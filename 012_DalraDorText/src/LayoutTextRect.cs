@@ -10,7 +10,7 @@ namespace DalraDor.Text
 {
 	/// <summary>
 	/// Lays out text into TextLines. CurrentTextLine indexes the line being filled, and Current
-	/// reads through it.
+	/// reads through it, or through the line MoveNext walks to.
 	/// </summary>
 	public class LayoutTextRect : Il2CppSystem.Object
 	{
@@ -200,15 +200,16 @@ namespace DalraDor.Text
 		{
 			get
 			{
-				return TextLines[CurrentTextLine];
+				return TextLines[walkTextLine < 0 ? CurrentTextLine : walkTextLine];
 			}
 		}
 
 		public bool MoveNext()
 		{
-			// Stops on the last line without advancing, so Current stays in range.
-			if (CurrentTextLine == TextLines.Count - 1) return false;
-			CurrentTextLine++;
+			// Walks the lines from the first; past the last it answers false and Current is the line
+			// being filled again.
+			if (walkTextLine >= TextLines.Count - 1) { walkTextLine = -1; return false; }
+			walkTextLine++;
 			return true;
 		}
 
@@ -292,7 +293,7 @@ namespace DalraDor.Text
 			textLine.OriginalRect = Rect;
 			textLine.OriginalPoint = Point;
 			textLine.OriginalSize = Size;
-			textLine.OriginalFontSize = GetDefaultLayoutFontSize();
+			textLine.OriginalFontSize = LayoutFontSize;
 			textLine.IsVertical = IsVertical;
 			textLine.IsFirstCharIndent = IsFirstCharIndent;
 			textLine.TextAlignment = Attribute.TextAlignment;
@@ -485,17 +486,7 @@ namespace DalraDor.Text
 
 		public void LineFeed()
 		{
-			// Needs at least two lines. The line before the last is measured and withdrawn, and a
-			// copy of it is put into the current line.
-			TextLines[TextLines.Count - 2].GetTextLineSize(IsVertical, IsEnableRubi);
-			TextLines[TextLines.Count - 2].Withdraw();
-
-			var text = TextLines[TextLines.Count - 2].Clone();
-			text.Text = "(line feed)";
-			// Zero feed space, so the marker copy adds no extra gap.
-			text.FeedSpace = 0f;
-			Current.Add(text);
-			Current.GetTextLineSize(IsVertical, IsEnableRubi);
+			ResetLine();
 		}
 
 		private void ControlIndentIfEnable(string text)
@@ -617,6 +608,7 @@ namespace DalraDor.Text
 		private void AddLayoutTextLine(SeparateNormal textLine)
 		{
 			Current.SetText(textLine);
+			FeedOverflow();
 		}
 
 		private void AddLayoutText(LayoutTextLine textLine, TextEnumerator enumerator, bool isEnableRubi, float time, float linefeedTime, float deltaTime)
@@ -626,11 +618,27 @@ namespace DalraDor.Text
 			textLine.DeltaTime = deltaTime;
 			
 			Current.SetText(textLine, enumerator, isEnableRubi, time, linefeedTime);
+			FeedOverflow();
 		}
 
 		private void AddLayoutRubiText(LayoutTextLine textLine, SeparateRubi separateRubi)
 		{
 			textLine.SetRubiText(separateRubi.Text, separateRubi.RubiText, IsEnableRubi, separateRubi.DeltaTime);
+			FeedOverflow();
+		}
+
+		/// <summary>
+		/// Lays the characters past the rectangle's width on new lines: each takes the font size, the
+		/// letter spacing comes between them, and a kinsoku character may end in the kinsoku margin.
+		/// </summary>
+		private void FeedOverflow()
+		{
+			float fontSize = layoutFontSize.GetFontSize();
+			for (var rest = Current.Split(Width, fontSize, AdjustLetterSpacing, KinsokuMargin); rest != null; rest = Current.Split(Width, fontSize, AdjustLetterSpacing, KinsokuMargin))
+			{
+				ResetLine();
+				Current.Add(rest);
+			}
 		}
 
 		public void SetLineFeedSpaceSize(int fontSize)
@@ -693,6 +701,8 @@ namespace DalraDor.Text
 		private bool insertLineFeed;
 
 		private int CurrentTextLine;
+
+		private int walkTextLine = -1;
 
 		private TextSeparator textSeparator;
 
