@@ -100,10 +100,11 @@ public class TextLayoutTests
     {
         public bool Error;
 
-        public TestRect(float fontSize = 0f, float oneTimeFeed = 0f)
+        public TestRect(float fontSize = 0f, float oneTimeFeed = 0f, bool vertical = false)
         {
             TextFontSize = fontSize;
             OneTimeFeedSize = oneTimeFeed;
+            IsVertical = vertical;
         }
 
         protected override bool SeparateError(TextSeparator textSeparator) => Error;
@@ -202,6 +203,11 @@ public class TextLayoutTests
 
         Assert.Equal(new[] { "abc", "def", "g" }, Texts(rect));
         Assert.Equal(new[] { 0f, 2.4f, 2.4f }, rect.TextLines.Select(l => l.FeedSpace));
+
+        // Vertical text wraps at the rectangle's height.
+        var vertical = new TestRect(vertical: true) { Rect = new Rect(0, 0, 100, 20) };
+        vertical.SetFontSize(Font(10f));
+        Assert.Equal(new[] { "ab", "c" }, Texts(Layout(vertical, Piece<SeparateText>("abc"))));
     }
 
     [Fact]

@@ -628,13 +628,14 @@ namespace DalraDor.Text
 		}
 
 		/// <summary>
-		/// Lays the characters past the rectangle's width on new lines: each takes the font size, the
-		/// letter spacing comes between them, and a kinsoku character may end in the kinsoku margin.
+		/// Lays the characters past the rectangle's width (height when vertical) on new lines: each takes
+		/// the font size, the letter spacing comes between them, and a kinsoku character may end in the
+		/// kinsoku margin.
 		/// </summary>
 		private void FeedOverflow()
 		{
-			float fontSize = layoutFontSize.GetFontSize();
-			for (var rest = Current.Split(Width, fontSize, AdjustLetterSpacing, KinsokuMargin); rest != null; rest = Current.Split(Width, fontSize, AdjustLetterSpacing, KinsokuMargin))
+			float fontSize = layoutFontSize.GetFontSize(), length = IsVertical ? Height : Width;
+			for (var rest = Current.Split(length, fontSize, AdjustLetterSpacing, KinsokuMargin); rest != null; rest = Current.Split(length, fontSize, AdjustLetterSpacing, KinsokuMargin))
 			{
 				ResetLine();
 				Current.Add(rest);
