@@ -214,8 +214,16 @@ public class UnitySceneTests
             var created = Assert.Single(scene.UnitySceneObjects[transform].Document.Document.Created);
             Assert.Contains(IL2CPP.Calls, c => c.Instance == created.Pointer && c.Method == "Add" && (string)c.Args[0] == "Transform" && c.Args[1] == Roots[transform]);
         }
-        // No object names a source object, so no Transform is re-parented: the tree is the root.
+        // Each Transform's m_GameObject led to its GameObject, whose relation (FromNode) names no source object: the
+        // walk stops there, before any node is placed, so the tree is the root.
+        foreach (var gameObject in new long[] { 100, 300 })
+        {
+            IntPtr mapping;
+            lock (Mappings) mapping = Mappings[Roots[gameObject].Pointer][0].Value.Pointer;
+            Assert.Contains(IL2CPP.Calls, c => c.Instance == mapping && c.Method == "get_Item" && Made(((YamlNode)c.Args[0]).Pointer) == "m_CorrespondingSourceObject");
+        }
         Assert.Empty(hierarchy.Children);
+        Assert.Equal(" (0)> \n", hierarchy.ToString());
         output.WriteLine(hierarchy.ToString());
 
         hierarchy.Clear();
