@@ -214,16 +214,11 @@ public class UnitySceneTests
             var created = Assert.Single(scene.UnitySceneObjects[transform].Document.Document.Created);
             Assert.Contains(IL2CPP.Calls, c => c.Instance == created.Pointer && c.Method == "Add" && (string)c.Args[0] == "Transform" && c.Args[1] == Roots[transform]);
         }
-        // Each Transform's m_GameObject led to its GameObject, whose relation (FromNode) names no source object: the
-        // walk stops there, before any node is placed, so the tree is the root.
-        foreach (var gameObject in new long[] { 100, 300 })
-        {
-            IntPtr mapping;
-            lock (Mappings) mapping = Mappings[Roots[gameObject].Pointer][0].Value.Pointer;
-            Assert.Contains(IL2CPP.Calls, c => c.Instance == mapping && c.Method == "get_Item" && Made(((YamlNode)c.Args[0]).Pointer) == "m_CorrespondingSourceObject");
-        }
-        Assert.Empty(hierarchy.Children);
-        Assert.Equal(" (0)> \n", hierarchy.ToString());
+        // Neither GameObject stems from a source object: the Transforms are placed from m_Father and m_RootOrder, the
+        // child (listed first) on the pass after its father.
+        var root = Assert.Single(hierarchy.Children);
+        Assert.Equal("Child", Assert.Single(root.Children).ParentName);
+        Assert.Equal(" (0)> \n\t(0) (0)> Root\n\t\tRoot(0) (0)> Child\n", hierarchy.ToString());
         output.WriteLine(hierarchy.ToString());
 
         hierarchy.Clear();

@@ -49,9 +49,8 @@ public class UnityHierarchy
         // a pending object is handled. A pending GameObject with no Transform component is parked
         // once; on a later pass it counts as not handled.
         while (SetupTransform()) { }
-        // SetupChildren returns true only when it drops an entry without a "Transform" mapping.
-        // Entries lacking that mapping were already filtered out of the list passed here, so in
-        // practice one pass runs.
+        // SetupChildren returns true when it placed a transform or dropped an entry without a
+        // "Transform" mapping, so a child listed before its father is placed on a later pass.
         while (SetupChildren(transformObjects.Where(x => x.Document.Document.RootNode is YamlMappingNode node && node["Transform", YamlNodeType.Mapping] is YamlMappingNode)
             .ToList(), gameObjects)) { }
         return true;
@@ -59,6 +58,7 @@ public class UnityHierarchy
 
     private bool SetupChildren(IReadOnlyList<UnitySceneObject> transformChildren, IReadOnlyDictionary<long, UnityHierarchyGameObject> gameObjects)
     {
+        var placed = false;
         foreach (var t in transformChildren)
         {
             if (t.Document.Document.RootNode is not YamlMappingNode node)
@@ -93,18 +93,19 @@ public class UnityHierarchy
                     Order = (int)baseNode["m_RootOrder", YamlNodeType.Scalar].AsScalar.IntValue
                 };
                 transformObjects.Remove(t);
+                placed = true;
                 children.Add(gameObj.Hierarchy);
                 gameObj.Hierarchy.UnityScene = UnityScene;
             }
             else
             {
                 var father = t.Document.Document.Find(fatherId);
-                // The child is attached only after its father's GameObject already has a
+                // The child is attached only after its father's GameObject has a placed
                 // Hierarchy. Otherwise it stays in transformObjects for a later pass.
                 if (father?.Document.Document.RootNode is not YamlMappingNode fatherRoot)
                     continue;
                 var fatherGameObjectId = fatherRoot["Transform", YamlNodeType.Mapping]["m_GameObject", YamlNodeType.Mapping]["fileID", YamlNodeType.Scalar].AsScalar.IntValue;
-                if (!gameObjects.TryGetValue(fatherGameObjectId, out var parent) || parent.Hierarchy is null)
+                if (!gameObjects.TryGetValue(fatherGameObjectId, out var parent) || parent.Hierarchy?.Parent is null)
                     continue;
 
                 var gameObj = gameObjects[gameObjectId];
@@ -116,12 +117,13 @@ public class UnityHierarchy
                     Order = (int)baseNode["m_RootOrder", YamlNodeType.Scalar].AsScalar.IntValue
                 };
                 transformObjects.Remove(t);
+                placed = true;
                 parent.Hierarchy.children.Add(gameObj.Hierarchy);
                 gameObj.Hierarchy.UnityScene = UnityScene;
             }
         }
 
-        return false;
+        return placed;
     }
 
     /// <summary>
@@ -263,8 +265,15 @@ public class UnityHierarchy
                 if (uhGameObject.RawType != "GameObject")
                     continue;
                 DalraDor.Relation.GameObject hierarchyGameObject = DalraDor.Relation.GameObject.FromNode(uhGameObject.Document.Document.RootNode[uhGameObject.RawType, YamlNodeType.Mapping]);
+                // A GameObject that stems from no source object is placed by SetupChildren from
+                // m_Father and m_RootOrder: its Transform is parked there once.
                 if (hierarchyGameObject.ReferencedGameObject is not { Count: > 0 })
-                    continue;
+                {
+                    if (transformObjects.Contains(transformObject))
+                        return false;
+                    transformObjects.Add(transformObject);
+                    return true;
+                }
 
                 var toBreak = false;
                 foreach (var path in YamlUtility.GetReferenceIds(hierarchyGameObject.ReferencedGameObject.Last(), false).Select(transformObject.Document.Document.Find).Where(x => x != null))
