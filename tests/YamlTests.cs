@@ -142,15 +142,16 @@ public class YamlTests
     }
 
     [Fact]
-    public void WalkOfASequenceThatHoldsItselfStopsAtTheRecursionLimit()
+    public void WalkOfASequenceThatHoldsItselfVisitsEachNodeOnce()
     {
         var node = new YamlSequenceNode(new YamlScalarNode("a"));
+        var inner = new YamlSequenceNode((YamlNode)node);
+        node.Add(inner);
         node.Add(node);
-        var seen = new List<IntPtr>();
+        var level = Level(3);
 
-        Assert.Throws<InvalidOperationException>(() => seen.AddRange(node.SafeAllNodes(Level(3)).Select(n => n.Pointer)));
-        var a = node.Children[0].Pointer;
-        Assert.Equal(new[] { node.Pointer, a, node.Pointer, a, node.Pointer, a }, seen);
+        Assert.Equal(new[] { node.Pointer, node.Children[0].Pointer, inner.Pointer }, node.SafeAllNodes(level).Select(n => n.Pointer));
+        Assert.Equal(0, level.current);
         Assert.Throws<InvalidOperationException>(() => node.ToString(Level(3)));
     }
 

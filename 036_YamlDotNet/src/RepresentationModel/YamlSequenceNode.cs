@@ -232,19 +232,25 @@ namespace YamlDotNet.RepresentationModel
 
 		/// <summary>
 		/// This is a lazy iterator. The depth is raised when enumeration starts and lowered only
-		/// once every child has been enumerated.
+		/// once every child has been enumerated. A sequence met again in the same walk (one that
+		/// contains itself) is not walked again.
 		/// </summary>
-		public new IEnumerable<YamlNode> SafeAllNodes(RecursionLevel level)
+		public IEnumerable<YamlNode> SafeAllNodes(RecursionLevel level, HashSet<IntPtr>? seen = null)
 		{
-			// The depth is raised before descending, so deeply nested or self-referencing content
-			// reaches the RecursionLevel limit.
+			if (!(seen ??= new HashSet<IntPtr>()).Add(Pointer))
+			{
+				yield break;
+			}
+
+			// The depth is raised before descending, so deeply nested content reaches the
+			// RecursionLevel limit.
 			level.Increment();
 			yield return this;
 			foreach (var child in children)
 			{
 				// A child sequence is walked here; a node of another kind is a proxy whose own walk
 				// is the host's, so it stands for itself.
-				foreach (var node in child is YamlSequenceNode sequence ? sequence.SafeAllNodes(level) : [child])
+				foreach (var node in child is YamlSequenceNode sequence ? sequence.SafeAllNodes(level, seen) : [child])
 				{
 					yield return node;
 				}
