@@ -154,4 +154,111 @@ public class AssemblyCSharpRootTests
         Assert.Equal(CsPlaneBase.BlendMode.Add1, color.blendMode);
         Assert.Equal(1, color.Materials.Count);
     }
+
+    private static SystemData NewSystemData(int frameRate)
+    {
+        ClassInjector.RegisterTypeInIl2Cpp<SystemData>();
+        var register = New(p => new OperationRegister(p));
+        IL2CPP.SetNativeBody("DalraDor.OperationRegister", "Get", c => c.Instance == register.Pointer && (int)c.Args[0] == 0 ? frameRate : 0);
+        var system = New(p => new DalraDor.DalraDor(p));
+        system.OperationRegister = register;
+        return new SystemData { system = system };
+    }
+
+    [Fact]
+    public void SystemDataFillsTheScreenSizesAndTakesTheFrameRateFromRegisterZero()
+    {
+        var data = NewSystemData(45);
+
+        data.Initialize();
+        data.LoadSystemData();
+
+        var screen = new Vector2(Screen.width, Screen.height);
+        Assert.Equal(screen, data.ScreenResolution);
+        Assert.Equal(screen, data.WindowResolution);
+        Assert.Equal(new Vector3(Screen.width / 2, Screen.height / 2, 10000f), data.PositionOffset3D);
+        Assert.Equal(new Vector2Int(0, 256), data.VramBasePosition);
+        Assert.NotNull(data.CurrentVram);
+        Assert.NotSame(data.CurrentVram, data.SystemVram);
+        Assert.True(data.IsFocus);
+        Assert.Equal(45, Application.targetFrameRate);
+    }
+
+    [Fact]
+    public void SystemDataLeavesTheFrameRateForMinusOne()
+    {
+        NewSystemData(30).LoadSystemData();
+        NewSystemData(-1).LoadSystemData();
+
+        Assert.Equal(30, Application.targetFrameRate);
+    }
+
+    private static (SimpleImageGameObject Image, CsGraphic Graphic, Sprite Sprite) NewSimpleImage(bool scaled)
+    {
+        ClassInjector.RegisterTypeInIl2Cpp<SimpleImageGameObject>();
+        var graphic = New(p => new CsGraphic(p));
+        var file = New(p => new ImageFile(p));
+        var sprite = Sprite.Create(new Texture2D(300, 300), new Rect(0f, 0f, 300f, 300f), new Vector2(0.5f, 0.5f));
+        IL2CPP.SetNativeBody("DalraDor.ImageFile", "CreateSharedSprite", c => c.Instance == file.Pointer ? sprite : null);
+        var util = New(p => new ResourceUtil(p));
+        util.DefaultShader = New(p => new Material(p));
+        IL2CPP.SetNativeBody("DalraDor.ResourceUtil", "get_I", _ => util);
+        file.BaseAnchor = new GraphicParam { X = 10, Y = 20 };
+        file.RenderPoint = new GraphicParam { X = 4, Y = 5 };
+        graphic.O_PAR = file;
+        graphic.FR = new GraphicParam { X = 255, Y = 255, Z = 255 };
+        graphic.O_OPA = new GraphicParam { X = 51 };
+        graphic.PF = new GraphicFlag { SPR = scaled, SRT = 1f };
+        graphic.O_SIZ = new GraphicParam { X = 300, Y = 300 };
+        graphic.O_XP2 = new GraphicParam { X = 10 };
+        graphic.ViewPointOffset = new GraphicViewPoint { O_AP = new GraphicParam { X = 1, Y = 2 } };
+        graphic.IsFlipX = true;
+        var image = new GameObject("image").AddComponent<SimpleImageGameObject>();
+        image.Initialize(graphic);
+        return (image, graphic, sprite);
+    }
+
+    [Fact]
+    public void SimpleImageTilesItsScaledSizeAndFollowsPlaneAndImage()
+    {
+        var (image, _, sprite) = NewSimpleImage(true);
+
+        var renderer = image.spriteRenderer;
+        Assert.Same(sprite, renderer.sprite);
+        Assert.True(renderer.flipX);
+        Assert.Equal(new Color(1f, 1f, 1f, 0.2f), renderer.color);
+        Assert.Equal([new RectInt(-10, 44, 256, 256), new RectInt(246, 44, 54, 256), new RectInt(-10, 0, 256, 44), new RectInt(246, 0, 54, 44)], image.RectangleList);
+        Assert.Equal(new Vector3(7f, 17f, 0f), image.transform.localPosition);
+        Assert.Equal(new Vector3(148.5f, 148.5f, 0f), renderer.transform.localPosition);
+
+        image.Update();
+        Assert.Equal(new Vector4(10f, 0f, 290f, 300f), renderer.material.GetVector("_Boundary"));
+
+        var plane = New(p => new CsPlane(p));
+        plane.O_PLV = 2;
+        image.orderInLayer = 3;
+        image.ChangePlane(plane);
+        Assert.Equal(67, renderer.sortingOrder);
+
+        Assert.True(image.SetImage(new Texture2D(64, 32)));
+        Assert.True(sprite == null);
+        Assert.Equal(new Vector3(0.64f, 0.32f, 0f), renderer.sprite.bounds.size);
+        Assert.False(image.SetImage(null));
+    }
+
+    [Fact]
+    public void SimpleImageUnscaledCoversOnlyTheMarginsAndAnEmptyGraphicGetsNoRenderer()
+    {
+        var (image, graphic, _) = NewSimpleImage(false);
+        Assert.Empty(image.RectangleList);
+        image.Update();
+        Assert.Equal(new Vector4(0f, 0f, 0f, 0f), image.spriteRenderer.material.GetVector("_Boundary"));
+
+        IL2CPP.SetNativeBody("DalraDor.CsGraphic", "IsEmpty", c => c.Instance == graphic.Pointer);
+        image.Initialize(graphic);
+        Assert.Null(image.spriteRenderer);
+        Assert.Empty(image.RectangleList);
+        Assert.False(image.SetImage(new Texture2D(8, 8)));
+    }
 }
+

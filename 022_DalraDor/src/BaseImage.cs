@@ -41,7 +41,7 @@ public unsafe class BaseImage : Il2CppSystem.Object
             System.IntPtr objectPointer = (*(System.IntPtr*)(void*)fieldPtr);
             // A zero reference comes back as null. Any other pointer is handed to the object pool
             // to get a managed wrapper of the requested type.
-            return objectPointer == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.CsCapturePlane>(objectPointer);
+            return objectPointer == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.CsCapturePlane>(objectPointer);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(18)]
 		set { 
@@ -69,7 +69,7 @@ public unsafe class BaseImage : Il2CppSystem.Object
             System.IntPtr fieldPtr = ((System.IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CaptureTexture));;
 			 
             System.IntPtr objectPointer = (*(System.IntPtr*)(void*)fieldPtr);
-            return objectPointer == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.CsGraphicCaptureTexture>(objectPointer);
+            return objectPointer == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.CsGraphicCaptureTexture>(objectPointer);
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(18)]
 		set { 
@@ -109,7 +109,7 @@ public unsafe class BaseImage : Il2CppSystem.Object
     /// The base call allocates the native object first, so this wrapper already has a pointer when
     /// the runtime's parameterless constructor is invoked on it below.
     /// </summary>
-    public BaseImage() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BaseImage>.NativeClassPtr))
+    public BaseImage() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BaseImage>.NativeClassPtr))
     {
         var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                                 System.IntPtr ___stackptr_exception_0;
@@ -129,22 +129,22 @@ public unsafe class BaseImage : Il2CppSystem.Object
 
     static BaseImage()
     {
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BaseImage>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "BaseImage");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BaseImage>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "BaseImage");
         // The class is initialized before any field or method lookup, so its static constructor
         // has run before instances are touched.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BaseImage>.NativeClassPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BaseImage>.NativeClassPtr);
         // Fields are found by name and must match the runtime class exactly. The methods below are
         // found by metadata token instead, so each token must match the loaded game's metadata.
-        NativeFieldInfoPtr_CaptureTexture = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BaseImage>.NativeClassPtr, "CaptureTexture");
-        NativeFieldInfoPtr_CapturePlane = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BaseImage>.NativeClassPtr, "CapturePlane");
-        NativeFieldInfoPtr_ReserveDestroy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BaseImage>.NativeClassPtr, "ReserveDestroy");
-        NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BaseImage>.NativeClassPtr, 100663539);
-        NativeMethodInfoPtr_Create_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BaseImage>.NativeClassPtr, 100663540);
-        NativeMethodInfoPtr_Destroy_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BaseImage>.NativeClassPtr, 100663541);
-        NativeMethodInfoPtr_CheckDestroy_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BaseImage>.NativeClassPtr, 100663542);
-        NativeMethodInfoPtr__Destroy_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BaseImage>.NativeClassPtr, 100663543);
-        NativeMethodInfoPtr_Show_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BaseImage>.NativeClassPtr, 100663544);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BaseImage>.NativeClassPtr, 100663545);
+        NativeFieldInfoPtr_CaptureTexture = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BaseImage>.NativeClassPtr, "CaptureTexture");
+        NativeFieldInfoPtr_CapturePlane = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BaseImage>.NativeClassPtr, "CapturePlane");
+        NativeFieldInfoPtr_ReserveDestroy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BaseImage>.NativeClassPtr, "ReserveDestroy");
+        NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BaseImage>.NativeClassPtr, 100663539);
+        NativeMethodInfoPtr_Create_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BaseImage>.NativeClassPtr, 100663540);
+        NativeMethodInfoPtr_Destroy_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BaseImage>.NativeClassPtr, 100663541);
+        NativeMethodInfoPtr_CheckDestroy_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BaseImage>.NativeClassPtr, 100663542);
+        NativeMethodInfoPtr__Destroy_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BaseImage>.NativeClassPtr, 100663543);
+        NativeMethodInfoPtr_Show_Public_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BaseImage>.NativeClassPtr, 100663544);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BaseImage>.NativeClassPtr, 100663545);
     }
 
     public void Finalize()

@@ -43,7 +43,7 @@ public unsafe class BootProcess : Il2CppSystem.Object
     /// Allocates the native object in the base call, then runs the runtime's parameterless
     /// constructor on it.
     /// </summary>
-    public BootProcess() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BootProcess>.NativeClassPtr))
+    public BootProcess() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BootProcess>.NativeClassPtr))
     {
         var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                                 System.IntPtr ___stackptr_exception_0;
@@ -61,20 +61,20 @@ public unsafe class BootProcess : Il2CppSystem.Object
 
     static BootProcess()
     {
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BootProcess>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "BootProcess");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BootProcess>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "BootProcess");
         // Initializing the class before the lookups below ensures its static constructor has run
         // before any instance is built.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BootProcess>.NativeClassPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BootProcess>.NativeClassPtr);
         // Methods are found by metadata token, so each token must match the loaded game's
         // metadata. The order of these assignments does not matter because each lookup stands
         // alone.
-        NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BootProcess>.NativeClassPtr, 100663547);
-        NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BootProcess>.NativeClassPtr, 100663548);
-        NativeMethodInfoPtr_InitializeInput_Public_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BootProcess>.NativeClassPtr, 100663549);
-        NativeMethodInfoPtr_Start_Public_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BootProcess>.NativeClassPtr, 100663550);
-        NativeMethodInfoPtr_Update_Public_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BootProcess>.NativeClassPtr, 100663551);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BootProcess>.NativeClassPtr, 100663552);
-        NativeMethodInfoPtr_get_IsEnd_Public_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.BootProcess>.NativeClassPtr, 100663546);
+        NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BootProcess>.NativeClassPtr, 100663547);
+        NativeMethodInfoPtr_Initialize_Public_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BootProcess>.NativeClassPtr, 100663548);
+        NativeMethodInfoPtr_InitializeInput_Public_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BootProcess>.NativeClassPtr, 100663549);
+        NativeMethodInfoPtr_Start_Public_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BootProcess>.NativeClassPtr, 100663550);
+        NativeMethodInfoPtr_Update_Public_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BootProcess>.NativeClassPtr, 100663551);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BootProcess>.NativeClassPtr, 100663552);
+        NativeMethodInfoPtr_get_IsEnd_Public_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.BootProcess>.NativeClassPtr, 100663546);
     }
 
     public virtual void Dispose()

@@ -164,7 +164,7 @@ namespace DalraDor
 
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             public __c__DisplayClass15_0(nint pointer) : base(pointer) { }
-            public __c__DisplayClass15_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.CsColorMesh.__c__DisplayClass15_0>.NativeClassPtr))
+            public __c__DisplayClass15_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DalraDor.CsColorMesh.__c__DisplayClass15_0>.NativeClassPtr))
             {
                 nint exc;
                 nint arg_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
@@ -253,7 +253,7 @@ namespace DalraDor
         /// happens before the managed body runs, so a constructor failure leaves an allocated
         /// native object.
         /// </summary>
-        public CsColorMesh() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.CsColorMesh>.NativeClassPtr))
+        public CsColorMesh() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DalraDor.CsColorMesh>.NativeClassPtr))
         {
             nint exc;
             nint arg_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);

@@ -39,6 +39,17 @@ namespace DalraDor
 		private static readonly IntPtr NativeFieldInfoPtr_strColorMode;
 		private static readonly IntPtr NativeFieldInfoPtr_strBlurLevel;
 		private static readonly IntPtr NativeFieldInfoPtr_strReferenceID;
+		private static readonly IntPtr NativeFieldInfoPtr_FR;
+		private static readonly IntPtr NativeFieldInfoPtr_O_OPA;
+		private static readonly IntPtr NativeFieldInfoPtr_O_SIZ;
+		private static readonly IntPtr NativeFieldInfoPtr_O_XP2;
+		private static readonly IntPtr NativeFieldInfoPtr_O_YP2;
+		private static readonly IntPtr NativeFieldInfoPtr_PF;
+		private static readonly IntPtr NativeFieldInfoPtr_ViewPointOffset;
+		private static readonly IntPtr NativeFieldInfoPtr_IsFlipX;
+		private static readonly IntPtr NativeFieldInfoPtr_IsFlipY;
+		private static readonly IntPtr NativeFieldInfoPtr_O_PAR;
+		private static readonly IntPtr NativeMethodInfoPtr_IsEmpty;
 		private static readonly IntPtr NativeMethodInfoPtr_get_DisplayTarget_Public_get_DisplayTargetType_0;
 		private static readonly IntPtr NativeMethodInfoPtr_set_DisplayTarget_Protected_set_Void_DisplayTargetType_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_IsTarget3D_Public_get_Boolean_0;
@@ -155,6 +166,17 @@ namespace DalraDor
 			CsGraphic.NativeFieldInfoPtr_strColorMode = IL2CPP.GetIl2CppField(classPtr, "strColorMode");
 			CsGraphic.NativeFieldInfoPtr_strBlurLevel = IL2CPP.GetIl2CppField(classPtr, "strBlurLevel");
 			CsGraphic.NativeFieldInfoPtr_strReferenceID = IL2CPP.GetIl2CppField(classPtr, "strReferenceID");
+			CsGraphic.NativeFieldInfoPtr_FR = IL2CPP.GetIl2CppField(classPtr, "FR");
+			CsGraphic.NativeFieldInfoPtr_O_OPA = IL2CPP.GetIl2CppField(classPtr, "O_OPA");
+			CsGraphic.NativeFieldInfoPtr_O_SIZ = IL2CPP.GetIl2CppField(classPtr, "O_SIZ");
+			CsGraphic.NativeFieldInfoPtr_O_XP2 = IL2CPP.GetIl2CppField(classPtr, "O_XP2");
+			CsGraphic.NativeFieldInfoPtr_O_YP2 = IL2CPP.GetIl2CppField(classPtr, "O_YP2");
+			CsGraphic.NativeFieldInfoPtr_PF = IL2CPP.GetIl2CppField(classPtr, "PF");
+			CsGraphic.NativeFieldInfoPtr_ViewPointOffset = IL2CPP.GetIl2CppField(classPtr, "ViewPointOffset");
+			CsGraphic.NativeFieldInfoPtr_IsFlipX = IL2CPP.GetIl2CppField(classPtr, "IsFlipX");
+			CsGraphic.NativeFieldInfoPtr_IsFlipY = IL2CPP.GetIl2CppField(classPtr, "IsFlipY");
+			CsGraphic.NativeFieldInfoPtr_O_PAR = IL2CPP.GetIl2CppField(classPtr, "O_PAR");
+			CsGraphic.NativeMethodInfoPtr_IsEmpty = IL2CPP.GetIl2CppMethod(classPtr, false, "IsEmpty", "System.Boolean");
 			// Method handles are resolved by metadata token, not by name. The tokens must match
 			// the loaded assembly exactly, or the calls reach a different method.
 			CsGraphic.NativeMethodInfoPtr_get_DisplayTarget_Public_get_DisplayTargetType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664637);
@@ -268,7 +290,7 @@ namespace DalraDor
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The enum is read at the native width. DisplayTargetType must keep the same
 				// underlying type as the native enum.
-				return *(DalraDor.DisplayTargetType*)IL2CPP.il2cpp_object_unbox(result);
+				return *(global::DalraDor.DisplayTargetType*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -1195,11 +1217,11 @@ namespace DalraDor
 				// The offset is looked up on every access. It stays stable for the life of the
 				// process.
 				IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr__DisplayTarget_k__BackingField));
-				return *(DalraDor.DisplayTargetType*)address;
+				return *(global::DalraDor.DisplayTargetType*)address;
 			}
 			set
 			{
-				*(DalraDor.DisplayTargetType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr__DisplayTarget_k__BackingField)) = value;
+				*(global::DalraDor.DisplayTargetType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr__DisplayTarget_k__BackingField)) = value;
 			}
 		}
 
@@ -1495,6 +1517,81 @@ namespace DalraDor
 			{
 				IL2CPP.il2cpp_field_static_set_value(CsGraphic.NativeFieldInfoPtr_strReferenceID, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
+		}
+
+		public unsafe GraphicParam FR
+		{
+			get => *(GraphicParam*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_FR));
+			set => *(GraphicParam*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_FR)) = value;
+		}
+
+		public unsafe GraphicParam O_OPA
+		{
+			get => *(GraphicParam*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_O_OPA));
+			set => *(GraphicParam*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_O_OPA)) = value;
+		}
+
+		public unsafe GraphicParam O_SIZ
+		{
+			get => *(GraphicParam*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_O_SIZ));
+			set => *(GraphicParam*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_O_SIZ)) = value;
+		}
+
+		public unsafe GraphicParam O_XP2
+		{
+			get => *(GraphicParam*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_O_XP2));
+			set => *(GraphicParam*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_O_XP2)) = value;
+		}
+
+		public unsafe GraphicParam O_YP2
+		{
+			get => *(GraphicParam*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_O_YP2));
+			set => *(GraphicParam*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_O_YP2)) = value;
+		}
+
+		public unsafe GraphicFlag PF
+		{
+			get => *(GraphicFlag*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_PF));
+			set => *(GraphicFlag*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_PF)) = value;
+		}
+
+		public unsafe GraphicViewPoint ViewPointOffset
+		{
+			get => *(GraphicViewPoint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_ViewPointOffset));
+			set => *(GraphicViewPoint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_ViewPointOffset)) = value;
+		}
+
+		public unsafe bool IsFlipX
+		{
+			get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_IsFlipX));
+			set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_IsFlipX)) = value;
+		}
+
+		public unsafe bool IsFlipY
+		{
+			get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_IsFlipY));
+			set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_IsFlipY)) = value;
+		}
+
+		public unsafe ImageFile O_PAR
+		{
+			get
+			{
+				IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_O_PAR));
+				return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ImageFile>(ptr);
+			}
+			set
+			{
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_O_PAR)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe bool IsEmpty()
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(CsGraphic.NativeMethodInfoPtr_IsEmpty, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>

@@ -20,6 +20,7 @@ public partial class CsPlane : CsPlaneBase
     private static readonly nint NativeFieldInfoPtr__linkVram_k__BackingField;
     private static readonly nint NativeFieldInfoPtr__VramRect_k__BackingField;
     private static readonly nint NativeFieldInfoPtr_sortOrder;
+    private static readonly nint NativeFieldInfoPtr_O_PLV;
     private static readonly nint NativeFieldInfoPtr_rasterParam;
     private static readonly nint NativeFieldInfoPtr_strRasterEnable;
     private static readonly nint NativeFieldInfoPtr_strRasterHorizontal;
@@ -94,6 +95,7 @@ public partial class CsPlane : CsPlaneBase
         NativeFieldInfoPtr__linkVram_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<linkVram>k__BackingField");
         NativeFieldInfoPtr__VramRect_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<VramRect>k__BackingField");
         NativeFieldInfoPtr_sortOrder = IL2CPP.GetIl2CppField(classPtr, "sortOrder");
+        NativeFieldInfoPtr_O_PLV = IL2CPP.GetIl2CppField(classPtr, "O_PLV");
         NativeFieldInfoPtr_rasterParam = IL2CPP.GetIl2CppField(classPtr, "rasterParam");
         NativeFieldInfoPtr_strRasterEnable = IL2CPP.GetIl2CppField(classPtr, "strRasterEnable");
         NativeFieldInfoPtr_strRasterHorizontal = IL2CPP.GetIl2CppField(classPtr, "strRasterHorizontal");
@@ -569,6 +571,12 @@ public partial class CsPlane : CsPlaneBase
     {
         get => *(bool*)NativeFieldAddress(this, NativeFieldInfoPtr_sortOrder);
         set => *(bool*)NativeFieldAddress(this, NativeFieldInfoPtr_sortOrder) = value;
+    }
+
+    public unsafe int O_PLV
+    {
+        get => *(int*)NativeFieldAddress(this, NativeFieldInfoPtr_O_PLV);
+        set => *(int*)NativeFieldAddress(this, NativeFieldInfoPtr_O_PLV) = value;
     }
 
     /// <summary>

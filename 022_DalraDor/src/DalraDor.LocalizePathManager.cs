@@ -47,7 +47,7 @@ namespace DalraDor
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The native call returns the enum boxed, so it is unboxed and read through a
                 // pointer; the value is a copy and later language changes do not update it.
-                return *(DalraDor.Localize.LanguageType*)IL2CPP.il2cpp_object_unbox(__1);
+                return *(global::DalraDor.Localize.LanguageType*)IL2CPP.il2cpp_object_unbox(__1);
             }
         }
         
@@ -155,7 +155,7 @@ namespace DalraDor
                 var __1 = *(IntPtr*)__0;
                 // Il2CppObjectPool may hand back a cached wrapper for the same native object, so
                 // reference equality between two reads is not something to rely on.
-                return __1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.EventHandler<DalraDor.ChangeLanguageEventArgs>>(__1);
+                return __1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.EventHandler<global::DalraDor.ChangeLanguageEventArgs>>(__1);
             }
             set {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -172,11 +172,11 @@ namespace DalraDor
                 // This value-type field is read and written in place with no barrier, as it holds
                 // no reference. Writing it directly skips the private setter, so no change event
                 // is raised.
-                return *(DalraDor.Localize.LanguageType*)__0;
+                return *(global::DalraDor.Localize.LanguageType*)__0;
             }
             set {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Language_k__BackingField);
-                *(DalraDor.Localize.LanguageType*)__0 = value;
+                *(global::DalraDor.Localize.LanguageType*)__0 = value;
             }
         }
         
@@ -188,7 +188,7 @@ namespace DalraDor
             get {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LocalizePaths);
                 var __1 = *(IntPtr*)__0;
-                return __1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<DalraDor.Localize.LanguageType, DalraDor.Localize.LocalizePath>>(__1);
+                return __1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<global::DalraDor.Localize.LanguageType, global::DalraDor.Localize.LocalizePath>>(__1);
             }
             set {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -203,7 +203,7 @@ namespace DalraDor
             get {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentLocalizePath);
                 var __1 = *(IntPtr*)__0;
-                return __1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.Localize.LocalizePath>(__1);
+                return __1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Localize.LocalizePath>(__1);
             }
             set {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -215,7 +215,7 @@ namespace DalraDor
             get {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fileTag);
                 var __1 = *(IntPtr*)__0;
-                return __1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.File.FileTag>(__1);
+                return __1 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.File.FileTag>(__1);
             }
             set {
                 var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -474,6 +474,21 @@ namespace DalraDor
 			}
 		}
 
+		public unsafe OperationRegister OperationRegister
+		{
+			get
+			{
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr value = *(IntPtr*)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OperationRegister));
+				return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<OperationRegister>(value);
+			}
+			set
+			{
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.FieldWriteWbarrierStub(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OperationRegister)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
 		public unsafe bool isGenuine
 		{
 			get
@@ -596,6 +611,8 @@ namespace DalraDor
 		private static IntPtr NativeFieldInfoPtr_IsPauseScript;
 
 		private static IntPtr NativeFieldInfoPtr_isGenuine;
+
+		private static IntPtr NativeFieldInfoPtr_OperationRegister;
 
 		private static IntPtr NativeFieldInfoPtr__FrameCount_k__BackingField;
 
@@ -765,6 +782,7 @@ namespace DalraDor
 			NativeFieldInfoPtr_bootProcess = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor>.NativeClassPtr, "bootProcess");
 			NativeFieldInfoPtr_IsPauseScript = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor>.NativeClassPtr, "IsPauseScript");
 			NativeFieldInfoPtr_isGenuine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor>.NativeClassPtr, "isGenuine");
+			NativeFieldInfoPtr_OperationRegister = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor>.NativeClassPtr, "OperationRegister");
 			NativeFieldInfoPtr__FrameCount_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor>.NativeClassPtr, "<FrameCount>k__BackingField");
 			NativeFieldInfoPtr_nowScreenSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor>.NativeClassPtr, "nowScreenSize");
 			NativeFieldInfoPtr_beforeScreenMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor>.NativeClassPtr, "beforeScreenMode");

@@ -40,7 +40,7 @@ public class EmotePlaneManager : KeyManager<EmotePlaneManager, CsEmotePlane>
             IntPtr valuePtr = *(IntPtr*)fieldPtr;
             // Null when the native field is unset; otherwise a wrapper over the live LayerType to
             // string table.
-            return valuePtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<DalraDor.LayerType, System.String>>(valuePtr);
+            return valuePtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<global::DalraDor.LayerType, System.String>>(valuePtr);
         }
         set
         {

@@ -72,7 +72,7 @@ public class GraphicManager : KeyManager<GraphicManager, CsGraphic>
             // A zero pointer means the native field is unset; it maps to null instead of wrapping
             // an empty object.
             nint value2 = *(nint*)value;
-            Il2CppSystem.Collections.Generic.Dictionary<string, DalraDor.Status.CommonVisualStatus> result;
+            Il2CppSystem.Collections.Generic.Dictionary<string, global::DalraDor.Status.CommonVisualStatus> result;
             if (value2 == 0)
             {
                 result = null;
@@ -81,7 +81,7 @@ public class GraphicManager : KeyManager<GraphicManager, CsGraphic>
             {
                 // The pool returns a managed wrapper for this native pointer, so repeated reads of
                 // the same dictionary give consistent wrappers.
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, DalraDor.Status.CommonVisualStatus>>(value2);
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, global::DalraDor.Status.CommonVisualStatus>>(value2);
             }
             return result;
         }

@@ -37,36 +37,36 @@ unsafe public class ImageBlur : global::DalraDor.SubRenderer
         // The native class pointer must be resolved before any field or method lookup below,
         // because every lookup is made against it. If the class name or assembly does not match
         // the game's metadata, the pointer is zero and the lookups that follow fail.
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "ImageBlur");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "ImageBlur");
         // Runs the native class's static initializer before any member is touched, so the static
         // value read by SCALE holds its initialized contents rather than zeroed memory.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr);
-        ImageBlur.NativeFieldInfoPtr_blurCameraGameObject = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, "blurCameraGameObject");
-        ImageBlur.NativeFieldInfoPtr_blurCamera = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, "blurCamera");
-        ImageBlur.NativeFieldInfoPtr_blurTexture = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, "blurTexture");
-        ImageBlur.NativeFieldInfoPtr_blurRenderGameObject = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, "blurRenderGameObject");
-        ImageBlur.NativeFieldInfoPtr_blurRenderer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, "blurRenderer");
-        ImageBlur.NativeFieldInfoPtr_Level = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, "Level");
-        ImageBlur.NativeFieldInfoPtr_renderCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, "renderCounter");
-        ImageBlur.NativeFieldInfoPtr_SCALE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, "SCALE");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr);
+        ImageBlur.NativeFieldInfoPtr_blurCameraGameObject = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, "blurCameraGameObject");
+        ImageBlur.NativeFieldInfoPtr_blurCamera = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, "blurCamera");
+        ImageBlur.NativeFieldInfoPtr_blurTexture = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, "blurTexture");
+        ImageBlur.NativeFieldInfoPtr_blurRenderGameObject = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, "blurRenderGameObject");
+        ImageBlur.NativeFieldInfoPtr_blurRenderer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, "blurRenderer");
+        ImageBlur.NativeFieldInfoPtr_Level = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, "Level");
+        ImageBlur.NativeFieldInfoPtr_renderCounter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, "renderCounter");
+        ImageBlur.NativeFieldInfoPtr_SCALE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, "SCALE");
         // Methods are resolved by metadata token rather than by name. The tokens must match the
         // game build exactly: a token from a different build binds to the wrong method or to none.
-        ImageBlur.NativeMethodInfoPtr__ctor_Public_Void_CsGraphic_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665099);
-        ImageBlur.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665100);
-        ImageBlur.NativeMethodInfoPtr_Create_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665101);
-        ImageBlur.NativeMethodInfoPtr_Update_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665102);
-        ImageBlur.NativeMethodInfoPtr_ChangePlane_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665103);
-        ImageBlur.NativeMethodInfoPtr_CreateCamera_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665104);
-        ImageBlur.NativeMethodInfoPtr_CreateTexture_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665105);
-        ImageBlur.NativeMethodInfoPtr_CreateMesh_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665106);
-        ImageBlur.NativeMethodInfoPtr_CreateMaskRenderer_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665107);
-        ImageBlur.NativeMethodInfoPtr_Invalidate_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665108);
-        ImageBlur.NativeMethodInfoPtr__Invalidate_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665109);
-        ImageBlur.NativeMethodInfoPtr_Enable_Public_Virtual_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665110);
-        ImageBlur.NativeMethodInfoPtr_SetRenderingOrder_Public_Virtual_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665111);
-        ImageBlur.NativeMethodInfoPtr_Sleep_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665112);
-        ImageBlur.NativeMethodInfoPtr_Resume_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665113);
-        ImageBlur.NativeMethodInfoPtr_Release_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.ImageBlur>.NativeClassPtr, 100665114);
+        ImageBlur.NativeMethodInfoPtr__ctor_Public_Void_CsGraphic_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665099);
+        ImageBlur.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665100);
+        ImageBlur.NativeMethodInfoPtr_Create_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665101);
+        ImageBlur.NativeMethodInfoPtr_Update_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665102);
+        ImageBlur.NativeMethodInfoPtr_ChangePlane_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665103);
+        ImageBlur.NativeMethodInfoPtr_CreateCamera_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665104);
+        ImageBlur.NativeMethodInfoPtr_CreateTexture_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665105);
+        ImageBlur.NativeMethodInfoPtr_CreateMesh_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665106);
+        ImageBlur.NativeMethodInfoPtr_CreateMaskRenderer_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665107);
+        ImageBlur.NativeMethodInfoPtr_Invalidate_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665108);
+        ImageBlur.NativeMethodInfoPtr__Invalidate_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665109);
+        ImageBlur.NativeMethodInfoPtr_Enable_Public_Virtual_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665110);
+        ImageBlur.NativeMethodInfoPtr_SetRenderingOrder_Public_Virtual_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665111);
+        ImageBlur.NativeMethodInfoPtr_Sleep_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665112);
+        ImageBlur.NativeMethodInfoPtr_Resume_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665113);
+        ImageBlur.NativeMethodInfoPtr_Release_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.ImageBlur>.NativeClassPtr, 100665114);
     }
     
     /// <summary>

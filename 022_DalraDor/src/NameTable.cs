@@ -168,13 +168,13 @@ namespace DalraDor
             {
                 // NameInfo is nested, so it is resolved through the outer class pointer; accessing
                 // it before NameTable's static constructor has run would leave that pointer unset.
-                Il2CppClassPointerStore<DalraDor.NameTable.NameInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NameTable>.NativeClassPtr, "NameInfo");
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DalraDor.NameTable.NameInfo>.NativeClassPtr);
-                NameTable.NameInfo.NativeFieldInfoPtr_ID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.NameTable.NameInfo>.NativeClassPtr, "ID");
-                NameTable.NameInfo.NativeFieldInfoPtr_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.NameTable.NameInfo>.NativeClassPtr, "Name");
-                NameTable.NameInfo.NativeFieldInfoPtr_Prefix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.NameTable.NameInfo>.NativeClassPtr, "Prefix");
-                NameTable.NameInfo.NativeFieldInfoPtr_Face = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.NameTable.NameInfo>.NativeClassPtr, "Face");
-                NameTable.NameInfo.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.NameTable.NameInfo>.NativeClassPtr, 100664013);
+                Il2CppClassPointerStore<global::DalraDor.NameTable.NameInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NameTable>.NativeClassPtr, "NameInfo");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::DalraDor.NameTable.NameInfo>.NativeClassPtr);
+                NameTable.NameInfo.NativeFieldInfoPtr_ID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.NameTable.NameInfo>.NativeClassPtr, "ID");
+                NameTable.NameInfo.NativeFieldInfoPtr_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.NameTable.NameInfo>.NativeClassPtr, "Name");
+                NameTable.NameInfo.NativeFieldInfoPtr_Prefix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.NameTable.NameInfo>.NativeClassPtr, "Prefix");
+                NameTable.NameInfo.NativeFieldInfoPtr_Face = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.NameTable.NameInfo>.NativeClassPtr, "Face");
+                NameTable.NameInfo.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.NameTable.NameInfo>.NativeClassPtr, 100664013);
             }
 
             public unsafe NameInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NameTable.NameInfo>.NativeClassPtr))

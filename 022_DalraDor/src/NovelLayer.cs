@@ -399,7 +399,7 @@ public class NovelLayer : CsLayerBase
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr obj = intPtr;
         // Zero becomes null, as in LayerGameObject.
-        return (obj == 0) ? null : Il2CppObjectPool.Get<DalraDor.Text.LayoutFontSize>(obj);
+        return (obj == 0) ? null : Il2CppObjectPool.Get<global::DalraDor.Text.LayoutFontSize>(obj);
     }
 
     public unsafe void ResetBaseTime()
@@ -436,7 +436,7 @@ public class NovelLayer : CsLayerBase
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr obj = intPtr;
         // Zero becomes null, so callers must handle a missing last character.
-        return (obj == 0) ? null : Il2CppObjectPool.Get<DalraDor.Text.LayoutTextChar>(obj);
+        return (obj == 0) ? null : Il2CppObjectPool.Get<global::DalraDor.Text.LayoutTextChar>(obj);
     }
 
     /// <summary>

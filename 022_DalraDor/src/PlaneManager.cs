@@ -17,22 +17,22 @@ namespace DalraDor	{
 	{
 		// The nested type is looked up through the outer class pointer, so the static constructor
 		// of PlaneManager must have set that pointer before this runs.
-		Il2CppClassPointerStore<DalraDor.PlaneManager.__c__DisplayClass10_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr,"<>c__DisplayClass10_0");
+		Il2CppClassPointerStore<global::DalraDor.PlaneManager.__c__DisplayClass10_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr,"<>c__DisplayClass10_0");
 		// Class init has to run before field offsets or method tokens are read, or the lookups
 		// below may see an uninitialised class.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DalraDor.PlaneManager.__c__DisplayClass10_0>.NativeClassPtr);
-		NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.PlaneManager.__c__DisplayClass10_0>.NativeClassPtr, "type");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::DalraDor.PlaneManager.__c__DisplayClass10_0>.NativeClassPtr);
+		NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.PlaneManager.__c__DisplayClass10_0>.NativeClassPtr, "type");
 		// Method tokens are fixed numbers from the compiled assembly; if the assembly is rebuilt
 		// they must match it again or every call below fails.
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager.__c__DisplayClass10_0>.NativeClassPtr, 100665642);
-		NativeMethodInfoPtr__OnLoadData_b__0_Internal_Boolean_KeyValuePair_2_LayerType_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager.__c__DisplayClass10_0>.NativeClassPtr, 100665643);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager.__c__DisplayClass10_0>.NativeClassPtr, 100665642);
+		NativeMethodInfoPtr__OnLoadData_b__0_Internal_Boolean_KeyValuePair_2_LayerType_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager.__c__DisplayClass10_0>.NativeClassPtr, 100665643);
 	}
 
 	/// <summary>
 	/// Allocating the native object first and then invoking its constructor keeps the managed
 	/// wrapper and the native instance paired one to one.
 	/// </summary>
-	public unsafe __c__DisplayClass10_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.PlaneManager.__c__DisplayClass10_0>.NativeClassPtr))
+	public unsafe __c__DisplayClass10_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DalraDor.PlaneManager.__c__DisplayClass10_0>.NativeClassPtr))
 	{
 		var ThreadLocalException = (nint)0;
 		IntPtr* ThreadLocalArgs = null;
@@ -102,23 +102,23 @@ namespace DalraDor	{
 	{
 		// Resolves the class by assembly, namespace and name; every field and method pointer below
 		// depends on this lookup succeeding.
-		Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "PlaneManager");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr);
-		NativeFieldInfoPtr_statusBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, "statusBuffer");
-		NativeFieldInfoPtr_PlaneTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, "PlaneTypes");
-		NativeMethodInfoPtr_BeforeOverWrite_Public_Virtual_Void_String_CsPlaneBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, 100665629);
-		NativeMethodInfoPtr_GetKeyString_Public_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, 100665630);
-		NativeMethodInfoPtr_Invalidate_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, 100665631);
-		NativeMethodInfoPtr_PushStatus_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, 100665632);
-		NativeMethodInfoPtr_PopStatus_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, 100665633);
-		NativeMethodInfoPtr_ReplacePlane_Public_Void_String_CsPlaneBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, 100665634);
-		NativeMethodInfoPtr_ChangePlane_Private_Void_String_LayerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, 100665635);
-		NativeMethodInfoPtr_OnSaveData_Public_Virtual_Final_New_Void_SaveBuffer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, 100665636);
-		NativeMethodInfoPtr_OnLoadData_Public_Virtual_Final_New_Boolean_SaveBuffer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, 100665637);
-		NativeMethodInfoPtr_OnDebugData_Public_Virtual_Final_New_Void_SaveBuffer_SaveDebugText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, 100665638);
-		NativeMethodInfoPtr_GetSavePackKeys_Public_Virtual_Final_New_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, 100665639);
-		NativeMethodInfoPtr_OnAfterLoad_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, 100665640);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr, 100665641);
+		Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "PlaneManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr);
+		NativeFieldInfoPtr_statusBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, "statusBuffer");
+		NativeFieldInfoPtr_PlaneTypes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, "PlaneTypes");
+		NativeMethodInfoPtr_BeforeOverWrite_Public_Virtual_Void_String_CsPlaneBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, 100665629);
+		NativeMethodInfoPtr_GetKeyString_Public_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, 100665630);
+		NativeMethodInfoPtr_Invalidate_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, 100665631);
+		NativeMethodInfoPtr_PushStatus_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, 100665632);
+		NativeMethodInfoPtr_PopStatus_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, 100665633);
+		NativeMethodInfoPtr_ReplacePlane_Public_Void_String_CsPlaneBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, 100665634);
+		NativeMethodInfoPtr_ChangePlane_Private_Void_String_LayerType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, 100665635);
+		NativeMethodInfoPtr_OnSaveData_Public_Virtual_Final_New_Void_SaveBuffer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, 100665636);
+		NativeMethodInfoPtr_OnLoadData_Public_Virtual_Final_New_Boolean_SaveBuffer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, 100665637);
+		NativeMethodInfoPtr_OnDebugData_Public_Virtual_Final_New_Void_SaveBuffer_SaveDebugText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, 100665638);
+		NativeMethodInfoPtr_GetSavePackKeys_Public_Virtual_Final_New_List_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, 100665639);
+		NativeMethodInfoPtr_OnAfterLoad_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, 100665640);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr, 100665641);
 	}
 
 	/// <summary>
@@ -260,7 +260,7 @@ namespace DalraDor	{
 		return *(bool*) IL2CPP.il2cpp_object_unbox(ThreadLocalReturnValue);
 	}
 
-	public unsafe PlaneManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.PlaneManager>.NativeClassPtr))
+	public unsafe PlaneManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DalraDor.PlaneManager>.NativeClassPtr))
 	{
 		var ThreadLocalException = (nint)0;
 		IntPtr* ThreadLocalArgs = null;
@@ -287,7 +287,7 @@ namespace DalraDor	{
 			// it follows the layout of the loaded class.
 			var ThreadLocalPtrField = (IntPtr)((byte*)ThreadLocalPtrObject + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statusBuffer));
 			var ThreadLocalObject = *(IntPtr*)ThreadLocalPtrField;
-			return ThreadLocalObject == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<System.String, DalraDor.Status.CommonVisualStatus>>(ThreadLocalObject);
+			return ThreadLocalObject == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<System.String, global::DalraDor.Status.CommonVisualStatus>>(ThreadLocalObject);
 		}
 		set
 		{
@@ -309,7 +309,7 @@ namespace DalraDor	{
 			var ThreadLocalPtrObject = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ThreadLocalPtrField = (IntPtr)((byte*)ThreadLocalPtrObject + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlaneTypes));
 			var ThreadLocalObject = *(IntPtr*)ThreadLocalPtrField;
-			return ThreadLocalObject == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<DalraDor.LayerType, System.String>>(ThreadLocalObject);
+			return ThreadLocalObject == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<global::DalraDor.LayerType, System.String>>(ThreadLocalObject);
 		}
 		set
 		{

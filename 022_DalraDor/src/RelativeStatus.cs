@@ -81,7 +81,7 @@ public class RelativeStatus : CsObject
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// A zero pointer means no set is attached and maps to null; otherwise the pool returns
 			// a wrapper for the native object.
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.Status.CommonVisualStatusSet>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.Status.CommonVisualStatusSet>(intPtr);
 		}
 		set
 		{
@@ -106,7 +106,7 @@ public class RelativeStatus : CsObject
 			IntPtr ex = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Status_Public_get_CommonVisualStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.Status.CommonVisualStatus>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.Status.CommonVisualStatus>(intPtr);
 		}
 	}
 
@@ -284,7 +284,7 @@ public class RelativeStatus : CsObject
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__VisualStatusSet));
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.Status.CommonVisualStatusSet>(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.Status.CommonVisualStatusSet>(intPtr2);
 		}
 		set
 		{

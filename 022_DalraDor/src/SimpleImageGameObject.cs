@@ -3,11 +3,16 @@ using DalraDor.UnityUtility;
 using DalraDor.Value;
 using System.Collections.Generic;
 using UnityEngine;
+using Object = UnityEngine.Object;
 
 namespace DalraDor
 {
     public class SimpleImageGameObject : MonoBehaviour
     {
+        public SimpleImageGameObject(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public CsGraphic OwnerGraphic;
         public Vector3 _anchor;
         public Vector3 anchor

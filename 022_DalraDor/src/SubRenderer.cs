@@ -126,7 +126,7 @@ namespace DalraDor
 				// follows the layout of the running build.
 				nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerGraphic));
 				nint arg = *(nint*)((void*)num);
-				DalraDor.CsGraphic result;
+				global::DalraDor.CsGraphic result;
 				// A zero reference in the native field is returned as null instead of a wrapper.
 				if (arg == 0)
 				{
@@ -136,7 +136,7 @@ namespace DalraDor
 				{
 					// Returns the pooled managed wrapper for this native pointer, so repeated
 					// reads can give the same proxy.
-					result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.CsGraphic>(arg);
+					result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.CsGraphic>(arg);
 				}
 				return result;
 			}

@@ -9,6 +9,10 @@ namespace DalraDor
 		{
 		}
 
+		public SystemData(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public DalraDor system;
 
 		public ConfigData config;

@@ -40,21 +40,21 @@ namespace DalraDor
         /// </summary>
         static TextMeshProFontManager()
         {
-            Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "TextMeshProFontManager");
+            Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "TextMeshProFontManager");
             // Runs the native static initializer first, so its static state is ready before any
             // field or method lookup uses the class.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr);
-            NativeFieldInfoPtr_fontSets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr, "fontSets");
-            NativeFieldInfoPtr_defaultFont = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr, "defaultFont");
-            NativeFieldInfoPtr_defaultRubiFont = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr, "defaultRubiFont");
-            NativeMethodInfoPtr_get_Item_Public_get_TextMeshProFontSet_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663904);
-            NativeMethodInfoPtr_get_FontKeyNames_Public_get_ICollection_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663905);
-            NativeMethodInfoPtr_get_DefaultFont_Public_get_TextMeshProFont_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663906);
-            NativeMethodInfoPtr_get_DefaultRubiFont_Public_get_TextMeshProFont_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663907);
-            NativeMethodInfoPtr_GetFontSetByFontKeyName_Public_TextMeshProFontSet_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663908);
-            NativeMethodInfoPtr__Initialize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663909);
-            NativeMethodInfoPtr_Add_Internal_Void_TextMeshProFont_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663910);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663911);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr);
+            NativeFieldInfoPtr_fontSets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr, "fontSets");
+            NativeFieldInfoPtr_defaultFont = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr, "defaultFont");
+            NativeFieldInfoPtr_defaultRubiFont = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr, "defaultRubiFont");
+            NativeMethodInfoPtr_get_Item_Public_get_TextMeshProFontSet_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663904);
+            NativeMethodInfoPtr_get_FontKeyNames_Public_get_ICollection_1_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663905);
+            NativeMethodInfoPtr_get_DefaultFont_Public_get_TextMeshProFont_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663906);
+            NativeMethodInfoPtr_get_DefaultRubiFont_Public_get_TextMeshProFont_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663907);
+            NativeMethodInfoPtr_GetFontSetByFontKeyName_Public_TextMeshProFontSet_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663908);
+            NativeMethodInfoPtr__Initialize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663909);
+            NativeMethodInfoPtr_Add_Internal_Void_TextMeshProFont_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663910);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr, 100663911);
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace DalraDor
 
                 // Goes through the object pool, so the same native pointer can come back as an
                 // already existing wrapper.
-                return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, DalraDor.Text.TextMeshProFontSet>>(referencedPointer);
+                return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, global::DalraDor.Text.TextMeshProFontSet>>(referencedPointer);
             }
 
             set
@@ -104,7 +104,7 @@ namespace DalraDor
                     return null;
                 }
 
-                return Il2CppObjectPool.Get<DalraDor.Text.TextMeshProFont>(referencedPointer);
+                return Il2CppObjectPool.Get<global::DalraDor.Text.TextMeshProFont>(referencedPointer);
             }
 
             set
@@ -128,7 +128,7 @@ namespace DalraDor
                     return null;
                 }
 
-                return Il2CppObjectPool.Get<DalraDor.Text.TextMeshProFont>(referencedPointer);
+                return Il2CppObjectPool.Get<global::DalraDor.Text.TextMeshProFont>(referencedPointer);
             }
 
             set
@@ -157,7 +157,7 @@ namespace DalraDor
                 // Must run before the result is used, or a failed call would be read as a null
                 // result.
                 Il2CppException.RaiseExceptionIfNecessary(__i2cpp_exception);
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.Text.TextMeshProFontSet>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Text.TextMeshProFontSet>(__result);
             }
         }
 
@@ -185,7 +185,7 @@ namespace DalraDor
                 var __i2cpp_exception = default(IntPtr);
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultFont_Public_get_TextMeshProFont_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __i2cpp_exception);
                 Il2CppException.RaiseExceptionIfNecessary(__i2cpp_exception);
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.Text.TextMeshProFont>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Text.TextMeshProFont>(__result);
             }
         }
 
@@ -197,7 +197,7 @@ namespace DalraDor
                 var __i2cpp_exception = default(IntPtr);
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultRubiFont_Public_get_TextMeshProFont_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __i2cpp_exception);
                 Il2CppException.RaiseExceptionIfNecessary(__i2cpp_exception);
-                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.Text.TextMeshProFont>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Text.TextMeshProFont>(__result);
             }
         }
 
@@ -214,7 +214,7 @@ namespace DalraDor
             var __i2cpp_exception = default(IntPtr);
             IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFontSetByFontKeyName_Public_TextMeshProFontSet_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __i2cpp_exception);
             Il2CppException.RaiseExceptionIfNecessary(__i2cpp_exception);
-            return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.Text.TextMeshProFontSet>(__result);
+            return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Text.TextMeshProFontSet>(__result);
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace DalraDor
         /// Allocates a new native object and then runs its native constructor. Without the second
         /// step the fields would keep their zeroed defaults.
         /// </summary>
-        public unsafe TextMeshProFontManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.TextMeshProFontManager>.NativeClassPtr))
+        public unsafe TextMeshProFontManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DalraDor.TextMeshProFontManager>.NativeClassPtr))
         {
             var __i2cpp_exception = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __i2cpp_exception);

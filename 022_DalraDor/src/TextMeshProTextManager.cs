@@ -35,16 +35,16 @@ namespace DalraDor
         /// </summary>
         static TextMeshProTextManager()
         {
-            Il2CppClassPointerStore<DalraDor.TextMeshProTextManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "TextMeshProTextManager");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DalraDor.TextMeshProTextManager>.NativeClassPtr);
-            NativeFieldInfoPtr_UsedTexts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.TextMeshProTextManager>.NativeClassPtr, "UsedTexts");
-            NativeFieldInfoPtr_FreeTexts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.TextMeshProTextManager>.NativeClassPtr, "FreeTexts");
-            NativeFieldInfoPtr_TextCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.TextMeshProTextManager>.NativeClassPtr, "TextCount");
-            NativeMethodInfoPtr_AllocText_Public_TextMeshProText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.TextMeshProTextManager>.NativeClassPtr, 100663912);
-            NativeMethodInfoPtr_ReleaseText_Public_Boolean_TextMeshProText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.TextMeshProTextManager>.NativeClassPtr, 100663913);
-            NativeMethodInfoPtr_FreeText_Public_Void_TextMeshProText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.TextMeshProTextManager>.NativeClassPtr, 100663914);
-            NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.TextMeshProTextManager>.NativeClassPtr, 100663915);
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.TextMeshProTextManager>.NativeClassPtr, 100663916);
+            Il2CppClassPointerStore<global::DalraDor.TextMeshProTextManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "TextMeshProTextManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::DalraDor.TextMeshProTextManager>.NativeClassPtr);
+            NativeFieldInfoPtr_UsedTexts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.TextMeshProTextManager>.NativeClassPtr, "UsedTexts");
+            NativeFieldInfoPtr_FreeTexts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.TextMeshProTextManager>.NativeClassPtr, "FreeTexts");
+            NativeFieldInfoPtr_TextCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.TextMeshProTextManager>.NativeClassPtr, "TextCount");
+            NativeMethodInfoPtr_AllocText_Public_TextMeshProText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.TextMeshProTextManager>.NativeClassPtr, 100663912);
+            NativeMethodInfoPtr_ReleaseText_Public_Boolean_TextMeshProText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.TextMeshProTextManager>.NativeClassPtr, 100663913);
+            NativeMethodInfoPtr_FreeText_Public_Void_TextMeshProText_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.TextMeshProTextManager>.NativeClassPtr, 100663914);
+            NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.TextMeshProTextManager>.NativeClassPtr, 100663915);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.TextMeshProTextManager>.NativeClassPtr, 100663916);
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace DalraDor
                     return null;
                 }
 
-                return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.LinkedList<DalraDor.Text.TextMeshProText>>(referencedPointer);
+                return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.LinkedList<global::DalraDor.Text.TextMeshProText>>(referencedPointer);
             }
 
             set
@@ -87,7 +87,7 @@ namespace DalraDor
                     return null;
                 }
 
-                return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.LinkedList<DalraDor.Text.TextMeshProText>>(referencedPointer);
+                return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.LinkedList<global::DalraDor.Text.TextMeshProText>>(referencedPointer);
             }
 
             set
@@ -128,7 +128,7 @@ namespace DalraDor
             var __i2cpp_exception = default(IntPtr);
             IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllocText_Public_TextMeshProText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __i2cpp_exception);
             Il2CppException.RaiseExceptionIfNecessary(__i2cpp_exception);
-            return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.Text.TextMeshProText>(__result);
+            return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Text.TextMeshProText>(__result);
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace DalraDor
         /// Creates a new native pool and runs its native constructor, which is what sets up the
         /// lists.
         /// </summary>
-        public unsafe TextMeshProTextManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.TextMeshProTextManager>.NativeClassPtr))
+        public unsafe TextMeshProTextManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DalraDor.TextMeshProTextManager>.NativeClassPtr))
         {
             var __i2cpp_exception = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __i2cpp_exception);

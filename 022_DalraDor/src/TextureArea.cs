@@ -22,28 +22,28 @@ namespace DalraDor
         {
             // The class pointer must be stored before the runtime class init and every field or
             // method lookup below, since each of them reads it.
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "TextureArea");
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "TextureArea");
             // Runs the native class's static initialisation before any member is reached through
             // this wrapper.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr);
             // Field handles are found by the names of the auto-property backing fields, so they
             // must match those names exactly.
-            DalraDor.TextureArea.NativeFieldInfoPtr__Texture_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, "<Texture>k__BackingField");
-            DalraDor.TextureArea.NativeFieldInfoPtr__Offset_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, "<Offset>k__BackingField");
-            DalraDor.TextureArea.NativeFieldInfoPtr__Size_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, "<Size>k__BackingField");
+            global::DalraDor.TextureArea.NativeFieldInfoPtr__Texture_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, "<Texture>k__BackingField");
+            global::DalraDor.TextureArea.NativeFieldInfoPtr__Offset_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, "<Offset>k__BackingField");
+            global::DalraDor.TextureArea.NativeFieldInfoPtr__Size_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, "<Size>k__BackingField");
             // Method handles are found by metadata token rather than by name, which also tells
             // apart same-named overloads such as the SetArea variants.
-            DalraDor.TextureArea.NativeMethodInfoPtr_get_Texture_Public_get_RenderTexture_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, 100666012);
-            DalraDor.TextureArea.NativeMethodInfoPtr_set_Texture_Private_set_Void_RenderTexture_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, 100666013);
-            DalraDor.TextureArea.NativeMethodInfoPtr_get_Offset_Public_get_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, 100666014);
-            DalraDor.TextureArea.NativeMethodInfoPtr_set_Offset_Private_set_Void_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, 100666015);
-            DalraDor.TextureArea.NativeMethodInfoPtr_get_Size_Public_get_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, 100666016);
-            DalraDor.TextureArea.NativeMethodInfoPtr_set_Size_Private_set_Void_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, 100666017);
-            DalraDor.TextureArea.NativeMethodInfoPtr__ctor_Public_Void_RenderTexture_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, 100666018);
-            DalraDor.TextureArea.NativeMethodInfoPtr__ctor_Public_Void_RenderTexture_Vector2_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, 100666019);
-            DalraDor.TextureArea.NativeMethodInfoPtr_SetArea_Public_Void_Vector2_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, 100666020);
-            DalraDor.TextureArea.NativeMethodInfoPtr_SetArea_Public_Void_Int32_Vector2Int_Vector2Int_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, 100666021);
-            DalraDor.TextureArea.NativeMethodInfoPtr_SetArea_Public_Void_Int32_Int32_Vector2Int_Vector2Int_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr, 100666022);
+            global::DalraDor.TextureArea.NativeMethodInfoPtr_get_Texture_Public_get_RenderTexture_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, 100666012);
+            global::DalraDor.TextureArea.NativeMethodInfoPtr_set_Texture_Private_set_Void_RenderTexture_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, 100666013);
+            global::DalraDor.TextureArea.NativeMethodInfoPtr_get_Offset_Public_get_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, 100666014);
+            global::DalraDor.TextureArea.NativeMethodInfoPtr_set_Offset_Private_set_Void_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, 100666015);
+            global::DalraDor.TextureArea.NativeMethodInfoPtr_get_Size_Public_get_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, 100666016);
+            global::DalraDor.TextureArea.NativeMethodInfoPtr_set_Size_Private_set_Void_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, 100666017);
+            global::DalraDor.TextureArea.NativeMethodInfoPtr__ctor_Public_Void_RenderTexture_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, 100666018);
+            global::DalraDor.TextureArea.NativeMethodInfoPtr__ctor_Public_Void_RenderTexture_Vector2_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, 100666019);
+            global::DalraDor.TextureArea.NativeMethodInfoPtr_SetArea_Public_Void_Vector2_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, 100666020);
+            global::DalraDor.TextureArea.NativeMethodInfoPtr_SetArea_Public_Void_Int32_Vector2Int_Vector2Int_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, 100666021);
+            global::DalraDor.TextureArea.NativeMethodInfoPtr_SetArea_Public_Void_Int32_Int32_Vector2Int_Vector2Int_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr, 100666022);
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace DalraDor
         /// The native object is allocated first through the pointer constructor, then the native
         /// constructor is run on it with the texture argument.
         /// </summary>
-        public unsafe TextureArea(UnityEngine.RenderTexture texture) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.TextureArea>.NativeClassPtr))
+        public unsafe TextureArea(UnityEngine.RenderTexture texture) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.TextureArea>.NativeClassPtr))
         {
             var __args = stackalloc IntPtr[1];
             // The texture may be null, in which case a zero pointer is passed.

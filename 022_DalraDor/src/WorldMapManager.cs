@@ -272,6 +272,17 @@ namespace DalraDor
         
         public WorldMapManagerBase(System.IntPtr pointer) : base(pointer) {}
         
+        public virtual unsafe void UpdateMapping(T obj)
+        {
+            global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr exception;
+            System.IntPtr* arguments = stackalloc System.IntPtr[1];
+            arguments[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+            System.IntPtr method = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateMapping_Public_Virtual_New_Void_T_0);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+        
         /// <summary>
         /// Exposes the manager's LockIndexedList directly, so callers may change the native list
         /// contents without going through Add or Remove.

@@ -6,4 +6,7 @@ namespace UnityEngine;
 public static class Application
 {
     public static string dataPath => Directory.GetCurrentDirectory();
+
+    // -1: the platform's default rate, as in the engine.
+    public static int targetFrameRate { get; set; } = -1;
 }

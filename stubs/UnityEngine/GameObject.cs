@@ -16,6 +16,10 @@ public sealed class GameObject : Object
     {
     }
 
+    public GameObject() : this("New Game Object")
+    {
+    }
+
     public GameObject(string name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObject>.NativeClassPtr))
     {
         this.name = name;

@@ -24,6 +24,12 @@ public class Material : Object
 
     private readonly System.Collections.Generic.Dictionary<string, float> values = new();
 
+    private readonly System.Collections.Generic.Dictionary<string, Vector4> vectors = new();
+
+    public void SetVector(string name, Vector4 value) => vectors[name] = value;
+
+    public Vector4 GetVector(string name) => vectors.TryGetValue(name, out var value) ? value : default;
+
     public void SetInt(string name, int value) => values[name] = value;
 
     public void SetFloat(string name, float value) => values[name] = value;

@@ -16,6 +16,16 @@ public struct Rect
         m_Height = height;
     }
 
+    public static Rect zero => new Rect(0f, 0f, 0f, 0f);
+
+    public static bool operator ==(Rect a, Rect b) => a.m_XMin == b.m_XMin && a.m_YMin == b.m_YMin && a.m_Width == b.m_Width && a.m_Height == b.m_Height;
+
+    public static bool operator !=(Rect a, Rect b) => !(a == b);
+
+    public override bool Equals(object other) => other is Rect r && this == r;
+
+    public override int GetHashCode() => (m_XMin, m_YMin, m_Width, m_Height).GetHashCode();
+
     public float x { get => m_XMin; set => m_XMin = value; }
 
     public float y { get => m_YMin; set => m_YMin = value; }

@@ -10,4 +10,12 @@ public class Renderer : Component
     }
 
     public Material[] materials { get; set; } = [];
+
+    public Material material
+    {
+        get => materials.Length > 0 ? materials[0] : null;
+        set => materials = [value];
+    }
+
+    public int sortingOrder { get; set; }
 }

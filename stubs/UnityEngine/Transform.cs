@@ -12,4 +12,6 @@ public class Transform : Component
     public Transform parent { get; private set; }
 
     public void SetParent(Transform parent) => this.parent = parent;
+
+    public Vector3 localPosition { get; set; }
 }

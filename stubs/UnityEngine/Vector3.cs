@@ -16,6 +16,8 @@ public struct Vector3
 
     public static Vector3 zero => new Vector3(0f, 0f, 0f);
 
+    public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
+
     public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
     {
         t = t < 0f ? 0f : t > 1f ? 1f : t;

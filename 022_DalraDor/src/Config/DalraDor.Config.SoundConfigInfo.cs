@@ -54,23 +54,23 @@ public class SoundConfigInfo : Il2CppSystem.Object
 			// The nested class pointer is resolved through the outer class pointer, so
 			// SoundConfigInfo's static constructor runs first; the field and method lookups below
 			// depend on this pointer being set.
-			Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SoundConfigInfo>.NativeClassPtr, "InfoTreeNode");
+			Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SoundConfigInfo>.NativeClassPtr, "InfoTreeNode");
 			// Runs the native static initializer before any field offset or method is used, so
 			// native static state exists before the first invoke.
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr);
-			NativeFieldInfoPtr_label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "label");
-			NativeFieldInfoPtr_id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "id");
-			NativeFieldInfoPtr_volume = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "volume");
-			NativeFieldInfoPtr_mute = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "mute");
-			NativeFieldInfoPtr_voicemute = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "voicemute");
-			NativeFieldInfoPtr_play = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "play");
-			NativeFieldInfoPtr_voice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "voice");
-			NativeFieldInfoPtr_vpratio = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "vpratio");
-			NativeFieldInfoPtr_mixer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "mixer");
-			NativeFieldInfoPtr_prefix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "prefix");
-			NativeFieldInfoPtr_filetag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "filetag");
-			NativeFieldInfoPtr_childs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "childs");
-			NativeFieldInfoPtr_parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "parent");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr);
+			NativeFieldInfoPtr_label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "label");
+			NativeFieldInfoPtr_id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "id");
+			NativeFieldInfoPtr_volume = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "volume");
+			NativeFieldInfoPtr_mute = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "mute");
+			NativeFieldInfoPtr_voicemute = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "voicemute");
+			NativeFieldInfoPtr_play = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "play");
+			NativeFieldInfoPtr_voice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "voice");
+			NativeFieldInfoPtr_vpratio = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "vpratio");
+			NativeFieldInfoPtr_mixer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "mixer");
+			NativeFieldInfoPtr_prefix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "prefix");
+			NativeFieldInfoPtr_filetag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "filetag");
+			NativeFieldInfoPtr_childs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "childs");
+			NativeFieldInfoPtr_parent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr, "parent");
 			// Methods are found by metadata token, not by name, so these numbers must match the
 			// loaded game assembly exactly; a mismatched token binds a different method or none.
 			NativeMethodInfoPtr_Copy_Public_Void_InfoTreeNode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SoundConfigInfo.InfoTreeNode>.NativeClassPtr, 100672725);
@@ -136,7 +136,7 @@ public class SoundConfigInfo : Il2CppSystem.Object
 		/// zeroed defaults.
 		/// </summary>
 		public unsafe InfoTreeNode()
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr))
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>.NativeClassPtr))
 		{
 			IntPtr zero;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);
@@ -322,7 +322,7 @@ public class SoundConfigInfo : Il2CppSystem.Object
 				// through it changes the tree itself.
 				var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_childs);
 				var obj = *(IntPtr*)ptr;
-				return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<DalraDor.Config.SoundConfigInfo.InfoTreeNode>>(obj) : null;
+				return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>>(obj) : null;
 			}
 			set
 			{
@@ -343,7 +343,7 @@ public class SoundConfigInfo : Il2CppSystem.Object
 			{
 				var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_parent);
 				var obj = *(IntPtr*)ptr;
-				return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<DalraDor.Config.SoundConfigInfo.InfoTreeNode>(obj) : null;
+				return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>(obj) : null;
 			}
 			set
 			{
@@ -386,7 +386,7 @@ public class SoundConfigInfo : Il2CppSystem.Object
 		{
 			var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoList);
 			var obj = *(IntPtr*)ptr;
-			return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<DalraDor.Config.SoundConfigInfo.InfoTreeNode>>(obj) : null;
+			return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>>(obj) : null;
 		}
 		set
 		{
@@ -405,7 +405,7 @@ public class SoundConfigInfo : Il2CppSystem.Object
 		{
 			var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InfoMap);
 			var obj = *(IntPtr*)ptr;
-			return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, DalraDor.Config.SoundConfigInfo.InfoTreeNode>>(obj) : null;
+			return (obj != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, global::DalraDor.Config.SoundConfigInfo.InfoTreeNode>>(obj) : null;
 		}
 		set
 		{
@@ -418,10 +418,10 @@ public class SoundConfigInfo : Il2CppSystem.Object
 	{
 		// The class is resolved by assembly, namespace and name, so it must run before any member
 		// pointer lookup below.
-		Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Config", "SoundConfigInfo");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo>.NativeClassPtr);
-		NativeFieldInfoPtr_InfoList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo>.NativeClassPtr, "InfoList");
-		NativeFieldInfoPtr_InfoMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo>.NativeClassPtr, "InfoMap");
+		Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Config", "SoundConfigInfo");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo>.NativeClassPtr);
+		NativeFieldInfoPtr_InfoList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo>.NativeClassPtr, "InfoList");
+		NativeFieldInfoPtr_InfoMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo>.NativeClassPtr, "InfoMap");
 		// As in the nested class, these tokens tie each wrapper to one exact native method in the
 		// loaded assembly.
 		NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SoundConfigInfo>.NativeClassPtr, 100672716);
@@ -538,7 +538,7 @@ public class SoundConfigInfo : Il2CppSystem.Object
 	/// constructor.
 	/// </summary>
 	public unsafe SoundConfigInfo()
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.Config.SoundConfigInfo>.NativeClassPtr))
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DalraDor.Config.SoundConfigInfo>.NativeClassPtr))
 	{
 		IntPtr zero;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out zero);

@@ -43,23 +43,23 @@ namespace DalraDor.Config
         /// </summary>
         static EffectConfig()
         {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Config", "EffectConfig");
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr);
-            EffectConfig.NativeFieldInfoPtr_CursorAutoMove = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr, "CursorAutoMove");
-            EffectConfig.NativeFieldInfoPtr_CursorAutoHide = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr, "CursorAutoHide");
-            EffectConfig.NativeFieldInfoPtr_CursorAutoHideTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr, "CursorAutoHideTime");
-            EffectConfig.NativeFieldInfoPtr_SkipScreenEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr, "SkipScreenEffect");
-            EffectConfig.NativeFieldInfoPtr_SkipDrawEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr, "SkipDrawEffect");
-            EffectConfig.NativeFieldInfoPtr_EnableDramaticMode = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr, "EnableDramaticMode");
-            EffectConfig.NativeFieldInfoPtr_CursorAutoMoveTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr, "CursorAutoMoveTime");
-            EffectConfig.NativeFieldInfoPtr_DefaultConfing = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr, "DefaultConfing");
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Config", "EffectConfig");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr);
+            EffectConfig.NativeFieldInfoPtr_CursorAutoMove = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr, "CursorAutoMove");
+            EffectConfig.NativeFieldInfoPtr_CursorAutoHide = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr, "CursorAutoHide");
+            EffectConfig.NativeFieldInfoPtr_CursorAutoHideTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr, "CursorAutoHideTime");
+            EffectConfig.NativeFieldInfoPtr_SkipScreenEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr, "SkipScreenEffect");
+            EffectConfig.NativeFieldInfoPtr_SkipDrawEffect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr, "SkipDrawEffect");
+            EffectConfig.NativeFieldInfoPtr_EnableDramaticMode = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr, "EnableDramaticMode");
+            EffectConfig.NativeFieldInfoPtr_CursorAutoMoveTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr, "CursorAutoMoveTime");
+            EffectConfig.NativeFieldInfoPtr_DefaultConfing = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr, "DefaultConfing");
             // Methods are looked up by metadata token rather than by name. These five tokens are
             // consecutive and must match the assembly's method table exactly.
-            EffectConfig.NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr, 100672621);
-            EffectConfig.NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr, 100672622);
-            EffectConfig.NativeMethodInfoPtr_SetDefault_Public_Void_EffectConfig_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr, 100672623);
-            EffectConfig.NativeMethodInfoPtr_Reset_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr, 100672624);
-            EffectConfig.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr, 100672625);
+            EffectConfig.NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr, 100672621);
+            EffectConfig.NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr, 100672622);
+            EffectConfig.NativeMethodInfoPtr_SetDefault_Public_Void_EffectConfig_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr, 100672623);
+            EffectConfig.NativeMethodInfoPtr_Reset_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr, 100672624);
+            EffectConfig.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr, 100672625);
         }
         
         public unsafe virtual void OnBeforeSerialize()
@@ -87,7 +87,7 @@ namespace DalraDor.Config
         /// <summary>
         /// Invokes the native SetDefault with one argument slot allocated on the stack.
         /// </summary>
-        public unsafe void SetDefault(DalraDor.Config.EffectConfig defaultValue)
+        public unsafe void SetDefault(global::DalraDor.Config.EffectConfig defaultValue)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __args = stackalloc void*[1];
@@ -113,7 +113,7 @@ namespace DalraDor.Config
         /// Allocates the native object first, then runs its native constructor on it. Field
         /// defaults set there are visible through the properties only after this call returns.
         /// </summary>
-        public unsafe EffectConfig() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.EffectConfig>.NativeClassPtr))
+        public unsafe EffectConfig() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.EffectConfig>.NativeClassPtr))
         {
             var exception = ((System.IntPtr) 0U);
             void** __args = null;
@@ -229,7 +229,7 @@ namespace DalraDor.Config
         /// The native field name is spelled DefaultConfing. The lookup string in the static
         /// constructor must keep that spelling or the field handle will not resolve.
         /// </summary>
-        public unsafe DalraDor.Config.EffectConfig DefaultConfing
+        public unsafe global::DalraDor.Config.EffectConfig DefaultConfing
         {
             get
             {
@@ -239,7 +239,7 @@ namespace DalraDor.Config
                 // A zero pointer maps to null. Otherwise the object pool returns a proxy for the
                 // existing native object, so changes through it affect the shared default, not a
                 // copy.
-                return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.Config.EffectConfig>(__result);
+                return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.Config.EffectConfig>(__result);
             }
             set
             {

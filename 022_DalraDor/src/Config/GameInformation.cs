@@ -31,18 +31,18 @@ namespace DalraDor.Config
         /// </summary>
         static GameInformation()
         {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.GameInformation>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Config", "GameInformation");
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.GameInformation>.NativeClassPtr);
-            GameInformation.NativeFieldInfoPtr_Brand = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.GameInformation>.NativeClassPtr, "Brand");
-            GameInformation.NativeFieldInfoPtr_Title = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.GameInformation>.NativeClassPtr, "Title");
-            GameInformation.NativeFieldInfoPtr_Package = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.GameInformation>.NativeClassPtr, "Package");
-            GameInformation.NativeFieldInfoPtr_GameVersion = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.GameInformation>.NativeClassPtr, "GameVersion");
-            GameInformation.NativeFieldInfoPtr_SaveVersion = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.GameInformation>.NativeClassPtr, "SaveVersion");
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.GameInformation>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Config", "GameInformation");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.GameInformation>.NativeClassPtr);
+            GameInformation.NativeFieldInfoPtr_Brand = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.GameInformation>.NativeClassPtr, "Brand");
+            GameInformation.NativeFieldInfoPtr_Title = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.GameInformation>.NativeClassPtr, "Title");
+            GameInformation.NativeFieldInfoPtr_Package = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.GameInformation>.NativeClassPtr, "Package");
+            GameInformation.NativeFieldInfoPtr_GameVersion = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.GameInformation>.NativeClassPtr, "GameVersion");
+            GameInformation.NativeFieldInfoPtr_SaveVersion = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.GameInformation>.NativeClassPtr, "SaveVersion");
             // These tokens follow directly on the EffectConfig tokens and must match the loaded
             // assembly.
-            GameInformation.NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.GameInformation>.NativeClassPtr, 100672626);
-            GameInformation.NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.GameInformation>.NativeClassPtr, 100672627);
-            GameInformation.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.GameInformation>.NativeClassPtr, 100672628);
+            GameInformation.NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.GameInformation>.NativeClassPtr, 100672626);
+            GameInformation.NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.GameInformation>.NativeClassPtr, 100672627);
+            GameInformation.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.GameInformation>.NativeClassPtr, 100672628);
         }
         
         /// <summary>
@@ -71,7 +71,7 @@ namespace DalraDor.Config
         /// Allocates the native object and then runs its native constructor. The string fields hold
         /// whatever that constructor assigns.
         /// </summary>
-        public unsafe GameInformation() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Config.GameInformation>.NativeClassPtr))
+        public unsafe GameInformation() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Config.GameInformation>.NativeClassPtr))
         {
             var exception = ((System.IntPtr) 0U);
             void** __args = null;

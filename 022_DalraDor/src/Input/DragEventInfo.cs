@@ -17,28 +17,28 @@ public class DragEventInfo : Il2CppSystem.Object
 	private static readonly System.IntPtr NativeFieldInfoPtr__eventArgs_k__BackingField;
 	private static readonly System.IntPtr NativeFieldInfoPtr_DragEvent;
 
-	public unsafe DalraDor.Input.DragButtonID _ID_k__BackingField
+	public unsafe global::DalraDor.Input.DragButtonID _ID_k__BackingField
 	{
 		get
 		{
 			// Reads the value field straight from native memory at its offset, so no native getter
 			// or side effect runs.
-			return *(DalraDor.Input.DragButtonID*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DragEventInfo.NativeFieldInfoPtr__ID_k__BackingField));
+			return *(global::DalraDor.Input.DragButtonID*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DragEventInfo.NativeFieldInfoPtr__ID_k__BackingField));
 		}
 		set
 		{
-			*(DalraDor.Input.DragButtonID*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DragEventInfo.NativeFieldInfoPtr__ID_k__BackingField)) = value;
+			*(global::DalraDor.Input.DragButtonID*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DragEventInfo.NativeFieldInfoPtr__ID_k__BackingField)) = value;
 		}
 	}
 
-	public unsafe DalraDor.Input.DragEventArgs _eventArgs_k__BackingField
+	public unsafe global::DalraDor.Input.DragEventArgs _eventArgs_k__BackingField
 	{
 		get
 		{
 			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DragEventInfo.NativeFieldInfoPtr__eventArgs_k__BackingField));
 			// A zero pointer comes back as null. Any other value is returned as a wrapper from the
 			// object pool.
-			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.Input.DragEventArgs>(fieldValue);
+			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Input.DragEventArgs>(fieldValue);
 		}
 		set
 		{
@@ -53,12 +53,12 @@ public class DragEventInfo : Il2CppSystem.Object
 	/// Raw access to the delegate field. Setting it replaces every subscriber at once, while
 	/// add_DragEvent and remove_DragEvent change one handler through native code.
 	/// </summary>
-	public unsafe Il2CppSystem.EventHandler<DalraDor.Input.DragEventArgs> DragEvent
+	public unsafe Il2CppSystem.EventHandler<global::DalraDor.Input.DragEventArgs> DragEvent
 	{
 		get
 		{
 			IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DragEventInfo.NativeFieldInfoPtr_DragEvent));
-			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.EventHandler<DalraDor.Input.DragEventArgs>>(fieldValue);
+			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.EventHandler<global::DalraDor.Input.DragEventArgs>>(fieldValue);
 		}
 		set
 		{
@@ -67,7 +67,7 @@ public class DragEventInfo : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe void add_DragEvent(Il2CppSystem.EventHandler<DalraDor.Input.DragEventArgs> value)
+	public unsafe void add_DragEvent(Il2CppSystem.EventHandler<global::DalraDor.Input.DragEventArgs> value)
 	{
 		// The native call takes one argument slot holding the handler pointer. A null handler is
 		// passed as zero.
@@ -78,7 +78,7 @@ public class DragEventInfo : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
-	public unsafe void remove_DragEvent(Il2CppSystem.EventHandler<DalraDor.Input.DragEventArgs> value)
+	public unsafe void remove_DragEvent(Il2CppSystem.EventHandler<global::DalraDor.Input.DragEventArgs> value)
 	{
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
@@ -86,7 +86,7 @@ public class DragEventInfo : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
-	public unsafe DalraDor.Input.DragButtonID ID
+	public unsafe global::DalraDor.Input.DragButtonID ID
 	{
 		get
 		{
@@ -94,17 +94,17 @@ public class DragEventInfo : Il2CppSystem.Object
 			// and is unboxed on the next lines.
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(DragEventInfo.NativeMethodInfoPtr_get_ID_Public_get_DragButtonID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(DalraDor.Input.DragButtonID*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(global::DalraDor.Input.DragButtonID*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 	}
 
-	public unsafe DalraDor.Input.DragEventArgs eventArgs
+	public unsafe global::DalraDor.Input.DragEventArgs eventArgs
 	{
 		get
 		{
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DragEventInfo.NativeMethodInfoPtr_get_eventArgs_Public_get_DragEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.Input.DragEventArgs>(intPtr);
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Input.DragEventArgs>(intPtr);
 		}
 		set
 		{

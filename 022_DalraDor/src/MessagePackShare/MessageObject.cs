@@ -24,7 +24,7 @@ public class MessageObject : Il2CppSystem.Object
       // The tag is passed as its existing native pointer, so the message refers to that same
       // native object rather than a copy.
       __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(tag);
-      var __result = IL2CPP.il2cpp_runtime_invoke(DalraDor.MessagePackShare.MessageObject.NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
+      var __result = IL2CPP.il2cpp_runtime_invoke(global::DalraDor.MessagePackShare.MessageObject.NativeMethodInfoPtr__ctor_Public_Void_String_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -62,7 +62,7 @@ public class MessageObject : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** __args = stackalloc void*[0];
-        var __result = IL2CPP.il2cpp_runtime_invoke(DalraDor.MessagePackShare.MessageObject.NativeMethodInfoPtr_get_Name_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(global::DalraDor.MessagePackShare.MessageObject.NativeMethodInfoPtr_get_Name_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
       }
@@ -72,7 +72,7 @@ public class MessageObject : Il2CppSystem.Object
         IntPtr exc;
         void** __args = stackalloc void*[1];
         __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-        var __result = IL2CPP.il2cpp_runtime_invoke(DalraDor.MessagePackShare.MessageObject.NativeMethodInfoPtr_set_Name_Private_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(global::DalraDor.MessagePackShare.MessageObject.NativeMethodInfoPtr_set_Name_Private_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -83,7 +83,7 @@ public class MessageObject : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** __args = stackalloc void*[0];
-        var __result = IL2CPP.il2cpp_runtime_invoke(DalraDor.MessagePackShare.MessageObject.NativeMethodInfoPtr_get_Tag_Public_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(global::DalraDor.MessagePackShare.MessageObject.NativeMethodInfoPtr_get_Tag_Public_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer means no tag, and comes back as null. Otherwise the pool supplies a
         // wrapper typed only as Il2CppSystem.Object, so callers have to cast it to reach the real
@@ -98,7 +98,7 @@ public class MessageObject : Il2CppSystem.Object
         void** __args = stackalloc void*[1];
         // Null becomes a zero pointer, which clears the tag.
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-        var __result = IL2CPP.il2cpp_runtime_invoke(DalraDor.MessagePackShare.MessageObject.NativeMethodInfoPtr_set_Tag_Private_set_Void_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(global::DalraDor.MessagePackShare.MessageObject.NativeMethodInfoPtr_set_Tag_Private_set_Void_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
     }
@@ -107,13 +107,13 @@ public class MessageObject : Il2CppSystem.Object
     {
       get
       {
-        var ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DalraDor.MessagePackShare.MessageObject.NativeFieldInfoPtr__Name_k__BackingField));
+        var ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(global::DalraDor.MessagePackShare.MessageObject.NativeFieldInfoPtr__Name_k__BackingField));
         return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)ptr);
       }
       set
       {
         var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + IL2CPP.il2cpp_field_get_offset(DalraDor.MessagePackShare.MessageObject.NativeFieldInfoPtr__Name_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+        IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + IL2CPP.il2cpp_field_get_offset(global::DalraDor.MessagePackShare.MessageObject.NativeFieldInfoPtr__Name_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
       }
     }
     /// <summary>
@@ -124,7 +124,7 @@ public class MessageObject : Il2CppSystem.Object
     {
       get
       {
-        var ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(DalraDor.MessagePackShare.MessageObject.NativeFieldInfoPtr__Tag_k__BackingField));
+        var ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(global::DalraDor.MessagePackShare.MessageObject.NativeFieldInfoPtr__Tag_k__BackingField));
         var ____result = *(System.IntPtr*)(void*)ptr;
         return ____result == (IntPtr)0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(____result);
       }
@@ -132,7 +132,7 @@ public class MessageObject : Il2CppSystem.Object
       {
         var ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // A reference store, so it goes through the write barrier, just like the name field.
-        IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + IL2CPP.il2cpp_field_get_offset(DalraDor.MessagePackShare.MessageObject.NativeFieldInfoPtr__Tag_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        IL2CPP.FieldWriteWbarrierStub(ptr, (IntPtr)((byte*)ptr + IL2CPP.il2cpp_field_get_offset(global::DalraDor.MessagePackShare.MessageObject.NativeFieldInfoPtr__Tag_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
 }

@@ -131,7 +131,7 @@ namespace DalraDor.MessagePipe
         /// Same two-step construction as the string overload, keyed by a host address instead of a
         /// provider name.
         /// </summary>
-        public unsafe Connection(DalraDor.MessagePackShare.HostAddress host) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Connection<TMessage>>.NativeClassPtr))
+        public unsafe Connection(global::DalraDor.MessagePackShare.HostAddress host) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Connection<TMessage>>.NativeClassPtr))
         {
             IntPtr num;
             // Il2CppObjectBaseToPtr, unlike the NotNull form, turns a null host into a zero
@@ -176,7 +176,7 @@ namespace DalraDor.MessagePipe
         /// <summary>
         /// Passes the host to native code. A null host arrives there as a zero pointer.
         /// </summary>
-        public unsafe void SetMyHost(DalraDor.MessagePackShare.HostAddress host)
+        public unsafe void SetMyHost(global::DalraDor.MessagePackShare.HostAddress host)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -324,7 +324,7 @@ namespace DalraDor.MessagePipe
         /// the closure object below, so it stays reachable from native memory for as long as that
         /// object lives.
         /// </summary>
-        public unsafe Il2CppSystem.Threading.Tasks.Task SubscribeAsync(Il2CppSystem.Action<DalraDor.MessagePackShare.ParamObject> handler)
+        public unsafe Il2CppSystem.Threading.Tasks.Task SubscribeAsync(Il2CppSystem.Action<global::DalraDor.MessagePackShare.ParamObject> handler)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -351,7 +351,7 @@ namespace DalraDor.MessagePipe
         /// Registers a request payload together with the callback for its reply. Both are passed by
         /// pointer, payload first.
         /// </summary>
-        public unsafe void AddRequest(DalraDor.MessagePackShare.ParamObject data, Il2CppSystem.Action<DalraDor.MessagePackShare.ParamObject> callback)
+        public unsafe void AddRequest(global::DalraDor.MessagePackShare.ParamObject data, Il2CppSystem.Action<global::DalraDor.MessagePackShare.ParamObject> callback)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -364,7 +364,7 @@ namespace DalraDor.MessagePipe
         /// Forwards a request and its reply callback without returning a task. The two slots keep
         /// the payload then callback order.
         /// </summary>
-        public unsafe void PublishRequest(DalraDor.MessagePackShare.ParamObject paramObject, Il2CppSystem.Action<DalraDor.MessagePackShare.ParamObject> callback)
+        public unsafe void PublishRequest(global::DalraDor.MessagePackShare.ParamObject paramObject, Il2CppSystem.Action<global::DalraDor.MessagePackShare.ParamObject> callback)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -377,7 +377,7 @@ namespace DalraDor.MessagePipe
         /// Three slots in declared order: client name, payload, callback. Returns the native task,
         /// or null when none is returned.
         /// </summary>
-        public unsafe Il2CppSystem.Threading.Tasks.Task PublishRequestAsync(string clientName, DalraDor.MessagePackShare.ParamObject paramObject, Il2CppSystem.Action<DalraDor.MessagePackShare.ParamObject> callback)
+        public unsafe Il2CppSystem.Threading.Tasks.Task PublishRequestAsync(string clientName, global::DalraDor.MessagePackShare.ParamObject paramObject, Il2CppSystem.Action<global::DalraDor.MessagePackShare.ParamObject> callback)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -418,7 +418,7 @@ namespace DalraDor.MessagePipe
         /// Returns the string the native method computes from the payload, and null when the native
         /// side returns no string.
         /// </summary>
-        public unsafe string CheckConnectionCommand(DalraDor.MessagePackShare.ParamObject data)
+        public unsafe string CheckConnectionCommand(global::DalraDor.MessagePackShare.ParamObject data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -432,7 +432,7 @@ namespace DalraDor.MessagePipe
         /// Forwards a connect command payload to native handling. There is no return value, and
         /// native failures surface as managed exceptions.
         /// </summary>
-        public unsafe void CommandConnect(DalraDor.MessagePackShare.ParamObject data)
+        public unsafe void CommandConnect(global::DalraDor.MessagePackShare.ParamObject data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -444,7 +444,7 @@ namespace DalraDor.MessagePipe
         /// <summary>
         /// Forwards a request payload so the native side can add a client from it.
         /// </summary>
-        public unsafe void AddClientFromRequest(DalraDor.MessagePackShare.ParamObject data)
+        public unsafe void AddClientFromRequest(global::DalraDor.MessagePackShare.ParamObject data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -456,7 +456,7 @@ namespace DalraDor.MessagePipe
         /// <summary>
         /// Forwards a completion payload to native handling for a connection.
         /// </summary>
-        public unsafe void CompleteConnect(DalraDor.MessagePackShare.ParamObject data)
+        public unsafe void CompleteConnect(global::DalraDor.MessagePackShare.ParamObject data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -469,7 +469,7 @@ namespace DalraDor.MessagePipe
         /// Forwards a close payload to native handling. This is separate from Close and
         /// CloseConnection, which start a close from this side.
         /// </summary>
-        public unsafe void CloseConnect(DalraDor.MessagePackShare.ParamObject data)
+        public unsafe void CloseConnect(global::DalraDor.MessagePackShare.ParamObject data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -484,7 +484,7 @@ namespace DalraDor.MessagePipe
         /// this instance. Calling it with T equal to TMessage keeps the method's declaring class
         /// and this object's class the same.
         /// </summary>
-        public unsafe void SerializeTag<T>(DalraDor.MessagePackShare.ParamObject data)
+        public unsafe void SerializeTag<T>(global::DalraDor.MessagePackShare.ParamObject data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -499,7 +499,7 @@ namespace DalraDor.MessagePipe
         /// Forwards to the native DeserializeTag, closed over T through the Connection&lt;T&gt;
         /// store in the same way as SerializeTag.
         /// </summary>
-        public unsafe void DeserializeTag<T>(DalraDor.MessagePackShare.ParamObject data)
+        public unsafe void DeserializeTag<T>(global::DalraDor.MessagePackShare.ParamObject data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -512,7 +512,7 @@ namespace DalraDor.MessagePipe
         /// Forwards to the native SerializeTagProto, closed over T through the Connection&lt;T&gt;
         /// store.
         /// </summary>
-        public unsafe void SerializeTagProto<T>(DalraDor.MessagePackShare.ParamObject data)
+        public unsafe void SerializeTagProto<T>(global::DalraDor.MessagePackShare.ParamObject data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -525,7 +525,7 @@ namespace DalraDor.MessagePipe
         /// Forwards to the native DeserializeTagProto, closed over T through the
         /// Connection&lt;T&gt; store.
         /// </summary>
-        public unsafe void DeserializeTagProto<T>(DalraDor.MessagePackShare.ParamObject data)
+        public unsafe void DeserializeTagProto<T>(global::DalraDor.MessagePackShare.ParamObject data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -537,7 +537,7 @@ namespace DalraDor.MessagePipe
         /// <summary>
         /// Forwards to the native hook run before a payload is serialized.
         /// </summary>
-        public unsafe void OnBeforeSerialize(DalraDor.MessagePackShare.ParamObject data)
+        public unsafe void OnBeforeSerialize(global::DalraDor.MessagePackShare.ParamObject data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -549,7 +549,7 @@ namespace DalraDor.MessagePipe
         /// <summary>
         /// Forwards to the native hook run after a payload is serialized.
         /// </summary>
-        public unsafe void OnAfterSerialize(DalraDor.MessagePackShare.ParamObject data)
+        public unsafe void OnAfterSerialize(global::DalraDor.MessagePackShare.ParamObject data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
@@ -701,20 +701,20 @@ namespace DalraDor.MessagePipe
         /// The native server object for this connection, or null when the field holds no object.
         /// Setting it replaces the reference directly, with no native setter logic.
         /// </summary>
-        public unsafe ProviderServer<string, DalraDor.MessagePackShare.ParamObject> Server
+        public unsafe ProviderServer<string, global::DalraDor.MessagePackShare.ParamObject> Server
         {
             get
             {
                 IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Connection<TMessage>.NativeFieldInfoPtr_Server)));
                 IntPtr il2CppPointer = *(IntPtr*)(void*)ptr;
-                ProviderServer<string, DalraDor.MessagePackShare.ParamObject> result;
+                ProviderServer<string, global::DalraDor.MessagePackShare.ParamObject> result;
                 if (il2CppPointer == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<ProviderServer<string, DalraDor.MessagePackShare.ParamObject>>(il2CppPointer);
+                    result = Il2CppObjectPool.Get<ProviderServer<string, global::DalraDor.MessagePackShare.ParamObject>>(il2CppPointer);
                 }
                 return result;
             }
@@ -918,20 +918,20 @@ namespace DalraDor.MessagePipe
             /// The captured handler, returned as a native Action wrapper. Setting it swaps the
             /// handler that later messages reach.
             /// </summary>
-            public unsafe Il2CppSystem.Action<DalraDor.MessagePackShare.ParamObject> handler
+            public unsafe Il2CppSystem.Action<global::DalraDor.MessagePackShare.ParamObject> handler
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Connection<TMessage>.__c__DisplayClass30_0.NativeFieldInfoPtr_handler)));
                     IntPtr il2CppPointer = *(IntPtr*)(void*)ptr;
-                    Il2CppSystem.Action<DalraDor.MessagePackShare.ParamObject> result;
+                    Il2CppSystem.Action<global::DalraDor.MessagePackShare.ParamObject> result;
                     if (il2CppPointer == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Action<DalraDor.MessagePackShare.ParamObject>>(il2CppPointer);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Action<global::DalraDor.MessagePackShare.ParamObject>>(il2CppPointer);
                     }
                     return result;
                 }
@@ -1263,20 +1263,20 @@ namespace DalraDor.MessagePipe
             /// <summary>
             /// The captured payload, or null when the field holds no object.
             /// </summary>
-            public unsafe DalraDor.MessagePackShare.ParamObject paramObject
+            public unsafe global::DalraDor.MessagePackShare.ParamObject paramObject
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Connection<TMessage>._PublishAsync_d__28.NativeFieldInfoPtr_paramObject)));
                     IntPtr il2CppPointer = *(IntPtr*)(void*)ptr;
-                    DalraDor.MessagePackShare.ParamObject result;
+                    global::DalraDor.MessagePackShare.ParamObject result;
                     if (il2CppPointer == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<DalraDor.MessagePackShare.ParamObject>(il2CppPointer);
+                        result = Il2CppObjectPool.Get<global::DalraDor.MessagePackShare.ParamObject>(il2CppPointer);
                     }
                     return result;
                 }
@@ -1406,20 +1406,20 @@ namespace DalraDor.MessagePipe
                 }
             }
 
-            public unsafe DalraDor.MessagePackShare.ParamObject paramObject
+            public unsafe global::DalraDor.MessagePackShare.ParamObject paramObject
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Connection<TMessage>._PublishAsync_d__29.NativeFieldInfoPtr_paramObject)));
                     IntPtr il2CppPointer = *(IntPtr*)(void*)ptr;
-                    DalraDor.MessagePackShare.ParamObject result;
+                    global::DalraDor.MessagePackShare.ParamObject result;
                     if (il2CppPointer == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<DalraDor.MessagePackShare.ParamObject>(il2CppPointer);
+                        result = Il2CppObjectPool.Get<global::DalraDor.MessagePackShare.ParamObject>(il2CppPointer);
                     }
                     return result;
                 }
@@ -1638,20 +1638,20 @@ namespace DalraDor.MessagePipe
             /// The captured reply callback as a native Action wrapper, or null when the field holds
             /// no object.
             /// </summary>
-            public unsafe Il2CppSystem.Action<DalraDor.MessagePackShare.ParamObject> callback
+            public unsafe Il2CppSystem.Action<global::DalraDor.MessagePackShare.ParamObject> callback
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Connection<TMessage>._PublishRequestAsync_d__34.NativeFieldInfoPtr_callback)));
                     IntPtr il2CppPointer = *(IntPtr*)(void*)ptr;
-                    Il2CppSystem.Action<DalraDor.MessagePackShare.ParamObject> result;
+                    Il2CppSystem.Action<global::DalraDor.MessagePackShare.ParamObject> result;
                     if (il2CppPointer == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Action<DalraDor.MessagePackShare.ParamObject>>(il2CppPointer);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Action<global::DalraDor.MessagePackShare.ParamObject>>(il2CppPointer);
                     }
                     return result;
                 }
@@ -1665,20 +1665,20 @@ namespace DalraDor.MessagePipe
             /// <summary>
             /// The captured request payload, or null when the field holds no object.
             /// </summary>
-            public unsafe DalraDor.MessagePackShare.ParamObject paramObject
+            public unsafe global::DalraDor.MessagePackShare.ParamObject paramObject
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Connection<TMessage>._PublishRequestAsync_d__34.NativeFieldInfoPtr_paramObject)));
                     IntPtr il2CppPointer = *(IntPtr*)(void*)ptr;
-                    DalraDor.MessagePackShare.ParamObject result;
+                    global::DalraDor.MessagePackShare.ParamObject result;
                     if (il2CppPointer == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<DalraDor.MessagePackShare.ParamObject>(il2CppPointer);
+                        result = Il2CppObjectPool.Get<global::DalraDor.MessagePackShare.ParamObject>(il2CppPointer);
                     }
                     return result;
                 }
@@ -1833,20 +1833,20 @@ namespace DalraDor.MessagePipe
             /// The handler captured for the subscription. Writes go through the write barrier
             /// because the field holds a delegate reference.
             /// </summary>
-            public unsafe Il2CppSystem.Action<DalraDor.MessagePackShare.ParamObject> handler
+            public unsafe Il2CppSystem.Action<global::DalraDor.MessagePackShare.ParamObject> handler
             {
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Connection<TMessage>._SubscribeAsync_d__30.NativeFieldInfoPtr_handler)));
                     IntPtr il2CppPointer = *(IntPtr*)(void*)ptr;
-                    Il2CppSystem.Action<DalraDor.MessagePackShare.ParamObject> result;
+                    Il2CppSystem.Action<global::DalraDor.MessagePackShare.ParamObject> result;
                     if (il2CppPointer == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Action<DalraDor.MessagePackShare.ParamObject>>(il2CppPointer);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Action<global::DalraDor.MessagePackShare.ParamObject>>(il2CppPointer);
                     }
                     return result;
                 }

@@ -114,7 +114,7 @@ namespace DalraDor.MessagePipe
         /// address. A null host is passed as a zero pointer, and what follows is up to that
         /// constructor.
         /// </summary>
-        public unsafe ProviderServer(DalraDor.MessagePackShare.HostAddress host) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProviderServer<TKey, TMessage>>.NativeClassPtr))
+        public unsafe ProviderServer(global::DalraDor.MessagePackShare.HostAddress host) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProviderServer<TKey, TMessage>>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];

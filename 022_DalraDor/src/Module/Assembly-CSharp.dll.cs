@@ -112,7 +112,7 @@ namespace DalraDor.Module
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
 
-        public unsafe T GetModule<T>() where T : DalraDor.Module.ModuleBase
+        public unsafe T GetModule<T>() where T : global::DalraDor.Module.ModuleBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;

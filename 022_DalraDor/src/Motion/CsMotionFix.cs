@@ -48,7 +48,7 @@ public class CsMotionFix : CsMotion
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public unsafe CsMotionFix(DalraDor.Status.CommonVisualStatusSet status, Il2CppStringArray param)
+	public unsafe CsMotionFix(global::DalraDor.Status.CommonVisualStatusSet status, Il2CppStringArray param)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CsMotionFix>.NativeClassPtr))
 	{
 		// Argument slots must follow the native parameter order: status first, then param. A null

@@ -97,7 +97,7 @@ public class Motion_m2ascalesfp : Motion_ascalesfp
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@intPtr);
     }
     private static readonly nint NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0;
-    public override unsafe DalraDor.Motion.CsMotion Deserialize(Il2CppSystem.IO.Stream stream)
+    public override unsafe global::DalraDor.Motion.CsMotion Deserialize(Il2CppSystem.IO.Stream stream)
     {
         // Called only for its check: it throws if this wrapper no longer has a native object,
         // before the stream is marshalled.
@@ -120,7 +120,7 @@ public class Motion_m2ascalesfp : Motion_ascalesfp
         // A null native result maps to null instead of a wrapper; otherwise the object pool
         // returns the managed wrapper for that native pointer, so callers get a CsMotion typed
         // reference even when the native object is a more derived motion.
-        return intPtr2 == default ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.Motion.CsMotion>(intPtr3);
+        return intPtr2 == default ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.Motion.CsMotion>(intPtr3);
     }
 
 
@@ -193,7 +193,7 @@ public class Motion_m2ascaless : Motion_ascaless
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@intPtr);
     }
     private static readonly nint NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0;
-    public override unsafe DalraDor.Motion.CsMotion Deserialize(Il2CppSystem.IO.Stream stream)
+    public override unsafe global::DalraDor.Motion.CsMotion Deserialize(Il2CppSystem.IO.Stream stream)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr @intPtr = default;
@@ -207,7 +207,7 @@ public class Motion_m2ascaless : Motion_ascaless
         IntPtr intPtr3 = intPtr2;
 
         // A null native result gives null; otherwise the pooled wrapper is returned as CsMotion.
-        return intPtr2 == default ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.Motion.CsMotion>(intPtr3);
+        return intPtr2 == default ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.Motion.CsMotion>(intPtr3);
     }
 
 
@@ -276,7 +276,7 @@ public class Motion_m2ascalessp : Motion_ascalessp
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@intPtr);
     }
     private static readonly nint NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0;
-    public override unsafe DalraDor.Motion.CsMotion Deserialize(Il2CppSystem.IO.Stream stream)
+    public override unsafe global::DalraDor.Motion.CsMotion Deserialize(Il2CppSystem.IO.Stream stream)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr @intPtr = default;
@@ -290,7 +290,7 @@ public class Motion_m2ascalessp : Motion_ascalessp
         IntPtr intPtr3 = intPtr2;
 
         // A null native result gives null; otherwise the pooled wrapper is returned as CsMotion.
-        return intPtr2 == default ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.Motion.CsMotion>(intPtr3);
+        return intPtr2 == default ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.Motion.CsMotion>(intPtr3);
     }
 
 
@@ -359,7 +359,7 @@ public class Motion_m2base : Motion_mbase
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(@intPtr);
     }
     private static readonly nint NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0;
-    public override unsafe DalraDor.Motion.CsMotion Deserialize(Il2CppSystem.IO.Stream stream)
+    public override unsafe global::DalraDor.Motion.CsMotion Deserialize(Il2CppSystem.IO.Stream stream)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr @intPtr = default;
@@ -373,7 +373,7 @@ public class Motion_m2base : Motion_mbase
         IntPtr intPtr3 = intPtr2;
 
         // A null native result gives null; otherwise the pooled wrapper is returned as CsMotion.
-        return intPtr2 == default ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.Motion.CsMotion>(intPtr3);
+        return intPtr2 == default ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.Motion.CsMotion>(intPtr3);
     }
 
 

@@ -191,7 +191,7 @@ public class MotionPlayer : Il2CppSystem.Object
             IntPtr intPtr = value;
             // A null native reference becomes null here; otherwise the pool returns a managed
             // wrapper for the same native object.
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<DalraDor.Status.CommonVisualStatusSet>(intPtr);
+            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::DalraDor.Status.CommonVisualStatusSet>(intPtr);
         }
         set
         {
@@ -215,7 +215,7 @@ public class MotionPlayer : Il2CppSystem.Object
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_startSoundStatus_Public_get_SoundStatusSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = value;
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<DalraDor.Status.SoundStatusSet>(intPtr);
+            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::DalraDor.Status.SoundStatusSet>(intPtr);
         }
         set
         {
@@ -631,7 +631,7 @@ public class MotionPlayer : Il2CppSystem.Object
         {
             IntPtr o = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startVisualStatus_k__BackingField));
             IntPtr intPtr = *(IntPtr*)(nint)o;
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<DalraDor.Status.CommonVisualStatusSet>(intPtr);
+            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::DalraDor.Status.CommonVisualStatusSet>(intPtr);
         }
         set
         {
@@ -646,7 +646,7 @@ public class MotionPlayer : Il2CppSystem.Object
         {
             IntPtr o = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startSoundStatus_k__BackingField));
             IntPtr intPtr = *(IntPtr*)(nint)o;
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<DalraDor.Status.SoundStatusSet>(intPtr);
+            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::DalraDor.Status.SoundStatusSet>(intPtr);
         }
         set
         {
@@ -661,7 +661,7 @@ public class MotionPlayer : Il2CppSystem.Object
         {
             IntPtr o = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetVisualStatus));
             IntPtr intPtr = *(IntPtr*)(nint)o;
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<DalraDor.Status.CommonVisualStatusSet>(intPtr);
+            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::DalraDor.Status.CommonVisualStatusSet>(intPtr);
         }
         set
         {
@@ -676,7 +676,7 @@ public class MotionPlayer : Il2CppSystem.Object
         {
             IntPtr o = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetSoundStatus));
             IntPtr intPtr = *(IntPtr*)(nint)o;
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<DalraDor.Status.SoundStatusSet>(intPtr);
+            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::DalraDor.Status.SoundStatusSet>(intPtr);
         }
         set
         {

@@ -26,7 +26,7 @@ public class Motion_amovefsp : Motion_amovefs
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe Motion_amovefsp(DalraDor.Status.CommonVisualStatusSet status, Il2CppStringArray param) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Motion_amovefsp>.NativeClassPtr))
+    public unsafe Motion_amovefsp(global::DalraDor.Status.CommonVisualStatusSet status, Il2CppStringArray param) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Motion_amovefsp>.NativeClassPtr))
     {
         // The argument array holds native pointers in the order of the native signature: the
         // status set first, then the string array.

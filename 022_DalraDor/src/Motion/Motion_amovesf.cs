@@ -27,7 +27,7 @@ public class Motion_amovesf : CsMotionOneShot_amove
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe Motion_amovesf(DalraDor.Status.CommonVisualStatusSet status, Il2CppStringArray param) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Motion_amovesf>.NativeClassPtr))
+    public unsafe Motion_amovesf(global::DalraDor.Status.CommonVisualStatusSet status, Il2CppStringArray param) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Motion_amovesf>.NativeClassPtr))
     {
         // Two argument slots, filled in the native signature's order: the status set, then the
         // parameter strings.

@@ -27,7 +27,7 @@ public class Motion_amovesfp : Motion_amovesf
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe Motion_amovesfp(DalraDor.Status.CommonVisualStatusSet status, Il2CppStringArray param) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Motion_amovesfp>.NativeClassPtr))
+    public unsafe Motion_amovesfp(global::DalraDor.Status.CommonVisualStatusSet status, Il2CppStringArray param) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Motion_amovesfp>.NativeClassPtr))
     {
         // Pointers are passed in the native signature's order: the status set, then the parameter
         // strings.

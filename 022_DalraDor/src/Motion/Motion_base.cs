@@ -67,7 +67,7 @@ public class Motion_base : CsMotionFix
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public unsafe Motion_base(DalraDor.Status.CommonVisualStatusSet status, Il2CppStringArray param)
+	public unsafe Motion_base(global::DalraDor.Status.CommonVisualStatusSet status, Il2CppStringArray param)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Motion_base>.NativeClassPtr))
 	{
 		// Slot order matches the native signature: status at index 0, param at index 1.
@@ -114,7 +114,7 @@ public class Motion_base : CsMotionFix
 		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<CsMotion>(intPtr);
 	}
 
-	public override unsafe void Serialize(DalraDor.File.SerializeBuffer buffer)
+	public override unsafe void Serialize(global::DalraDor.File.SerializeBuffer buffer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
@@ -127,7 +127,7 @@ public class Motion_base : CsMotionFix
 	/// Buffer-based restore; it should mirror Serialize(SerializeBuffer) so saved and loaded state
 	/// line up.
 	/// </summary>
-	public override unsafe void Deserialize(DalraDor.File.SerializeBuffer buffer)
+	public override unsafe void Deserialize(global::DalraDor.File.SerializeBuffer buffer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
@@ -136,7 +136,7 @@ public class Motion_base : CsMotionFix
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public override unsafe void DebugDeserialize(DalraDor.File.SerializeBuffer buffer, DalraDor.File.SaveDebugText text)
+	public override unsafe void DebugDeserialize(global::DalraDor.File.SerializeBuffer buffer, global::DalraDor.File.SaveDebugText text)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Two argument slots: buffer at index 0, text at index 1, matching the native parameter

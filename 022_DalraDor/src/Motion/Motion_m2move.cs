@@ -20,30 +20,30 @@ public class Motion_m2move : Motion_move
     /// </summary>
     static Motion_m2move()
     {
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_m2move>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Motion", "Motion_m2move");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_m2move>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Motion", "Motion_m2move");
         // The native class must be initialised before its methods are looked up or an object of it
         // is allocated.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_m2move>.NativeClassPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_m2move>.NativeClassPtr);
         // Tokens are fixed metadata identifiers in the game assembly and must match it exactly;
         // the four handles use consecutive tokens.
-        DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_m2move>.NativeClassPtr, 100668409);
-        DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_m2move>.NativeClassPtr, 100668410);
-        DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_m2move>.NativeClassPtr, 100668411);
-        DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_m2move>.NativeClassPtr, 100668412);
+        global::DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_m2move>.NativeClassPtr, 100668409);
+        global::DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_m2move>.NativeClassPtr, 100668410);
+        global::DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_m2move>.NativeClassPtr, 100668411);
+        global::DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_m2move>.NativeClassPtr, 100668412);
     }
 
     /// <summary>
     /// Allocates a bare native object first, then runs its native parameterless constructor on it.
     /// </summary>
     public Motion_m2move()
-        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_m2move>.NativeClassPtr))
+        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_m2move>.NativeClassPtr))
     {
         unsafe
         {
             nint exc;
             // A null argument array is passed because the native constructor takes no parameters.
             nint* param = null;
-            nint untypedPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            nint untypedPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             // Any exception thrown on the native side is rethrown here as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -54,7 +54,7 @@ public class Motion_m2move : Motion_move
     /// pointer and is handed to the native constructor as null.
     /// </summary>
     public Motion_m2move(global::DalraDor.Status.CommonVisualStatusSet status, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray param)
-        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_m2move>.NativeClassPtr))
+        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_m2move>.NativeClassPtr))
     {
         unsafe
         {
@@ -62,7 +62,7 @@ public class Motion_m2move : Motion_move
             nint* ptr = stackalloc nint[2];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(status);
             ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
-            nint untypedPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint untypedPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -80,7 +80,7 @@ public class Motion_m2move : Motion_move
             nint exc;
             nint* ptr = stackalloc nint[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
-            nint methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0);
+            nint methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -90,7 +90,7 @@ public class Motion_m2move : Motion_move
     /// Returns null when the native call yields a zero pointer; otherwise the object pool supplies
     /// a wrapper for the returned object.
     /// </summary>
-    public override DalraDor.Motion.CsMotion Deserialize(Il2CppSystem.IO.Stream stream)
+    public override global::DalraDor.Motion.CsMotion Deserialize(Il2CppSystem.IO.Stream stream)
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         unsafe
@@ -98,11 +98,11 @@ public class Motion_m2move : Motion_move
             nint exc;
             nint* ptr = stackalloc nint[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream);
-            nint methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0);
+            nint methodPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::DalraDor.Motion.Motion_m2move.NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0);
             nint untypedPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(methodPtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             nint ptr2 = untypedPtr;
-            return ptr2 == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.Motion.CsMotion>(ptr2);
+            return ptr2 == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.Motion.CsMotion>(ptr2);
         }
     }
 

@@ -114,7 +114,7 @@ namespace DalraDor.Motion
             return (obj == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<CsMotion>(obj);
         }
 
-        public override unsafe void Serialize(DalraDor.File.SerializeBuffer buffer)
+        public override unsafe void Serialize(global::DalraDor.File.SerializeBuffer buffer)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
@@ -128,7 +128,7 @@ namespace DalraDor.Motion
         /// Restores state from a buffer written by the matching Serialize overload, so the read
         /// order must match the write order.
         /// </summary>
-        public override unsafe void Deserialize(DalraDor.File.SerializeBuffer buffer)
+        public override unsafe void Deserialize(global::DalraDor.File.SerializeBuffer buffer)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[1];
@@ -141,7 +141,7 @@ namespace DalraDor.Motion
         /// <summary>
         /// Reads saved state from the buffer and writes a readable dump of it into text.
         /// </summary>
-        public override unsafe void DebugDeserialize(DalraDor.File.SerializeBuffer buffer, DalraDor.File.SaveDebugText text)
+        public override unsafe void DebugDeserialize(global::DalraDor.File.SerializeBuffer buffer, global::DalraDor.File.SaveDebugText text)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** ptr = stackalloc void*[2];

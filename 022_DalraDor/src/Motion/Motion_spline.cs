@@ -30,23 +30,23 @@ public class Motion_spline : CsMotionOneShot
     {
         // The class pointer must be resolved before any field or method lookup below, since every
         // lookup is keyed on it; class init runs the native static constructor first.
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Motion", "Motion_spline");
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr);
-        NativeFieldInfoPtr_splineData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr, "splineData");
-        NativeFieldInfoPtr_StartPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr, "StartPosition");
-        NativeFieldInfoPtr_EndPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr, "EndPosition");
-        NativeFieldInfoPtr_StartScale = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr, "StartScale");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Motion", "Motion_spline");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr);
+        NativeFieldInfoPtr_splineData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr, "splineData");
+        NativeFieldInfoPtr_StartPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr, "StartPosition");
+        NativeFieldInfoPtr_EndPosition = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr, "EndPosition");
+        NativeFieldInfoPtr_StartScale = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr, "StartScale");
         // Methods are looked up by metadata token rather than by name, so these numbers must match
         // the loaded game assembly exactly or the lookups resolve to the wrong method or fail.
-        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669006);
-        NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669007);
-        NativeMethodInfoPtr_Lerp_Protected_Virtual_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669008);
-        NativeMethodInfoPtr_Initialize_Protected_Virtual_Boolean_Il2CppStringArray_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669009);
-        NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669010);
-        NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669011);
-        NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_SerializeBuffer_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669012);
-        NativeMethodInfoPtr_Deserialize_Protected_Virtual_Void_SerializeBuffer_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669013);
-        NativeMethodInfoPtr_DebugDeserialize_Protected_Virtual_Void_SerializeBuffer_SaveDebugText_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669014);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669006);
+        NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669007);
+        NativeMethodInfoPtr_Lerp_Protected_Virtual_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669008);
+        NativeMethodInfoPtr_Initialize_Protected_Virtual_Boolean_Il2CppStringArray_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669009);
+        NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669010);
+        NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669011);
+        NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_SerializeBuffer_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669012);
+        NativeMethodInfoPtr_Deserialize_Protected_Virtual_Void_SerializeBuffer_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669013);
+        NativeMethodInfoPtr_DebugDeserialize_Protected_Virtual_Void_SerializeBuffer_SaveDebugText_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr, 100669014);
     }
     
     /// <summary>
@@ -54,11 +54,11 @@ public class Motion_spline : CsMotionOneShot
     /// native exception is rethrown as a managed one after the call returns.
     /// </summary>
     public unsafe Motion_spline()
-        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr))
+        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr))
     {
         IntPtr ERROR;
         void** NULL = null;
-        IL2CPP.il2cpp_runtime_invoke(DalraDor.Motion.Motion_spline.NativeMethodInfoPtr__ctor_Public_Void_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) NULL, out ERROR);
+        IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Motion.Motion_spline.NativeMethodInfoPtr__ctor_Public_Void_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) NULL, out ERROR);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ERROR);
     }
     
@@ -66,8 +66,8 @@ public class Motion_spline : CsMotionOneShot
     /// Both arguments are passed as raw object pointers; a null status or param becomes a zero
     /// pointer and is handed to native code unchanged.
     /// </summary>
-    public unsafe Motion_spline(DalraDor.Status.CommonVisualStatusSet status, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray param)
-        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Motion.Motion_spline>.NativeClassPtr))
+    public unsafe Motion_spline(global::DalraDor.Status.CommonVisualStatusSet status, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray param)
+        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Motion.Motion_spline>.NativeClassPtr))
     {
         IntPtr ERROR;
         var PARAMS = new IntPtr[2];
@@ -76,7 +76,7 @@ public class Motion_spline : CsMotionOneShot
         // The managed array is pinned so its address stays valid for the duration of the native
         // call.
         fixed (IntPtr* __methodParams = &PARAMS[0])
-            IL2CPP.il2cpp_runtime_invoke(DalraDor.Motion.Motion_spline.NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) __methodParams, out ERROR);
+            IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Motion.Motion_spline.NativeMethodInfoPtr__ctor_Public_Void_CommonVisualStatusSet_Il2CppStringArray_0, (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) __methodParams, out ERROR);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ERROR);
     }
     
@@ -91,7 +91,7 @@ public class Motion_spline : CsMotionOneShot
         IntPtr ERROR;
         var PARAMS = stackalloc IntPtr[1];
         PARAMS[0] = IL2CPP.Il2CppObjectBaseToPtr(param);
-        var VALUERETURN = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(THIS), DalraDor.Motion.Motion_spline.NativeMethodInfoPtr_Initialize_Protected_Virtual_Boolean_Il2CppStringArray_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) PARAMS, out ERROR);
+        var VALUERETURN = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(THIS), global::DalraDor.Motion.Motion_spline.NativeMethodInfoPtr_Initialize_Protected_Virtual_Boolean_Il2CppStringArray_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) PARAMS, out ERROR);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ERROR);
         // The native result comes back boxed and is unboxed to read the Boolean; this assumes the
         // call returned a non-zero box whenever no exception was raised.
@@ -105,7 +105,7 @@ public class Motion_spline : CsMotionOneShot
         IntPtr ERROR;
         var PARAMS = stackalloc IntPtr[1];
         PARAMS[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(THIS), DalraDor.Motion.Motion_spline.NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) PARAMS, out ERROR);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(THIS), global::DalraDor.Motion.Motion_spline.NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_Stream_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) PARAMS, out ERROR);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ERROR);
     }
     
@@ -120,34 +120,34 @@ public class Motion_spline : CsMotionOneShot
         IntPtr ERROR;
         var PARAMS = stackalloc IntPtr[1];
         PARAMS[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
-        var VALUERETURN = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(THIS), DalraDor.Motion.Motion_spline.NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) PARAMS, out ERROR);
+        var VALUERETURN = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(THIS), global::DalraDor.Motion.Motion_spline.NativeMethodInfoPtr_Deserialize_Protected_Virtual_CsMotion_Stream_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) PARAMS, out ERROR);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ERROR);
-        return VALUERETURN == IntPtr.Zero ? (DalraDor.Motion.CsMotion) null : Il2CppObjectPool.Get<CsMotion>(VALUERETURN);
+        return VALUERETURN == IntPtr.Zero ? (global::DalraDor.Motion.CsMotion) null : Il2CppObjectPool.Get<CsMotion>(VALUERETURN);
     }
     
     /// <summary>
     /// Same virtual dispatch as the stream overload, but writes into the game's own save buffer
     /// type.
     /// </summary>
-    public override unsafe void Serialize(DalraDor.File.SerializeBuffer buffer)
+    public override unsafe void Serialize(global::DalraDor.File.SerializeBuffer buffer)
     {
         var THIS = this;
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(THIS);
         IntPtr ERROR;
         var PARAMS = stackalloc IntPtr[1];
         PARAMS[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(THIS), DalraDor.Motion.Motion_spline.NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_SerializeBuffer_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) PARAMS, out ERROR);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(THIS), global::DalraDor.Motion.Motion_spline.NativeMethodInfoPtr_Serialize_Protected_Virtual_Void_SerializeBuffer_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) PARAMS, out ERROR);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ERROR);
     }
     
-    public override unsafe void Deserialize(DalraDor.File.SerializeBuffer buffer)
+    public override unsafe void Deserialize(global::DalraDor.File.SerializeBuffer buffer)
     {
         var THIS = this;
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(THIS);
         IntPtr ERROR;
         var PARAMS = stackalloc IntPtr[1];
         PARAMS[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(THIS), DalraDor.Motion.Motion_spline.NativeMethodInfoPtr_Deserialize_Protected_Virtual_Void_SerializeBuffer_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) PARAMS, out ERROR);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(THIS), global::DalraDor.Motion.Motion_spline.NativeMethodInfoPtr_Deserialize_Protected_Virtual_Void_SerializeBuffer_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) PARAMS, out ERROR);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ERROR);
     }
     
@@ -155,7 +155,7 @@ public class Motion_spline : CsMotionOneShot
     /// Takes two pointer arguments in the order buffer, text; the order must match the native
     /// signature.
     /// </summary>
-    public override unsafe void DebugDeserialize(DalraDor.File.SerializeBuffer buffer, DalraDor.File.SaveDebugText text)
+    public override unsafe void DebugDeserialize(global::DalraDor.File.SerializeBuffer buffer, global::DalraDor.File.SaveDebugText text)
     {
         var THIS = this;
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(THIS);
@@ -163,7 +163,7 @@ public class Motion_spline : CsMotionOneShot
         var PARAMS = stackalloc IntPtr[2];
         PARAMS[0] = IL2CPP.Il2CppObjectBaseToPtr(buffer);
         PARAMS[1] = IL2CPP.Il2CppObjectBaseToPtr(text);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(THIS), DalraDor.Motion.Motion_spline.NativeMethodInfoPtr_DebugDeserialize_Protected_Virtual_Void_SerializeBuffer_SaveDebugText_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) PARAMS, out ERROR);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(THIS), global::DalraDor.Motion.Motion_spline.NativeMethodInfoPtr_DebugDeserialize_Protected_Virtual_Void_SerializeBuffer_SaveDebugText_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this)), (void**) PARAMS, out ERROR);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ERROR);
     }
     
@@ -184,7 +184,7 @@ public class Motion_spline : CsMotionOneShot
     {
         get
         {
-            System.IntPtr VALUERETURN = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_splineData));
+            System.IntPtr VALUERETURN = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_splineData));
             return  (Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<ParamSpline>) (VALUERETURN == IntPtr.Zero ? (object) null : Il2CppObjectPool.Get<Il2CppReferenceArray<ParamSpline>>(VALUERETURN));
         }
         
@@ -194,7 +194,7 @@ public class Motion_spline : CsMotionOneShot
             // The array is a managed reference inside a native object, so the write goes through
             // the write-barrier stub; a raw pointer store here would bypass the garbage
             // collector's tracking of the new reference.
-            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(THIS, (IntPtr) ((byte*) THIS + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_splineData)), (IL2CPP.Il2CppObjectBaseToPtr(value)));
+            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(THIS, (IntPtr) ((byte*) THIS + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_splineData)), (IL2CPP.Il2CppObjectBaseToPtr(value)));
         }
     }
     
@@ -206,12 +206,12 @@ public class Motion_spline : CsMotionOneShot
     {
         get
         {
-            return *(UnityEngine.Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_StartPosition));
+            return *(UnityEngine.Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_StartPosition));
         }
         
         set
         {
-            *(UnityEngine.Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_StartPosition)) = value;
+            *(UnityEngine.Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_StartPosition)) = value;
         }
     }
     
@@ -219,12 +219,12 @@ public class Motion_spline : CsMotionOneShot
     {
         get
         {
-            return *(UnityEngine.Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_EndPosition));
+            return *(UnityEngine.Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_EndPosition));
         }
         
         set
         {
-            *(UnityEngine.Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_EndPosition)) = value;
+            *(UnityEngine.Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_EndPosition)) = value;
         }
     }
     
@@ -232,12 +232,12 @@ public class Motion_spline : CsMotionOneShot
     {
         get
         {
-            return *(UnityEngine.Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_StartScale));
+            return *(UnityEngine.Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_StartScale));
         }
         
         set
         {
-            *(UnityEngine.Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_StartScale)) = value;
+            *(UnityEngine.Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Motion.Motion_spline.NativeFieldInfoPtr_StartScale)) = value;
         }
     }
 }

@@ -13,7 +13,7 @@ namespace DalraDor.Motion;
 /// Managed wrapper over the native SoundMotion_blend object. The blend level lives only in native
 /// memory, so all state goes through the native field and method handles below.
 /// </summary>
-public class SoundMotion_blend : DalraDor.Motion.CsSoundMotion
+public class SoundMotion_blend : global::DalraDor.Motion.CsSoundMotion
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_Volume;
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -14,7 +14,7 @@ namespace DalraDor.Motion;
 /// native volume fields, and all of its behaviour runs in native methods that are reached through
 /// the handles below.
 /// </summary>
-public class SoundMotion_end : DalraDor.Motion.CsSoundMotion
+public class SoundMotion_end : global::DalraDor.Motion.CsSoundMotion
 {
     private static readonly System.IntPtr NativeFieldInfoPtr_StartVolume;
     private static readonly System.IntPtr NativeFieldInfoPtr_EndVolume;

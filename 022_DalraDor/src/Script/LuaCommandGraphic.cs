@@ -107,14 +107,14 @@ public class LuaCommandGraphic : Il2CppSystem.Object
     /// <summary>
     /// Reference field for the graphic controller; null is returned when the native slot is zero.
     /// </summary>
-    public unsafe DalraDor.Controller.GraphicController controller
+    public unsafe global::DalraDor.Controller.GraphicController controller
     {
         get
         {
             var objectPointer = (byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_controller);
             var object2 = *(nint*)objectPointer;
-            return object2 == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.Controller.GraphicController>(object2);
+            return object2 == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.Controller.GraphicController>(object2);
         }
 
         set

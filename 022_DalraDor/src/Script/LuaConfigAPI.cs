@@ -29,11 +29,11 @@ public class LuaConfigAPI : Il2CppSystem.Object
 	/// The native getter is private, yet the proxy exposes it publicly and calls it through its
 	/// method pointer, bypassing native access checks.
 	/// </summary>
-	public DalraDor.Config.EffectConfig effectConfig
+	public global::DalraDor.Config.EffectConfig effectConfig
 	{
 		get
 		{
-			DalraDor.Config.EffectConfig result;
+			global::DalraDor.Config.EffectConfig result;
 			unsafe
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
@@ -44,7 +44,7 @@ public class LuaConfigAPI : Il2CppSystem.Object
 				IntPtr objectPtr = returnPtr;
 				// A zero return maps to null, so callers must handle an absent effect
 				// configuration.
-				result = ((returnPtr == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.Config.EffectConfig>(objectPtr));
+				result = ((returnPtr == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.Config.EffectConfig>(objectPtr));
 			}
 			return result;
 		}
@@ -141,7 +141,7 @@ public class LuaConfigAPI : Il2CppSystem.Object
 		}
 	}
 
-	public DalraDor.Config.ConfigData Config
+	public global::DalraDor.Config.ConfigData Config
 	{
 		get
 		{
@@ -150,7 +150,7 @@ public class LuaConfigAPI : Il2CppSystem.Object
 				// Reads the stored ConfigData reference straight from the native field, without
 				// going through any native getter.
 				IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Config));
-				return (value == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.Config.ConfigData>(value);
+				return (value == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.Config.ConfigData>(value);
 			}
 		}
 		set

@@ -8,7 +8,7 @@ namespace DalraDor.Script;
 /// Script-facing wrapper around a native image object, with release, type query and construction,
 /// all forwarded to native code.
 /// </summary>
-public class LuaImage : LuaObjectBase<DalraDor.AtxImage>
+public class LuaImage : LuaObjectBase<global::DalraDor.AtxImage>
 {
     private static readonly IntPtr NativeMethodInfoPtr_ReleaseObject_Public_Virtual_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_type_Public_Virtual_String_0;

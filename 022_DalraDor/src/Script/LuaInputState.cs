@@ -153,7 +153,7 @@ public class LuaInputState : Il2CppSystem.Object
 	/// Direct access to the wrapped native InputStatus field; replacing it changes what every
 	/// getter above reports.
 	/// </summary>
-	public DalraDor.Input.InputStatus InputStatus
+	public global::DalraDor.Input.InputStatus InputStatus
 	{
 		get
 		{
@@ -162,7 +162,7 @@ public class LuaInputState : Il2CppSystem.Object
 				// Raw read at the native field offset; a zero pointer yields null rather than a
 				// proxy.
 				IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InputStatus));
-				return (value == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.Input.InputStatus>(value);
+				return (value == (IntPtr)0) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.Input.InputStatus>(value);
 			}
 		}
 		set
@@ -202,7 +202,7 @@ public class LuaInputState : Il2CppSystem.Object
 	/// Allocates the native object, then passes the input status as the one constructor argument;
 	/// null is passed as a zero pointer and not rejected here.
 	/// </summary>
-	public unsafe LuaInputState(DalraDor.Input.InputStatus inputStatus)
+	public unsafe LuaInputState(global::DalraDor.Input.InputStatus inputStatus)
 		: this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<LuaInputState>.NativeClassPtr))
 	{
 		IntPtr exceptionPtr = default(IntPtr);

@@ -76,7 +76,7 @@ namespace DalraDor.Sound
         public AudioPlayer(System.IntPtr pointer) : base(pointer) {}
     	private static readonly IntPtr NativeFieldInfoPtr_SoundFileManager;
     	
-    	public DalraDor.Sound.SoundFileManager SoundFileManager
+    	public global::DalraDor.Sound.SoundFileManager SoundFileManager
     	{
     	    get
     	    {
@@ -86,7 +86,7 @@ namespace DalraDor.Sound
                 var objPtr = *(IntPtr*) (void*) fieldPtr;
     	        // A zero reference maps to null. Otherwise the pool hands back a wrapper for that
     	        // native object, possibly one already made for it.
-    	        return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.Sound.SoundFileManager>(objPtr);
+    	        return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Sound.SoundFileManager>(objPtr);
     	    }
     		set
     	    {
@@ -100,13 +100,13 @@ namespace DalraDor.Sound
     	
     	private static readonly IntPtr NativeFieldInfoPtr_AudioScriptPlayer;
     	
-    	public DalraDor.Sound.AudioScriptPlayer AudioScriptPlayer
+    	public global::DalraDor.Sound.AudioScriptPlayer AudioScriptPlayer
     	{
     	    get
     	    {
                 var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AudioPlayer.NativeFieldInfoPtr_AudioScriptPlayer));
                 var objPtr = *(IntPtr*) (void*) fieldPtr;
-    	        return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.Sound.AudioScriptPlayer>(objPtr);
+    	        return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Sound.AudioScriptPlayer>(objPtr);
     	    }
     		set
     	    {
@@ -118,13 +118,13 @@ namespace DalraDor.Sound
     	
     	private static readonly IntPtr NativeFieldInfoPtr_SoundPlayer;
     	
-    	public DalraDor.Sound.SoundPlayer SoundPlayer
+    	public global::DalraDor.Sound.SoundPlayer SoundPlayer
     	{
     	    get
     	    {
                 var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AudioPlayer.NativeFieldInfoPtr_SoundPlayer));
                 var objPtr = *(IntPtr*) (void*) fieldPtr;
-    	        return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.Sound.SoundPlayer>(objPtr);
+    	        return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Sound.SoundPlayer>(objPtr);
     	    }
     		set
     	    {
@@ -193,13 +193,13 @@ namespace DalraDor.Sound
     	
     	private static readonly IntPtr NativeFieldInfoPtr_LoopPointList;
     	
-    	public DalraDor.Sound.LoopPointList LoopPointList
+    	public global::DalraDor.Sound.LoopPointList LoopPointList
     	{
     	    get
     	    {
                 var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AudioPlayer.NativeFieldInfoPtr_LoopPointList));
                 var objPtr = *(IntPtr*) (void*) fieldPtr;
-    	        return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DalraDor.Sound.LoopPointList>(objPtr);
+    	        return objPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Sound.LoopPointList>(objPtr);
     	    }
     		set
     	    {
@@ -425,7 +425,7 @@ namespace DalraDor.Sound
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_SoundFileManager_LoopPointList_0;
         
         // Metadata: DalraDor.Sound.AudioPlayer..ctor(SoundFileManager soundFileManager, LoopPointList loopPoint)
-        public unsafe AudioPlayer(DalraDor.Sound.SoundFileManager soundFileManager, DalraDor.Sound.LoopPointList loopPoint) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.Sound.AudioPlayer>.NativeClassPtr)) {
+        public unsafe AudioPlayer(global::DalraDor.Sound.SoundFileManager soundFileManager, global::DalraDor.Sound.LoopPointList loopPoint) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DalraDor.Sound.AudioPlayer>.NativeClassPtr)) {
             // Arguments go in a stack array of native pointers, in the order the native signature
             // declares them: file manager first, loop points second.
             IntPtr* a = stackalloc IntPtr[2];

@@ -29,18 +29,18 @@ namespace DalraDor.Sound
         {
             // Resolves the native class once per process; every field and method handle below
             // depends on this pointer, so it must run first.
-            Il2CppClassPointerStore<DalraDor.Sound.LoopPointList>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Sound", "LoopPointList");
+            Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Sound", "LoopPointList");
             // Runs the native static initializer before any field offset is read or any method is
             // invoked on this class.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList>.NativeClassPtr);
-            LoopPointList.NativeFieldInfoPtr_loopPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList>.NativeClassPtr, "loopPoint");
-            LoopPointList.NativeFieldInfoPtr_LoopPointCollection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList>.NativeClassPtr, "LoopPointCollection");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList>.NativeClassPtr);
+            LoopPointList.NativeFieldInfoPtr_loopPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList>.NativeClassPtr, "loopPoint");
+            LoopPointList.NativeFieldInfoPtr_LoopPointCollection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList>.NativeClassPtr, "LoopPointCollection");
             // Methods are looked up by metadata token, so these numbers are tied to the loaded
             // game assembly and change if it is rebuilt.
-            LoopPointList.NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList>.NativeClassPtr, 100666889); // Method: DalraDor.Sound.LoopPointList.OnBeforeSerialize()
-            LoopPointList.NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList>.NativeClassPtr, 100666890); // Method: DalraDor.Sound.LoopPointList.OnAfterDeserialize()
-            LoopPointList.NativeMethodInfoPtr_Search_Public_LoopPoint_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList>.NativeClassPtr, 100666891); // Method: DalraDor.Sound.LoopPointList.Search(System.String name)
-            LoopPointList.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList>.NativeClassPtr, 100666892); // Method: DalraDor.Sound.LoopPointList..ctor()
+            LoopPointList.NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList>.NativeClassPtr, 100666889); // Method: global::DalraDor.Sound.LoopPointList.OnBeforeSerialize()
+            LoopPointList.NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList>.NativeClassPtr, 100666890); // Method: global::DalraDor.Sound.LoopPointList.OnAfterDeserialize()
+            LoopPointList.NativeMethodInfoPtr_Search_Public_LoopPoint_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList>.NativeClassPtr, 100666891); // Method: global::DalraDor.Sound.LoopPointList.Search(System.String name)
+            LoopPointList.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList>.NativeClassPtr, 100666892); // Method: global::DalraDor.Sound.LoopPointList..ctor()
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace DalraDor.Sound
         /// Allocates the native object first and then runs its native constructor; the
         /// pointer-taking constructor alone would skip the native initialization.
         /// </summary>
-        public unsafe LoopPointList() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList>.NativeClassPtr))
+        public unsafe LoopPointList() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList>.NativeClassPtr))
         {
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LoopPointList.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
@@ -171,21 +171,21 @@ namespace DalraDor.Sound
             {
                 // The nested type is found through the outer class pointer, so LoopPointList's
                 // static constructor has to run before this one can resolve.
-                Il2CppClassPointerStore<DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList>.NativeClassPtr, "LoopPoint");
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr);
-                LoopPoint.NativeFieldInfoPtr_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr, "name");
-                LoopPoint.NativeFieldInfoPtr_timeIntroBoundary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr, "timeIntroBoundary");
-                LoopPoint.NativeFieldInfoPtr_timeLoopingBoundary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr, "timeLoopingBoundary");
-                LoopPoint.NativeFieldInfoPtr_sampleIntroBoundary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr, "sampleIntroBoundary");
-                LoopPoint.NativeFieldInfoPtr_sampleLoopingBoundary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr, "sampleLoopingBoundary");
-                LoopPoint.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr, 100666893); // Method: DalraDor.Sound.LoopPointList.LoopPoint..ctor()
+                Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList>.NativeClassPtr, "LoopPoint");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr);
+                LoopPoint.NativeFieldInfoPtr_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr, "name");
+                LoopPoint.NativeFieldInfoPtr_timeIntroBoundary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr, "timeIntroBoundary");
+                LoopPoint.NativeFieldInfoPtr_timeLoopingBoundary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr, "timeLoopingBoundary");
+                LoopPoint.NativeFieldInfoPtr_sampleIntroBoundary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr, "sampleIntroBoundary");
+                LoopPoint.NativeFieldInfoPtr_sampleLoopingBoundary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr, "sampleLoopingBoundary");
+                LoopPoint.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr, 100666893); // Method: global::DalraDor.Sound.LoopPointList.LoopPoint..ctor()
             }
 
             /// <summary>
             /// Creates a new native entry and runs its constructor so its fields start from the
             /// native defaults.
             /// </summary>
-            public unsafe LoopPoint() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr))
+            public unsafe LoopPoint() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DalraDor.Sound.LoopPointList.LoopPoint>.NativeClassPtr))
             {
                 IntPtr intPtr;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LoopPointList.LoopPoint.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);

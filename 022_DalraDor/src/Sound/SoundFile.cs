@@ -243,14 +243,14 @@ public class SoundFile : global::Il2CppSystem.Object
     }
     
     // Il2CppReferenceArray<AudioClipLoader> AudioClipLoader
-    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<DalraDor.Sound.AudioClipLoader> AudioClipLoader { get {
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.Sound.AudioClipLoader> AudioClipLoader { get {
             var __this = this;
             // Field offsets come from the runtime at each access instead of being hardcoded, so
             // they follow the layout of the loaded class.
             var __offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AudioClipLoader);
             var __pointer = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + __offset);
             var ___field_value = *(global::System.IntPtr*)__pointer;
-            var __field_value = (___field_value == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<DalraDor.Sound.AudioClipLoader>>(___field_value);
+            var __field_value = (___field_value == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.Sound.AudioClipLoader>>(___field_value);
             return __field_value;
         }
         set {

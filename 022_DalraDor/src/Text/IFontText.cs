@@ -40,26 +40,26 @@ namespace DalraDor.Text
             // The class pointer must be stored before the lookups below, because each lookup reads
             // it back from the store. The assembly, namespace and type names must match the loaded
             // game assembly exactly.
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Text", "IFontText");
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Text", "IFontText");
             // Methods are found by metadata token, so each number is tied to this exact build of
             // Assembly-CSharp.dll. If the game assembly changes, these tokens must change with it.
-            IFontText.NativeMethodInfoPtr_get_FontSize_Public_Abstract_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672089);
-            IFontText.NativeMethodInfoPtr_get_Text_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672090);
-            IFontText.NativeMethodInfoPtr_get_Color_Public_Abstract_Virtual_New_get_Color32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672091);
-            IFontText.NativeMethodInfoPtr_set_Color_Public_Abstract_Virtual_New_set_Void_Color32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672092);
-            IFontText.NativeMethodInfoPtr_get_IsHold_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672093);
-            IFontText.NativeMethodInfoPtr_set_IsHold_Public_Abstract_Virtual_New_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672094);
-            IFontText.NativeMethodInfoPtr_get_IsDisplay_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672095);
-            IFontText.NativeMethodInfoPtr_get_Position_Public_Abstract_Virtual_New_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672096);
-            IFontText.NativeMethodInfoPtr_SetActive_Public_Abstract_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672097);
-            IFontText.NativeMethodInfoPtr_SetFontSize_Public_Abstract_Virtual_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672098);
-            IFontText.NativeMethodInfoPtr_SetText_Public_Abstract_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672099);
-            IFontText.NativeMethodInfoPtr_SetColor_Public_Abstract_Virtual_New_Void_Color32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672100);
-            IFontText.NativeMethodInfoPtr_SetOutlineColor_Public_Abstract_Virtual_New_Void_Color32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672101);
-            IFontText.NativeMethodInfoPtr_SetBasePosition_Public_Abstract_Virtual_New_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672102);
-            IFontText.NativeMethodInfoPtr_SetOffsetPosition_Public_Abstract_Virtual_New_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672103);
-            IFontText.NativeMethodInfoPtr_SetStatusDisplay_Public_Abstract_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672104);
-            IFontText.NativeMethodInfoPtr_SetParentLayer_Public_Abstract_Virtual_New_Boolean_CsLayerBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Text.IFontText>.NativeClassPtr, 100672105);
+            IFontText.NativeMethodInfoPtr_get_FontSize_Public_Abstract_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672089);
+            IFontText.NativeMethodInfoPtr_get_Text_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672090);
+            IFontText.NativeMethodInfoPtr_get_Color_Public_Abstract_Virtual_New_get_Color32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672091);
+            IFontText.NativeMethodInfoPtr_set_Color_Public_Abstract_Virtual_New_set_Void_Color32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672092);
+            IFontText.NativeMethodInfoPtr_get_IsHold_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672093);
+            IFontText.NativeMethodInfoPtr_set_IsHold_Public_Abstract_Virtual_New_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672094);
+            IFontText.NativeMethodInfoPtr_get_IsDisplay_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672095);
+            IFontText.NativeMethodInfoPtr_get_Position_Public_Abstract_Virtual_New_get_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672096);
+            IFontText.NativeMethodInfoPtr_SetActive_Public_Abstract_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672097);
+            IFontText.NativeMethodInfoPtr_SetFontSize_Public_Abstract_Virtual_New_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672098);
+            IFontText.NativeMethodInfoPtr_SetText_Public_Abstract_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672099);
+            IFontText.NativeMethodInfoPtr_SetColor_Public_Abstract_Virtual_New_Void_Color32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672100);
+            IFontText.NativeMethodInfoPtr_SetOutlineColor_Public_Abstract_Virtual_New_Void_Color32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672101);
+            IFontText.NativeMethodInfoPtr_SetBasePosition_Public_Abstract_Virtual_New_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672102);
+            IFontText.NativeMethodInfoPtr_SetOffsetPosition_Public_Abstract_Virtual_New_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672103);
+            IFontText.NativeMethodInfoPtr_SetStatusDisplay_Public_Abstract_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672104);
+            IFontText.NativeMethodInfoPtr_SetParentLayer_Public_Abstract_Virtual_New_Boolean_CsLayerBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Text.IFontText>.NativeClassPtr, 100672105);
         }
         
         public virtual unsafe int FontSize { get {

@@ -227,7 +227,7 @@ public class GlobalMotionParticle : GlobalMotionBase
 
     private static readonly nint NativeMethodInfoPtr_OnAfterLoad_Public_Boolean_0;
 
-    public unsafe DalraDor.Particle.Cs2Particle.Cs2Particle cs2Particle
+    public unsafe global::DalraDor.Particle.Cs2Particle.Cs2Particle cs2Particle
     {
         get
         {
@@ -236,7 +236,7 @@ public class GlobalMotionParticle : GlobalMotionBase
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cs2Particle));
             if (!(intPtr == IntPtr.Zero))
             {
-                return Il2CppObjectPool.Get<DalraDor.Particle.Cs2Particle.Cs2Particle>(intPtr);
+                return Il2CppObjectPool.Get<global::DalraDor.Particle.Cs2Particle.Cs2Particle>(intPtr);
             }
             return null;
         }
@@ -247,7 +247,7 @@ public class GlobalMotionParticle : GlobalMotionBase
         }
     }
 
-    public unsafe DalraDor.CsPlaneBase AttachPlane
+    public unsafe global::DalraDor.CsPlaneBase AttachPlane
     {
         get
         {
@@ -255,7 +255,7 @@ public class GlobalMotionParticle : GlobalMotionBase
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AttachPlane));
             if (!(intPtr == IntPtr.Zero))
             {
-                return Il2CppObjectPool.Get<DalraDor.CsPlaneBase>(intPtr);
+                return Il2CppObjectPool.Get<global::DalraDor.CsPlaneBase>(intPtr);
             }
             return null;
         }

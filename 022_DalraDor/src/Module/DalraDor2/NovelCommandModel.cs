@@ -11,7 +11,7 @@ namespace DalraDor.Module.DalraDor2;
 /// Managed wrapper over the game's native NovelCommandModel. Every member forwards to the native
 /// object through IL2CPP, so the state lives on the native side, not in this instance.
 /// </summary>
-public class NovelCommandModel : DalraDor.Command.CommandModel
+public class NovelCommandModel : global::DalraDor.Command.CommandModel
 {
     private static readonly System.IntPtr NativeFieldInfoPtr__CommandString_k__BackingField;
 
@@ -204,7 +204,7 @@ public class NovelCommandModel : DalraDor.Command.CommandModel
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
-    public override unsafe DalraDor.Command.CommandModel Clone()
+    public override unsafe global::DalraDor.Command.CommandModel Clone()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
@@ -214,10 +214,10 @@ public class NovelCommandModel : DalraDor.Command.CommandModel
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_CommandModel_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr intPtr2 = intPtr;
-        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.Command.CommandModel>(intPtr2);
+        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.Command.CommandModel>(intPtr2);
     }
 
-    public override unsafe void CopyMember(DalraDor.Command.CommandModel _src)
+    public override unsafe void CopyMember(global::DalraDor.Command.CommandModel _src)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;

@@ -152,7 +152,7 @@ public partial class em_notice
 		{
 			// PARAM_T is nested, so its class is found through em_notice's class pointer, which
 			// must already be resolved.
-			Il2CppClassPointerStore<PARAM_T>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.em_notice>.NativeClassPtr, "PARAM_T");
+			Il2CppClassPointerStore<PARAM_T>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.em_notice>.NativeClassPtr, "PARAM_T");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PARAM_T>.NativeClassPtr);
 			NativeFieldInfoPtr_age = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PARAM_T>.NativeClassPtr, "age");
 			NativeFieldInfoPtr_age_temp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PARAM_T>.NativeClassPtr, "age_temp");

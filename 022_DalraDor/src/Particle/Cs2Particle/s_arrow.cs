@@ -41,34 +41,34 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
     {
         // The class pointer has to be stored and the native class initialised before any of the
         // field or method lookups below, because each of them reads it from the store.
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Particle.Cs2Particle", "s_arrow");
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr);
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Particle.Cs2Particle", "s_arrow");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr);
         // Fields are found by their native names, so renaming a property here does not matter, but
         // these strings have to match the native field names exactly.
-        DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_start = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "m_start");
-        DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_end = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "m_end");
-        DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_scale = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "m_scale");
-        DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_frame = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "m_frame");
-        DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_pParam = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "m_pParam");
-        DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_tbl_uv = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "tbl_uv");
-        DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_s_num = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "s_num");
+        global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_start = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "m_start");
+        global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_end = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "m_end");
+        global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_scale = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "m_scale");
+        global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_frame = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "m_frame");
+        global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_pParam = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "m_pParam");
+        global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_tbl_uv = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "tbl_uv");
+        global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_s_num = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "s_num");
         // Methods are bound by metadata token rather than by name, so a token that belongs to
         // another method would bind that method with no error at this point.
-        DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, 100667974);
-        DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, 100667975);
-        DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Init_Public_Virtual_Void_INITPARAM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, 100667976);
-        DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Exec_Public_Virtual_Void_EXECPARAM_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, 100667977);
-        DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Stop_Public_Virtual_Void_STOPPARAM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, 100667978);
-        DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_ResetPos_Private_Void_Int64_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, 100667979);
+        global::DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, 100667974);
+        global::DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, 100667975);
+        global::DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Init_Public_Virtual_Void_INITPARAM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, 100667976);
+        global::DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Exec_Public_Virtual_Void_EXECPARAM_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, 100667977);
+        global::DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Stop_Public_Virtual_Void_STOPPARAM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, 100667978);
+        global::DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_ResetPos_Private_Void_Int64_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, 100667979);
     }
 
     /// <summary>
     /// Allocates the native object first, then runs its native constructor on it, so the wrapper
     /// has a pointer before the constructor is called.
     /// </summary>
-    public s_arrow() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr))
+    public s_arrow() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr))
     {
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         // Turns an exception raised inside the native call into a managed exception instead of
         // letting it pass unnoticed.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -83,7 +83,7 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
         // Throws here if the wrapper has no native object, before the virtual lookup, which would
         // otherwise receive a zero pointer.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -98,7 +98,7 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
         // data, not as the boxed object.
         var arg = stackalloc IntPtr[1];
         *((IntPtr*)arg) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Init_Public_Virtual_Void_INITPARAM_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out var exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Init_Public_Virtual_Void_INITPARAM_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out var exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -110,7 +110,7 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var arg = stackalloc IntPtr[1];
         *((IntPtr*)arg) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(p));
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Stop_Public_Virtual_Void_STOPPARAM_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out var exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::DalraDor.Particle.Cs2Particle.s_arrow.NativeMethodInfoPtr_Stop_Public_Virtual_Void_STOPPARAM_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out var exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -123,13 +123,13 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
     {
         get
         {
-            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_start)));
+            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_start)));
             return *((cs2ParticleVector3*)fieldPtr);
         }
 
         set
         {
-            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_start)));
+            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_start)));
             *((cs2ParticleVector3*)fieldPtr) = value;
         }
     }
@@ -138,13 +138,13 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
     {
         get
         {
-            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_end)));
+            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_end)));
             return *((cs2ParticleVector3*)fieldPtr);
         }
 
         set
         {
-            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_end)));
+            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_end)));
             *((cs2ParticleVector3*)fieldPtr) = value;
         }
     }
@@ -156,13 +156,13 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
     {
         get
         {
-            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_scale)));
+            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_scale)));
             return *((float*)fieldPtr);
         }
 
         set
         {
-            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_scale)));
+            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_scale)));
             *((float*)fieldPtr) = value;
         }
     }
@@ -171,13 +171,13 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
     {
         get
         {
-            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_frame)));
+            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_frame)));
             return *((int*)fieldPtr);
         }
 
         set
         {
-            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_frame)));
+            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_frame)));
             *((int*)fieldPtr) = value;
         }
     }
@@ -186,13 +186,13 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
     /// A zero native pointer reads back as null; any other pointer comes back through the object
     /// pool as a managed wrapper.
     /// </summary>
-    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T> m_pParam
+    public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T> m_pParam
     {
         get
         {
-            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_pParam)));
+            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_pParam)));
             var intPtr = *((IntPtr*)fieldPtr);
-            return intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>>(intPtr);
+            return intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>>(intPtr);
         }
 
         // Goes through the write barrier stub rather than a raw store, so the garbage collector
@@ -200,7 +200,7 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
         set
         {
             var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(objectPointer, objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_pParam), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(objectPointer, objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_m_pParam), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -212,7 +212,7 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
     {
         get
         {
-            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_tbl_uv)));
+            var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_tbl_uv)));
             var intPtr = *((IntPtr*)fieldPtr);
             return intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<UnityEngine.Vector2>>(intPtr);
         }
@@ -222,7 +222,7 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
         set
         {
             var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(objectPointer, objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_tbl_uv), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(objectPointer, objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_tbl_uv), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -236,7 +236,7 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
             int __0;
             // Copies the static value into the local, so the returned int does not follow later
             // native changes.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_s_num, &__0);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::DalraDor.Particle.Cs2Particle.s_arrow.NativeFieldInfoPtr_s_num, &__0);
             return __0;
         }
     }
@@ -264,26 +264,26 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
         {
             // Found as a nested type of s_arrow, so it depends on the outer class pointer having
             // been stored by the s_arrow static constructor.
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "PARAM_T");
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr);
-            DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_age = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, "age");
-            DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_age_temp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, "age_temp");
-            DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, "state");
-            DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_spline = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, "spline");
-            DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_pos_old = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, "pos_old");
-            DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_rot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, "rot");
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow>.NativeClassPtr, "PARAM_T");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr);
+            global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_age = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, "age");
+            global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_age_temp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, "age_temp");
+            global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, "state");
+            global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_spline = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, "spline");
+            global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_pos_old = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, "pos_old");
+            global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_rot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, "rot");
             // Bound by metadata token like the outer class's methods, and it needs the same exact
             // match.
-            DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, 100667981);
+            global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr, 100667981);
         }
 
         /// <summary>
         /// Allocates the native object and then runs its native constructor; a native exception
         /// comes back out as a managed one.
         /// </summary>
-        public PARAM_T() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr))
+        public PARAM_T() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T>.NativeClassPtr))
         {
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -299,13 +299,13 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
         {
             get
             {
-                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_age)));
+                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_age)));
                 return *((int*)fieldPtr);
             }
 
             set
             {
-                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_age)));
+                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_age)));
                 *((int*)fieldPtr) = value;
             }
         }
@@ -314,13 +314,13 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
         {
             get
             {
-                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_age_temp)));
+                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_age_temp)));
                 return *((int*)fieldPtr);
             }
 
             set
             {
-                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_age_temp)));
+                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_age_temp)));
                 *((int*)fieldPtr) = value;
             }
         }
@@ -329,13 +329,13 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
         {
             get
             {
-                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_state)));
+                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_state)));
                 return *((int*)fieldPtr);
             }
 
             set
             {
-                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_state)));
+                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_state)));
                 *((int*)fieldPtr) = value;
             }
         }
@@ -348,15 +348,15 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
         {
             get
             {
-                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_spline)));
+                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_spline)));
                 var intPtr = *((IntPtr*)fieldPtr);
-                return intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.Particle.Cs2Particle.cs2ParticleSpline>(intPtr);
+                return intPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.Particle.Cs2Particle.cs2ParticleSpline>(intPtr);
             }
 
             set
             {
                 var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(objectPointer, objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_spline), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(objectPointer, objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_spline), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -368,13 +368,13 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
         {
             get
             {
-                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_pos_old)));
+                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_pos_old)));
                 return *((UnityEngine.Vector3*)fieldPtr);
             }
 
             set
             {
-                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_pos_old)));
+                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_pos_old)));
                 *((UnityEngine.Vector3*)fieldPtr) = value;
             }
         }
@@ -383,13 +383,13 @@ public unsafe class s_arrow : Cs2ParticleBaseEx
         {
             get
             {
-                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_rot)));
+                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_rot)));
                 return *((float*)fieldPtr);
             }
 
             set
             {
-                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_rot)));
+                var fieldPtr = ((IntPtr)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Particle.Cs2Particle.s_arrow.PARAM_T.NativeFieldInfoPtr_rot)));
                 *((float*)fieldPtr) = value;
             }
         }
