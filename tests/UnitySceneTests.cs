@@ -214,8 +214,11 @@ public class UnitySceneTests
             var created = Assert.Single(scene.UnitySceneObjects[transform].Document.Document.Created);
             Assert.Contains(IL2CPP.Calls, c => c.Instance == created.Pointer && c.Method == "Add" && (string)c.Args[0] == "Transform" && c.Args[1] == Roots[transform]);
         }
-        // No object names a source object, so no Transform is re-parented: the tree is the root.
-        Assert.Empty(hierarchy.Children);
+        // Neither GameObject stems from a source object: the Transforms are placed from m_Father and m_RootOrder, the
+        // child (listed first) on the pass after its father.
+        var root = Assert.Single(hierarchy.Children);
+        Assert.Equal("Child", Assert.Single(root.Children).ParentName);
+        Assert.Equal(" (0)> \n\t(0) (0)> Root\n\t\tRoot(0) (0)> Child\n", hierarchy.ToString());
         output.WriteLine(hierarchy.ToString());
 
         hierarchy.Clear();
