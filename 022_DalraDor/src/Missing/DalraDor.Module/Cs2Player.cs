@@ -18,12 +18,12 @@ public class Cs2Player : Il2CppSystem.Object
         NativeFieldInfoPtr_Novel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cs2Player>.NativeClassPtr, "Novel");
     }
 
-    public unsafe DalraDor.Module.DalraDor2.NovelCommand Novel
+    public unsafe global::DalraDor.Module.DalraDor2.NovelCommand Novel
     {
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Novel));
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.Module.DalraDor2.NovelCommand>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.Module.DalraDor2.NovelCommand>(intPtr);
         }
         set
         {

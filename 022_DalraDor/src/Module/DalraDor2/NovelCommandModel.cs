@@ -98,12 +98,12 @@ public class NovelCommandModel : global::DalraDor.Command.CommandModel
     /// <summary>
     /// The queue that the commands a model adds are played from after it.
     /// </summary>
-    public unsafe DalraDor.Command.CommandQueue NextQueue
+    public unsafe global::DalraDor.Command.CommandQueue NextQueue
     {
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NextQueue));
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.Command.CommandQueue>(intPtr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.Command.CommandQueue>(intPtr);
         }
         set
         {
@@ -112,7 +112,7 @@ public class NovelCommandModel : global::DalraDor.Command.CommandModel
         }
     }
 
-    public static void Enqueue(DalraDor.Command.CommandQueue queue, NovelCommandModel model) => queue.Enqueue(model);
+    public static void Enqueue(global::DalraDor.Command.CommandQueue queue, NovelCommandModel model) => queue.Enqueue(model);
 
     public unsafe string CommandString
     {

@@ -2,8 +2,8 @@ namespace DalraDor.Module.DalraDor2;
 
 using System;
 
-using DalraDor.Command;
-using DalraDor.Controller;
+using global::DalraDor.Command;
+using global::DalraDor.Controller;
 
 using static Utilitys;
 

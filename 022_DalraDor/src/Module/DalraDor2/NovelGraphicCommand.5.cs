@@ -9,7 +9,7 @@ using DalraDor;
 
 namespace DalraDor.Module.DalraDor2
 {
-    public partial class NovelGraphicCommand : DalraDor.Module.DalraDor2.NovelCommandTable<NovelGraphicCommand>
+    public partial class NovelGraphicCommand : global::DalraDor.Module.DalraDor2.NovelCommandTable<NovelGraphicCommand>
     {
         public sealed partial class __c__DisplayClass21_1 : Il2CppSystem.Object
         {
@@ -28,17 +28,17 @@ namespace DalraDor.Module.DalraDor2
             /// of caching it. The enum is read and written in place with no write barrier because
             /// it holds no reference.
             /// </summary>
-            public unsafe DalraDor.GraphicType type
+            public unsafe global::DalraDor.GraphicType type
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
-                    return *(DalraDor.GraphicType*)intPtr;
+                    return *(global::DalraDor.GraphicType*)intPtr;
                 }
                 set
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
-                    *(DalraDor.GraphicType*)intPtr = value;
+                    *(global::DalraDor.GraphicType*)intPtr = value;
                 }
             }
 
@@ -86,17 +86,17 @@ namespace DalraDor.Module.DalraDor2
 
             private static readonly IntPtr NativeMethodInfoPtr__CommandClone_b__0_Internal_Void_0;
 
-            public unsafe DalraDor.GraphicType graphicType
+            public unsafe global::DalraDor.GraphicType graphicType
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphicType));
-                    return *(DalraDor.GraphicType*)intPtr;
+                    return *(global::DalraDor.GraphicType*)intPtr;
                 }
                 set
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphicType));
-                    *(DalraDor.GraphicType*)intPtr = value;
+                    *(global::DalraDor.GraphicType*)intPtr = value;
                 }
             }
 
@@ -287,17 +287,17 @@ namespace DalraDor.Module.DalraDor2
                 }
             }
 
-            public unsafe DalraDor.GraphicType gtype
+            public unsafe global::DalraDor.GraphicType gtype
             {
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gtype));
-                    return *(DalraDor.GraphicType*)intPtr;
+                    return *(global::DalraDor.GraphicType*)intPtr;
                 }
                 set
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gtype));
-                    *(DalraDor.GraphicType*)intPtr = value;
+                    *(global::DalraDor.GraphicType*)intPtr = value;
                 }
             }
 
@@ -368,7 +368,7 @@ namespace DalraDor.Module.DalraDor2
                 }
             }
 
-            public unsafe DalraDor.ImageFlipAttribute attribute
+            public unsafe global::DalraDor.ImageFlipAttribute attribute
             {
                 get
                 {
@@ -376,7 +376,7 @@ namespace DalraDor.Module.DalraDor2
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     // ImageFlipAttribute is a reference type here. A zero field therefore gives
                     // null, and callers must check for it before using members.
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.ImageFlipAttribute>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.ImageFlipAttribute>(intPtr2);
                 }
                 set
                 {

@@ -290,7 +290,7 @@ namespace DalraDor.Module.DalraDor2
         }
     
 
-        public unsafe void Clear(DalraDor.GraphicType gtype, string extend)
+        public unsafe void Clear(global::DalraDor.GraphicType gtype, string extend)
         {
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = (IntPtr)(&gtype);
@@ -300,7 +300,7 @@ namespace DalraDor.Module.DalraDor2
         }
 
         /// <summary>Native; the graphic commands' steps that the overloads of NovelGraphicCommand.8.cs run in order.</summary>
-        public unsafe void Clear(DalraDor.GraphicType gtype, Il2CppStringArray keylist, string p)
+        public unsafe void Clear(global::DalraDor.GraphicType gtype, Il2CppStringArray keylist, string p)
         {
             IntPtr* args = stackalloc IntPtr[3];
             args[0] = (IntPtr)(&gtype);
@@ -310,7 +310,7 @@ namespace DalraDor.Module.DalraDor2
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
-        public unsafe void GraphicSpeed(DalraDor.GraphicType gtype, Il2CppStringArray keylist, string p, string speed, string extend, System.Action onEnd)
+        public unsafe void GraphicSpeed(global::DalraDor.GraphicType gtype, Il2CppStringArray keylist, string p, string speed, string extend, System.Action onEnd)
         {
             IntPtr* args = stackalloc IntPtr[6];
             args[0] = (IntPtr)(&gtype);
@@ -323,7 +323,7 @@ namespace DalraDor.Module.DalraDor2
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
-        public unsafe void GraphicPlane(DalraDor.GraphicType gtype, Il2CppStringArray keylist, string planeKey)
+        public unsafe void GraphicPlane(global::DalraDor.GraphicType gtype, Il2CppStringArray keylist, string planeKey)
         {
             IntPtr* args = stackalloc IntPtr[3];
             args[0] = (IntPtr)(&gtype);
@@ -333,7 +333,7 @@ namespace DalraDor.Module.DalraDor2
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
-        public unsafe void GraphicCreate(DalraDor.GraphicType gtype, Il2CppStringArray keylist, string pos, int mode, System.Action onEnd = null)
+        public unsafe void GraphicCreate(global::DalraDor.GraphicType gtype, Il2CppStringArray keylist, string pos, int mode, System.Action onEnd = null)
         {
             IntPtr* args = stackalloc IntPtr[5];
             args[0] = (IntPtr)(&gtype);
@@ -345,7 +345,7 @@ namespace DalraDor.Module.DalraDor2
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
-        public unsafe void Graphic3DInstance(DalraDor.GraphicType gtype, Il2CppStringArray keylist, int mode, System.Action onEnd = null)
+        public unsafe void Graphic3DInstance(global::DalraDor.GraphicType gtype, Il2CppStringArray keylist, int mode, System.Action onEnd = null)
         {
             IntPtr* args = stackalloc IntPtr[4];
             args[0] = (IntPtr)(&gtype);
