@@ -75,7 +75,7 @@ public unsafe class Cs2FlowLabelJump : Cs2FlowBase
         }
     }
 
-    public DalraDor.CsColorPlane topMask
+    public global::DalraDor.CsColorPlane topMask
     {
         get
         {
@@ -95,7 +95,7 @@ public unsafe class Cs2FlowLabelJump : Cs2FlowBase
         }
     }
 
-    public DalraDor.CsPlane mesPlane
+    public global::DalraDor.CsPlane mesPlane
     {
         get
         {
@@ -110,7 +110,7 @@ public unsafe class Cs2FlowLabelJump : Cs2FlowBase
         }
     }
 
-    public DalraDor.CsGraphicAtrasTexture mesImage
+    public global::DalraDor.CsGraphicAtrasTexture mesImage
     {
         get
         {

@@ -60,17 +60,17 @@ namespace DalraDor.Module.DalraDor2
 			}
 		}
 
-		public unsafe ReferenceVram refVram
+		public unsafe SystemData.ReferenceVram refVram
 		{
 			get
 			{
 				// ReferenceVram is copied by value straight out of the object's memory, so changes
 				// to the returned copy do not reach the native object until it is assigned back.
-				return *(ReferenceVram*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DesyncFes.NativeFieldInfoPtr_refVram));
+				return *(SystemData.ReferenceVram*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DesyncFes.NativeFieldInfoPtr_refVram));
 			}
 			set
 			{
-				*(ReferenceVram*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DesyncFes.NativeFieldInfoPtr_refVram)) = value;
+				*(SystemData.ReferenceVram*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DesyncFes.NativeFieldInfoPtr_refVram)) = value;
 			}
 		}
 

@@ -29,7 +29,7 @@ public class FeScriptObjectManager : Il2CppSystem.Object
             {
                 // Offsets are fetched from the runtime on every access rather than cached. Each
                 // read therefore follows the live native layout.
-                nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name);
+                nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name);
                 // The field holds a native string reference. A zero pointer comes back as whatever
                 // Il2CppStringToManaged returns for zero, with no null check of its own here.
                 nint num2 = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + num);
@@ -53,7 +53,7 @@ public class FeScriptObjectManager : Il2CppSystem.Object
         {
             get
             {
-                nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dimantion);
+                nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dimantion);
                 return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + num);
             }
             set
@@ -204,7 +204,7 @@ public class FeScriptObjectManager : Il2CppSystem.Object
     {
         get
         {
-            nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objectList);
+            nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objectList);
             nint num2 = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + num);
             // A null field maps to a managed null, so callers must check before enumerating.
             return (num2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<ObjectName, FeScriptObject>>(num2);
@@ -225,7 +225,7 @@ public class FeScriptObjectManager : Il2CppSystem.Object
     {
         get
         {
-            nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dimantionList);
+            nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dimantionList);
             nint num2 = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + num);
             return (num2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, int>>(num2);
         }
@@ -240,7 +240,7 @@ public class FeScriptObjectManager : Il2CppSystem.Object
     {
         get
         {
-            nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objectTypeTable);
+            nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objectTypeTable);
             nint num2 = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + num);
             return (num2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, FeScriptObject.ObjectType>>(num2);
         }
@@ -255,7 +255,7 @@ public class FeScriptObjectManager : Il2CppSystem.Object
     {
         get
         {
-            nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objectInitializeParamTable);
+            nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objectInitializeParamTable);
             nint num2 = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + num);
             return (num2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, FeScriptObject.InitializeHead>>(num2);
         }
@@ -270,7 +270,7 @@ public class FeScriptObjectManager : Il2CppSystem.Object
     {
         get
         {
-            nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objectInitializeHead);
+            nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objectInitializeHead);
             nint num2 = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + num);
             return (num2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<FeScriptObject.InitializeHead>>(num2);
         }
@@ -336,7 +336,7 @@ public class FeScriptObjectManager : Il2CppSystem.Object
     {
         get
         {
-            nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scriptPlayer_k__BackingField);
+            nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scriptPlayer_k__BackingField);
             nint num2 = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + num);
             return (num2 == 0) ? null : Il2CppObjectPool.Get<FeScriptPlayer>(num2);
         }
@@ -354,7 +354,7 @@ public class FeScriptObjectManager : Il2CppSystem.Object
     {
         get
         {
-            nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextObjectID);
+            nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nextObjectID);
             return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + num);
         }
         set
@@ -388,7 +388,7 @@ public class FeScriptObjectManager : Il2CppSystem.Object
     {
         get
         {
-            nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateObjectList);
+            nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateObjectList);
             return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + num);
         }
         set

@@ -32,9 +32,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         // parameter. The array lives on the stack only for this call, which is long enough because
         // invoke does not keep the argument pointers afterwards.
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         // The native command runs synchronously here. Any side effect, such as registering a
         // gallery image, has already happened by the time this returns.
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_cgreg_init_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
@@ -57,9 +57,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_cgreg_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         // Raised before the result is wrapped, so a failed command never yields a wait state.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -75,9 +75,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_cgreg_t_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<WaitStatus>(__result);
@@ -92,9 +92,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_cgregnum_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<WaitStatus>(__result);
@@ -109,9 +109,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_cgregmax_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<WaitStatus>(__result);
@@ -126,9 +126,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_cgregtbl_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<WaitStatus>(__result);
@@ -143,9 +143,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_cgflag_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<WaitStatus>(__result);
@@ -160,9 +160,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_saveexist_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<WaitStatus>(__result);
@@ -177,9 +177,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_call_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<WaitStatus>(__result);
@@ -194,9 +194,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_datasave_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<WaitStatus>(__result);
@@ -211,9 +211,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_config_open_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<WaitStatus>(__result);
@@ -228,9 +228,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_automove_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<WaitStatus>(__result);
@@ -245,9 +245,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_restoremove_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<WaitStatus>(__result);
@@ -262,9 +262,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_movecursor_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<WaitStatus>(__result);
@@ -279,9 +279,9 @@ public partial class FeScriptMainCommand : FeScriptCommandTable<FeScriptMainComm
         IntPtr exc;
         var __this_local = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
         var __args = stackalloc void*[3];
-        (*__args) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
-        *(__args + 1) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
-        *(__args + 2) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
+        (*__args) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fesCommand);
+        *(__args + 1) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(objects);
+        *(__args + 2) = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_react_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, __this_local, (void**)__args, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return __result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<WaitStatus>(__result);

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace DalraDor.Module.FeScript
 {
-    public partial class FeScriptMainCommand : FeScriptCommandTable<DalraDor.Module.FeScript.FeScriptMainCommand>
+    public partial class FeScriptMainCommand : FeScriptCommandTable<global::DalraDor.Module.FeScript.FeScriptMainCommand>
     {
         /// <summary>
         /// Each field holds a native method-info pointer that the interop layer uses to reach the

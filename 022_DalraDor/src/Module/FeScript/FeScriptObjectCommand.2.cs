@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace DalraDor.Module.FeScript
 {
-    public partial class FeScriptObjectCommand : FeScriptCommandTable<DalraDor.Module.FeScript.FeScriptObjectCommand>
+    public partial class FeScriptObjectCommand : FeScriptCommandTable<global::DalraDor.Module.FeScript.FeScriptObjectCommand>
     {
         /// <summary>
         /// Runs the native _Initialize through a virtual lookup on this object's own pointer, so an
@@ -33,7 +33,7 @@ namespace DalraDor.Module.FeScript
         /// reports. Unlike _Initialize, every sub-command calls its method pointer directly, with
         /// no virtual lookup, so a native override of it is not chosen here.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_Motion(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_Motion(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             // The receiver must be live; the three arguments below may be null and go through as
             // null native pointers.
@@ -52,12 +52,12 @@ namespace DalraDor.Module.FeScript
             // Must run before the result pointer is read, since on failure the result is not
             // meaningful.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             // A zero pointer maps to a null status, so callers have to handle null as well as a
             // real wait status.
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -65,7 +65,7 @@ namespace DalraDor.Module.FeScript
         /// <summary>
         /// Same forwarding pattern as SubCommand_Motion, for the position sub-command.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_pos(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_pos(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -77,10 +77,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_pos_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -89,7 +89,7 @@ namespace DalraDor.Module.FeScript
         /// Forwards the display sub-command; argument layout and null handling are as in
         /// SubCommand_Motion.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_disp(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_disp(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -99,10 +99,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_disp_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -111,7 +111,7 @@ namespace DalraDor.Module.FeScript
         /// Forwards the rotation sub-command; argument layout and null handling are as in
         /// SubCommand_Motion.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_mrot(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_mrot(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -121,10 +121,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_mrot_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -133,7 +133,7 @@ namespace DalraDor.Module.FeScript
         /// Forwards the set-id sub-command; argument layout and null handling are as in
         /// SubCommand_Motion.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_setid(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_setid(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -143,10 +143,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_setid_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -155,7 +155,7 @@ namespace DalraDor.Module.FeScript
         /// Forwards the get-id sub-command. Any value it reads is produced on the native side; this
         /// wrapper itself returns only the wait status.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_getid(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_getid(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -165,10 +165,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_getid_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -177,7 +177,7 @@ namespace DalraDor.Module.FeScript
         /// Forwards the enable sub-command; argument layout and null handling are as in
         /// SubCommand_Motion.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_enable(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_enable(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -187,10 +187,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_enable_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -199,7 +199,7 @@ namespace DalraDor.Module.FeScript
         /// Forwards the draw sub-command; argument layout and null handling are as in
         /// SubCommand_Motion.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_draw(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_draw(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -209,10 +209,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_draw_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -221,7 +221,7 @@ namespace DalraDor.Module.FeScript
         /// Forwards the wipe sub-command; the returned status is what a caller would use to decide
         /// whether to wait.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_wipe(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_wipe(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -231,10 +231,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_wipe_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -243,7 +243,7 @@ namespace DalraDor.Module.FeScript
         /// Forwards the get-position sub-command; as with get-id, only the wait status comes back
         /// through this wrapper.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_getpos(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_getpos(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -253,10 +253,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_getpos_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -265,7 +265,7 @@ namespace DalraDor.Module.FeScript
         /// Forwards the stop sub-command; argument layout and null handling are as in
         /// SubCommand_Motion.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_stop(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_stop(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -275,10 +275,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_stop_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -287,7 +287,7 @@ namespace DalraDor.Module.FeScript
         /// Forwards the load sub-command; a native exception raised by the load surfaces as a
         /// managed exception from the check after the call.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_load(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_load(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -297,10 +297,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_load_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -309,7 +309,7 @@ namespace DalraDor.Module.FeScript
         /// Forwards the play sub-command; argument layout and null handling are as in
         /// SubCommand_Motion.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_play(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_play(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -319,10 +319,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_play_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -331,7 +331,7 @@ namespace DalraDor.Module.FeScript
         /// Forwards the copy sub-command; argument layout and null handling are as in
         /// SubCommand_Motion.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_copy(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_copy(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -341,10 +341,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_copy_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
 
@@ -353,7 +353,7 @@ namespace DalraDor.Module.FeScript
         /// Forwards the delete sub-command. The list wrapper passed in still refers to the same
         /// native list after the call, whatever the native side did to the objects in it.
         /// </summary>
-        public unsafe DalraDor.Module.FeScript.WaitStatus SubCommand_delete(DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject> objects, DalraDor.Module.FeScript.CommandParam param)
+        public unsafe global::DalraDor.Module.FeScript.WaitStatus SubCommand_delete(global::DalraDor.Module.FeScript.FeScriptPlayer fesCommand, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject> objects, global::DalraDor.Module.FeScript.CommandParam param)
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
@@ -363,10 +363,10 @@ namespace DalraDor.Module.FeScript
             stackPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(param);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubCommand_delete_Public_WaitStatus_FeScriptPlayer_List_1_FeScriptObject_CommandParam_0, ptr, (void**)stackPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            DalraDor.Module.FeScript.WaitStatus result;
+            global::DalraDor.Module.FeScript.WaitStatus result;
             if (intPtr == IntPtr.Zero)
                 result = null;
-            else result = Il2CppObjectPool.Get<DalraDor.Module.FeScript.WaitStatus>(intPtr);
+            else result = Il2CppObjectPool.Get<global::DalraDor.Module.FeScript.WaitStatus>(intPtr);
             return result;
         }
     }

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace DalraDor.Module.FeScript;
 
-public partial class FeScriptObjectCommand : FeScriptCommandTable<DalraDor.Module.FeScript.FeScriptObjectCommand>
+public partial class FeScriptObjectCommand : FeScriptCommandTable<global::DalraDor.Module.FeScript.FeScriptObjectCommand>
 {
 	/// <summary>
 	/// Forwards the script "size" command to the native method of the same name; the managed side

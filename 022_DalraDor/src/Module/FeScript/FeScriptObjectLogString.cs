@@ -255,12 +255,12 @@ namespace DalraDor.Module.FeScript
                     {
                         jsonFileCache = comCacheManager.LoadJsonFileCache("cat", l, f, false, (nint)FileDatabase.GetPointer(),
                             FileDatabase.cacheDataBin.Length, "WORK_UTF8J");
-                        fixed (byte* g = &Encoding.UTF8.GetBytes(comCacheManager.GetJsonValue(jsonFileCache, DalraDor.Script.ScriptConst.VALUE_TB, false))[0])
+                        fixed (byte* g = &Encoding.UTF8.GetBytes(comCacheManager.GetJsonValue(jsonFileCache, global::DalraDor.Script.ScriptConst.VALUE_TB, false))[0])
                         {
                             fixed (byte* gArray = &Encoding.UTF8.GetBytes(jsonFileCache.fileName)[0])
                             {
                                 block = comCacheManager.LoadBlockData("cat", l, gArray, comCacheManager.GetJsonValue(jsonFileCache,
-                                    DalraDor.Script.ScriptConst.VALUE_TB, false), (nint)FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
+                                    global::DalraDor.Script.ScriptConst.VALUE_TB, false), (nint)FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
                             }
                         }
                         titleBlockLineList = comCacheManager.LoadBlock(block);
@@ -278,7 +278,7 @@ namespace DalraDor.Module.FeScript
                                 fixed (byte* kArray = &Encoding.UTF8.GetBytes(jsonFileCache.fileName)[0])
                                 {
                                     filePosition = comCacheManager.LoadBlockData("cat", l, kArray, comCacheManager.GetJsonValue(jsonFileCache,
-                                        DalraDor.Script.ScriptConst.VALUE_TC, false), (nint)FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
+                                        global::DalraDor.Script.ScriptConst.VALUE_TC, false), (nint)FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
                                 }
                             }
                         }
@@ -297,7 +297,7 @@ namespace DalraDor.Module.FeScript
                                 fixed (byte* hArray = &Encoding.UTF8.GetBytes(jsonFileCache.fileName)[0])
                                 {
                                     fileSize = comCacheManager.LoadBlockData("cat", l, hArray, comCacheManager.GetJsonValue(jsonFileCache,
-                                        DalraDor.Script.ScriptConst.VALUE_TC, false), (nint)FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
+                                        global::DalraDor.Script.ScriptConst.VALUE_TC, false), (nint)FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
                                     // When out of range, the end key is the start line plus
                                     // textCount minus one, written back as eight hex digits. Start
                                     // 0x10 with 5 characters gives "00000014".

@@ -21,25 +21,25 @@ public class FeScriptObjectM2Plane : FeScriptObjectCPlane
     /// </summary>
     static FeScriptObjectM2Plane()
     {
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Module.FeScript", "FeScriptObjectM2Plane");
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr);
-        DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeFieldInfoPtr_emotePlane = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, "emotePlane");
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Module.FeScript", "FeScriptObjectM2Plane");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr);
+        global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeFieldInfoPtr_emotePlane = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, "emotePlane");
         // Method handles are fetched by metadata token rather than by name, so these numbers must
         // match the loaded game assembly exactly.
-        DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr__ctor_Public_Void_FeScriptObjectManager_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669792);
-        DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_SetInitializeParam_Public_Virtual_Void_List_1_InitializeHead_List_1_InitializeParam_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669793);
-        DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669794);
-        DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669795);
-        DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Load_Public_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669796);
-        DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Sleep_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669797);
-        DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Resume_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669798);
+        global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr__ctor_Public_Void_FeScriptObjectManager_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669792);
+        global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_SetInitializeParam_Public_Virtual_Void_List_1_InitializeHead_List_1_InitializeParam_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669793);
+        global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669794);
+        global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669795);
+        global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Load_Public_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669796);
+        global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Sleep_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669797);
+        global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Resume_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectM2Plane>.NativeClassPtr, 100669798);
     }
 
     /// <summary>
     /// Both lists are passed as raw object pointers; a null list is forwarded as a null pointer
     /// rather than rejected here.
     /// </summary>
-    public override unsafe void SetInitializeParam(Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject.InitializeHead> head, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject.InitializeParam> param)
+    public override unsafe void SetInitializeParam(Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject.InitializeHead> head, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject.InitializeParam> param)
     {
         // Throws up front if this wrapper has no native object, before any argument is marshalled.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -51,7 +51,7 @@ public class FeScriptObjectM2Plane : FeScriptObjectCPlane
         *(nint*)((byte*)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(nint)))) = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(param);
         // The target is looked up on the object's actual native class, so a native subclass
         // override runs instead of this class's method.
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_SetInitializeParam_Public_Virtual_Void_List_1_InitializeHead_List_1_InitializeParam_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_SetInitializeParam_Public_Virtual_Void_List_1_InitializeHead_List_1_InitializeParam_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // A native exception comes back through the out value and is rethrown here as a managed
         // exception; without this line failures would pass silently.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -63,7 +63,7 @@ public class FeScriptObjectM2Plane : FeScriptObjectCPlane
         nint exception;
         // No arguments, so a null argument array is passed.
         void* args = default(void*);
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -72,7 +72,7 @@ public class FeScriptObjectM2Plane : FeScriptObjectCPlane
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         void* args = default(void*);
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -87,7 +87,7 @@ public class FeScriptObjectM2Plane : FeScriptObjectCPlane
         *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(diff);
         // Unlike the virtual members, this calls the cached method directly with no virtual
         // lookup, so a native override is not dispatched.
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Load_Public_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Load_Public_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed boolean; it is unboxed and read as one byte.
         return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -98,7 +98,7 @@ public class FeScriptObjectM2Plane : FeScriptObjectCPlane
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         void* args = default(void*);
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Sleep_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Sleep_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -107,7 +107,7 @@ public class FeScriptObjectM2Plane : FeScriptObjectCPlane
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
         void* args = default(void*);
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Resume_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeMethodInfoPtr_Resume_Public_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -123,15 +123,15 @@ public class FeScriptObjectM2Plane : FeScriptObjectCPlane
     /// Reads and writes the native field directly at its runtime offset rather than through an
     /// accessor.
     /// </summary>
-    public unsafe DalraDor.CsEmotePlane emotePlane
+    public unsafe global::DalraDor.CsEmotePlane emotePlane
     {
         get
         {
-            nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeFieldInfoPtr_emotePlane);
+            nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeFieldInfoPtr_emotePlane);
             nint objectPointer = *(nint*)(void*)fieldAddress;
             // A zero pointer maps to null; otherwise the pooled wrapper for that native object is
             // returned.
-            return (objectPointer != global::System.IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DalraDor.CsEmotePlane>(objectPointer) : null;
+            return (objectPointer != global::System.IntPtr.Zero) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DalraDor.CsEmotePlane>(objectPointer) : null;
         }
         set
         {
@@ -139,7 +139,7 @@ public class FeScriptObjectM2Plane : FeScriptObjectCPlane
             // Writes through the write-barrier helper so the native garbage collector sees the new
             // reference; a raw store could let the referenced object be collected. Assigning null
             // stores a zero pointer.
-            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeFieldInfoPtr_emotePlane), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(self, self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DalraDor.Module.FeScript.FeScriptObjectM2Plane.NativeFieldInfoPtr_emotePlane), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -29,18 +29,18 @@ public class FeScriptObjectParticle : FeScriptObject
 	{
 		// The class must be registered and initialised before the method tokens below are
 		// resolved, since each lookup takes this class pointer.
-		Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Module.FeScript", "FeScriptObjectParticle");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr);
+		Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Module.FeScript", "FeScriptObjectParticle");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr);
 		// Methods are resolved by metadata token, so these numbers must match the loaded assembly
 		// exactly.
-		NativeMethodInfoPtr__ctor_Public_Void_FeScriptObjectManager_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr, 100670056);
-		NativeMethodInfoPtr_SetInitializeParam_Public_Virtual_Void_List_1_InitializeHead_List_1_InitializeParam_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr, 100670057);
-		NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr, 100670058);
-		NativeMethodInfoPtr_Sleep_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr, 100670059);
-		NativeMethodInfoPtr_Resume_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr, 100670060);
+		NativeMethodInfoPtr__ctor_Public_Void_FeScriptObjectManager_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr, 100670056);
+		NativeMethodInfoPtr_SetInitializeParam_Public_Virtual_Void_List_1_InitializeHead_List_1_InitializeParam_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr, 100670057);
+		NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr, 100670058);
+		NativeMethodInfoPtr_Sleep_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr, 100670059);
+		NativeMethodInfoPtr_Resume_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectParticle>.NativeClassPtr, 100670060);
 	}
 
-	public override unsafe void SetInitializeParam(Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject.InitializeHead> head, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject.InitializeParam> param)
+	public override unsafe void SetInitializeParam(Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject.InitializeHead> head, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject.InitializeParam> param)
 	{
 		// Throws for a wrapper whose native pointer is gone, before any argument marshalling
 		// happens.

@@ -142,28 +142,28 @@ public class FeScriptObjectRDraw : FeScriptObject
 	/// </summary>
 	static FeScriptObjectRDraw()
 	{
-		Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Module.FeScript", "FeScriptObjectRDraw");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr);
+		Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Module.FeScript", "FeScriptObjectRDraw");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr);
 		// Fields are looked up by name and methods by metadata token, so renaming a native field
 		// or changing the assembly's tokens breaks these lookups.
-		NativeFieldInfoPtr_captureTexture = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, "captureTexture");
-		NativeFieldInfoPtr_capturePlane = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, "capturePlane");
-		NativeFieldInfoPtr_fadeFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, "fadeFrame");
-		NativeFieldInfoPtr_fadeTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, "fadeTime");
-		NativeFieldInfoPtr_passTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, "passTime");
-		NativeFieldInfoPtr_execMotion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, "execMotion");
-		NativeMethodInfoPtr__ctor_Public_Void_FeScriptObjectManager_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670061);
-		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670062);
-		NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670063);
-		NativeMethodInfoPtr_Start_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670064);
-		NativeMethodInfoPtr_SetInitializeParam_Public_Virtual_Void_List_1_InitializeHead_List_1_InitializeParam_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670065);
-		NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670066);
-		NativeMethodInfoPtr_SetFrame_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670067);
-		NativeMethodInfoPtr_ExecMotion_Public_Virtual_Boolean_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670068);
-		NativeMethodInfoPtr_IsExecMotion_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670069);
-		NativeMethodInfoPtr_TerminateMotion_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670070);
-		NativeMethodInfoPtr_Sleep_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670071);
-		NativeMethodInfoPtr_Resume_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670072);
+		NativeFieldInfoPtr_captureTexture = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, "captureTexture");
+		NativeFieldInfoPtr_capturePlane = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, "capturePlane");
+		NativeFieldInfoPtr_fadeFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, "fadeFrame");
+		NativeFieldInfoPtr_fadeTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, "fadeTime");
+		NativeFieldInfoPtr_passTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, "passTime");
+		NativeFieldInfoPtr_execMotion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, "execMotion");
+		NativeMethodInfoPtr__ctor_Public_Void_FeScriptObjectManager_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670061);
+		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670062);
+		NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670063);
+		NativeMethodInfoPtr_Start_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670064);
+		NativeMethodInfoPtr_SetInitializeParam_Public_Virtual_Void_List_1_InitializeHead_List_1_InitializeParam_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670065);
+		NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670066);
+		NativeMethodInfoPtr_SetFrame_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670067);
+		NativeMethodInfoPtr_ExecMotion_Public_Virtual_Boolean_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670068);
+		NativeMethodInfoPtr_IsExecMotion_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670069);
+		NativeMethodInfoPtr_TerminateMotion_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670070);
+		NativeMethodInfoPtr_Sleep_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670071);
+		NativeMethodInfoPtr_Resume_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectRDraw>.NativeClassPtr, 100670072);
 	}
 
 	/// <summary>
@@ -190,7 +190,7 @@ public class FeScriptObjectRDraw : FeScriptObject
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public override unsafe void SetInitializeParam(Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject.InitializeHead> head, Il2CppSystem.Collections.Generic.List<DalraDor.Module.FeScript.FeScriptObject.InitializeParam> param)
+	public override unsafe void SetInitializeParam(Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject.InitializeHead> head, Il2CppSystem.Collections.Generic.List<global::DalraDor.Module.FeScript.FeScriptObject.InitializeParam> param)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

@@ -432,7 +432,7 @@ namespace DalraDor.Module.FeScript
             Il2CppClassPointerStore<FeScriptObjectSavePanel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Module.FeScript", "FeScriptObjectSavePanel");
             // Native static initialization must finish before the field and method pointers are
             // fetched.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DalraDor.Module.FeScript.FeScriptObjectSavePanel>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::DalraDor.Module.FeScript.FeScriptObjectSavePanel>.NativeClassPtr);
             // Field handles are cached once. Accessors turn them into offsets on each use.
             NativeFieldInfoPtr_mapSaveProp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FeScriptObjectSavePanel>.NativeClassPtr, "mapSaveProp");
             NativeFieldInfoPtr_saveData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FeScriptObjectSavePanel>.NativeClassPtr, "saveData");

@@ -74,7 +74,7 @@ namespace DalraDor.Module.FeScript
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns value-type results boxed. Unboxing gives a pointer to the
                 // struct inside the box, and dereferencing it copies the struct out.
-                return *(ReferenceVram*)(IL2CPP.il2cpp_object_unbox(ex));
+                return *(SystemData.ReferenceVram*)(IL2CPP.il2cpp_object_unbox(ex));
             }
         }
 
@@ -139,14 +139,14 @@ namespace DalraDor.Module.FeScript
             }
         }
 
-        public unsafe DalraDor.FesLayerSet FesLayerSet
+        public unsafe global::DalraDor.FesLayerSet FesLayerSet
         {
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var intPtr2 = IL2CPP.il2cpp_runtime_invoke(FeScriptPlayer.NativeMethodInfoPtr_get_FesLayerSet_Public_get_FesLayerSet_0, (IntPtr)this.Pointer, null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.FesLayerSet>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.FesLayerSet>(intPtr2);
             }
             set
             {
@@ -199,14 +199,14 @@ namespace DalraDor.Module.FeScript
             }
         }
 
-        public unsafe DalraDor.Script.ScriptTask MyScriptTask
+        public unsafe global::DalraDor.Script.ScriptTask MyScriptTask
         {
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var intPtr2 = IL2CPP.il2cpp_runtime_invoke(FeScriptPlayer.NativeMethodInfoPtr_get_MyScriptTask_Public_get_ScriptTask_0, (IntPtr)this.Pointer, null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.Script.ScriptTask>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.Script.ScriptTask>(intPtr2);
             }
             set
             {
@@ -267,20 +267,20 @@ namespace DalraDor.Module.FeScript
             {
                 // The struct sits inline in the native object. Reading copies it out, and writing
                 // copies the whole struct back in. No barrier is used on this path.
-                return *(ReferenceVram*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FeScriptPlayer.NativeFieldInfoPtr__ReferenceVram_k__BackingField));
+                return *(SystemData.ReferenceVram*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FeScriptPlayer.NativeFieldInfoPtr__ReferenceVram_k__BackingField));
             }
             set
             {
-                *(ReferenceVram*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FeScriptPlayer.NativeFieldInfoPtr__ReferenceVram_k__BackingField)) = value;
+                *(SystemData.ReferenceVram*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FeScriptPlayer.NativeFieldInfoPtr__ReferenceVram_k__BackingField)) = value;
             }
         }
 
-        public unsafe DalraDor.Script.LabelBlocks LabelBlocks
+        public unsafe global::DalraDor.Script.LabelBlocks LabelBlocks
         {
             get
             {
                 var intPtr2 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FeScriptPlayer.NativeFieldInfoPtr_LabelBlocks));
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.Script.LabelBlocks>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.Script.LabelBlocks>(intPtr2);
             }
             set
             {
@@ -299,7 +299,7 @@ namespace DalraDor.Module.FeScript
             get
             {
                 var intPtr2 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FeScriptPlayer.NativeFieldInfoPtr_CallStack));
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Stack<DalraDor.Script.LabelBlocks.CurrentStock>>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Stack<global::DalraDor.Script.LabelBlocks.CurrentStock>>(intPtr2);
             }
             set
             {
@@ -324,12 +324,12 @@ namespace DalraDor.Module.FeScript
             }
         }
 
-        public unsafe Il2CppSystem.Collections.Generic.Stack<DalraDor.Script.LabelBlocks.CurrentStock> HandlerStack
+        public unsafe Il2CppSystem.Collections.Generic.Stack<global::DalraDor.Script.LabelBlocks.CurrentStock> HandlerStack
         {
             get
             {
                 var intPtr2 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FeScriptPlayer.NativeFieldInfoPtr_HandlerStack));
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Stack<DalraDor.Script.LabelBlocks.CurrentStock>>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Stack<global::DalraDor.Script.LabelBlocks.CurrentStock>>(intPtr2);
             }
             set
             {
@@ -499,12 +499,12 @@ namespace DalraDor.Module.FeScript
             }
         }
 
-        public unsafe DalraDor.FesLayerSet _FesLayerSet_k__BackingField
+        public unsafe global::DalraDor.FesLayerSet _FesLayerSet_k__BackingField
         {
             get
             {
                 var intPtr2 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FeScriptPlayer.NativeFieldInfoPtr__FesLayerSet_k__BackingField));
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.FesLayerSet>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.FesLayerSet>(intPtr2);
             }
             set
             {
@@ -571,12 +571,12 @@ namespace DalraDor.Module.FeScript
             }
         }
 
-        public unsafe DalraDor.Script.ScriptTask ChildScriptTask
+        public unsafe global::DalraDor.Script.ScriptTask ChildScriptTask
         {
             get
             {
                 var intPtr2 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FeScriptPlayer.NativeFieldInfoPtr_ChildScriptTask));
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.Script.ScriptTask>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.Script.ScriptTask>(intPtr2);
             }
             set
             {
@@ -586,12 +586,12 @@ namespace DalraDor.Module.FeScript
             }
         }
 
-        public unsafe DalraDor.AddOn.AddOnGameObject ChildGameObject
+        public unsafe global::DalraDor.AddOn.AddOnGameObject ChildGameObject
         {
             get
             {
                 var intPtr2 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FeScriptPlayer.NativeFieldInfoPtr_ChildGameObject));
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.AddOn.AddOnGameObject>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.AddOn.AddOnGameObject>(intPtr2);
             }
             set
             {
@@ -601,12 +601,12 @@ namespace DalraDor.Module.FeScript
             }
         }
 
-        public unsafe DalraDor.UI.UIContainer UIScript
+        public unsafe global::DalraDor.UI.UIContainer UIScript
         {
             get
             {
                 var intPtr2 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FeScriptPlayer.NativeFieldInfoPtr_UIScript));
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.UI.UIContainer>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.UI.UIContainer>(intPtr2);
             }
             set
             {
@@ -660,12 +660,12 @@ namespace DalraDor.Module.FeScript
             }
         }
 
-        public unsafe DalraDor.Script.ScriptTask _MyScriptTask_k__BackingField
+        public unsafe global::DalraDor.Script.ScriptTask _MyScriptTask_k__BackingField
         {
             get
             {
                 var intPtr2 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FeScriptPlayer.NativeFieldInfoPtr__MyScriptTask_k__BackingField));
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DalraDor.Script.ScriptTask>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::DalraDor.Script.ScriptTask>(intPtr2);
             }
             set
             {
@@ -687,12 +687,12 @@ namespace DalraDor.Module.FeScript
             }
         }
 
-        public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, DalraDor.CsGraphic> ReferenceGraphic
+        public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, global::DalraDor.CsGraphic> ReferenceGraphic
         {
             get
             {
                 var intPtr2 = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FeScriptPlayer.NativeFieldInfoPtr_ReferenceGraphic));
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, DalraDor.CsGraphic>>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, global::DalraDor.CsGraphic>>(intPtr2);
             }
             set
             {
@@ -867,7 +867,7 @@ namespace DalraDor.Module.FeScript
         /// Allocates an uninitialized native object first, then runs the native two-argument
         /// constructor on it. Until that constructor returns, the fields hold only default values.
         /// </summary>
-        public unsafe FeScriptPlayer(DalraDor.Script.LabelBlocks labelBlocks, DalraDor.Script.ScriptTask myTask) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FeScriptPlayer>.NativeClassPtr))
+        public unsafe FeScriptPlayer(global::DalraDor.Script.LabelBlocks labelBlocks, global::DalraDor.Script.ScriptTask myTask) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FeScriptPlayer>.NativeClassPtr))
         {
             var obj = this;
             IntPtr value;
@@ -896,7 +896,7 @@ namespace DalraDor.Module.FeScript
         /// <summary>
         /// Passes the new task straight through. A null argument arrives as a zero pointer.
         /// </summary>
-        public unsafe void ChangeSceneTask(DalraDor.Script.ScriptTask sceneTask)
+        public unsafe void ChangeSceneTask(global::DalraDor.Script.ScriptTask sceneTask)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(sceneTask);
@@ -1225,7 +1225,7 @@ namespace DalraDor.Module.FeScript
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
-        public unsafe void AddReferenceGraphic(DalraDor.CsGraphic referenceImage)
+        public unsafe void AddReferenceGraphic(global::DalraDor.CsGraphic referenceImage)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(referenceImage);
