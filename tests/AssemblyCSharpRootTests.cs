@@ -260,5 +260,120 @@ public class AssemblyCSharpRootTests
         Assert.Empty(image.RectangleList);
         Assert.False(image.SetImage(new Texture2D(8, 8)));
     }
+
+    private sealed class AtxHost
+    {
+        public CsGraphic Graphic;
+        public CacheManager Cache;
+        public AssetManager Assets;
+        public BlockInfo Block;
+        public Texture2D Texture = new Texture2D(512, 512);
+        public OldAtxImageGameObject Image;
+    }
+
+    // The host's side of an atx load: a graphic with its cache, assets and a 1280x720 canvas, and one block of
+    // 200x100 at the canvas centre for every image index.
+    private static AtxHost NewAtxHost()
+    {
+        ClassInjector.RegisterTypeInIl2Cpp<OldAtxImageGameObject>();
+        var host = new AtxHost { Graphic = New(p => new CsGraphic(p)), Cache = New(p => new CacheManager(p)), Assets = New(p => new AssetManager(p)) };
+        host.Graphic.CacheManager = host.Cache;
+        host.Graphic.AssetManager = host.Assets;
+        var canvas = New(p => new CanvasInfo(p));
+        canvas.CanvasWidth = 1280;
+        canvas.CanvasHeight = 720;
+        canvas.RateX = 1f;
+        canvas.RateY = 1f;
+        host.Graphic.CanvasInfo = canvas;
+        host.Block = New(p => new BlockInfo(p));
+        (host.Block.PositionX, host.Block.PositionY, host.Block.Width, host.Block.Height) = (640, 360, 200, 100);
+        (host.Block.DifferenceCenterX, host.Block.DifferenceCenterY) = (10, 4);
+        IL2CPP.SetNativeBody("DalraDor.AtxImage", "GetBlockInfoByIndex", _ => host.Block);
+        IL2CPP.SetNativeBody("DalraDor.AtxImage", "MakeResolution", c => c.Args[0]);
+        IL2CPP.SetNativeBody("DalraDor.TexturePack", "Create", _ => host.Texture);
+        IL2CPP.SetNativeBody("DalraDor.ResourcesPathBuilder", "PathMake", c => c.Args[0] + "/" + c.Args[1]);
+        host.Image = new GameObject("atx").AddComponent<OldAtxImageGameObject>();
+        host.Image.Initialize(host.Graphic);
+        return host;
+    }
+
+    private static AtxImageInfo NewAtxInfo(int index)
+    {
+        var info = New(p => new AtxImageInfo(p));
+        info.Index = index;
+        return info;
+    }
+
+    private static Il2CppCall[] CallsTo(string method, object arg)
+    {
+        return IL2CPP.Calls.Where(c => c.Method == method && c.Args.Length > 0 && Equals(c.Args[0], arg)).ToArray();
+    }
+
+    [Fact]
+    public void OldAtxImageReusesTheCachedImageAndPlacesItsFlippedSprite()
+    {
+        var host = NewAtxHost();
+        var atx = New(p => new AtxImage(p));
+        atx.ImageAttribute = AttributeType.AttrLeft | AttributeType.AttrTop;
+        var info = NewAtxInfo(2);
+        IL2CPP.SetNativeBody("DalraDor.CacheManager", "GetItem", c => c.Instance == host.Cache.Pointer && (string)c.Args[0] == "cached_Dif3" ? atx : null);
+        IL2CPP.SetNativeBody("DalraDor.AtxImage", "FindInfo", c => c.Instance == atx.Pointer ? info : null);
+        IL2CPP.SetNativeBody("DalraDor.AtxImage", "get_Item", c => c.Instance == atx.Pointer ? info : null);
+        var flip = New(p => new ImageFlipAttribute(p));
+        IL2CPP.SetNativeBody("DalraDor.ImageFlipAttribute", "get_Attribute", c => c.Instance == flip.Pointer ? ImageFlipAttribute.AttributeType.FlipLR : ImageFlipAttribute.AttributeType.None);
+
+        Assert.True(host.Image.LoadImage("cached_Dif3", flip));
+
+        Assert.Equal("cached_Dif3", DalraDor.Resources.ReferImageFile);
+        Assert.Same(flip, DalraDor.Resources.ReferFlip);
+        Assert.Equal([new RectInt(110, -54, -110, 54)], host.Image.RectangleList);
+        var sprite = Assert.Single(UnityEngine.Resources.FindObjectsOfTypeAll<SpriteRenderer>(), r => r.sprite?.texture == host.Texture && r.sprite.rect == new Rect(640f, 360f, 200f, 100f));
+        Assert.True(sprite.flipX);
+        Assert.Equal(new Vector2(0f, 1f), sprite.sprite.pivot);
+        Assert.DoesNotContain(IL2CPP.Calls, c => c.Instance == host.Assets.Pointer);
+    }
+
+    [Fact]
+    public void OldAtxImageOpensTheAtxOfTheBaseNameAndMakesASpriteForEachDifItHolds()
+    {
+        var host = NewAtxHost();
+        IL2CPP.SetNativeBody("DalraDor.CacheManager", "GetItem", _ => null);
+        var asset = New(p => new AssetInfo(p));
+        asset.Name = "opened.atx";
+        var stream = New(p => new Il2CppSystem.IO.Stream(p));
+        IL2CPP.SetNativeBody("DalraDor.AssetManager", "LocalizedFindInfo", c => (string)c.Args[0] == "atx/opened" ? asset : null);
+        IL2CPP.SetNativeBody("DalraDor.AssetManager", "TryOpenRead", c => c.Args[0] == asset ? stream : null);
+        var infos = new System.Collections.Generic.Dictionary<string, AtxImageInfo> { ["opened/Dif0"] = NewAtxInfo(0), ["opened/Dif7"] = NewAtxInfo(1) };
+        IL2CPP.SetNativeBody("DalraDor.AtxImage", "FindInfo", c => infos.TryGetValue((string)c.Args[0], out var info) ? info : null);
+        IL2CPP.SetNativeBody("DalraDor.AtxImage", "get_Item", c => infos.TryGetValue((string)c.Args[0], out var info) ? info : null);
+
+        Assert.True(host.Image.LoadImage("opened_Dif12"));
+
+        Assert.Single(CallsTo("GetItem", "opened_Dif12"));
+        Assert.Single(CallsTo("GetItem", "opened"));
+        Assert.Equal(999, CallsTo("PathMake", "opened").Length);
+        var ctor = Assert.Single(CallsTo(".ctor", "opened"));
+        Assert.Equal(["opened", "opened.atx", stream], ctor.Args);
+        var stored = Assert.Single(IL2CPP.Calls, c => c.Method == "SetItem" && c.Instance == host.Cache.Pointer);
+        Assert.Equal(ctor.Instance, Assert.IsType<AtxImage>(stored.Args[0]).Pointer);
+        Assert.Single(IL2CPP.Calls, c => c.Method == "Dispose" && c.Instance == stream.Pointer);
+        Assert.Equal(2, host.Image.RectangleList.Count);
+    }
+
+    [Fact]
+    public void OldAtxImageReportsAMissingAtxAndIgnoresAnEmptyName()
+    {
+        var host = NewAtxHost();
+        IL2CPP.SetNativeBody("DalraDor.CacheManager", "GetItem", _ => null);
+        IL2CPP.SetNativeBody("DalraDor.AssetManager", "LocalizedFindInfo", _ => null);
+
+        Assert.False(host.Image.LoadImage("missing_Dif1"));
+        Assert.False(host.Image.LoadImage(""));
+
+        var report = Assert.Single(CallsTo("DalraDor002", "missing_Dif1"));
+        Assert.Equal("Atx File Not Found", report.Args[1]);
+        Assert.Empty(host.Image.RectangleList);
+        Assert.Empty(CallsTo("GetItem", ""));
+    }
 }
 

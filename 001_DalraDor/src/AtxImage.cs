@@ -38,6 +38,18 @@ namespace DalraDor
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+		private static readonly IntPtr NativeFieldInfoPtr_ImageAttribute;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_String_String_Stream;
+
+		private static readonly IntPtr NativeMethodInfoPtr_FindInfo;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Item;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetBlockInfoByIndex;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MakeResolution;
+
 		static AtxImage()
 		{
 			// Resolves the native class once per process and runs its static constructor before
@@ -61,6 +73,13 @@ namespace DalraDor
 			NativeMethodInfoPtr_SetName_Public_Virtual_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtxImage>.NativeClassPtr, 100663343);
 			NativeMethodInfoPtr_AddName_Public_Virtual_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtxImage>.NativeClassPtr, 100663344);
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AtxImage>.NativeClassPtr, 100663345);
+			IntPtr classPtr = Il2CppClassPointerStore<AtxImage>.NativeClassPtr;
+			NativeFieldInfoPtr_ImageAttribute = IL2CPP.GetIl2CppField(classPtr, "ImageAttribute");
+			NativeMethodInfoPtr__ctor_String_String_Stream = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.String", "System.String", "System.IO.Stream");
+			NativeMethodInfoPtr_FindInfo = IL2CPP.GetIl2CppMethod(classPtr, false, "FindInfo", "DalraDor.AtxImageInfo", "System.String");
+			NativeMethodInfoPtr_get_Item = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Item", "DalraDor.AtxImageInfo", "System.String");
+			NativeMethodInfoPtr_GetBlockInfoByIndex = IL2CPP.GetIl2CppMethod(classPtr, false, "GetBlockInfoByIndex", "DalraDor.BlockInfo", "System.Int32");
+			NativeMethodInfoPtr_MakeResolution = IL2CPP.GetIl2CppMethod(classPtr, false, "MakeResolution", "DalraDor.AttributeType", "DalraDor.AttributeType");
 		}
 
 		public unsafe Il2CppSystem.Collections.Generic.List<Texture2D> texture2D
@@ -187,6 +206,62 @@ namespace DalraDor
 		/// </summary>
 		public AtxImage(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		/// <summary>Reads the atx named fileName from the stream as the image named name.</summary>
+		public unsafe AtxImage(string name, string fileName, Il2CppSystem.IO.Stream stream) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AtxImage>.NativeClassPtr))
+		{
+			IntPtr* args = stackalloc IntPtr[3];
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+			args[1] = IL2CPP.ManagedStringToIl2Cpp(fileName);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(stream);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_String_String_Stream, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		public unsafe AttributeType ImageAttribute
+		{
+			get => *(AttributeType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ImageAttribute));
+			set => *(AttributeType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ImageAttribute)) = value;
+		}
+
+		public unsafe AtxImageInfo FindInfo(string name)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<AtxImageInfo>(result);
+		}
+
+		public unsafe AtxImageInfo this[string name]
+		{
+			get
+			{
+				IntPtr* args = stackalloc IntPtr[1];
+				args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<AtxImageInfo>(result);
+			}
+		}
+
+		public unsafe BlockInfo GetBlockInfoByIndex(int index)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&index);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlockInfoByIndex, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<BlockInfo>(result);
+		}
+
+		public static unsafe AttributeType MakeResolution(AttributeType attribute)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&attribute);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeResolution, IntPtr.Zero, (void**)args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(AttributeType*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>

@@ -230,4 +230,43 @@ public class ErrorMessage : Il2CppSystem.Object
 			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Errors_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
+
+	public class Assert : Il2CppSystem.Object
+	{
+		static Assert()
+		{
+			Il2CppClassPointerStore<Assert>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ErrorMessage>.NativeClassPtr, "Assert");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Assert>.NativeClassPtr);
+		}
+
+		public Assert(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public class Load : Il2CppSystem.Object
+		{
+			private static readonly nint NativeMethodInfoPtr_DalraDor002;
+
+			static Load()
+			{
+				Il2CppClassPointerStore<Load>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Assert>.NativeClassPtr, "Load");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Load>.NativeClassPtr);
+				NativeMethodInfoPtr_DalraDor002 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Load>.NativeClassPtr, false, "DalraDor002", "System.Void", "System.String", "System.String");
+			}
+
+			public Load(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			/// <summary>Reports a file that could not be loaded, with the reason.</summary>
+			public static unsafe void DalraDor002(string fileName, string message)
+			{
+				IntPtr* args = stackalloc IntPtr[2];
+				args[0] = IL2CPP.ManagedStringToIl2Cpp(fileName);
+				args[1] = IL2CPP.ManagedStringToIl2Cpp(message);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DalraDor002, IntPtr.Zero, (void**)args, out IntPtr exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
+		}
+	}
 }

@@ -49,6 +49,9 @@ namespace DalraDor
 		private static readonly IntPtr NativeFieldInfoPtr_IsFlipX;
 		private static readonly IntPtr NativeFieldInfoPtr_IsFlipY;
 		private static readonly IntPtr NativeFieldInfoPtr_O_PAR;
+		private static readonly IntPtr NativeFieldInfoPtr_CacheManager;
+		private static readonly IntPtr NativeFieldInfoPtr_AssetManager;
+		private static readonly IntPtr NativeFieldInfoPtr_CanvasInfo;
 		private static readonly IntPtr NativeMethodInfoPtr_IsEmpty;
 		private static readonly IntPtr NativeMethodInfoPtr_get_DisplayTarget_Public_get_DisplayTargetType_0;
 		private static readonly IntPtr NativeMethodInfoPtr_set_DisplayTarget_Protected_set_Void_DisplayTargetType_0;
@@ -176,6 +179,9 @@ namespace DalraDor
 			CsGraphic.NativeFieldInfoPtr_IsFlipX = IL2CPP.GetIl2CppField(classPtr, "IsFlipX");
 			CsGraphic.NativeFieldInfoPtr_IsFlipY = IL2CPP.GetIl2CppField(classPtr, "IsFlipY");
 			CsGraphic.NativeFieldInfoPtr_O_PAR = IL2CPP.GetIl2CppField(classPtr, "O_PAR");
+			CsGraphic.NativeFieldInfoPtr_CacheManager = IL2CPP.GetIl2CppField(classPtr, "CacheManager");
+			CsGraphic.NativeFieldInfoPtr_AssetManager = IL2CPP.GetIl2CppField(classPtr, "AssetManager");
+			CsGraphic.NativeFieldInfoPtr_CanvasInfo = IL2CPP.GetIl2CppField(classPtr, "CanvasInfo");
 			CsGraphic.NativeMethodInfoPtr_IsEmpty = IL2CPP.GetIl2CppMethod(classPtr, false, "IsEmpty", "System.Boolean");
 			// Method handles are resolved by metadata token, not by name. The tokens must match
 			// the loaded assembly exactly, or the calls reach a different method.
@@ -1584,6 +1590,48 @@ namespace DalraDor
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_O_PAR)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe CacheManager CacheManager
+		{
+			get
+			{
+				IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_CacheManager));
+				return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CacheManager>(ptr);
+			}
+			set
+			{
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_CacheManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe AssetManager AssetManager
+		{
+			get
+			{
+				IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_AssetManager));
+				return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AssetManager>(ptr);
+			}
+			set
+			{
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_AssetManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe CanvasInfo CanvasInfo
+		{
+			get
+			{
+				IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_CanvasInfo));
+				return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CanvasInfo>(ptr);
+			}
+			set
+			{
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_CanvasInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using DalraDor.Networking.UI;
 namespace DalraDor {
     /// <summary>
     /// Managed view of the native input layer; state lives in native memory and every member either
@@ -145,8 +144,8 @@ namespace DalraDor {
             get { var v = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SubscribeTask)); return v == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(v); }
             set { var p = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.FieldWriteWbarrierStub(p, (IntPtr)((byte*)p + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SubscribeTask)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
-        public global::DalraDor.Networking.UI.DevelopRequest developRequest {
-            get { var v = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_developRequest)); return v == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.Networking.UI.DevelopRequest>(v); }
+        public global::DalraDor.DevelopRequest developRequest {
+            get { var v = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_developRequest)); return v == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::DalraDor.DevelopRequest>(v); }
             set { var p = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.FieldWriteWbarrierStub(p, (IntPtr)((byte*)p + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_developRequest)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
         /// <summary>

@@ -1,5 +1,3 @@
-using DalraDor.ImagePattern.ImageTaskPattern;
-using DalraDor.ScriptModels.ScriptEngine;
 using DalraDor.UnityUtility;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System.Collections.Generic;
@@ -15,6 +13,10 @@ namespace DalraDor;
 
 public class OldAtxImageGameObject : MonoBehaviour
 {
+    public OldAtxImageGameObject(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public Rect boundingBox { get; private set; }
     public Vector3 anchor { get => _anchor; set => _anchor = value; }
 
@@ -225,15 +227,15 @@ public class OldAtxImageGameObject : MonoBehaviour
             {
                 if (flip != null)
                 {
-                    var flipType = flip.Type;
+                    var flipType = flip.Attribute;
 
-                    if ((flipType & ImageFlipType.Horizontal) != 0)
+                    if ((flipType & ImageFlipAttribute.AttributeType.FlipLR) != 0)
                     {
                         csImage.FlipHorizontal();
                         anchor.x = csImage.Attribute.Anchor.x;
                     }
 
-                    if ((flipType & ImageFlipType.Vertical) != 0)
+                    if ((flipType & ImageFlipAttribute.AttributeType.FlipUD) != 0)
                     {
                         csImage.FlipVertical();
                         anchor.y = csImage.Attribute.Anchor.y;

@@ -8,4 +8,10 @@ public class Camera : Behaviour
     public Camera(IntPtr pointer) : base(pointer)
     {
     }
+
+    public RenderTexture targetTexture { get; set; }
+
+    public bool orthographic { get; set; }
+
+    public float orthographicSize { get; set; } = 5f;
 }

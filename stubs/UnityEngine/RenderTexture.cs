@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's UnityEngine.RenderTexture: a texture a camera renders into.
 using System;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine;
 
@@ -8,4 +9,20 @@ public class RenderTexture : Texture
     public RenderTexture(IntPtr pointer) : base(pointer)
     {
     }
+
+    public RenderTexture(int width, int height, int depth, RenderTextureFormat format) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenderTexture>.NativeClassPtr))
+    {
+        this.width = width;
+        this.height = height;
+        this.depth = depth;
+        this.format = format;
+    }
+
+    public int width { get; }
+
+    public int height { get; }
+
+    public int depth { get; }
+
+    public RenderTextureFormat format { get; }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's UnityEngine.Shader: a named shader (an asset, as a bundle holds one).
 using System;
+using System.Linq;
 
 namespace UnityEngine;
 
@@ -7,5 +8,24 @@ public class Shader : Object
 {
     public Shader(IntPtr pointer) : base(pointer)
     {
+    }
+
+    private static readonly System.Collections.Generic.Dictionary<string, int> Ids = new();
+    private static readonly System.Collections.Generic.Dictionary<int, float> GlobalFloats = new();
+
+    /// <summary>The loaded shader of that name, or null.</summary>
+    public static Shader Find(string name)
+    {
+        lock (Live) return Live.OfType<Shader>().FirstOrDefault(s => s.name == name);
+    }
+
+    public static int PropertyToID(string name)
+    {
+        lock (Ids) return Ids.TryGetValue(name, out var id) ? id : Ids[name] = Ids.Count + 1;
+    }
+
+    public static void SetGlobalFloat(int nameID, float value)
+    {
+        lock (GlobalFloats) GlobalFloats[nameID] = value;
     }
 }

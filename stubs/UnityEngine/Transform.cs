@@ -14,4 +14,8 @@ public class Transform : Component
     public void SetParent(Transform parent) => this.parent = parent;
 
     public Vector3 localPosition { get; set; }
+
+    public Vector3 position { get; set; }
+
+    public Quaternion localRotation { get; set; } = new Quaternion(0f, 0f, 0f, 1f);
 }

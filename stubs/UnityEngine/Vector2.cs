@@ -12,6 +12,8 @@ public struct Vector2
         this.y = y;
     }
 
+    public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0f);
+
     public static Vector2 operator +(Vector2 a, Vector2 b) => new Vector2(a.x + b.x, a.y + b.y);
 
     public static Vector2 operator -(Vector2 a, Vector2 b) => new Vector2(a.x - b.x, a.y - b.y);

@@ -69,7 +69,7 @@ public class DebugInfo : Il2CppSystem.Object
 		// than rejected.
 		void** ptr = stackalloc void*[1]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(manager)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(manager)
 		};
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DevelopManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -96,8 +96,8 @@ public class DebugInfo : Il2CppSystem.Object
 		// Argument order must match the native signature: scene name first, then task.
 		void** ptr = stackalloc void*[2]
 		{
-			IL2CPP.ManagedStringToIl2Cpp(sceneName),
-			IL2CPP.Il2CppObjectBaseToPtr(task)
+			(void*)IL2CPP.ManagedStringToIl2Cpp(sceneName),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(task)
 		};
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetScriptScene_Public_Void_String_ScriptTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -109,7 +109,7 @@ public class DebugInfo : Il2CppSystem.Object
 		IntPtr exc;
 		void** ptr = stackalloc void*[1]
 		{
-			IL2CPP.ManagedStringToIl2Cpp(labelName)
+			(void*)IL2CPP.ManagedStringToIl2Cpp(labelName)
 		};
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetScriptStep_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -129,7 +129,7 @@ public class DebugInfo : Il2CppSystem.Object
 		IntPtr exc;
 		void** ptr = stackalloc void*[1]
 		{
-			IL2CPP.ManagedStringToIl2Cpp(text)
+			(void*)IL2CPP.ManagedStringToIl2Cpp(text)
 		};
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMessageText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -144,7 +144,7 @@ public class DebugInfo : Il2CppSystem.Object
 		IntPtr exc;
 		void** ptr = stackalloc void*[1]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(texts)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(texts)
 		};
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddMessageText_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
