@@ -157,7 +157,6 @@ public class AssemblyCSharpRootTests
 
     private static SystemData NewSystemData(int frameRate)
     {
-        ClassInjector.RegisterTypeInIl2Cpp<SystemData>();
         var register = New(p => new OperationRegister(p));
         IL2CPP.SetNativeBody("DalraDor.OperationRegister", "Get", c => c.Instance == register.Pointer && (int)c.Args[0] == 0 ? frameRate : 0);
         var system = New(p => new DalraDor.DalraDor(p));

@@ -5,6 +5,11 @@ namespace DalraDor
 {
 	public class SystemData : SingletonClass<SystemData>
 	{
+		static SystemData()
+		{
+			Il2CppInterop.Runtime.Injection.ClassInjector.RegisterTypeInIl2Cpp<SystemData>();
+		}
+
 		public SystemData()
 		{
 		}

@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
 namespace DalraDor;
@@ -11,6 +12,11 @@ namespace DalraDor;
 public class CsImage : Il2CppSystem.Object
 {
     private Transform _transform;
+
+    static CsImage()
+    {
+        ClassInjector.RegisterTypeInIl2Cpp<CsImage>();
+    }
 
     public CsImage(IntPtr pointer) : base(pointer)
     {
