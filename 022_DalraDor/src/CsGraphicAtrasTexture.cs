@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using DalraDor;
 using DalraDor.File;
-using DalraDor.ImagePattern;
-using DalraDor.ScriptModels;
 
 namespace DalraDor
 {

@@ -520,6 +520,9 @@ public static unsafe class IL2CPP
         return obj?.Pointer ?? IntPtr.Zero;
     }
 
+    /// <summary>A wrapper reached through one of the game's managed interfaces (IObjectUI, ILuaEvent, ...).</summary>
+    public static IntPtr Il2CppObjectBaseToPtr(object obj) => Il2CppObjectBaseToPtr(obj as Il2CppObjectBase);
+
     public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
     {
         return obj?.Pointer ?? throw new NullReferenceException();

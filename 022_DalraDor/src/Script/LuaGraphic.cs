@@ -106,7 +106,7 @@ public class LuaGraphic : LuaLayerBase<CsGraphicMeshPacking>
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public override unsafe void OnUpdateObject(CsGraphicMeshPacking obj)
+    protected override unsafe void OnUpdateObject(CsGraphicMeshPacking obj)
     {
         var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptrs = stackalloc IntPtr[1];

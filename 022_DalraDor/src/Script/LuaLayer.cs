@@ -71,7 +71,7 @@ public class LuaLayer : LuaLayerBase<CsLayer>
         }
     }
 
-    public override unsafe void OnUpdateObject(CsLayer obj)
+    protected override unsafe void OnUpdateObject(CsLayer obj)
     {
         var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptrs = stackalloc IntPtr[1];

@@ -98,6 +98,13 @@ namespace DalraDor.Script
 			this.InvokeNative(this.GetVirtualMethod(PyObjectBase<T>.NativeMethodInfoPtr_release_Public_Virtual_New_Void_0), null);
 		}
 
+		public virtual unsafe void OnUpdateObject(T obj)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(obj as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+			this.InvokeNative(this.GetVirtualMethod(PyObjectBase<T>.NativeMethodInfoPtr_OnUpdateObject_Protected_Virtual_New_Void_T_0), (void**)args);
+		}
+
 		static PyObjectBase()
 		{
 			// The static constructor runs once per closed T: it builds the native generic instance

@@ -38,6 +38,7 @@ namespace DalraDor.Script
 
     public class PyCsObjectBase<T> : PyObjectBase<T> where T : CsObject, new()
     {
+        public PyCsObjectBase(IntPtr pointer) : base(pointer) { }
     }
     #endregion // PythonExtension
 }

@@ -1,4 +1,6 @@
-using DalraDor.Utility;
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
 namespace DalraDor.UI
@@ -13,7 +15,16 @@ namespace DalraDor.UI
 
         public Collider Collider { get; private set; }
 
-        public CollisionComponentUI()
+        static CollisionComponentUI()
+        {
+            ClassInjector.RegisterTypeInIl2Cpp<CollisionComponentUI>();
+        }
+
+        public CollisionComponentUI(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public CollisionComponentUI() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CollisionComponentUI>.NativeClassPtr))
         {
         }
     }

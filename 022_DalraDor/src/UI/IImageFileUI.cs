@@ -1,5 +1,4 @@
 using System;
-using DalraDor.ImagePattern;
 using DalraDor.Utility;
 
 namespace DalraDor.UI

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using DalraDor.Script;
 using DalraDor.Status;
-using DalraDor.ImagePattern;
 
 #nullable enable
 
@@ -19,7 +18,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 /// Managed wrapper for the native IObjectUI type: each member forwards to the native virtual
 /// method, and reference results of zero come back as null.
 /// </summary>
-public class IObjectUI : Il2CppObjectBase
+public interface IObjectUI
 {
   public virtual unsafe string Name
   {
@@ -239,13 +238,6 @@ public class IObjectUI : Il2CppObjectBase
   private static readonly IntPtr NativeMethodInfoPtr_OnTouchDown_Public_Abstract_Virtual_New_Void_0;
   private static readonly IntPtr NativeMethodInfoPtr_OnTouchUp_Public_Abstract_Virtual_New_Void_0;
   private static readonly IntPtr NativeMethodInfoPtr_OnTouchMove_Public_Abstract_Virtual_New_Void_Vector2_0;
-
-  /// <summary>
-  /// Wraps an existing native object pointer; the constructor creates no native object.
-  /// </summary>
-  public IObjectUI(IntPtr pointer) : base(pointer)
-  {
-  }
 
   /// <summary>
   /// Runs once before first use of the type, so every wrapper call relies on these handles already

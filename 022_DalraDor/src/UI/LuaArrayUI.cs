@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using DalraDor.Script;
-using DalraDor.Script.Library;
 using DalraDor.UnityUtility;
 using DalraDor.Utility;
 using Il2CppInterop.Runtime;

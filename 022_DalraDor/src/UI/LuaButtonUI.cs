@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using DalraDor.Script;
-using DalraDor.Script.Library;
 using DalraDor.UnityUtility;
 using DalraDor.Utility;
 using Il2CppInterop.Runtime;
@@ -12,7 +11,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using MoonSharp.Interpreter;
-using UnityEngine.EventSystems;
 
 namespace DalraDor.UI
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using DalraDor.Localize;
 using DalraDor.Script;
-using DalraDor.ScriptModels.Basic;
 using DalraDor.Status;
 using DalraDor.UnityUtility;
 using Il2CppInterop.Runtime;

@@ -5,14 +5,12 @@ using DalraDor.Localize;
 using DalraDor.Script;
 using DalraDor.Status;
 using DalraDor.UnityUtility;
-using DalraDor.UnityUtility.UI;
 using DalraDor.Utility;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using MoonSharp.Interpreter;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 namespace DalraDor.UI;

@@ -2,8 +2,8 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using CatSystem.File;
-using CatSystem.Status;
+using DalraDor.Motion;
+using DalraDor.Status;
 using UnityEngine;
 namespace CatSystem.Motion;
 public class Motion_mcmovest : CsMotionLoop
