@@ -1,15 +1,21 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
+using DalraDor;
 using DalraDor.MessagePackShare;
 using DalraDor.MessagePipe;
 using DalraDor.Script;
+using DalraDor.UI;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using MessagePipe;
+using MoonSharp.Interpreter;
 using Xunit;
 
 namespace Tests;
@@ -53,6 +59,34 @@ public class AssemblyCSharpScriptTests
         (HostAddress)typeof(ProviderBase<string, ParamObject>).GetField("_host", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(provider);
 
     private static string ClassOf<T>() => IL2CPP.il2cpp_class_get_name(Il2CppClassPointerStore<T>.NativeClassPtr);
+
+    private static T New<T>() where T : Il2CppObjectBase => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+    /// <summary>The host running a native Action&lt;LuaTask&gt; it was handed.</summary>
+    private sealed class HostAction(IntPtr action)
+    {
+        public unsafe void Invoke(LuaTask task)
+        {
+            IntPtr* args = stackalloc IntPtr[] { task.Pointer };
+            IL2CPP.il2cpp_runtime_invoke(IntPtr.Zero, action, (void**)args, out _);
+        }
+    }
+
+    /// <summary>A Lua UI container whose manager's scripts are under "ui/" and whose script types the host tells by name.</summary>
+    private static unsafe LuaContainerUI LuaContainer(LuaScript script)
+    {
+        var manager = New<LuaUIManager>();
+        manager.luaManager = New<LuaManager>();
+        IL2CPP.SetNativeBody(ClassOf<LuaUIManager>(), "get_ScriptFolder", _ => "ui/");
+        IL2CPP.SetNativeBody("DalraDor.Script.ScriptUtility", "LoadScriptText", call =>
+        {
+            var path = (string)call.Args[0];
+            if (path.EndsWith(".lua.ui.txt"))
+                *(IntPtr*)(IntPtr)call.Args[2] = script.Pointer;
+            return path.EndsWith(".lua.ui.txt") ? ScriptType.LUA_UI : path.EndsWith(".lua.txt") ? ScriptType.LUA : ScriptType.NONE;
+        });
+        return new LuaContainerUI(manager);
+    }
 
     [Fact]
     public void LuaObjectInitializeKeepsManagerIdAndObjectAndAnswersItsIdAndType()
@@ -172,5 +206,99 @@ public class AssemblyCSharpScriptTests
         await Assert.ThrowsAsync<NullReferenceException>(() => client.PublishAsync("room", new ParamObject(), CancellationToken.None));
         Assert.True(client.Start());
         Assert.False(new ProviderClient<string, ParamObject>().Start());
+    }
+
+    [Fact]
+    public void PyObjectReachesItsKindsManagerAndTheKindsIdRangesStartAtTheirBases()
+    {
+        var manager = new PyLayerManager { BaseID = (int)PyManagerBase<CsLayer>.BaseNumber.Layer };
+        var layer = new PyLayer();
+        IL2CPP.SetNativeBody(ClassOf<PyObjectBase<CsLayer>>(), "InvokeNative", call => call.Instance == layer.Pointer ? manager.Pointer : null);
+
+        var reached = layer.Manager;
+        Assert.Same(manager, reached);
+        Assert.Equal(196608, reached.BaseID);
+        Assert.Equal((65536, 131072), ((int)PyManagerBase<AtxImage>.BaseNumber.Image, (int)PyManagerBase<CsGraphicMeshPacking>.BaseNumber.Graphic));
+    }
+
+    [Fact]
+    public void LuaContainerLoadsItsUiScriptCopiesTheYamlGlobalsAndItsQueuedSetUpReadsTheLayout()
+    {
+        var script = New<LuaScript>();
+        var container = LuaContainer(script);
+        var lua = container.luaManager;
+        var (yaml, api, state, globals, title) = (New<LuaScript.YamlGlobals>(), New<LuaAPI>(), New<MoonSharp.Interpreter.Script>(), New<Table>(), New<DynValue>());
+        var (queue, task, data, min, minValue) = (New<LuaTaskQueue>(), New<LuaTask>(), New<Table>(), New<Table>(), New<DynValue>());
+        var copied = new List<(string, object)>();
+        object[] enqueued = null;
+        LuaTask added = null;
+        IL2CPP.SetNativeBody(ClassOf<LuaScript>(), "get_YamlCount", _ => 1);
+        IL2CPP.SetNativeBody(ClassOf<LuaScript>(), "LoadYaml", _ => yaml);
+        IL2CPP.SetNativeBody(ClassOf<LuaScript.YamlGlobals>(), "get_Globals", _ => new Il2CppStringArray(new[] { "Title" }));
+        IL2CPP.SetNativeBody(ClassOf<LuaScript.YamlGlobals>(), "get_Api", _ => api);
+        IL2CPP.SetNativeBody(ClassOf<LuaAPI>(), "GetValue", call => (string)call.Args[0] == "Title" ? title : null);
+        IL2CPP.SetNativeBody(ClassOf<LuaManager>(), "get_State", call => call.Instance == lua.Pointer ? state : null);
+        IL2CPP.SetNativeBody(ClassOf<MoonSharp.Interpreter.Script>(), "get_Globals", _ => globals);
+        IL2CPP.SetNativeBody(ClassOf<Table>(), "set_Item", call => { if (call.Instance == globals.Pointer) copied.Add(((string)call.Args[0], call.Args[1])); return null; });
+        IL2CPP.SetNativeBody(ClassOf<UIContainer>(), "get_ScriptId", _ => "title");
+        IL2CPP.SetNativeBody(ClassOf<LuaManager>(), "get_Queue", call => call.Instance == lua.Pointer ? queue : null);
+        IL2CPP.SetNativeBody(ClassOf<LuaTaskQueue>(), "Enqueue", call => { enqueued = call.Args; return task; });
+        IL2CPP.SetNativeBody(ClassOf<LuaManager>(), "AddLuaTask", call => { added = (LuaTask)call.Args[0]; return null; });
+
+        Assert.True(container.LoadScript("title.lua.ui.txt"));
+        Assert.Contains(IL2CPP.Calls.ToArray(), c => c.Method == "LoadScriptText" && (string)c.Args[0] == "ui/title.lua.ui.txt");
+        Assert.Equal(new[] { ("Title", (object)title) }, copied);
+        Assert.Equal("title", enqueued[0]);
+        Assert.Same(task, container.Task);
+        Assert.Same(task, added);
+        Assert.Null(container.luaGlobalTable);
+
+        IL2CPP.SetNativeBody(ClassOf<LuaTask>(), "get_Script", _ => script);
+        IL2CPP.SetNativeBody(ClassOf<LuaScript>(), "get_LuaData", _ => data);
+        IL2CPP.SetNativeBody(ClassOf<Table>(), "Get", call => call.Instance == data.Pointer && (string)call.Args[0] == "LayoutMin" ? minValue : null);
+        IL2CPP.SetNativeBody(ClassOf<DynValue>(), "get_Table", call => call.Instance == minValue.Pointer ? min : null);
+        IL2CPP.SetNativeBody("DalraDor.Script.LuaTableExtension", "GetFloat", call =>
+            call.Args[0] == min ? (string)call.Args[1] == "Width" ? 320f : 180f : call.Args[2]);
+        new HostAction(((Il2CppObjectBase)enqueued[1]).Pointer).Invoke(task);
+
+        Assert.Same(data, container.luaGlobalTable);
+        Assert.Equal((320f, 180f, 0f, 0f), (container.minWidth, container.minHeight, container.preferredWidth, container.flexibleHeight));
+    }
+
+    [Fact]
+    public void LuaContainerTurnsAwayAMissingOrNonUiScriptWithoutQueueingAndHasNoTablesBeforeItsSetUp()
+    {
+        var container = LuaContainer(New<LuaScript>());
+        Assert.False(container.LoadScript("missing.lua.ui"));
+        Assert.False(container.LoadScript("plain.lua.txt"));
+        Assert.Null(container.Task);
+        Assert.DoesNotContain(IL2CPP.Calls.ToArray(), c => c.Instance == container.luaManager.Pointer && c.Method is "get_Queue" or "get_State");
+        Assert.Throws<NullReferenceException>(() => container.GetLuaTable("Button"));
+    }
+
+    [Fact]
+    public void LuaContainerWritesALuaElementBackIntoItsTableByNameAndSkipsOtherElements()
+    {
+        var container = LuaContainer(New<LuaScript>());
+        var (data, value, table, element) = (New<Table>(), New<DynValue>(), New<Table>(), New<LuaObjectUI>());
+        var animator = New<AnimatorUI>();
+        animator.parameter = New<AnimatorParameter>();
+        container.luaGlobalTable = data;
+        var written = new List<(string, object)>();
+        IL2CPP.SetNativeBody(ClassOf<LuaObjectUI>(), "get_Name", call => call.Instance == element.Pointer ? "Button" : null);
+        IL2CPP.SetNativeBody(ClassOf<LuaObjectUI>(), "get_Id", _ => 7);
+        IL2CPP.SetNativeBody(ClassOf<LuaObjectUI>(), "get_Animator", _ => animator);
+        IL2CPP.SetNativeBody(ClassOf<Table>(), "Get", call => call.Instance == data.Pointer && (string)call.Args[0] == "Button" ? value : null);
+        IL2CPP.SetNativeBody(ClassOf<DynValue>(), "get_Table", call => call.Instance == value.Pointer ? table : null);
+        IL2CPP.SetNativeBody("DalraDor.Script.LuaTableExtension", "Set", call => { if (call.Args[0] == table) written.Add(((string)call.Args[1], call.Args[2])); return null; });
+
+        container.SetupObject(element);
+        Assert.Equal(new[] { ("id", (object)7), ("name", "Button"), ("group", 0) }, written.Take(3));
+        Assert.Equal(new[] { "active", "layoutPriority", "visible", "mask", "maskThreshold", "firstOrder", "secondOrder" }, written.Skip(3).Take(7).Select(w => w.Item1));
+        Assert.Equal(14, written.Count);
+
+        written.Clear();
+        container.SetupObject(New<LuaColorBoardUI>());
+        Assert.Empty(written);
     }
 }

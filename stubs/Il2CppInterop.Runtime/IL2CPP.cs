@@ -475,7 +475,8 @@ public static unsafe class IL2CPP
             if (type.IsByRef)
             {
                 type = type.GetElementType();
-                if (!type.IsValueType && slot != IntPtr.Zero)
+                // An out reference is handed over as its slot, for the host to fill.
+                if (!type.IsValueType && slot != IntPtr.Zero && !parameters[i].IsOut)
                     slot = *(IntPtr*)slot;
             }
             if (slot == IntPtr.Zero)

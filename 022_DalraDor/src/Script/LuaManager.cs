@@ -85,6 +85,10 @@ public partial class LuaManager : SingletonClass<LuaManager>
 		// Runs the native class's static initializer first so that field offsets and method
 		// handles refer to a fully prepared class.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LuaManager>.NativeClassPtr);
+		NativeMethodInfoPtr_get_State = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaManager>.NativeClassPtr, false, "get_State", "MoonSharp.Interpreter.Script");
+		NativeMethodInfoPtr_get_Queue = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaManager>.NativeClassPtr, false, "get_Queue", "LuaTaskQueue");
+		NativeMethodInfoPtr_AddLuaTask_LuaTask = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaManager>.NativeClassPtr, false, "AddLuaTask", "System.Void", "LuaTask");
+		NativeMethodInfoPtr_AddChildGroup_LuaGroup = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaManager>.NativeClassPtr, false, "AddChildGroup", "LuaGroup", "LuaGroup");
 		LuaManager.NativeFieldInfoPtr_Groups = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaManager>.NativeClassPtr, "Groups");
 		LuaManager.NativeMethodInfoPtr__Initialize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LuaManager>.NativeClassPtr, 100667285);
 		LuaManager.NativeMethodInfoPtr_Group_Public_LuaGroup_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LuaManager>.NativeClassPtr, 100667286);
@@ -292,5 +296,45 @@ public partial class LuaManager : SingletonClass<LuaManager>
 	public LuaManager(System.IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_State;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Queue;
+	private static readonly IntPtr NativeMethodInfoPtr_AddLuaTask_LuaTask;
+	private static readonly IntPtr NativeMethodInfoPtr_AddChildGroup_LuaGroup;
+
+	public unsafe MoonSharp.Interpreter.Script State
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<MoonSharp.Interpreter.Script>(result);
+		}
+	}
+
+	public unsafe LuaTaskQueue Queue
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Queue, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<LuaTaskQueue>(result);
+		}
+	}
+
+	public unsafe void AddLuaTask(LuaTask task)
+	{
+		IntPtr* args = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(task) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLuaTask_LuaTask, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe LuaGroup AddChildGroup(LuaGroup group)
+	{
+		IntPtr* args = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(group) };
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddChildGroup_LuaGroup, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<LuaGroup>(result);
 	}
 }

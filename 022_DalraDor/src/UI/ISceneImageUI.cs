@@ -7,12 +7,8 @@ namespace DalraDor.UI;
 /// <summary>
 /// Wraps a native ISceneImageUI object; resolves only its class pointer, so no members are bound.
 /// </summary>
-public class ISceneImageUI : Il2CppObjectBase
+public interface ISceneImageUI : IObjectUI
 {
-    public ISceneImageUI(IntPtr pointer) : base(pointer)
-    {
-    }
-
     static ISceneImageUI()
     {
         Il2CppClassPointerStore<ISceneImageUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.UI", "ISceneImageUI");

@@ -22,7 +22,7 @@ namespace DalraDor.UI
     /// Managed proxy for the native LuaArrayUI object; every member forwards to the native runtime,
     /// so the proxy keeps no state of its own beyond the native pointer.
     /// </summary>
-    public class LuaArrayUI : UIArray
+    public class LuaArrayUI : UIArray, IArrayUI
     {
         static LuaArrayUI()
         {
@@ -32,6 +32,8 @@ namespace DalraDor.UI
             // Runs the native static initializer so native statics are ready before any method is
             // invoked through this proxy.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LuaArrayUI>.NativeClassPtr);
+            NativeMethodInfoPtr_SetupLuaTable_LuaTask = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaArrayUI>.NativeClassPtr, false, "SetupLuaTable", "System.Void", "LuaTask");
+            NativeMethodInfoPtr_SetupLuaTable_ = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaArrayUI>.NativeClassPtr, false, "SetupLuaTable", "System.Void");
             IntPtr classPtr = Il2CppClassPointerStore<LuaArrayUI>.NativeClassPtr;
             NativeFieldInfoPtr__Name_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<Name>k__BackingField");
             NativeFieldInfoPtr__LuaTask_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<LuaTask>k__BackingField");
@@ -299,5 +301,21 @@ namespace DalraDor.UI
         private static readonly IntPtr NativeMethodInfoPtr_Add_Public_Virtual_Int32_IObjectUI_0;
         
         private static readonly IntPtr NativeMethodInfoPtr_Click_Public_Void_IObjectUI_0;
-    }
+    
+		private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_LuaTask;
+		private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_;
+
+		public unsafe void SetupLuaTable(LuaTask task)
+		{
+			IntPtr* args = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(task) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_LuaTask, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void SetupLuaTable()
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+}
 }

@@ -18,13 +18,15 @@ namespace DalraDor.UI
     /// Managed proxy for the native LuaButtonUI; focus and touch events forward to the native
     /// implementation.
     /// </summary>
-    public class LuaButtonUI : LuaObjectUI
+    public class LuaButtonUI : LuaObjectUI, IButtonUI
     {
         static LuaButtonUI()
         {
             Il2CppClassPointerStore<LuaButtonUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.UI", "LuaButtonUI");
             // Native statics must be initialized before the token lookups and any invoke below.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LuaButtonUI>.NativeClassPtr);
+            NativeMethodInfoPtr_SetupLuaTable_LuaTask = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaButtonUI>.NativeClassPtr, false, "SetupLuaTable", "System.Void", "LuaTask");
+            NativeMethodInfoPtr_SetupLuaTable_ = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaButtonUI>.NativeClassPtr, false, "SetupLuaTable", "System.Void");
             IntPtr classPtr = Il2CppClassPointerStore<LuaButtonUI>.NativeClassPtr;
             // Token lookups must match the loaded native assembly exactly.
             NativeMethodInfoPtr__ctor_Public_Void_UIContainer_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666360);
@@ -81,5 +83,21 @@ namespace DalraDor.UI
         private static readonly IntPtr NativeMethodInfoPtr_OnFocusLeave_Public_Virtual_Void_0;
         
         private static readonly IntPtr NativeMethodInfoPtr_OnTouchDown_Public_Virtual_Void_0;
-    }
+    
+		private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_LuaTask;
+		private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_;
+
+		public unsafe void SetupLuaTable(LuaTask task)
+		{
+			IntPtr* args = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(task) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_LuaTask, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void SetupLuaTable()
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+}
 }

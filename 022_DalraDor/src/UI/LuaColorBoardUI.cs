@@ -4,7 +4,7 @@ namespace DalraDor.UI;
 /// Managed wrapper over the native colour board; every member forwards to the native runtime, and
 /// the instance must wrap a live native object or the calls fail.
 /// </summary>
-public class LuaColorBoardUI : Il2CppSystem.Object
+public class LuaColorBoardUI : Il2CppSystem.Object, IColorBoardUI
 {
 	/// <summary>
 	/// Field and method handles below are resolved once in the static constructor and then reused
@@ -105,6 +105,8 @@ public class LuaColorBoardUI : Il2CppSystem.Object
 		// Running the native class initializer first makes sure the class's static state exists
 		// before any of its methods are invoked through the handles below.
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_SetupLuaTable_LuaTask = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaColorBoardUI>.NativeClassPtr, false, "SetupLuaTable", "System.Void", "LuaTask");
+		NativeMethodInfoPtr_SetupLuaTable_ = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaColorBoardUI>.NativeClassPtr, false, "SetupLuaTable", "System.Void");
 		// Backing fields are looked up by their exact compiler-given names; a rename on the native
 		// side leaves the handle unresolved and every access to that field fails.
 		NativeFieldInfoPtr__Name_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<Name>k__BackingField");
@@ -895,5 +897,21 @@ public class LuaColorBoardUI : Il2CppSystem.Object
 			// stored reference.
 			Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(num, num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ColorPlane), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_LuaTask;
+	private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_;
+
+	public unsafe void SetupLuaTable(DalraDor.Script.LuaTask task)
+	{
+		IntPtr* args = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(task) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_LuaTask, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetupLuaTable()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

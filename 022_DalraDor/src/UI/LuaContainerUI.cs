@@ -24,7 +24,7 @@ public class LuaContainerUI : UIContainer
     /// <summary>
     /// Lua UI 컨테이너 검출을 위한 그룹정보
     /// </summary>
-    public LuaGroup luaGroup = LuaGroup.LuaUI;
+    public LuaGroup luaGroup = LuaGroup.GetInstance(LuaGroup.UserInterface);
     /// <summary>
     /// task
     /// </summary>
@@ -43,7 +43,7 @@ public class LuaContainerUI : UIContainer
     {
         // The cast throws for any manager that is not a LuaUIManager.
         uiManager = (LuaUIManager)manager;
-        luaManager = uiManager.LuaManager;
+        luaManager = uiManager.luaManager;
     }
 
     /// <inheritdoc />
@@ -56,10 +56,10 @@ public class LuaContainerUI : UIContainer
     /// <inheritdoc />
     public override RootUILayer CreateRoot()
     {
-        var layer = new LuaRootUILayer(uiManager)
+        var layer = new LuaRootUILayer(this)
         {
             transform = transform.Hierarchy("Root"),
-            luaGroup = uiManager.LuaManager.AddChildGroup(luaGroup),
+            luaGroup = luaManager.AddChildGroup(luaGroup),
         };
         // The root layer's update callback is routed to this container's Update.
         layer.layer.onUpdate = Update;
@@ -69,37 +69,37 @@ public class LuaContainerUI : UIContainer
     /// <inheritdoc />
     public override UILayer CreateLayer()
     {
-        return new LuaUILayer(uiManager);
+        return new LuaUILayer();
     }
 
     /// <inheritdoc />
     public override IArrayUI CreateArray()
     {
-        return new LuaArrayUI(uiManager);
+        return new LuaArrayUI();
     }
 
     /// <inheritdoc />
     public override IObjectUI CreateObject()
     {
-        return new LuaObjectUI(uiManager);
+        return new LuaObjectUI(this);
     }
 
     /// <inheritdoc />
     public override IButtonUI CreateButton()
     {
-        return new LuaButtonUI(uiManager);
+        return new LuaButtonUI(this);
     }
 
     /// <inheritdoc />
     public override IColorBoardUI CreateColorBoard()
     {
-        return new LuaColorBoardUI(uiManager);
+        return new LuaColorBoardUI(this);
     }
 
     /// <inheritdoc />
     public override ISceneImageUI CreateSceneImage()
     {
-        return new LuaSceneImageUI(uiManager);
+        return new LuaSceneImageUI(this);
     }
 
     /// <inheritdoc />
@@ -268,7 +268,7 @@ public class LuaContainerUI : UIContainer
                     button.SetupLuaTable(task);
                 }
 
-                if (ui is LuaArrayUI array)
+                if (_ui is LuaArrayUI array)
                 {
                     array.SetupLuaTable(task);
                 }
@@ -293,12 +293,12 @@ public class LuaContainerUI : UIContainer
                     inputField.SetupLuaTable(task);
                 }
 
-                if (ui is LuaSceneImageUI sceneImage)
+                if (_ui is LuaSceneImageUI sceneImage)
                 {
                     sceneImage.SetupLuaTable(task);
                 }
 
-                if (ui is LuaColorBoardUI colorBoard)
+                if (_ui is LuaColorBoardUI colorBoard)
                 {
                     colorBoard.SetupLuaTable(task);
                 }
@@ -354,7 +354,7 @@ public class LuaContainerUI : UIContainer
                     button.SetupLuaTable();
                 }
 
-                if (ui is LuaArrayUI array)
+                if (_ui is LuaArrayUI array)
                 {
                     array.SetupLuaTable();
                 }
@@ -379,12 +379,12 @@ public class LuaContainerUI : UIContainer
                     inputField.SetupLuaTable();
                 }
 
-                if (ui is LuaSceneImageUI sceneImage)
+                if (_ui is LuaSceneImageUI sceneImage)
                 {
                     sceneImage.SetupLuaTable();
                 }
 
-                if (ui is LuaColorBoardUI colorBoard)
+                if (_ui is LuaColorBoardUI colorBoard)
                 {
                     colorBoard.SetupLuaTable();
                 }

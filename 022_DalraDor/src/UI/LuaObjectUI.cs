@@ -18,7 +18,7 @@ namespace DalraDor.UI
 	/// the underscore-named and lower-level properties read or write the native fields directly at
 	/// their offsets.
 	/// </summary>
-	public class LuaObjectUI : Il2CppSystem.Object
+	public class LuaObjectUI : Il2CppSystem.Object, IObjectUI
 	{
 		/// <summary>
 		/// Native field handles, set once in the static constructor; their offsets are fetched on
@@ -152,6 +152,19 @@ namespace DalraDor.UI
 			// Runs the native static initialiser before any field offset or method is used, so
 			// native statics are in place when the first wrapper call arrives.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr);
+			NativeMethodInfoPtr_get_Id = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, false, "get_Id", "System.Int32");
+			NativeMethodInfoPtr_set_Id = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, false, "set_Id", "System.Void", "System.Int32");
+			NativeFieldInfoPtr_group = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, "group");
+			NativeMethodInfoPtr_get_Active = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, false, "get_Active", "System.Boolean");
+			NativeMethodInfoPtr_set_Active = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, false, "set_Active", "System.Void", "System.Boolean");
+			NativeFieldInfoPtr_layoutPriority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, "layoutPriority");
+			NativeFieldInfoPtr_visible = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, "visible");
+			NativeFieldInfoPtr_isMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, "isMask");
+			NativeFieldInfoPtr_maskThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, "maskThreshold");
+			NativeFieldInfoPtr_firstOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, "firstOrder");
+			NativeFieldInfoPtr_secondOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, "secondOrder");
+			NativeFieldInfoPtr_color = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, "color");
+			NativeMethodInfoPtr_get_Animator = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, false, "get_Animator", "AnimatorUI");
 			LuaObjectUI.NativeFieldInfoPtr__Name_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, "<Name>k__BackingField");
 			LuaObjectUI.NativeFieldInfoPtr__LuaTask_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, "<LuaTask>k__BackingField");
 			LuaObjectUI.NativeFieldInfoPtr__LuaTable_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaObjectUI>.NativeClassPtr, "<LuaTable>k__BackingField");
@@ -1091,5 +1104,109 @@ namespace DalraDor.UI
 				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(IntPtr)IL2CPP.il2cpp_field_get_offset(LuaObjectUI.NativeFieldInfoPtr_IsFocus)) = value;
 			}
 		}
-	}
+	
+		private static readonly IntPtr NativeMethodInfoPtr_get_Id;
+		private static readonly IntPtr NativeMethodInfoPtr_set_Id;
+		private static readonly IntPtr NativeFieldInfoPtr_group;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Active;
+		private static readonly IntPtr NativeMethodInfoPtr_set_Active;
+		private static readonly IntPtr NativeFieldInfoPtr_layoutPriority;
+		private static readonly IntPtr NativeFieldInfoPtr_visible;
+		private static readonly IntPtr NativeFieldInfoPtr_isMask;
+		private static readonly IntPtr NativeFieldInfoPtr_maskThreshold;
+		private static readonly IntPtr NativeFieldInfoPtr_firstOrder;
+		private static readonly IntPtr NativeFieldInfoPtr_secondOrder;
+		private static readonly IntPtr NativeFieldInfoPtr_color;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Animator;
+
+		public unsafe int Id
+		{
+			get
+			{
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
+			}
+			set
+			{
+				IntPtr* args = stackalloc IntPtr[] { (IntPtr)(&value) };
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Id, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
+		}
+
+		public unsafe int group
+		{
+			get => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_group));
+			set => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_group)) = value;
+		}
+
+		public unsafe bool Active
+		{
+			get
+			{
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Active, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+			}
+			set
+			{
+				IntPtr* args = stackalloc IntPtr[] { (IntPtr)(&value) };
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Active, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
+		}
+
+		public unsafe int layoutPriority
+		{
+			get => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layoutPriority));
+			set => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layoutPriority)) = value;
+		}
+
+		public unsafe bool visible
+		{
+			get => *(bool*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_visible));
+			set => *(bool*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_visible)) = value;
+		}
+
+		public unsafe bool isMask
+		{
+			get => *(bool*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMask));
+			set => *(bool*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isMask)) = value;
+		}
+
+		public unsafe float maskThreshold
+		{
+			get => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maskThreshold));
+			set => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maskThreshold)) = value;
+		}
+
+		public unsafe int firstOrder
+		{
+			get => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_firstOrder));
+			set => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_firstOrder)) = value;
+		}
+
+		public unsafe int secondOrder
+		{
+			get => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_secondOrder));
+			set => *(int*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_secondOrder)) = value;
+		}
+
+		public unsafe UnityEngine.Color color
+		{
+			get => *(UnityEngine.Color*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
+			set => *(UnityEngine.Color*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color)) = value;
+		}
+
+		public unsafe AnimatorUI Animator
+		{
+			get
+			{
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Animator, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<AnimatorUI>(result);
+			}
+		}
+}
 }

@@ -30,6 +30,9 @@ public class LuaRootUILayer : RootUILayer
 		IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.UI", "LuaRootUILayer");
 		Il2CppClassPointerStore<LuaRootUILayer>.NativeClassPtr = classPtr;
 		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeFieldInfoPtr_transform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaRootUILayer>.NativeClassPtr, "transform");
+		NativeFieldInfoPtr_luaGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaRootUILayer>.NativeClassPtr, "luaGroup");
+		NativeMethodInfoPtr_get_layer = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaRootUILayer>.NativeClassPtr, false, "get_layer", "UILayer");
 		NativeFieldInfoPtr_Container = IL2CPP.GetIl2CppField(classPtr, "Container");
 		NativeFieldInfoPtr__LuaTask_k__BackingField = IL2CPP.GetIl2CppField(classPtr, "<LuaTask>k__BackingField");
 		// Methods are resolved by metadata token, so these numbers must match the loaded assembly
@@ -156,6 +159,40 @@ public class LuaRootUILayer : RootUILayer
 			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldAddress = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LuaTask_k__BackingField));
 			IL2CPP.FieldWriteWbarrierStub(self, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_transform;
+	private static readonly IntPtr NativeFieldInfoPtr_luaGroup;
+	private static readonly IntPtr NativeMethodInfoPtr_get_layer;
+
+	public unsafe UnityEngine.Transform transform
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transform));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(value);
+		}
+		set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transform)), IL2CPP.Il2CppObjectBaseToPtr(value));
+	}
+
+	public unsafe LuaGroup luaGroup
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_luaGroup));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<LuaGroup>(value);
+		}
+		set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_luaGroup)), IL2CPP.Il2CppObjectBaseToPtr(value));
+	}
+
+	public unsafe UILayer layer
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_layer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UILayer>(result);
 		}
 	}
 }

@@ -15,7 +15,7 @@ using UnityEngine.UI;
 
 namespace DalraDor.UI;
 
-public class LuaSceneImageUI : Il2CppSystem.Object
+public class LuaSceneImageUI : Il2CppSystem.Object, ISceneImageUI
 {
     private static readonly nint uiApiField;
     private static readonly nint imageField;
@@ -57,6 +57,8 @@ public class LuaSceneImageUI : Il2CppSystem.Object
         // method lookup below, because those lookups need a valid class pointer.
         Il2CppClassPointerStore<LuaSceneImageUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.UI", "LuaSceneImageUI");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LuaSceneImageUI>.NativeClassPtr);
+        NativeMethodInfoPtr_SetupLuaTable_LuaTask = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaSceneImageUI>.NativeClassPtr, false, "SetupLuaTable", "System.Void", "LuaTask");
+        NativeMethodInfoPtr_SetupLuaTable_ = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaSceneImageUI>.NativeClassPtr, false, "SetupLuaTable", "System.Void");
         nint classPointer = Il2CppClassPointerStore<LuaSceneImageUI>.NativeClassPtr;
         uiApiField = IL2CPP.GetIl2CppField(classPointer, "uiAPI");
         imageField = IL2CPP.GetIl2CppField(classPointer, "Image");
@@ -395,4 +397,20 @@ public class LuaSceneImageUI : Il2CppSystem.Object
         // same object give the same wrapper.
         return Il2CppObjectPool.Get<T>(pointer);
     }
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_LuaTask;
+	private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_;
+
+	public unsafe void SetupLuaTable(LuaTask task)
+	{
+		IntPtr* args = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(task) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_LuaTask, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetupLuaTable()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

@@ -84,10 +84,23 @@ public class LuaUIManager : UIManager
     {
         Il2CppClassPointerStore<LuaUIManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.UI", "LuaUIManager");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LuaUIManager>.NativeClassPtr);
+        NativeMethodInfoPtr_get_ScriptFolder = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaUIManager>.NativeClassPtr, false, "get_ScriptFolder", "System.String");
         NativeFieldInfoPtr_luaManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LuaUIManager>.NativeClassPtr, "luaManager");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LuaUIManager>.NativeClassPtr, 100666511);
         NativeMethodInfoPtr_Update_Internal_Virtual_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LuaUIManager>.NativeClassPtr, 100666512);
         NativeMethodInfoPtr_LoadJsonFile_Internal_Virtual_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LuaUIManager>.NativeClassPtr, 100666513);
         NativeMethodInfoPtr_CreateContainer_Internal_Virtual_UIContainer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LuaUIManager>.NativeClassPtr, 100666514);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_ScriptFolder;
+
+    public unsafe string ScriptFolder
+    {
+    	get
+    	{
+    		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScriptFolder, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+    		Il2CppException.RaiseExceptionIfNecessary(exc);
+    		return IL2CPP.Il2CppStringToManaged(result);
+    	}
     }
 }

@@ -22,6 +22,19 @@ namespace DalraDor.UI
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 
+		public unsafe IObjectUI this[int index]
+		{
+			get
+			{
+				IntPtr exceptionPtr;
+				void** args = stackalloc void*[1];
+				*args = &index;
+				IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(UIArray.NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_IObjectUI_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+				return resultPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IObjectUI>(resultPtr);
+			}
+		}
+
 		public virtual unsafe int Add(IObjectUI ui)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -61,8 +74,6 @@ namespace DalraDor.UI
 			// depend on it.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIArray>.NativeClassPtr);
 			UIArray.NativeFieldInfoPtr__List = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIArray>.NativeClassPtr, "_List");
-			// The token binds the native indexer. It is stored here, but no managed accessor in
-			// this class calls it.
 			UIArray.NativeMethodInfoPtr_get_Item_Public_Virtual_Final_New_get_IObjectUI_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIArray>.NativeClassPtr, 100666526);
 			UIArray.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIArray>.NativeClassPtr, 100666527);
 			UIArray.NativeMethodInfoPtr_Add_Public_Virtual_New_Int32_IObjectUI_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIArray>.NativeClassPtr, 100666528);

@@ -1,4 +1,5 @@
 using System;
+using DalraDor.Script;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -791,6 +792,16 @@ namespace DalraDor.UI
 		{
 			Il2CppClassPointerStore<UIContainer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.UI", "UIContainer");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIContainer>.NativeClassPtr);
+			NativeMethodInfoPtr_get_ScriptId = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIContainer>.NativeClassPtr, false, "get_ScriptId", "System.String");
+			NativeMethodInfoPtr_get_transform = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIContainer>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform");
+			NativeFieldInfoPtr_minWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIContainer>.NativeClassPtr, "minWidth");
+			NativeFieldInfoPtr_minHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIContainer>.NativeClassPtr, "minHeight");
+			NativeFieldInfoPtr_preferredWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIContainer>.NativeClassPtr, "preferredWidth");
+			NativeFieldInfoPtr_preferredHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIContainer>.NativeClassPtr, "preferredHeight");
+			NativeFieldInfoPtr_flexibleWidth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIContainer>.NativeClassPtr, "flexibleWidth");
+			NativeFieldInfoPtr_flexibleHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIContainer>.NativeClassPtr, "flexibleHeight");
+			NativeMethodInfoPtr_get_background = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIContainer>.NativeClassPtr, false, "get_background", "Background");
+			NativeMethodInfoPtr_Update_float = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIContainer>.NativeClassPtr, false, "Update", "System.Void", "System.Single");
 			UIContainer.NativeFieldInfoPtr__IsActive_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIContainer>.NativeClassPtr, "<IsActive>k__BackingField");
 			UIContainer.NativeFieldInfoPtr__Name_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIContainer>.NativeClassPtr, "<Name>k__BackingField");
 			UIContainer.NativeFieldInfoPtr__InputPriority_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIContainer>.NativeClassPtr, "<InputPriority>k__BackingField");
@@ -1086,5 +1097,98 @@ namespace DalraDor.UI
 				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 			}))));
 		}
-	}
+	
+		private static readonly IntPtr NativeMethodInfoPtr_get_ScriptId;
+		private static readonly IntPtr NativeMethodInfoPtr_get_transform;
+		private static readonly IntPtr NativeFieldInfoPtr_minWidth;
+		private static readonly IntPtr NativeFieldInfoPtr_minHeight;
+		private static readonly IntPtr NativeFieldInfoPtr_preferredWidth;
+		private static readonly IntPtr NativeFieldInfoPtr_preferredHeight;
+		private static readonly IntPtr NativeFieldInfoPtr_flexibleWidth;
+		private static readonly IntPtr NativeFieldInfoPtr_flexibleHeight;
+		private static readonly IntPtr NativeMethodInfoPtr_get_background;
+		private static readonly IntPtr NativeMethodInfoPtr_Update_float;
+
+		public unsafe string ScriptId
+		{
+			get
+			{
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScriptId, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return IL2CPP.Il2CppStringToManaged(result);
+			}
+		}
+
+		public unsafe UnityEngine.Transform transform
+		{
+			get
+			{
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_transform, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Transform>(result);
+			}
+		}
+
+		public unsafe float minWidth
+		{
+			get => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minWidth));
+			set => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minWidth)) = value;
+		}
+
+		public unsafe float minHeight
+		{
+			get => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minHeight));
+			set => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_minHeight)) = value;
+		}
+
+		public unsafe float preferredWidth
+		{
+			get => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_preferredWidth));
+			set => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_preferredWidth)) = value;
+		}
+
+		public unsafe float preferredHeight
+		{
+			get => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_preferredHeight));
+			set => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_preferredHeight)) = value;
+		}
+
+		public unsafe float flexibleWidth
+		{
+			get => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flexibleWidth));
+			set => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flexibleWidth)) = value;
+		}
+
+		public unsafe float flexibleHeight
+		{
+			get => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flexibleHeight));
+			set => *(float*)(IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flexibleHeight)) = value;
+		}
+
+		public unsafe Background background
+		{
+			get
+			{
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_background, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Background>(result);
+			}
+		}
+
+		/// <summary>
+		/// Hands the table found under key to update; a key that holds no table (or no table to look in) is skipped.
+		/// </summary>
+		public void UpdateLuaTable(MoonSharp.Interpreter.Table table, string key, Action<MoonSharp.Interpreter.Table> update, LuaTask task = null)
+		{
+			if (table?.Get(key)?.Table is { } found)
+				update(found);
+		}
+
+		public unsafe void Update(float deltaTime)
+		{
+			IntPtr* args = stackalloc IntPtr[] { (IntPtr)(&deltaTime) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_float, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+}
 }

@@ -23,6 +23,7 @@ namespace DalraDor.UI
 			// Class initialization must run before the field and method lookups below so the
 			// static constructor on the native side has executed.
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UILayer>.NativeClassPtr);
+			NativeMethodInfoPtr_set_onUpdate = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UILayer>.NativeClassPtr, false, "set_onUpdate", "System.Void", "System.Action<float>");
 			UILayer.NativeFieldInfoPtr__Name_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<UILayer>.NativeClassPtr, "<Name>k__BackingField");
 			// Methods are resolved by metadata token, so these numbers must match the loaded
 			// assembly.
@@ -110,5 +111,17 @@ namespace DalraDor.UI
 				Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UILayer.NativeFieldInfoPtr__Name_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
-	}
+	
+		private static readonly IntPtr NativeMethodInfoPtr_set_onUpdate;
+
+		public unsafe System.Action<float> onUpdate
+		{
+			set
+			{
+				IntPtr* args = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<float>>(value)) };
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_onUpdate, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
+		}
+}
 }

@@ -1,0 +1,40 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using DalraDor.Script;
+
+namespace DalraDor.UI;
+
+/// <summary>
+/// Managed proxy for the native LuaProgressBarUI; a Lua UI element that reads its own settings from its Lua table; its behaviour lives in the native class.
+/// </summary>
+public class LuaProgressBarUI : LuaObjectUI
+{
+	static LuaProgressBarUI()
+	{
+		Il2CppClassPointerStore<LuaProgressBarUI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.UI", "LuaProgressBarUI");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LuaProgressBarUI>.NativeClassPtr);
+		NativeMethodInfoPtr_SetupLuaTable_LuaTask = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaProgressBarUI>.NativeClassPtr, false, "SetupLuaTable", "System.Void", "LuaTask");
+		NativeMethodInfoPtr_SetupLuaTable_ = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LuaProgressBarUI>.NativeClassPtr, false, "SetupLuaTable", "System.Void");
+	}
+
+	public LuaProgressBarUI(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_LuaTask;
+	private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_;
+
+	public unsafe void SetupLuaTable(LuaTask task)
+	{
+		IntPtr* args = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(task) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_LuaTask, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetupLuaTable()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+}
