@@ -302,20 +302,20 @@ namespace DalraDor.UI
         
         private static readonly IntPtr NativeMethodInfoPtr_Click_Public_Void_IObjectUI_0;
     
-		private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_LuaTask;
-		private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_;
+        private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_LuaTask;
+        private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_;
 
-		public unsafe void SetupLuaTable(LuaTask task)
-		{
-			IntPtr* args = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(task) };
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_LuaTask, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
+        public unsafe void SetupLuaTable(LuaTask task)
+        {
+            IntPtr* args = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(task) };
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_LuaTask, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
-		public unsafe void SetupLuaTable()
-		{
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-}
+        public unsafe void SetupLuaTable()
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
 }

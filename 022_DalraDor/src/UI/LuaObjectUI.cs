@@ -1208,5 +1208,5 @@ namespace DalraDor.UI
 				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<AnimatorUI>(result);
 			}
 		}
-}
+	}
 }

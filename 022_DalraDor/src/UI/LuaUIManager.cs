@@ -96,11 +96,11 @@ public class LuaUIManager : UIManager
 
     public unsafe string ScriptFolder
     {
-    	get
-    	{
-    		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScriptFolder, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-    		Il2CppException.RaiseExceptionIfNecessary(exc);
-    		return IL2CPP.Il2CppStringToManaged(result);
-    	}
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScriptFolder, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.Il2CppStringToManaged(result);
+        }
     }
 }

@@ -1190,5 +1190,5 @@ namespace DalraDor.UI
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_float, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
-}
+	}
 }

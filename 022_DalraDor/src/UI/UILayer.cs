@@ -123,5 +123,5 @@ namespace DalraDor.UI
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
-}
+	}
 }
