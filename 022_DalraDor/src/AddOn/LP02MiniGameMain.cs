@@ -129,7 +129,7 @@ public class LP02MiniGameMain : MonoBehaviour
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    public unsafe DalraDor.AddOn.MiniGameLP02.UIManager uiManager
+    public unsafe global::DalraDor.AddOn.MiniGameLP02.UIManager uiManager
     {
         get
         {
@@ -141,14 +141,14 @@ public class LP02MiniGameMain : MonoBehaviour
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_uiManager_Public_get_UIManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
-            DalraDor.AddOn.MiniGameLP02.UIManager result;
+            global::DalraDor.AddOn.MiniGameLP02.UIManager result;
             // A zero pointer means the native property holds no object, and is returned as null
             // instead of a wrapper.
             if (intPtr != (IntPtr)0)
             {
                 // The object pool returns a managed wrapper for the native pointer, so repeated
                 // reads of the same object give a wrapper for that same native object.
-                result = Il2CppObjectPool.Get<DalraDor.AddOn.MiniGameLP02.UIManager>(intPtr2);
+                result = Il2CppObjectPool.Get<global::DalraDor.AddOn.MiniGameLP02.UIManager>(intPtr2);
             }
             else
             {
@@ -249,7 +249,7 @@ public class LP02MiniGameMain : MonoBehaviour
         }
     }
 
-    public unsafe DalraDor.AddOn.MiniGameLP02.ScriptParam scriptParam
+    public unsafe global::DalraDor.AddOn.MiniGameLP02.ScriptParam scriptParam
     {
         get
         {
@@ -258,10 +258,10 @@ public class LP02MiniGameMain : MonoBehaviour
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_scriptParam_Public_get_ScriptParam_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr2 = intPtr;
-            DalraDor.AddOn.MiniGameLP02.ScriptParam result;
+            global::DalraDor.AddOn.MiniGameLP02.ScriptParam result;
             if (intPtr != (IntPtr)0)
             {
-                result = Il2CppObjectPool.Get<DalraDor.AddOn.MiniGameLP02.ScriptParam>(intPtr2);
+                result = Il2CppObjectPool.Get<global::DalraDor.AddOn.MiniGameLP02.ScriptParam>(intPtr2);
             }
             else
             {
@@ -413,7 +413,7 @@ public class LP02MiniGameMain : MonoBehaviour
     /// unconstructed object.
     /// </summary>
     public unsafe LP02MiniGameMain()
-        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.AddOn.LP02MiniGameMain>.NativeClassPtr))
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DalraDor.AddOn.LP02MiniGameMain>.NativeClassPtr))
     {
         IntPtr exc;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
@@ -523,7 +523,7 @@ public class LP02MiniGameMain : MonoBehaviour
         }
     }
 
-    public unsafe DalraDor.AddOn.MiniGameLP02.UIManager _uiManager_k__BackingField
+    public unsafe global::DalraDor.AddOn.MiniGameLP02.UIManager _uiManager_k__BackingField
     {
         get
         {
@@ -531,10 +531,10 @@ public class LP02MiniGameMain : MonoBehaviour
             // Fields are read straight from memory at the runtime-reported offset, bypassing the
             // native getter, so any logic in that getter does not run.
             IntPtr value = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__uiManager_k__BackingField));
-            DalraDor.AddOn.MiniGameLP02.UIManager result;
+            global::DalraDor.AddOn.MiniGameLP02.UIManager result;
             if (value != (IntPtr)0)
             {
-                result = Il2CppObjectPool.Get<DalraDor.AddOn.MiniGameLP02.UIManager>(value);
+                result = Il2CppObjectPool.Get<global::DalraDor.AddOn.MiniGameLP02.UIManager>(value);
             }
             else
             {
@@ -605,16 +605,16 @@ public class LP02MiniGameMain : MonoBehaviour
         }
     }
 
-    public unsafe DalraDor.AddOn.MiniGameLP02.FlowBase flowBase
+    public unsafe global::DalraDor.AddOn.MiniGameLP02.FlowBase flowBase
     {
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flowBase));
-            DalraDor.AddOn.MiniGameLP02.FlowBase result;
+            global::DalraDor.AddOn.MiniGameLP02.FlowBase result;
             if (value != (IntPtr)0)
             {
-                result = Il2CppObjectPool.Get<DalraDor.AddOn.MiniGameLP02.FlowBase>(value);
+                result = Il2CppObjectPool.Get<global::DalraDor.AddOn.MiniGameLP02.FlowBase>(value);
             }
             else
             {
@@ -655,16 +655,16 @@ public class LP02MiniGameMain : MonoBehaviour
         }
     }
 
-    public unsafe DalraDor.AddOn.MiniGameLP02.ScriptParam _scriptParam_k__BackingField
+    public unsafe global::DalraDor.AddOn.MiniGameLP02.ScriptParam _scriptParam_k__BackingField
     {
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scriptParam_k__BackingField));
-            DalraDor.AddOn.MiniGameLP02.ScriptParam result;
+            global::DalraDor.AddOn.MiniGameLP02.ScriptParam result;
             if (value != (IntPtr)0)
             {
-                result = Il2CppObjectPool.Get<DalraDor.AddOn.MiniGameLP02.ScriptParam>(value);
+                result = Il2CppObjectPool.Get<global::DalraDor.AddOn.MiniGameLP02.ScriptParam>(value);
             }
             else
             {
@@ -696,16 +696,16 @@ public class LP02MiniGameMain : MonoBehaviour
         }
     }
 
-    public unsafe DalraDor.AddOn.MiniGameLP02.GameSetting gameSetting
+    public unsafe global::DalraDor.AddOn.MiniGameLP02.GameSetting gameSetting
     {
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameSetting));
-            DalraDor.AddOn.MiniGameLP02.GameSetting result;
+            global::DalraDor.AddOn.MiniGameLP02.GameSetting result;
             if (value != (IntPtr)0)
             {
-                result = Il2CppObjectPool.Get<DalraDor.AddOn.MiniGameLP02.GameSetting>(value);
+                result = Il2CppObjectPool.Get<global::DalraDor.AddOn.MiniGameLP02.GameSetting>(value);
             }
             else
             {
@@ -721,16 +721,16 @@ public class LP02MiniGameMain : MonoBehaviour
         }
     }
 
-    public unsafe DalraDor.AddOn.MiniGameLP02.GameSetting.Setting stageSetting
+    public unsafe global::DalraDor.AddOn.MiniGameLP02.GameSetting.Setting stageSetting
     {
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stageSetting));
-            DalraDor.AddOn.MiniGameLP02.GameSetting.Setting result;
+            global::DalraDor.AddOn.MiniGameLP02.GameSetting.Setting result;
             if (value != (IntPtr)0)
             {
-                result = Il2CppObjectPool.Get<DalraDor.AddOn.MiniGameLP02.GameSetting.Setting>(value);
+                result = Il2CppObjectPool.Get<global::DalraDor.AddOn.MiniGameLP02.GameSetting.Setting>(value);
             }
             else
             {
@@ -746,16 +746,16 @@ public class LP02MiniGameMain : MonoBehaviour
         }
     }
 
-    public unsafe DalraDor.AddOn.MiniGameLP02.VoiceSetting voiceSetting
+    public unsafe global::DalraDor.AddOn.MiniGameLP02.VoiceSetting voiceSetting
     {
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_voiceSetting));
-            DalraDor.AddOn.MiniGameLP02.VoiceSetting result;
+            global::DalraDor.AddOn.MiniGameLP02.VoiceSetting result;
             if (value != (IntPtr)0)
             {
-                result = Il2CppObjectPool.Get<DalraDor.AddOn.MiniGameLP02.VoiceSetting>(value);
+                result = Il2CppObjectPool.Get<global::DalraDor.AddOn.MiniGameLP02.VoiceSetting>(value);
             }
             else
             {
@@ -870,18 +870,18 @@ public class LP02MiniGameMain : MonoBehaviour
         }
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.List<DalraDor.AddOn.LP02MiniGameMain.Score> listScore
+    public unsafe Il2CppSystem.Collections.Generic.List<global::DalraDor.AddOn.LP02MiniGameMain.Score> listScore
     {
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_listScore));
-            Il2CppSystem.Collections.Generic.List<DalraDor.AddOn.LP02MiniGameMain.Score> result;
+            Il2CppSystem.Collections.Generic.List<global::DalraDor.AddOn.LP02MiniGameMain.Score> result;
             if (value != (IntPtr)0)
             {
                 // The list is returned as a wrapper around the native list, so adding or removing
                 // Score items changes the game's own list.
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<DalraDor.AddOn.LP02MiniGameMain.Score>>(value);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::DalraDor.AddOn.LP02MiniGameMain.Score>>(value);
             }
             else
             {
@@ -1071,7 +1071,7 @@ public class LP02MiniGameMain : MonoBehaviour
         /// Allocates a native Score and runs its native constructor; the new object is not added to
         /// any list.
         /// </summary>
-        public unsafe Score() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalraDor.AddOn.LP02MiniGameMain.Score>.NativeClassPtr))
+        public unsafe Score() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DalraDor.AddOn.LP02MiniGameMain.Score>.NativeClassPtr))
         {
             IntPtr exc;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
@@ -1112,7 +1112,7 @@ public class LP02MiniGameMain : MonoBehaviour
         {
             // Score is a nested type, so it is resolved through the outer class pointer; this is
             // why LP02MiniGameMain's static constructor must be able to run first.
-            Il2CppClassPointerStore<Score>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DalraDor.AddOn.LP02MiniGameMain>.NativeClassPtr, "Score");
+            Il2CppClassPointerStore<Score>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::DalraDor.AddOn.LP02MiniGameMain>.NativeClassPtr, "Score");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Score>.NativeClassPtr);
             NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Score>.NativeClassPtr, "count");
             NativeFieldInfoPtr_totalpoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Score>.NativeClassPtr, "totalpoint");

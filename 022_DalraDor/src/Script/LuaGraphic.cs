@@ -61,14 +61,14 @@ public class LuaGraphic : LuaLayerBase<CsGraphicMeshPacking>
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe DalraDor.AtxImage currentImage
+    public unsafe global::DalraDor.AtxImage currentImage
     {
         get
         {
             // Reads the raw object reference stored at the field's runtime offset. A zero
             // reference maps to null, so no managed wrapper is made for an empty field.
             var objPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentImage));
-            return *(IntPtr*)objPtr == default ? null : Il2CppObjectPool.Get<DalraDor.AtxImage>(*(IntPtr*)objPtr);
+            return *(IntPtr*)objPtr == default ? null : Il2CppObjectPool.Get<global::DalraDor.AtxImage>(*(IntPtr*)objPtr);
         }
 
         set
@@ -81,12 +81,12 @@ public class LuaGraphic : LuaLayerBase<CsGraphicMeshPacking>
         }
     }
 
-    public unsafe DalraDor.CsGraphicMeshContainer currentContainer
+    public unsafe global::DalraDor.CsGraphicMeshContainer currentContainer
     {
         get
         {
             var objPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentContainer));
-            return *(IntPtr*)objPtr == default ? null : Il2CppObjectPool.Get<DalraDor.CsGraphicMeshContainer>(*(IntPtr*)objPtr);
+            return *(IntPtr*)objPtr == default ? null : Il2CppObjectPool.Get<global::DalraDor.CsGraphicMeshContainer>(*(IntPtr*)objPtr);
         }
 
         set
@@ -131,7 +131,7 @@ public class LuaGraphic : LuaLayerBase<CsGraphicMeshPacking>
         return IL2CPP.Il2CppStringToManaged(returnValue);
     }
 
-    public unsafe bool image(DalraDor.Script.LuaImage pyImage, string fileName)
+    public unsafe bool image(global::DalraDor.Script.LuaImage pyImage, string fileName)
     {
         var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptrs = stackalloc IntPtr[2];

@@ -902,7 +902,7 @@ public class LuaColorBoardUI : Il2CppSystem.Object, IColorBoardUI
 	private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_LuaTask;
 	private static readonly IntPtr NativeMethodInfoPtr_SetupLuaTable_;
 
-	public unsafe void SetupLuaTable(DalraDor.Script.LuaTask task)
+	public unsafe void SetupLuaTable(global::DalraDor.Script.LuaTask task)
 	{
 		IntPtr* args = stackalloc IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(task) };
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupLuaTable_LuaTask, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);

@@ -210,7 +210,7 @@ public static class LuaTableExtension
 	/// <summary>
 	/// Writes an element's current values into its table through update.
 	/// </summary>
-	public static void UpdateValues(this MoonSharp.Interpreter.Table table, DalraDor.UI.LuaObjectUI ui, Action<MoonSharp.Interpreter.Table> update)
+	public static void UpdateValues(this MoonSharp.Interpreter.Table table, global::DalraDor.UI.LuaObjectUI ui, Action<MoonSharp.Interpreter.Table> update)
 	{
 		update(table);
 	}

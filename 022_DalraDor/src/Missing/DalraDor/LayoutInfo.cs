@@ -1,15 +1,17 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace DalraDor;
 
 /// <summary>
-/// Managed proxy for the native LayoutInfo; the layout read for an image; its behaviour lives in the native class.
+/// Managed view of a runtime layout description; the images' attribute lists hold its AttributeInfo entries.
 /// </summary>
 public class LayoutInfo : Il2CppSystem.Object
 {
 	static LayoutInfo()
 	{
+		// No token is known for this class, so it is bound by name.
 		Il2CppClassPointerStore<LayoutInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor", "LayoutInfo");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LayoutInfo>.NativeClassPtr);
 	}
@@ -18,9 +20,6 @@ public class LayoutInfo : Il2CppSystem.Object
 	{
 	}
 
-	/// <summary>
-	/// Managed proxy for the native LayoutInfo.AttributeInfo; one attribute entry of a layout.
-	/// </summary>
 	public class AttributeInfo : Il2CppSystem.Object
 	{
 		static AttributeInfo()
