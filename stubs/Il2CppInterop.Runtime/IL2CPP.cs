@@ -475,7 +475,8 @@ public static unsafe class IL2CPP
             if (type.IsByRef)
             {
                 type = type.GetElementType();
-                if (!type.IsValueType && slot != IntPtr.Zero)
+                // An out reference is handed over as its slot, for the host to fill.
+                if (!type.IsValueType && slot != IntPtr.Zero && !parameters[i].IsOut)
                     slot = *(IntPtr*)slot;
             }
             if (slot == IntPtr.Zero)
@@ -519,6 +520,9 @@ public static unsafe class IL2CPP
     {
         return obj?.Pointer ?? IntPtr.Zero;
     }
+
+    /// <summary>A wrapper reached through one of the game's managed interfaces (IObjectUI, ILuaEvent, ...).</summary>
+    public static IntPtr Il2CppObjectBaseToPtr(object obj) => Il2CppObjectBaseToPtr(obj as Il2CppObjectBase);
 
     public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
     {

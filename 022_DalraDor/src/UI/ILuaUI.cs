@@ -95,7 +95,7 @@ namespace DalraDor.UI{
         /// Fully qualified type name avoids a clash with this property, which shares the name
         /// LuaTask.
         /// </summary>
-        public virtual unsafe DalraDor.Script.LuaTask LuaTask
+        public virtual unsafe global::DalraDor.Script.LuaTask LuaTask
         {
             get
             {
@@ -104,14 +104,14 @@ namespace DalraDor.UI{
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILuaUI.NativeMethodInfoPtr_get_LuaTask_Public_Abstract_Virtual_New_get_LuaTask_0), base.Pointer, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint num = (nint)intPtr;
-                DalraDor.Script.LuaTask result;
+                global::DalraDor.Script.LuaTask result;
                 if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<DalraDor.Script.LuaTask>(num);
+                    result = Il2CppObjectPool.Get<global::DalraDor.Script.LuaTask>(num);
                 }
                 return result;
             }
