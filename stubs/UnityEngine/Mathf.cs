@@ -6,4 +6,6 @@ public static class Mathf
     public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
 
     public static int FloorToInt(float f) => (int)System.Math.Floor(f);
+
+    public static float Ceil(float f) => (float)System.Math.Ceiling(f);
 }

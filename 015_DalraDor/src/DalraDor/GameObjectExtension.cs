@@ -49,6 +49,13 @@ public static class GameObjectExtension
         return IL2CPP.PointerToValueGeneric<T>(intPtr3, false, true);
     }
 
+    /// <summary>The object's component of type T, added first where it has none.</summary>
+    public static T EnsureComponent<T>(this UnityEngine.GameObject gameObject) where T : UnityEngine.Component
+    {
+        var component = gameObject.GetComponent<T>();
+        return component != null ? component : gameObject.AddComponent<T>();
+    }
+
     // Nested Types
     private sealed class MethodInfoStoreGeneric_CreateChild_Public_Static_T_GameObject_String_0<T>
     {

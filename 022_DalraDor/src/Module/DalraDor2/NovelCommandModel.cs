@@ -18,6 +18,7 @@ public class NovelCommandModel : global::DalraDor.Command.CommandModel
     private static readonly System.IntPtr NativeFieldInfoPtr_Action;
 
     private static readonly System.IntPtr NativeFieldInfoPtr_NextQueue;
+    private static readonly System.IntPtr NativeFieldInfoPtr_file;
 
     private static readonly System.IntPtr NativeFieldInfoPtr__WaitStatus_k__BackingField;
 
@@ -82,6 +83,7 @@ public class NovelCommandModel : global::DalraDor.Command.CommandModel
         NativeMethodInfoPtr_CopyMember_Protected_Virtual_Void_CommandModel_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<NovelCommandModel>.NativeClassPtr, 100670593);
         NativeMethodInfoPtr_Play_Public_Virtual_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<NovelCommandModel>.NativeClassPtr, 100670594);
         NativeFieldInfoPtr_NextQueue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NovelCommandModel>.NativeClassPtr, "NextQueue");
+        NativeFieldInfoPtr_file = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NovelCommandModel>.NativeClassPtr, "file");
         NativeMethodInfoPtr__ctor_Public_Void_Cs2Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelCommandModel>.NativeClassPtr, false, ".ctor", "System.Void", "DalraDor.Module.Cs2Player");
     }
 
@@ -113,6 +115,19 @@ public class NovelCommandModel : global::DalraDor.Command.CommandModel
     }
 
     public static void Enqueue(global::DalraDor.Command.CommandQueue queue, NovelCommandModel model) => queue.Enqueue(model);
+
+    /// <summary>
+    /// The script file the model was read from.
+    /// </summary>
+    public unsafe string file
+    {
+        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_file)));
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_file)), IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
 
     public unsafe string CommandString
     {

@@ -10,6 +10,8 @@ using DalraDor.Utility;
 using DalraDor.Value;
 using Cysharp.Threading.Tasks;
 using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.IO;
@@ -19,6 +21,87 @@ using UnityEngine;
 namespace DalraDor.Module.DalraDor2;
 public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 {
+	private static readonly IntPtr NativeFieldInfoPtr_movie;
+	private static readonly IntPtr NativeFieldInfoPtr_locale;
+	private static readonly IntPtr NativeFieldInfoPtr_startup;
+	private static readonly IntPtr NativeFieldInfoPtr_layer;
+	private static readonly IntPtr NativeFieldInfoPtr_step;
+	private static readonly IntPtr NativeFieldInfoPtr_core;
+	private static readonly IntPtr NativeFieldInfoPtr_musicTitleID;
+	private static readonly IntPtr NativeFieldInfoPtr_textString;
+
+	public unsafe NovelMovie movie
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_movie));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<NovelMovie>(value);
+		}
+		set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_movie)), IL2CPP.Il2CppObjectBaseToPtr(value));
+	}
+
+	public unsafe NovelLocale locale
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_locale));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<NovelLocale>(value);
+		}
+		set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_locale)), IL2CPP.Il2CppObjectBaseToPtr(value));
+	}
+
+	public unsafe NovelStartup startup
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startup));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<NovelStartup>(value);
+		}
+		set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_startup)), IL2CPP.Il2CppObjectBaseToPtr(value));
+	}
+
+	public unsafe NovelLayerControl layer
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layer));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<NovelLayerControl>(value);
+		}
+		set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+	}
+
+	public unsafe NovelStep step
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_step));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<NovelStep>(value);
+		}
+		set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_step)), IL2CPP.Il2CppObjectBaseToPtr(value));
+	}
+
+	public unsafe NovelCore core
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_core));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<NovelCore>(value);
+		}
+		set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_core)), IL2CPP.Il2CppObjectBaseToPtr(value));
+	}
+
+	public unsafe uint musicTitleID
+	{
+		get => *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_musicTitleID));
+		set => *(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_musicTitleID)) = value;
+	}
+
+	public unsafe string textString
+	{
+		get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textString)));
+		set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textString)), IL2CPP.ManagedStringToIl2Cpp(value));
+	}
+
 	public sealed partial class __c__DisplayClass35_0 : Il2CppSystem.Object
 	{
 		public int scroll { get; set; }

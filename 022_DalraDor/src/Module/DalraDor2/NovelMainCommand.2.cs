@@ -25,6 +25,14 @@ namespace DalraDor.Module.DalraDor2
             // Doing it here, inside the managed static constructor, ties both initializations to
             // the first use of this wrapper type.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NovelMainCommand>.NativeClassPtr);
+            NativeFieldInfoPtr_movie = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NovelMainCommand>.NativeClassPtr, "movie");
+            NativeFieldInfoPtr_locale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NovelMainCommand>.NativeClassPtr, "locale");
+            NativeFieldInfoPtr_startup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NovelMainCommand>.NativeClassPtr, "startup");
+            NativeFieldInfoPtr_layer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NovelMainCommand>.NativeClassPtr, "layer");
+            NativeFieldInfoPtr_step = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NovelMainCommand>.NativeClassPtr, "step");
+            NativeFieldInfoPtr_core = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NovelMainCommand>.NativeClassPtr, "core");
+            NativeFieldInfoPtr_musicTitleID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NovelMainCommand>.NativeClassPtr, "musicTitleID");
+            NativeFieldInfoPtr_textString = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NovelMainCommand>.NativeClassPtr, "textString");
             // Each number is an ECMA-335 metadata token for a method. The top byte 0x06 names the
             // MethodDef table, and the rest is the row. For example, 100670626 is 0x06000000
             // (100663296) plus 7330, so it is MethodDef row 7330. The tokens run in an unbroken

@@ -43,6 +43,13 @@ public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IList<T>, IReadOnlyL
             array[arrayIndex + i] = this[i];
     }
 
+    /// <summary>Copies the first <paramref name="length"/> elements into another array from <paramref name="arrayIndex"/> on.</summary>
+    public void CopyTo(Il2CppArrayBase<T> array, int arrayIndex, int length)
+    {
+        for (var i = 0; i < length; i++)
+            array[arrayIndex + i] = this[i];
+    }
+
     public void Add(T item) => throw new NotSupportedException();
 
     public void Clear() => throw new NotSupportedException();

@@ -35,6 +35,8 @@ public class Dictionary<TKey, TValue> : Il2CppSystem.Object
 
     public bool ContainsKey(TKey key) => Entries.ContainsKey(key);
 
+    public bool TryGetValue(TKey key, out TValue value) => Entries.TryGetValue(key, out value);
+
     public TValue this[TKey key]
     {
         get => Entries[key];
