@@ -6,6 +6,9 @@ using DalraDor.Module;
 using DalraDor.Module.DalraDor2;
 using DalraDor.Module.Setting;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
 using Xunit;
 
 namespace Tests;
@@ -143,5 +146,132 @@ public class ModuleTests
         Assert.Equal(new[] { "Clear", "GraphicPlane" }, CallsOf(command).Select(c => c.Method));
         Assert.Equal("ext", CallsOf(command)[0].Args[1]);
         Assert.Equal("plane", CallsOf(command)[1].Args[2]);
+    }
+
+    private const string Ns = "DalraDor.Module.DalraDor2.";
+
+    private static T New<T>() where T : Il2CppObjectBase => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+    private static List<Il2CppCall> CallsOn(params Il2CppObjectBase[] objects)
+        => IL2CPP.Calls.Where(c => objects.Any(o => o.Pointer == c.Instance)).ToList();
+
+    /// <summary>A main command with the state its closures read, each host object its own.</summary>
+    private static NovelMainCommand MainCommand()
+    {
+        var command = New<NovelMainCommand>();
+        command.movie = New<NovelMovie>();
+        command.movie.movieControl = new GameObject("movie").AddComponent<MovieControl>();
+        command.movie.audioControl = New<AudioControl>();
+        command.locale = New<NovelLocale>();
+        command.startup = New<NovelStartup>();
+        command.layer = New<NovelLayerControl>();
+        command.layer.stand = New<StandLayers>();
+        command.layer.stand.main = New<StandControl>();
+        command.layer.stand.main.main = New<StandMainControl>();
+        command.layer.stand.main.main.view = New<ViewCameraControl>();
+        command.layer.stand.main.camera = New<StandCameraControl>();
+        command.layer.backup = New<BackupLayers>();
+        command.step = New<NovelStep>();
+        command.step.form = New<StepForm>();
+        command.step.web = New<StepWeb>();
+        command.core = New<NovelCore>();
+        command.core.save = New<NovelSave>();
+        command.core.save.textField = new Il2CppSystem.Collections.Generic.Dictionary<string, SaveTextField>();
+        command.core.save.variable = New<SaveVariable>();
+        command.core.save.variable.CgEvent = New<CgEventVariable>();
+        command.core.save.variable.CgEvent.CurrentCgId = New<SaveInt>();
+        command.core.save.variable.CgEvent.LastCgId = New<SaveInt>();
+        GlobalTextBook.instance ??= New<GlobalTextBook>();
+        IL2CPP.SetNativeBody(Ns + "GlobalTextBook", "GetText", call => "title " + call.Args[0]);
+        // The host's layer build hands itself on; the last cg id is kept per test object.
+        IL2CPP.SetNativeBody(Ns + "StandControl", "Build", call => New<LayerBuilder>());
+        IL2CPP.SetNativeBody(Ns + "LayerBuilder", "SetLayer", call => call.Instance);
+        IL2CPP.SetNativeBody(Ns + "LayerBuilder", "Load", call => call.Instance);
+        IL2CPP.SetNativeBody(Ns + "SaveInt", "get_Value", call => LastCgIds.TryGetValue(call.Instance, out var id) ? id : 0);
+        return command;
+    }
+
+    private static readonly System.Collections.Concurrent.ConcurrentDictionary<IntPtr, int> LastCgIds = new();
+
+    private static NovelMainCommand.__c__DisplayClass42_0 EndOfKaisou(NovelMainCommand command, string prm, int start, string file)
+    {
+        var model = New<NovelCommandModel>();
+        model.file = file;
+        return new NovelMainCommand.__c__DisplayClass42_0(IL2CPP.il2cpp_object_new(IntPtr.Zero)) { __4__this = command, prm = prm, start = start + NovelCommandStart.HSTART, model = model };
+    }
+
+    [Fact]
+    public void NovelMainCommandClosuresPlayTheMovieRebuildTheLayerAndResetTheCamera()
+    {
+        var command = MainCommand();
+        command.movie.audioID = 7;
+        command.movie.volume = 0.55f;
+        command.locale.voiceVolume = 0.8f;
+        IL2CPP.SetNativeBody(Ns + "NovelStartup", "GetMoviePath", call => "movie/" + call.Args[0]);
+        IL2CPP.SetNativeBody(Ns + "MovieControl", "Load", call => 3);
+        new NovelMainCommand.__c__DisplayClass40_0(IL2CPP.il2cpp_object_new(IntPtr.Zero)) { __4__this = command, movieFile = "op", cancelFlag = 1 }._CommandMovie_b__0();
+        var parameter = (SoundPlayParameter)CallsOn(command.movie.audioControl).Single().Args[0];
+        // 0.8 * 0.55 = 0.44, rounded up to the next tenth.
+        Assert.Equal(new object[] { true, false, 7, 0f, 0.5f, 0f, false, 2 }, CallsOn(parameter).Single().Args);
+        Assert.Equal(new[] { "Load", "Play" }, CallsOn(command.movie.movieControl).Select(c => c.Method));
+        Assert.Equal("movie/op", CallsOn(command.movie.movieControl)[0].Args[0]);
+        Assert.Equal(1, CallsOn(command.movie.movieControl)[1].Args[0]);
+        Assert.Equal(3, command.movie.status);
+
+        var stand = command.layer.stand.main;
+        command.step.form.pos = 4;
+        var old = New<LayerControl>();
+        old.path = "bg/old";
+        IL2CPP.SetNativeBody(Ns + "BackupLayers", "DestroyLayers", call => new Il2CppSystem.Collections.Generic.List<LayerControl> { old });
+        command.musicTitleID = 9;
+        command.movie.cgID = 12;
+        EndOfKaisou(command, "bgm", 2, "s01")._CommandEnd_of_kaisou_b__0();
+        var build = CallsOn(stand).Single();
+        Assert.Equal(new object[] { 4, false }, build.Args);
+        var builder = IL2CPP.Calls.Where(c => c.Class == Ns + "LayerBuilder" && c.Args.Contains(stand)).Single().Instance;
+        Assert.Equal(new[] { "SetLayer", "Load", "Run" }, IL2CPP.Calls.Where(c => c.Instance == builder).Select(c => c.Method));
+        Assert.Equal(new object[] { true, false, false }, IL2CPP.Calls.Single(c => c.Instance == builder && c.Method == "Load").Args);
+        Assert.Equal(new object[] { false, true, stand }, CallsOn(command.layer.backup).Single().Args);
+        Assert.Equal(new object[] { "bg/old", true }, CallsOn(command.step.web).Single().Args);
+        Assert.Equal(new object[] { null }, CallsOn(old).Single().Args);
+        Assert.Equal(new uint[] { 0, 0, 9 }, command.core.save.textField["s01"].view.ToArray());
+        Assert.Equal("title 9", command.textString);
+        var listener = command.movie.movieControl.gameObject.GetComponent<CGEventListener>();
+        Assert.Equal((12, 9u, default(DateTime)), (listener.cgID, listener.musicTitleID, listener.play));
+        Assert.Equal(new object[] { 12 }, CallsOn(command.core.save.variable.CgEvent.CurrentCgId).Single().Args);
+        Assert.Equal(new object[] { 12 }, CallsOn(command.core.save.variable.CgEvent.LastCgId).Single(c => c.Method == "Set").Args);
+
+        new NovelMainCommand.__c__DisplayClass43_0(IL2CPP.il2cpp_object_new(IntPtr.Zero)) { __4__this = command }._CommandCgreg_b__0();
+        Assert.Equal(new[] { "EndMove", "ResetZoom", "Off", "Move" }, CallsOn(stand.main.view, stand.camera).Select(c => c.Method));
+        Assert.Equal(new object[] { false }, CallsOn(stand.main.view).Last().Args);
+    }
+
+    [Fact]
+    public void NovelMainCommandKeepsTheViewSlotsAndTheHighestCgId()
+    {
+        var command = MainCommand();
+        IL2CPP.SetNativeBody(Ns + "BackupLayers", "DestroyLayers", call => new Il2CppSystem.Collections.Generic.List<LayerControl>());
+        var cgEvent = command.core.save.variable.CgEvent;
+        LastCgIds[cgEvent.LastCgId.Pointer] = 20;
+        command.movie.cgID = 12;
+        command.musicTitleID = 5;
+        EndOfKaisou(command, "se", 1, "s02")._CommandEnd_of_kaisou_b__0();
+        Assert.False(command.core.save.textField.ContainsKey("s02"));
+        Assert.Empty(CallsOn(cgEvent.CurrentCgId));
+
+        // The view array grows to fit the slot, keeping its entries, and never shrinks.
+        EndOfKaisou(command, "bgm", 1, "s02")._CommandEnd_of_kaisou_b__0();
+        command.musicTitleID = 6;
+        EndOfKaisou(command, "bgm", 3, "s02")._CommandEnd_of_kaisou_b__0();
+        command.musicTitleID = 7;
+        EndOfKaisou(command, "bgm", 0, "s02")._CommandEnd_of_kaisou_b__0();
+        Assert.Equal(new uint[] { 7, 5, 0, 6 }, command.core.save.textField["s02"].view.ToArray());
+        var listener = command.movie.movieControl.gameObject.GetComponent<CGEventListener>();
+        Assert.Equal(7u, listener.musicTitleID);
+        // A replay of an earlier cg moves the current id, never the last one down.
+        Assert.Equal(3, CallsOn(cgEvent.CurrentCgId).Count);
+        Assert.DoesNotContain(CallsOn(cgEvent.LastCgId), c => c.Method == "Set");
+        // A start below HSTART gives a negative slot.
+        Assert.ThrowsAny<Exception>(() => EndOfKaisou(command, "bgm", -1, "s02")._CommandEnd_of_kaisou_b__0());
     }
 }

@@ -30,6 +30,16 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 	private static readonly IntPtr NativeFieldInfoPtr_musicTitleID;
 	private static readonly IntPtr NativeFieldInfoPtr_textString;
 
+	public unsafe NovelMainCommand() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NovelMainCommand>.NativeClassPtr))
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public NovelMainCommand(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public unsafe NovelMovie movie
 	{
 		get
@@ -178,7 +188,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 				Il2CppStructArray<uint> val = saveTextField2.view;
 				if (val == null)
 				{
-					val = new Il2CppStructArray<uint>(num2);
+					val = new Il2CppStructArray<uint>((long)num2);
 				}
 				else
 				{
@@ -187,7 +197,7 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 					// and never dropped, and the array is never shrunk.
 					if (num3 < num2)
 					{
-						Il2CppStructArray<uint> val2 = new Il2CppStructArray<uint>(num2);
+						Il2CppStructArray<uint> val2 = new Il2CppStructArray<uint>((long)num2);
 						if (num3 < 0)
 						{
 							num3 = 0;
