@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>Assembly-CSharp's Module folder: the window sets of meswnd.xml, the novel command tables.</summary>
+/// <summary>Assembly-CSharp's Module folder: the window sets of meswnd.xml, the novel command tables and closures.</summary>
 public class ModuleTests
 {
     [Fact]
