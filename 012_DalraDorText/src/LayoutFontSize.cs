@@ -216,4 +216,12 @@ public class LayoutFontSize : Il2CppSystem.Object
         : base(pointer)
     {
     }
+
+    // The sizes by step that FeScriptObjectLogString sets and reads: managed, not native fields.
+    public readonly Steps normal = new Steps(), ruby = new Steps();
+
+    public class Steps
+    {
+        public int large, medium, small;
+    }
 }

@@ -526,6 +526,14 @@ public class NovelLayer : CsLayerBase
         NativeMethodInfoPtr_SetTextOffsetLine_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NovelLayer>.NativeClassPtr, 100664166u);
         NativeMethodInfoPtr_SetTextBounds_Public_Void_Bounds_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NovelLayer>.NativeClassPtr, 100664167u);
         NativeMethodInfoPtr_SetOutlineColor_Public_Void_Color32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NovelLayer>.NativeClassPtr, 100664168u);
+        // Bound by name: members FeScriptObjectLogString calls that have no known token.
+        NativeFieldInfoPtr_ver2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NovelLayer>.NativeClassPtr, "ver2");
+        NativeMethodInfoPtr_get_gameObject = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelLayer>.NativeClassPtr, false, "get_gameObject", "UnityEngine.GameObject");
+        NativeMethodInfoPtr_ApplyStatus = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelLayer>.NativeClassPtr, false, "ApplyStatus", "System.Void");
+        NativeMethodInfoPtr_Sleep = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelLayer>.NativeClassPtr, false, "Sleep", "System.Void");
+        NativeMethodInfoPtr_Resume = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelLayer>.NativeClassPtr, false, "Resume", "System.Void");
+        NativeMethodInfoPtr_SetShadow = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelLayer>.NativeClassPtr, false, "SetShadow", "System.Void", "System.Boolean", "System.Boolean", "UnityEngine.Color32", "UnityEngine.Color32");
+        NativeMethodInfoPtr_SetCharaOneColor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NovelLayer>.NativeClassPtr, false, "SetCharaOneColor", "System.Void", "System.Int32", "UnityEngine.Color32");
     }
 
     /// <summary>
@@ -619,5 +627,83 @@ public class NovelLayer : CsLayerBase
         {
             *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enableCorrectPosition)) = value;
         }
+    }
+
+    private static readonly nint NativeFieldInfoPtr_ver2;
+    private static readonly nint NativeMethodInfoPtr_get_gameObject;
+    private static readonly nint NativeMethodInfoPtr_ApplyStatus;
+    private static readonly nint NativeMethodInfoPtr_Sleep;
+    private static readonly nint NativeMethodInfoPtr_Resume;
+    private static readonly nint NativeMethodInfoPtr_SetShadow;
+    private static readonly nint NativeMethodInfoPtr_SetCharaOneColor;
+
+    public unsafe bool ver2
+    {
+        get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ver2));
+        set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ver2)) = value;
+    }
+
+    public unsafe GameObject gameObject
+    {
+        get
+        {
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameObject, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
+        }
+    }
+
+    public unsafe void ApplyStatus()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyStatus, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void Sleep()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sleep, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void Resume()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Resume, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetColor(Color32 color)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&color);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetColor_Public_Void_Color32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetOutlineColor(Color32 color)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&color);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetOutlineColor_Public_Void_Color32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetShadow(bool fillShadow, bool outlineShadow, Color32 fillColor, Color32 outlineColor)
+    {
+        IntPtr* args = stackalloc IntPtr[4];
+        args[0] = (IntPtr)(&fillShadow);
+        args[1] = (IntPtr)(&outlineShadow);
+        args[2] = (IntPtr)(&fillColor);
+        args[3] = (IntPtr)(&outlineColor);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShadow, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetCharaOneColor(int index, Color32 color)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&index);
+        args[1] = (IntPtr)(&color);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCharaOneColor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

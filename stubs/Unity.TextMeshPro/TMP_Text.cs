@@ -14,6 +14,18 @@ public class TMP_Text : MonoBehaviour
 
     public Material fontSharedMaterial { get; set; }
 
+    public Material fontMaterial { get; set; }
+
+    public string text { get; set; }
+
+    public float fontSize { get; set; }
+
+    public float outlineWidth { get; set; }
+
+    public Color color { get; set; }
+
+    public RectTransform rectTransform => GetComponent<RectTransform>() ?? gameObject.AddComponent<RectTransform>();
+
     /// <summary>Rebuilds the text's mesh; no mesh is drawn here.</summary>
     public void ForceMeshUpdate(bool ignoreActiveState = false, bool forceTextReparsing = false)
     {

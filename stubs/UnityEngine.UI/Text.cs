@@ -8,4 +8,6 @@ public class Text : MonoBehaviour
     public Text(IntPtr pointer) : base(pointer)
     {
     }
+
+    public Color color { get; set; }
 }

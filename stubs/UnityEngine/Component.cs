@@ -12,4 +12,23 @@ public class Component : Object
     public GameObject gameObject { get; internal set; }
 
     public Transform transform => gameObject?.transform;
+
+    public T GetComponent<T>() where T : Component => gameObject?.GetComponent<T>();
+
+    /// <summary>The T components of this object and of the objects below it, depth first.</summary>
+    public T[] GetComponentsInChildren<T>() where T : Component
+    {
+        var found = new System.Collections.Generic.List<T>();
+        Collect(gameObject, found);
+        return found.ToArray();
+    }
+
+    private static void Collect<T>(GameObject go, System.Collections.Generic.List<T> found) where T : Component
+    {
+        if (go == null)
+            return;
+        found.AddRange(go.GetComponents<T>());
+        for (var i = 0; i < go.transform.childCount; i++)
+            Collect(go.transform.GetChild(i).gameObject, found);
+    }
 }

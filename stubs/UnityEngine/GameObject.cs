@@ -2,6 +2,7 @@
 // its native class, as the engine does for a proxy or an injected class, and sends its scripts Update each frame.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -51,6 +52,8 @@ public sealed class GameObject : Object
         }
         return null;
     }
+
+    public T[] GetComponents<T>() where T : Component => components.OfType<T>().ToArray();
 
     /// <summary>One frame for this object: each enabled script gets its Update message, as the engine sends it.</summary>
     internal void SendUpdate()

@@ -34,6 +34,8 @@ public class Material : Object
 
     public void SetFloat(string name, float value) => values[name] = value;
 
+    public void SetFloat(int nameID, float value) => values["#" + nameID] = value;
+
     public int GetInt(string name) => values.TryGetValue(name, out float value) ? (int)value : 0;
 
     public float GetFloat(string name) => values.TryGetValue(name, out float value) ? value : 0f;

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine;
 
-public class RectTransform : Component
+public class RectTransform : Transform
 {
     public RectTransform(IntPtr pointer) : base(pointer)
     {

@@ -9,9 +9,22 @@ public class Transform : Component
     {
     }
 
+    private readonly System.Collections.Generic.List<Transform> children = new();
+
     public Transform parent { get; private set; }
 
-    public void SetParent(Transform parent) => this.parent = parent;
+    public void SetParent(Transform parent)
+    {
+        this.parent?.children.Remove(this);
+        this.parent = parent;
+        parent?.children.Add(this);
+    }
+
+    public int childCount => children.Count;
+
+    public Transform GetChild(int index) => children[index];
+
+    public Vector3 localScale { get; set; } = new Vector3(1f, 1f, 1f);
 
     public Vector3 localPosition { get; set; }
 

@@ -14,6 +14,10 @@ public struct Vector3
         this.z = z;
     }
 
+    public Vector3(float x, float y) : this(x, y, 0f)
+    {
+    }
+
     public static Vector3 zero => new Vector3(0f, 0f, 0f);
 
     public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);

@@ -19,6 +19,74 @@ public class Cs2LogInfo : Il2CppSystem.Object
 
 	private static readonly nint NativeFieldInfoPtr_logLimit;
 
+	private static readonly nint NativeFieldInfoPtr_index;
+
+	private static readonly nint NativeFieldInfoPtr_filePath;
+
+	private static readonly nint NativeFieldInfoPtr_position;
+
+	private static readonly nint NativeFieldInfoPtr_member;
+
+	private static readonly nint NativeFieldInfoPtr_text;
+
+	private static readonly nint NativeFieldInfoPtr_voice;
+
+	public unsafe int index
+	{
+		get => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index));
+		set => *(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index)) = value;
+	}
+
+	public unsafe string filePath
+	{
+		get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_filePath)));
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_filePath)), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string position
+	{
+		get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position)));
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position)), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string member
+	{
+		get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_member)));
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_member)), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string text
+	{
+		get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text)));
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text)), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe string voice
+	{
+		get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_voice)));
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.FieldWriteWbarrierStub(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_voice)), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
 	private static readonly nint NativeMethodInfoPtr_get_Log_Public_get_List_1_LogNode_0;
 
 	private static readonly nint NativeMethodInfoPtr_set_Log_Private_set_Void_List_1_LogNode_0;
@@ -82,6 +150,13 @@ public class Cs2LogInfo : Il2CppSystem.Object
 		NativeFieldInfoPtr__Log_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cs2LogInfo>.NativeClassPtr, "<Log>k__BackingField");
 		NativeFieldInfoPtr_cs2Player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cs2LogInfo>.NativeClassPtr, "cs2Player");
 		NativeFieldInfoPtr_logLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cs2LogInfo>.NativeClassPtr, "logLimit");
+		// Bound by name: the entry fields FeScriptObjectLogString reads.
+		NativeFieldInfoPtr_index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cs2LogInfo>.NativeClassPtr, "index");
+		NativeFieldInfoPtr_filePath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cs2LogInfo>.NativeClassPtr, "filePath");
+		NativeFieldInfoPtr_position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cs2LogInfo>.NativeClassPtr, "position");
+		NativeFieldInfoPtr_member = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cs2LogInfo>.NativeClassPtr, "member");
+		NativeFieldInfoPtr_text = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cs2LogInfo>.NativeClassPtr, "text");
+		NativeFieldInfoPtr_voice = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Cs2LogInfo>.NativeClassPtr, "voice");
 		// Methods are found by metadata token, so these numbers only match the game assembly they
 		// were taken from; a rebuilt assembly can shift them and make every call below resolve to
 		// the wrong method or to zero.

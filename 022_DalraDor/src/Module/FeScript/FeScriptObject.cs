@@ -181,6 +181,34 @@ namespace DalraDor.Module.FeScript
 
             private static readonly nint NativeFieldInfoPtr_paramID;
 
+            private static readonly nint NativeFieldInfoPtr_command;
+
+            private static readonly nint NativeFieldInfoPtr_stringParam;
+
+            public unsafe string command
+            {
+                get => IL2CPP.Il2CppStringToManaged(*(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_command)));
+                set
+                {
+                    var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.FieldWriteWbarrierStub(objectPointer, (nint)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_command)), IL2CPP.ManagedStringToIl2Cpp(value));
+                }
+            }
+
+            public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray stringParam
+            {
+                get
+                {
+                    var fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stringParam));
+                    return fieldValue == 0 ? null : new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(fieldValue);
+                }
+                set
+                {
+                    var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.FieldWriteWbarrierStub(objectPointer, (nint)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stringParam)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
             static InitializeParam()
             {
                 // The nested type is found through the outer class pointer, so that pointer must
@@ -198,6 +226,8 @@ namespace DalraDor.Module.FeScript
                 NativeFieldInfoPtr_paramColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitializeParam>.NativeClassPtr, "paramColor");
                 NativeFieldInfoPtr_paramInt3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitializeParam>.NativeClassPtr, "paramInt3");
                 NativeFieldInfoPtr_paramID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitializeParam>.NativeClassPtr, "paramID");
+                NativeFieldInfoPtr_command = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitializeParam>.NativeClassPtr, "command");
+                NativeFieldInfoPtr_stringParam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InitializeParam>.NativeClassPtr, "stringParam");
             }
 
             /// <summary>

@@ -403,7 +403,7 @@ namespace DalraDor.Module.FeScript
                     ((TextMeshProUGUI)(novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>())).spacing = (float)0.165;
                     continue;
                 }
-                RubyTextMeshProUGUI rubyTextMeshProUGUI = novelLayer.GetComponent<RubyTextMeshProUGUI>();
+                RubyTextMeshProUGUI rubyTextMeshProUGUI = novelLayer.gameObject.GetComponent<RubyTextMeshProUGUI>();
                 foreach(RubyTextMeshProUGUI ruby in rubyTextMeshProUGUI.GetComponentsInChildren<RubyTextMeshProUGUI>())
                 {
                     ruby.textMeshProUGUI.font = FontUtility.ToFont(comFeScriptCommon.GetFontData(fontKeyName));
@@ -518,7 +518,7 @@ namespace DalraDor.Module.FeScript
                 var tmp = novelLayer.gameObject.GetComponent<TextMeshProUGUI>();
                 for(int i = 0; i < novelLayer.gameObject.transform.childCount; i++)
                 {
-                    Text text = novelLayer.gameObject.transform.GetChild(i).gameObject.GetComponent<Text>();
+                    UnityEngine.UI.Text text = novelLayer.gameObject.transform.GetChild(i).gameObject.GetComponent<UnityEngine.UI.Text>();
                     Outline outline = novelLayer.gameObject.transform.GetChild(i).gameObject.GetComponent<Outline>();
                     if(index == childIndex)
                     {
