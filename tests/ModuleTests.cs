@@ -1,11 +1,16 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using DalraDor.Module;
+using DalraDor;
 using DalraDor.Module.DalraDor2;
+using DalraDor.Module.FeScript;
 using DalraDor.Module.Setting;
 using Il2CppInterop.Runtime;
+using TMPro;
+using UnityEngine;
 using Xunit;
 
 namespace Tests;
@@ -143,5 +148,159 @@ public class ModuleTests
         Assert.Equal(new[] { "Clear", "GraphicPlane" }, CallsOf(command).Select(c => c.Method));
         Assert.Equal("ext", CallsOf(command)[0].Args[1]);
         Assert.Equal("plane", CallsOf(command)[1].Args[2]);
+    }
+
+    // FeScriptObjectLogString: the host's answers, by the instance that asks (a layer's object, the system's layers,
+    // the cache's block lines). Lines end in the hex line number the entry starts or ends at.
+    static readonly ConcurrentDictionary<IntPtr, object> LogHost = new();
+
+    static readonly string[] Lines = { "L00000000", "L00000002", "L00000003", "L00000003", "L00000009" };
+
+    static ModuleTests()
+    {
+        IL2CPP.SetNativeBody("DalraDor.NovelLayer", "get_gameObject", c => LogHost.GetValueOrDefault(c.Instance));
+        IL2CPP.SetNativeBody("DalraDor.Module.FeScript.FeScriptSystem", "MakeNovelText", c => LogHost.GetValueOrDefault(c.Instance));
+        IL2CPP.SetNativeBody("DalraDor.Module.FeScript.FeScriptSystem", "GetVoicePath", c => "scene/a00000001");
+        IL2CPP.SetNativeBody("DalraDor.CacheManager", "LoadJsonFileCache", c => new JsonFileCache { fileName = "scene/a.bin" });
+        IL2CPP.SetNativeBody("DalraDor.CacheManager", "GetJsonValue", c => c.Args[1]);
+        IL2CPP.SetNativeBody("DalraDor.CacheManager", "LoadBlockData", c => (string)c.Args[3] == "tc" ? "q00000010" : "block");
+        IL2CPP.SetNativeBody("DalraDor.CacheManager", "LoadBlock", c => LogHost.GetValueOrDefault(c.Instance));
+        IL2CPP.SetNativeBody("DalraDor.ColorUtility", "Convert", c => (string)c.Args[0] == "red" ? new Color32(255, 0, 0, 255) : new Color32(0, 0, 255, 255));
+    }
+
+    static T New<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+    static FeScriptObjectLogString MakeLog(string position, string[] lines, params string[] texts)
+    {
+        FileDatabase.cacheDataBin = new byte[] { 1 };
+        var log = new FeScriptObjectLogString
+        {
+            logInfo = New<Cs2LogInfo>(), comSystem = New<FeScriptSystem>(), comCacheManager = New<CacheManager>(),
+            comFeScriptCommon = New<FeScriptCommon>(), textNameBox = new GameObject("name"), foldPriority = 100f,
+        };
+        log.logInfo.filePath = "scene/a";
+        log.logInfo.index = 3;
+        log.logInfo.position = position;
+        var layers = new Il2CppSystem.Collections.Generic.List<NovelLayer>();
+        foreach (var text in texts)
+        {
+            var layer = New<NovelLayer>();
+            var go = new GameObject("layer");
+            go.AddComponent<TextMeshProUGUI>().text = text;
+            LogHost[layer.Pointer] = go;
+            layers.Add(layer);
+        }
+        LogHost[log.comSystem.Pointer] = layers;
+        var block = new Il2CppSystem.Collections.Generic.List<string>();
+        foreach (var line in lines)
+            block.Add(line);
+        LogHost[log.comCacheManager.Pointer] = block;
+        log.Initialize();
+        return log;
+    }
+
+    static Il2CppSystem.Collections.Generic.List<FeScriptObject.InitializeParam> Commands(params string[][] commands)
+    {
+        var list = new Il2CppSystem.Collections.Generic.List<FeScriptObject.InitializeParam>();
+        foreach (var command in commands)
+            list.Add(new FeScriptObject.InitializeParam { command = command[0], stringParam = command.Skip(1).ToArray() });
+        return list;
+    }
+
+    static object Field(FeScriptObjectLogString log, string name) =>
+        typeof(FeScriptObjectLogString).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(log);
+
+    static void SetPriority(FeScriptObjectLogString log) =>
+        typeof(FeScriptObjectLogString).GetMethod("SetPriority", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(log, null);
+
+    static Il2CppCall[] CallsOn(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase target, string method) =>
+        IL2CPP.Calls.Where(c => c.Instance == target.Pointer && c.Method == method).ToArray();
+
+    [Fact]
+    public void LogStringInitializeCountsTheVisibleCharactersOutsideTags()
+    {
+        // A tag left open at the end of one layer hides the start of the next; "/>" closes a tag; a '>' outside is not counted.
+        var log = MakeLog("tag3", Lines, "<b>ab</b>c<i", "x>yz", "<br/>d>");
+        Assert.Equal(6, log.GetMax());
+        Assert.Equal(-1, log.GetPos());
+        var make = Assert.Single(CallsOn(log.comSystem, "MakeNovelText"));
+        Assert.Equal(new object[] { "scene/a", 3, "tag3" }, make.Args.Take(3));
+        Assert.Equal("scene/a00000001", Field(log, "filePosition"));
+    }
+
+    [Fact]
+    public void LogStringSetInitializeParamAppliesItsCommands()
+    {
+        var log = MakeLog("tag1", Lines, "ab");
+        var layer = log.textMessage[0];
+        log.SetInitializeParam(new Il2CppSystem.Collections.Generic.List<FeScriptObject.InitializeHead>(), Commands(
+            new[] { "FONT", "SIZE", "42" }, new[] { "MARGIN", "LEFT", "10", "20" }, new[] { "MARGIN", "BOTTOM", "90" },
+            new[] { "FILLCOLOR", "red" }, new[] { "OU", "blue" }, new[] { "LINESPACE", "3", "8" }, new[] { "UNKNOWN", "1" }));
+        Assert.Equal(42, Field(log, "standardSize"));
+        Assert.Equal(new object[] { 10, 20, 0, 90 }, new[] { "marginX1", "marginY1", "marginX2", "marginY2" }.Select(n => Field(log, n)));
+        var red = new Color32(255, 0, 0, 255);
+        var blue = new Color32(0, 0, 255, 255);
+        Assert.Equal(red, log.config.text.fillColor);
+        Assert.Equal(red, Assert.Single(CallsOn(layer, "SetColor")).Args[0]);
+        Assert.Equal(blue, Assert.Single(CallsOn(layer, "SetOutlineColor")).Args[0]);
+        Assert.Equal(new object[] { true, true, red, blue }, Assert.Single(CallsOn(layer, "SetShadow")).Args);
+        Assert.Equal((3, 8), (log.config.textSpace.wordSpace, log.config.textSpace.lineSpace));
+        // The line position is resolved after the commands: the entry starts at block line 1.
+        Assert.Equal(0, log.GetPos());
+        Assert.Equal("L00000002", Field(log, "filePosition"));
+    }
+
+    [Fact]
+    public void LogStringSetPriorityRanksAFinishedEntryAndTellsTheHostOnlyOnChange()
+    {
+        var log = MakeLog("tag1", Lines, "<b>ab</b>", "cd");
+        log.running = true;
+        SetPriority(log);
+        // Start and end at the same line: finished, so state jumps to 1; 100 + 12 + (4 - 0 - 1) * 5.
+        Assert.Equal((1f, 1f, 127f), (log.state, log.foldState, log.Priority));
+        Assert.True(log.textNameBox.activeSelf);
+        SetPriority(log);
+        Assert.Equal(127f, log.Priority);
+        var update = Assert.Single(CallsOn(log.comFeScriptCommon, "UpdateObjectPriority"));
+        Assert.Same(log, update.Args[0]);
+    }
+
+    [Fact]
+    public void LogStringSetPriorityFollowsTheStateWhileNotRunning()
+    {
+        var log = MakeLog("tag3", new[] { "L00000000", "L00000002", "L00000004", "L00000007" }, "abc");
+        log.state = 0.5f;
+        SetPriority(log);
+        // Finished but not running: state stays, the name box is hidden; 100 + 13 + 500 * 4.
+        Assert.Equal(0.5f, log.state);
+        Assert.False(log.textNameBox.activeSelf);
+        Assert.Equal(2113f, log.Priority, 1f);
+        Assert.Equal(0f, log.foldState);
+        // Not finished (line 4 of 7) at state 0: the name box shows again.
+        log.state = 0f;
+        SetPriority(log);
+        Assert.True(log.textNameBox.activeSelf);
+        Assert.Equal(113f, log.Priority);
+        Assert.Equal(2, CallsOn(log.comFeScriptCommon, "UpdateObjectPriority").Length);
+    }
+
+    [Fact]
+    public void LogStringEndsPastTheBlockAtTheStartLinePlusItsLength()
+    {
+        // Line 1 is past a one-line block: both keys come from the host, the end key being start 0x10 + 5 - 1.
+        var log = MakeLog("", new[] { "L00000000" }, "abcde");
+        SetPriority(log);
+        Assert.Equal(("q00000010", "q00000014"), (Field(log, "filePosition"), Field(log, "fileSize")));
+        Assert.Equal(114f, log.Priority);
+        Assert.True(log.textNameBox.activeSelf);
+    }
+
+    [Fact]
+    public void LogStringNeedsTheFileCacheLoaded()
+    {
+        var log = MakeLog("tag1", Lines, "ab");
+        FileDatabase.cacheDataBin = Array.Empty<byte>();
+        Assert.Throws<IndexOutOfRangeException>(() => log.SetInitializeParam(
+            new Il2CppSystem.Collections.Generic.List<FeScriptObject.InitializeHead>(), Commands()));
     }
 }
