@@ -9,16 +9,11 @@ namespace DalraDor.Module.FeScript
     // handed, the command matching and the setters the commands apply.
     public partial class FeScriptObjectLogString
     {
-        static FeScriptObjectLogString()
-        {
-            Il2CppClassPointerStore<FeScriptObjectLogString>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Module.FeScript", "FeScriptObjectLogString");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FeScriptObjectLogString>.NativeClassPtr);
-        }
-
         public FeScriptObjectLogString(IntPtr pointer) : base(pointer)
         {
         }
 
+        // A hand-written class: its native class is the one the runtime gives it (as for an injected type).
         public FeScriptObjectLogString() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FeScriptObjectLogString>.NativeClassPtr))
         {
         }
