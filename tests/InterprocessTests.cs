@@ -68,10 +68,10 @@ public class InterprocessTests
     [Fact]
     public void TcpConnectWhereNothingListensFailsWithTheSocketsError()
     {
-        var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
+        // The port stays bound, without listening, so no other test's listener can take it meanwhile.
+        using var bound = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+        bound.Bind(new IPEndPoint(IPAddress.Loopback, 0));
+        var port = ((IPEndPoint)bound.LocalEndPoint).Port;
         var error = Assert.Throws<SocketException>(() => SocketTcpClient.Connect("127.0.0.1", port));
         Assert.Equal(SocketError.ConnectionRefused, error.SocketErrorCode);
     }
