@@ -6,10 +6,7 @@ namespace Il2CppInterop.Common.Attributes;
 [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor, Inherited = false)]
 public class CallerCountAttribute : Attribute
 {
-    public readonly int Count;
-
     public CallerCountAttribute(int count)
     {
-        Count = count;
     }
 }

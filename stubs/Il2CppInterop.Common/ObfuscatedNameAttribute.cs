@@ -6,10 +6,7 @@ namespace Il2CppInterop.Common.Attributes;
 [AttributeUsage(AttributeTargets.All, Inherited = false)]
 public class ObfuscatedNameAttribute : Attribute
 {
-    public readonly string ObfuscatedName;
-
     public ObfuscatedNameAttribute(string obfuscatedName)
     {
-        ObfuscatedName = obfuscatedName;
     }
 }

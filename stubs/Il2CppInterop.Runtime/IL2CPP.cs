@@ -35,7 +35,6 @@ public static unsafe class IL2CPP
 
     private sealed class NativeField
     {
-        public IntPtr Class;
         public int Offset;
         public IntPtr Static;
         public int StaticSize;
@@ -115,10 +114,19 @@ public static unsafe class IL2CPP
 
     internal static Type ManagedTypeOfObject(IntPtr obj)
     {
-        if (obj == IntPtr.Zero)
-            return null;
-        lock (Gate)
-            return Classes.TryGetValue(*(IntPtr*)obj, out var c) ? c.Managed : null;
+        return obj == IntPtr.Zero ? null : ManagedTypeOf(*(IntPtr*)obj);
+    }
+
+    private static Type ManagedTypeOf(IntPtr klass)
+    {
+        lock (Gate) return Classes.TryGetValue(klass, out var c) ? c.Managed : null;
+    }
+
+    /// <summary>The size of a value of the class: a value type's own size, a pointer for anything else.</summary>
+    private static int ValueSize(IntPtr klass)
+    {
+        var managed = ManagedTypeOf(klass);
+        return managed != null && managed.IsValueType ? SizeOf(managed) : IntPtr.Size;
     }
 
     public static IntPtr GetIl2CppClass(string assemblyName, string namespaze, string className)
@@ -187,7 +195,7 @@ public static unsafe class IL2CPP
                 offset = c.Size;
                 c.Size += Slot;
             }
-            Fields[ptr] = new NativeField { Class = clazz, Offset = offset };
+            Fields[ptr] = new NativeField { Offset = offset };
             FieldByName[(clazz, fieldName)] = ptr;
             return ptr;
         }
@@ -256,11 +264,8 @@ public static unsafe class IL2CPP
 
     public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
     {
-        Type managed;
-        lock (Gate) managed = Classes.TryGetValue(klass, out var c) ? c.Managed : null;
-        var size = managed != null && managed.IsValueType ? SizeOf(managed) : IntPtr.Size;
-        var obj = Alloc(Header + Math.Max(size, 16));
-        *(IntPtr*)obj = klass;
+        var size = ValueSize(klass);
+        var obj = Box(klass, size);
         Buffer.MemoryCopy((void*)data, (void*)(obj + Header), size, size);
         return obj;
     }
@@ -292,13 +297,7 @@ public static unsafe class IL2CPP
 
     public static IntPtr il2cpp_array_new(IntPtr elementTypeInfo, ulong length)
     {
-        var elementSize = IntPtr.Size;
-        lock (Gate)
-        {
-            if (Classes.TryGetValue(elementTypeInfo, out var c) && c.Managed != null && c.Managed.IsValueType)
-                elementSize = SizeOf(c.Managed);
-        }
-        var array = Alloc(ArrayHeader + (int)length * elementSize);
+        var array = Alloc(ArrayHeader + (int)length * ValueSize(elementTypeInfo));
         *(IntPtr*)array = elementTypeInfo;
         *(long*)(array + 24) = (long)length;
         return array;
@@ -399,7 +398,7 @@ public static unsafe class IL2CPP
         if (resultType == typeof(void) || resultType.ContainsGenericParameters)
             return IntPtr.Zero;
         if (resultType.IsValueType)
-            return BoxZero(resultType);
+            return Box(ClassOf(resultType), SizeOf(resultType));
         for (var t = resultType; t != null; t = t.BaseType)
         {
             // A boxed value type proxy: the native answer is a boxed zero of that type.
@@ -409,10 +408,11 @@ public static unsafe class IL2CPP
         return IntPtr.Zero;
     }
 
-    private static IntPtr BoxZero(Type type)
+    /// <summary>A zeroed box for a value of the given size.</summary>
+    private static IntPtr Box(IntPtr klass, int size)
     {
-        var obj = Alloc(Header + Math.Max(SizeOf(type), 16));
-        *(IntPtr*)obj = ClassOf(type);
+        var obj = Alloc(Header + Math.Max(size, 16));
+        *(IntPtr*)obj = klass;
         return obj;
     }
 
@@ -430,7 +430,7 @@ public static unsafe class IL2CPP
                 return o.Pointer;
         }
         var type = value.GetType();
-        var box = BoxZero(type);
+        var box = Box(ClassOf(type), SizeOf(type));
         typeof(IL2CPP).GetMethod(nameof(WriteValue), BindingFlags.NonPublic | BindingFlags.Static)
             .MakeGenericMethod(type).Invoke(null, new[] { (object)(box + Header), value });
         return box;

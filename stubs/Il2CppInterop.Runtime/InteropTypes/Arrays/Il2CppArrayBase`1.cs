@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IList<T>, IReadOnlyList<T>
+public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IReadOnlyList<T>
 {
     protected Il2CppArrayBase(IntPtr pointer) : base(pointer)
     {
@@ -15,8 +15,6 @@ public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IList<T>, IReadOnlyL
 
     public int Count => Length;
 
-    public bool IsReadOnly => false;
-
     public IEnumerator<T> GetEnumerator()
     {
         for (var i = 0; i < Length; i++)
@@ -24,18 +22,6 @@ public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IList<T>, IReadOnlyL
     }
 
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-
-    public bool Contains(T item) => IndexOf(item) >= 0;
-
-    public int IndexOf(T item)
-    {
-        for (var i = 0; i < Length; i++)
-        {
-            if (EqualityComparer<T>.Default.Equals(this[i], item))
-                return i;
-        }
-        return -1;
-    }
 
     public void CopyTo(T[] array, int arrayIndex)
     {
@@ -49,16 +35,6 @@ public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IList<T>, IReadOnlyL
         for (var i = 0; i < length; i++)
             array[arrayIndex + i] = this[i];
     }
-
-    public void Add(T item) => throw new NotSupportedException();
-
-    public void Clear() => throw new NotSupportedException();
-
-    public void Insert(int index, T item) => throw new NotSupportedException();
-
-    public bool Remove(T item) => throw new NotSupportedException();
-
-    public void RemoveAt(int index) => throw new NotSupportedException();
 
     protected void CheckIndex(int index)
     {

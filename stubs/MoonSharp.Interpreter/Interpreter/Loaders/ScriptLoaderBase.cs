@@ -1,6 +1,7 @@
 // Stand-in for MoonSharp.Interpreter's MoonSharp.Interpreter.Loaders.ScriptLoaderBase proxy: a native MoonSharp.Interpreter.Loaders.ScriptLoaderBase, reached through the pointer it wraps.
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace MoonSharp.Interpreter.Loaders;
 
@@ -24,8 +25,8 @@ public class ScriptLoaderBase : Il2CppSystem.Object
     {
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ScriptFileExists), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ScriptFileExists), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
@@ -34,8 +35,8 @@ public class ScriptLoaderBase : Il2CppSystem.Object
         IntPtr* args = stackalloc IntPtr[2];
         args[0] = IL2CPP.ManagedStringToIl2Cpp(file);
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(globalContext);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LoadFile), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-        return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LoadFile), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
     }
 }
