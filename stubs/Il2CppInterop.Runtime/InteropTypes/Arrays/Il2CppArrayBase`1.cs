@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -22,12 +23,6 @@ public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IReadOnlyList<T>
     }
 
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-
-    public void CopyTo(T[] array, int arrayIndex)
-    {
-        for (var i = 0; i < Length; i++)
-            array[arrayIndex + i] = this[i];
-    }
 
     /// <summary>Copies the first <paramref name="length"/> elements into another array from <paramref name="arrayIndex"/> on.</summary>
     public void CopyTo(Il2CppArrayBase<T> array, int arrayIndex, int length)
@@ -54,10 +49,6 @@ public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IReadOnlyList<T>
 
     public static implicit operator T[](Il2CppArrayBase<T> il2CppArray)
     {
-        if (il2CppArray == null)
-            return null;
-        var array = new T[il2CppArray.Length];
-        il2CppArray.CopyTo(array, 0);
-        return array;
+        return il2CppArray?.ToArray();
     }
 }
