@@ -19,7 +19,7 @@ public static unsafe class IL2CPP
 {
     // A native object starts with its class pointer and monitor; an array adds bounds and length.
     private const int Header = 16;
-    private const int ArrayHeader = 32;
+    internal const int ArrayHeader = 32;
     // Each field gets a slot large enough for the structs the proxies copy in and out.
     private const int Slot = 64;
 

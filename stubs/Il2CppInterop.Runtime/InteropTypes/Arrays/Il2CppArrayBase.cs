@@ -12,5 +12,5 @@ public abstract class Il2CppArrayBase : Il2CppObjectBase
 
     public int Length => (int)IL2CPP.il2cpp_array_length(Pointer);
 
-    protected IntPtr ArrayStartPointer => Pointer + 32;
+    protected IntPtr ArrayStartPointer => Pointer + IL2CPP.ArrayHeader;
 }
