@@ -2,10 +2,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IList<T>, IReadOnlyList<T>
+public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IReadOnlyList<T>
 {
     protected Il2CppArrayBase(IntPtr pointer) : base(pointer)
     {
@@ -15,8 +16,6 @@ public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IList<T>, IReadOnlyL
 
     public int Count => Length;
 
-    public bool IsReadOnly => false;
-
     public IEnumerator<T> GetEnumerator()
     {
         for (var i = 0; i < Length; i++)
@@ -25,40 +24,12 @@ public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IList<T>, IReadOnlyL
 
     IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
-    public bool Contains(T item) => IndexOf(item) >= 0;
-
-    public int IndexOf(T item)
-    {
-        for (var i = 0; i < Length; i++)
-        {
-            if (EqualityComparer<T>.Default.Equals(this[i], item))
-                return i;
-        }
-        return -1;
-    }
-
-    public void CopyTo(T[] array, int arrayIndex)
-    {
-        for (var i = 0; i < Length; i++)
-            array[arrayIndex + i] = this[i];
-    }
-
     /// <summary>Copies the first <paramref name="length"/> elements into another array from <paramref name="arrayIndex"/> on.</summary>
     public void CopyTo(Il2CppArrayBase<T> array, int arrayIndex, int length)
     {
         for (var i = 0; i < length; i++)
             array[arrayIndex + i] = this[i];
     }
-
-    public void Add(T item) => throw new NotSupportedException();
-
-    public void Clear() => throw new NotSupportedException();
-
-    public void Insert(int index, T item) => throw new NotSupportedException();
-
-    public bool Remove(T item) => throw new NotSupportedException();
-
-    public void RemoveAt(int index) => throw new NotSupportedException();
 
     protected void CheckIndex(int index)
     {
@@ -78,10 +49,6 @@ public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IList<T>, IReadOnlyL
 
     public static implicit operator T[](Il2CppArrayBase<T> il2CppArray)
     {
-        if (il2CppArray == null)
-            return null;
-        var array = new T[il2CppArray.Length];
-        il2CppArray.CopyTo(array, 0);
-        return array;
+        return il2CppArray?.ToArray();
     }
 }
