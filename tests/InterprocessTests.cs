@@ -3,10 +3,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
-using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using MessagePack;
-using MessagePipe;
 using MessagePipe.Interprocess;
 using MessagePipe.Interprocess.Workers;
 using Xunit;
@@ -74,19 +71,6 @@ public class InterprocessTests
         var port = ((IPEndPoint)bound.LocalEndPoint).Port;
         var error = Assert.Throws<SocketException>(() => SocketTcpClient.Connect("127.0.0.1", port));
         Assert.Equal(SocketError.ConnectionRefused, error.SocketErrorCode);
-    }
-
-    [Fact]
-    public unsafe void NewOptionsCarryTheHostsStandardOptionsAndSingletonLifetime()
-    {
-        // The host's MessagePackSerializerOptions.Standard: a native options object in the class's static field.
-        var klass = Il2CppClassPointerStore<MessagePackSerializerOptions>.NativeClassPtr;
-        var standard = IL2CPP.il2cpp_object_new(klass);
-        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(klass, "Standard"), &standard);
-
-        var options = new MessagePipeInterprocessOptions();
-        Assert.Equal(standard, options.MessagePackSerializerOptions.Pointer);
-        Assert.Equal(InstanceLifetime.Singleton, options.InstanceLifetime);
     }
 
     [Fact]

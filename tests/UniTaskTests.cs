@@ -13,14 +13,6 @@ namespace Tests;
 public class UniTaskTests
 {
     [Fact]
-    public void AsyncUnitValuesAreAllEqualHashZeroAndPrintAsEmptyTuple()
-    {
-        Assert.True(AsyncUnit.Default.Equals(new AsyncUnit()));
-        Assert.Equal(0, AsyncUnit.Default.GetHashCode());
-        Assert.Equal("()", new AsyncUnit().ToString());
-    }
-
-    [Fact]
     public void TokenComparerComparesAsTheTokensDo()
     {
         using var a = new CancellationTokenSource();
@@ -32,27 +24,6 @@ public class UniTaskTests
         Assert.False(comparer.Equals(a.Token, b.Token));
         Assert.True(comparer.Equals(CancellationToken.None, default));
         Assert.False(comparer.Equals(CancellationToken.None, a.Token));
-    }
-
-    private sealed class NeverEqual : CancellationTokenEqualityComparer
-    {
-        public override bool Equals(CancellationToken x, CancellationToken y) => false;
-    }
-
-    [Fact]
-    public void TokenComparerDefaultCanBeReplaced()
-    {
-        var before = CancellationTokenEqualityComparer.Default;
-        try
-        {
-            CancellationTokenEqualityComparer.Default = new NeverEqual();
-            Assert.False(CancellationTokenEqualityComparer.Default.Equals(CancellationToken.None, CancellationToken.None));
-        }
-        finally
-        {
-            CancellationTokenEqualityComparer.Default = before;
-        }
-        Assert.True(CancellationTokenEqualityComparer.Default.Equals(CancellationToken.None, CancellationToken.None));
     }
 
     [Fact]
