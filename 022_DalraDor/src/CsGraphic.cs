@@ -1552,7 +1552,6 @@ namespace DalraDor
 		public unsafe GraphicParam O_YP2
 		{
 			get => *(GraphicParam*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_O_YP2));
-			set => *(GraphicParam*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_O_YP2)) = value;
 		}
 
 		public unsafe GraphicFlag PF
@@ -1576,7 +1575,6 @@ namespace DalraDor
 		public unsafe bool IsFlipY
 		{
 			get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_IsFlipY));
-			set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphic.NativeFieldInfoPtr_IsFlipY)) = value;
 		}
 
 		public unsafe ImageFile O_PAR

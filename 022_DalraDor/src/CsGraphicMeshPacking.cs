@@ -220,11 +220,6 @@ namespace DalraDor
                 IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CsGraphicMeshPacking.NativeFieldInfoPtr_parts));
                 return intPtr == IntPtr.Zero ? null : new Il2CppReferenceArray<Il2CppSystem.Object>(intPtr);
             }
-            set
-            {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(CsGraphicMeshPacking.NativeFieldInfoPtr_parts), IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
         }
 
         public unsafe void AddPackingPart(Il2CppSystem.Object part)

@@ -640,7 +640,6 @@ public class NovelLayer : CsLayerBase
     public unsafe bool ver2
     {
         get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ver2));
-        set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ver2)) = value;
     }
 
     public unsafe GameObject gameObject

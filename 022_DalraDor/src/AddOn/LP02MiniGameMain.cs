@@ -985,11 +985,6 @@ public class LP02MiniGameMain : MonoBehaviour
             IntPtr ptr = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourceCreater));
             return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ResourceCreater>(ptr);
         }
-        set
-        {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resourceCreater)), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
     }
 
     public unsafe LP02ATActive activeMain
@@ -1026,11 +1021,6 @@ public class LP02MiniGameMain : MonoBehaviour
         {
             IntPtr ptr = *(IntPtr*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphic));
             return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GraphicControl>(ptr);
-        }
-        set
-        {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graphic)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -60,11 +60,6 @@ public class Cs2LogInfo : Il2CppSystem.Object
 	public unsafe string member
 	{
 		get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_member)));
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_member)), IL2CPP.ManagedStringToIl2Cpp(value));
-		}
 	}
 
 	public unsafe string text
@@ -80,11 +75,6 @@ public class Cs2LogInfo : Il2CppSystem.Object
 	public unsafe string voice
 	{
 		get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_voice)));
-		set
-		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_voice)), IL2CPP.ManagedStringToIl2Cpp(value));
-		}
 	}
 
 	private static readonly nint NativeMethodInfoPtr_get_Log_Public_get_List_1_LogNode_0;
