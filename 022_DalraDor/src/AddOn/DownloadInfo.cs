@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 
 namespace DalraDor.AddOn;
@@ -19,10 +18,6 @@ public class DownloadInfo : Il2CppSystem.Object
 	{
 	}
 
-	public DownloadInfo() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DownloadInfo>.NativeClassPtr))
-	{
-	}
-
 	public Dictionary<string, DownloadSet> dlList;
 
 	public class DownloadSet : Il2CppSystem.Object
@@ -33,10 +28,6 @@ public class DownloadInfo : Il2CppSystem.Object
 		}
 
 		public DownloadSet(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public DownloadSet() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DownloadSet>.NativeClassPtr))
 		{
 		}
 
