@@ -22,10 +22,7 @@ namespace DalraDor.Localize
             NativeFieldInfoPtr_typeEN = IL2CPP.GetIl2CppField(klass, "typeEN");
             NativeFieldInfoPtr_typeCN = IL2CPP.GetIl2CppField(klass, "typeCN");
             NativeFieldInfoPtr_typeTW = IL2CPP.GetIl2CppField(klass, "typeTW");
-            NativeMethodInfoPtr_ToText_Public_Static_String_LanguageType_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToText", "System.String", "DalraDor.Localize.LanguageType");
             NativeMethodInfoPtr_FromText_Public_Static_Nullable_1_LanguageType_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "FromText", "System.Nullable<DalraDor.Localize.LanguageType>", "System.String");
-            NativeMethodInfoPtr_ToJapaneseName_Public_Static_String_LanguageType_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToJapaneseName", "System.String", "DalraDor.Localize.LanguageType");
-            NativeMethodInfoPtr_ToEnglishName_Public_Static_String_LanguageType_0 = IL2CPP.GetIl2CppMethod(klass, false, "ToEnglishName", "System.String", "DalraDor.Localize.LanguageType");
         }
 
         public static unsafe string typeJP

@@ -23,8 +23,6 @@ namespace DalraDor.Status
             System.IntPtr klass = IL2CPP.GetIl2CppClass("DalraDor.Status.dll", "DalraDor.Status", "TargetGraphicTypeExtend");
             IL2CPP.il2cpp_runtime_class_init(klass);
             NativeFieldInfoPtr_TypeName = IL2CPP.GetIl2CppField(klass, "TypeName");
-            NativeMethodInfoPtr_GetTypeName_Public_Static_String_TargetGraphicType_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetTypeName", "System.String", "DalraDor.Status.TargetGraphicType");
-            NativeMethodInfoPtr_GetKeyName_Public_Static_String_TargetGraphicType_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetKeyName", "System.String", "DalraDor.Status.TargetGraphicType", "System.Int32");
         }
 
         // Fields

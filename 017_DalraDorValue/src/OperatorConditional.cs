@@ -154,11 +154,11 @@ public class OperatorConditional : OperatorBase
 		NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OperatorConditional>.NativeClassPtr, "type");
 		// Methods are found by metadata token, so these numbers must match the loaded native
 		// assembly exactly.
-		NativeMethodInfoPtr__ctor_Public_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorConditional>.NativeClassPtr, 100663347);
-		NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_ValueStack_1_ValueBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorConditional>.NativeClassPtr, 100663348);
-		NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_Stack_1_ValueBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorConditional>.NativeClassPtr, 100663349);
-		NativeMethodInfoPtr_Operate_Public_ValueBase_ValueBase_ValueBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorConditional>.NativeClassPtr, 100663350);
-		NativeMethodInfoPtr_Operate_Private_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorConditional>.NativeClassPtr, 100663351);
-		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorConditional>.NativeClassPtr, 100663352);
+		NativeMethodInfoPtr__ctor_Public_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorConditional>.NativeClassPtr, 100663347u);
+		NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_ValueStack_1_ValueBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorConditional>.NativeClassPtr, 100663348u);
+		NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_Stack_1_ValueBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorConditional>.NativeClassPtr, 100663349u);
+		NativeMethodInfoPtr_Operate_Public_ValueBase_ValueBase_ValueBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorConditional>.NativeClassPtr, 100663350u);
+		NativeMethodInfoPtr_Operate_Private_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorConditional>.NativeClassPtr, 100663351u);
+		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorConditional>.NativeClassPtr, 100663352u);
 	}
 }

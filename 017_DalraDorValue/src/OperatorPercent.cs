@@ -55,7 +55,7 @@ public class OperatorPercent : OperatorBase
 	{
 		Il2CppClassPointerStore<OperatorPercent>.NativeClassPtr = IL2CPP.GetIl2CppClass("DalraDor.Value.dll", "DalraDor.Value", "OperatorPercent");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OperatorPercent>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPercent>.NativeClassPtr, 100663354);
-		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPercent>.NativeClassPtr, 100663355);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPercent>.NativeClassPtr, 100663354u);
+		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPercent>.NativeClassPtr, 100663355u);
 	}
 }

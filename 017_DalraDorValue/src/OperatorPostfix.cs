@@ -117,10 +117,10 @@ public class OperatorPostfix : OperatorBase
 		Il2CppClassPointerStore<OperatorPostfix>.NativeClassPtr = IL2CPP.GetIl2CppClass("DalraDor.Value.dll", "DalraDor.Value", "OperatorPostfix");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OperatorPostfix>.NativeClassPtr);
 		NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OperatorPostfix>.NativeClassPtr, "type");
-		NativeMethodInfoPtr__ctor_Public_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPostfix>.NativeClassPtr, 100663356);
-		NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_ValueStack_1_ValueBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPostfix>.NativeClassPtr, 100663357);
-		NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_Stack_1_ValueBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPostfix>.NativeClassPtr, 100663358);
-		NativeMethodInfoPtr_OperateVariable_Public_ValueBase_ValueBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPostfix>.NativeClassPtr, 100663359);
-		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPostfix>.NativeClassPtr, 100663360);
+		NativeMethodInfoPtr__ctor_Public_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPostfix>.NativeClassPtr, 100663356u);
+		NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_ValueStack_1_ValueBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPostfix>.NativeClassPtr, 100663357u);
+		NativeMethodInfoPtr_Operate_Public_Virtual_Boolean_ValueData_Stack_1_ValueBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPostfix>.NativeClassPtr, 100663358u);
+		NativeMethodInfoPtr_OperateVariable_Public_ValueBase_ValueBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPostfix>.NativeClassPtr, 100663359u);
+		NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OperatorPostfix>.NativeClassPtr, 100663360u);
 	}
 }

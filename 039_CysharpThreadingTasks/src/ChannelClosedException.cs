@@ -29,10 +29,10 @@ public class ChannelClosedException : InvalidOperationException
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChannelClosedException>.NativeClassPtr);
 		// Each token selects one native constructor overload; a token that does not match the
 		// loaded assembly would leave the wrong or no method bound.
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChannelClosedException>.NativeClassPtr, 100663483);
-		NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChannelClosedException>.NativeClassPtr, 100663484);
-		NativeMethodInfoPtr__ctor_Public_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChannelClosedException>.NativeClassPtr, 100663485);
-		NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChannelClosedException>.NativeClassPtr, 100663486);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChannelClosedException>.NativeClassPtr, 100663483u);
+		NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChannelClosedException>.NativeClassPtr, 100663484u);
+		NativeMethodInfoPtr__ctor_Public_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChannelClosedException>.NativeClassPtr, 100663485u);
+		NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChannelClosedException>.NativeClassPtr, 100663486u);
 	}
 
 	public unsafe ChannelClosedException()

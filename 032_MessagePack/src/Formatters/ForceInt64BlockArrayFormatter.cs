@@ -74,9 +74,9 @@ public sealed partial class ForceInt64BlockArrayFormatter : Il2CppSystem.Object
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ForceInt64BlockArrayFormatter>.NativeClassPtr, "Instance");
         // Method tokens tie each wrapper to one native method; if they do not match the loaded
         // assembly, calls reach the wrong method or none.
-        NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ForceInt64BlockArrayFormatter>.NativeClassPtr, 100664611);
-        NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_Int64_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ForceInt64BlockArrayFormatter>.NativeClassPtr, 100664612);
-        NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_Int64_byref_MessagePackReader_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ForceInt64BlockArrayFormatter>.NativeClassPtr, 100664613);
+        NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ForceInt64BlockArrayFormatter>.NativeClassPtr, 100664611u);
+        NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Il2CppStructArray_1_Int64_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ForceInt64BlockArrayFormatter>.NativeClassPtr, 100664612u);
+        NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Il2CppStructArray_1_Int64_byref_MessagePackReader_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ForceInt64BlockArrayFormatter>.NativeClassPtr, 100664613u);
     }
 
     /// <summary>

@@ -66,9 +66,9 @@ public sealed partial class ForceUInt16BlockFormatter : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ForceUInt16BlockFormatter>.NativeClassPtr);
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ForceUInt16BlockFormatter>.NativeClassPtr, "Instance");
         // Tokens must match the loaded assembly, or the calls go to the wrong methods.
-        NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ForceUInt16BlockFormatter>.NativeClassPtr, 100664615);
-        NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_UInt16_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ForceUInt16BlockFormatter>.NativeClassPtr, 100664616);
-        NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_UInt16_byref_MessagePackReader_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ForceUInt16BlockFormatter>.NativeClassPtr, 100664617);
+        NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ForceUInt16BlockFormatter>.NativeClassPtr, 100664615u);
+        NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_UInt16_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ForceUInt16BlockFormatter>.NativeClassPtr, 100664616u);
+        NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_UInt16_byref_MessagePackReader_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ForceUInt16BlockFormatter>.NativeClassPtr, 100664617u);
     }
 
     /// <summary>

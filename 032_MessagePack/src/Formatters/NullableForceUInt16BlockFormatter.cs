@@ -67,9 +67,9 @@ public sealed partial class NullableForceUInt16BlockFormatter : Il2CppSystem.Obj
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NullableForceUInt16BlockFormatter>.NativeClassPtr, "Instance");
         // Tokens bind these wrappers to specific native methods and must match the loaded
         // assembly.
-        NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NullableForceUInt16BlockFormatter>.NativeClassPtr, 100664619);
-        NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nullable_1_UInt16_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NullableForceUInt16BlockFormatter>.NativeClassPtr, 100664620);
-        NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_UInt16_byref_MessagePackReader_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NullableForceUInt16BlockFormatter>.NativeClassPtr, 100664621);
+        NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NullableForceUInt16BlockFormatter>.NativeClassPtr, 100664619u);
+        NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_byref_MessagePackWriter_Nullable_1_UInt16_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NullableForceUInt16BlockFormatter>.NativeClassPtr, 100664620u);
+        NativeMethodInfoPtr_Deserialize_Public_Virtual_Final_New_Nullable_1_UInt16_byref_MessagePackReader_MessagePackSerializerOptions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NullableForceUInt16BlockFormatter>.NativeClassPtr, 100664621u);
     }
 
     /// <summary>

@@ -142,7 +142,6 @@ namespace YamlDotNet.Serialization
                 NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TComponent>>.NativeClassPtr, "<>9");
                 NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TComponent>>.NativeClassPtr, "<>9__0_0");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TComponent>>.NativeClassPtr, false, ".ctor", "System.Void");
-                NativeMethodInfoPtr__BuildComponentChain_b__0_0_Internal_TComponent_TComponent_Func_2_TComponent_TComponent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TComponent>>.NativeClassPtr, false, "<BuildComponentChain>b__0_0", "TComponent", "TComponent", "System.Func`2<TComponent,TComponent>");
             }
 
             private static readonly IntPtr NativeFieldInfoPtr___9;
@@ -198,7 +197,6 @@ namespace YamlDotNet.Serialization
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass1_0<TArgument, TComponent>>.NativeClassPtr);
                 NativeFieldInfoPtr_argumentBuilder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0<TArgument, TComponent>>.NativeClassPtr, "argumentBuilder");
                 NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0<TArgument, TComponent>>.NativeClassPtr, false, ".ctor", "System.Void");
-                NativeMethodInfoPtr__BuildComponentChain_b__0_Internal_TComponent_TComponent_Func_2_TArgument_TComponent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0<TArgument, TComponent>>.NativeClassPtr, false, "<BuildComponentChain>b__0", "TComponent", "TComponent", "System.Func`2<TArgument,TComponent>");
             }
 
             private static readonly IntPtr NativeFieldInfoPtr_argumentBuilder;

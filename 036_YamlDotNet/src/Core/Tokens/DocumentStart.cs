@@ -26,8 +26,8 @@ public sealed class DocumentStart : Token
 		// Runs the native static constructor once, so native statics are set before any
 		// constructor is invoked.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DocumentStart>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DocumentStart>.NativeClassPtr, 100664884);
-		NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DocumentStart>.NativeClassPtr, 100664885);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DocumentStart>.NativeClassPtr, 100664884u);
+		NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DocumentStart>.NativeClassPtr, 100664885u);
 	}
 
 	public unsafe DocumentStart()

@@ -44,8 +44,8 @@ public class Error : Token
 		// The backing field is looked up by its name rather than by token, so renaming it on the
 		// native side would break this lookup.
 		NativeFieldInfoPtr__Value_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Error>.NativeClassPtr, "<Value>k__BackingField");
-		NativeMethodInfoPtr_get_Value_Internal_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Error>.NativeClassPtr, 100664886);
-		NativeMethodInfoPtr__ctor_Internal_Void_String_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Error>.NativeClassPtr, 100664887);
+		NativeMethodInfoPtr_get_Value_Internal_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Error>.NativeClassPtr, 100664886u);
+		NativeMethodInfoPtr__ctor_Internal_Void_String_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Error>.NativeClassPtr, 100664887u);
 	}
 
 	public unsafe Error(string value, Mark start, Mark end)

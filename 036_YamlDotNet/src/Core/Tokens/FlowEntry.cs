@@ -23,8 +23,8 @@ public sealed class FlowEntry : Token
 		Il2CppClassPointerStore<FlowEntry>.NativeClassPtr = IL2CPP.GetIl2CppClass("YamlDotNet.dll", "YamlDotNet.Core.Tokens", "FlowEntry");
 		// Runs the native static constructor before the method pointers below are used.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FlowEntry>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowEntry>.NativeClassPtr, 100664888);
-		NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowEntry>.NativeClassPtr, 100664889);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowEntry>.NativeClassPtr, 100664888u);
+		NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowEntry>.NativeClassPtr, 100664889u);
 	}
 
 	public unsafe FlowEntry()

@@ -23,8 +23,8 @@ public sealed class FlowMappingEnd : Token
 		Il2CppClassPointerStore<FlowMappingEnd>.NativeClassPtr = IL2CPP.GetIl2CppClass("YamlDotNet.dll", "YamlDotNet.Core.Tokens", "FlowMappingEnd");
 		// The native class must be initialised before its constructors are invoked by token.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FlowMappingEnd>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowMappingEnd>.NativeClassPtr, 100664890);
-		NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowMappingEnd>.NativeClassPtr, 100664891);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowMappingEnd>.NativeClassPtr, 100664890u);
+		NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowMappingEnd>.NativeClassPtr, 100664891u);
 	}
 
 	public unsafe FlowMappingEnd()

@@ -24,8 +24,8 @@ public sealed class FlowMappingStart : Token
 		// Runs the native static constructor once, ahead of any constructor call through the
 		// pointers below.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FlowMappingStart>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowMappingStart>.NativeClassPtr, 100664892);
-		NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowMappingStart>.NativeClassPtr, 100664893);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowMappingStart>.NativeClassPtr, 100664892u);
+		NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowMappingStart>.NativeClassPtr, 100664893u);
 	}
 
 	public unsafe FlowMappingStart()

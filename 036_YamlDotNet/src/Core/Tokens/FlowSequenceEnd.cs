@@ -23,8 +23,8 @@ public sealed class FlowSequenceEnd : Token
 		Il2CppClassPointerStore<FlowSequenceEnd>.NativeClassPtr = IL2CPP.GetIl2CppClass("YamlDotNet.dll", "YamlDotNet.Core.Tokens", "FlowSequenceEnd");
 		// The native class must be initialised before the method lookups and calls that follow.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FlowSequenceEnd>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowSequenceEnd>.NativeClassPtr, 100664894);
-		NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowSequenceEnd>.NativeClassPtr, 100664895);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowSequenceEnd>.NativeClassPtr, 100664894u);
+		NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowSequenceEnd>.NativeClassPtr, 100664895u);
 	}
 
 	public unsafe FlowSequenceEnd()

@@ -24,8 +24,8 @@ public sealed class FlowSequenceStart : Token
 		// Runs the native static constructor before any constructor is invoked through the
 		// pointers below.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FlowSequenceStart>.NativeClassPtr);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowSequenceStart>.NativeClassPtr, 100664896);
-		NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowSequenceStart>.NativeClassPtr, 100664897);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowSequenceStart>.NativeClassPtr, 100664896u);
+		NativeMethodInfoPtr__ctor_Public_Void_Mark_Mark_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FlowSequenceStart>.NativeClassPtr, 100664897u);
 	}
 
 	public unsafe FlowSequenceStart()

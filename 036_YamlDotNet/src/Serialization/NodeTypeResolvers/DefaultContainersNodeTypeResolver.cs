@@ -25,8 +25,8 @@ public sealed class DefaultContainersNodeTypeResolver : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<DefaultContainersNodeTypeResolver>.NativeClassPtr = IL2CPP.GetIl2CppClass("YamlDotNet.dll", "YamlDotNet.Serialization.NodeTypeResolvers", "DefaultContainersNodeTypeResolver");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DefaultContainersNodeTypeResolver>.NativeClassPtr);
-        NativeMethodInfoPtr_YamlDotNet_Serialization_INodeTypeResolver_Resolve_Private_Virtual_Final_New_Boolean_NodeEvent_byref_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DefaultContainersNodeTypeResolver>.NativeClassPtr, 100664002);
-        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DefaultContainersNodeTypeResolver>.NativeClassPtr, 100664003);
+        NativeMethodInfoPtr_YamlDotNet_Serialization_INodeTypeResolver_Resolve_Private_Virtual_Final_New_Boolean_NodeEvent_byref_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DefaultContainersNodeTypeResolver>.NativeClassPtr, 100664002u);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DefaultContainersNodeTypeResolver>.NativeClassPtr, 100664003u);
     }
 
     /// <summary>

@@ -25,8 +25,8 @@ public sealed class LambdaObjectFactory : Il2CppSystem.Object
         Il2CppClassPointerStore<LambdaObjectFactory>.NativeClassPtr = IL2CPP.GetIl2CppClass("YamlDotNet.dll", "YamlDotNet.Serialization.ObjectFactories", "LambdaObjectFactory");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LambdaObjectFactory>.NativeClassPtr);
         NativeFieldInfoPtr_factory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LambdaObjectFactory>.NativeClassPtr, "factory");
-        NativeMethodInfoPtr__ctor_Public_Void_Func_2_Type_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LambdaObjectFactory>.NativeClassPtr, 100664000);
-        NativeMethodInfoPtr_Create_Public_Virtual_Final_New_Object_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LambdaObjectFactory>.NativeClassPtr, 100664001);
+        NativeMethodInfoPtr__ctor_Public_Void_Func_2_Type_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LambdaObjectFactory>.NativeClassPtr, 100664000u);
+        NativeMethodInfoPtr_Create_Public_Virtual_Final_New_Object_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LambdaObjectFactory>.NativeClassPtr, 100664001u);
     }
 
     /// <summary>

@@ -34,8 +34,8 @@ public class RoundtripObjectGraphTraversalStrategy : FullObjectGraphTraversalStr
         NativeFieldInfoPtr_converters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RoundtripObjectGraphTraversalStrategy>.NativeClassPtr, "converters");
         // Methods are looked up by metadata token, so these numbers must match the loaded
         // YamlDotNet.dll.
-        NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_IYamlTypeConverter_ITypeInspector_ITypeResolver_Int32_INamingConvention_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoundtripObjectGraphTraversalStrategy>.NativeClassPtr, 100663993);
-        NativeMethodInfoPtr_TraverseProperties_Protected_Virtual_Void_IObjectDescriptor_IObjectGraphVisitor_1_TContext_TContext_Stack_1_ObjectPathSegment_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoundtripObjectGraphTraversalStrategy>.NativeClassPtr, 100663994);
+        NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_IYamlTypeConverter_ITypeInspector_ITypeResolver_Int32_INamingConvention_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoundtripObjectGraphTraversalStrategy>.NativeClassPtr, 100663993u);
+        NativeMethodInfoPtr_TraverseProperties_Protected_Virtual_Void_IObjectDescriptor_IObjectGraphVisitor_1_TContext_TContext_Stack_1_ObjectPathSegment_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoundtripObjectGraphTraversalStrategy>.NativeClassPtr, 100663994u);
     }
 
     /// <summary>
@@ -89,8 +89,8 @@ public class RoundtripObjectGraphTraversalStrategy : FullObjectGraphTraversalStr
             Il2CppClassPointerStore<__c__DisplayClass2_0<TContext>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RoundtripObjectGraphTraversalStrategy>.NativeClassPtr, "<>c__DisplayClass2_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>((Il2CppSystem.Type[])new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TContext>.NativeClassPtr)) })).TypeHandle.value);
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass2_0<TContext>>.NativeClassPtr);
             NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass2_0<TContext>>.NativeClassPtr, "value");
-            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass2_0<TContext>>.NativeClassPtr, 100663995);
-            NativeMethodInfoPtr__TraverseProperties_b__0_Internal_Boolean_IYamlTypeConverter_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass2_0<TContext>>.NativeClassPtr, 100663996);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass2_0<TContext>>.NativeClassPtr, 100663995u);
+            NativeMethodInfoPtr__TraverseProperties_b__0_Internal_Boolean_IYamlTypeConverter_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass2_0<TContext>>.NativeClassPtr, 100663996u);
         }
 
         /// <summary>
