@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using System.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -39,11 +38,6 @@ public class UniTaskCompletionSource<T> : Il2CppSystem.Object
     public bool TrySetException(Exception exception)
     {
         return completion.TrySetException(exception);
-    }
-
-    public bool TrySetCanceled(CancellationToken cancellationToken = default)
-    {
-        return completion.TrySetCanceled(cancellationToken);
     }
 
     public T GetResult()
