@@ -33,7 +33,6 @@ public class StreamClient : Il2CppSystem.Object
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_resumeId, &value);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
-		set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_resumeId, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 	}
 
 	public static unsafe void ResumeStreaming(string id)

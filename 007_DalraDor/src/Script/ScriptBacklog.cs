@@ -5,7 +5,7 @@ namespace DalraDor.Script
 	/// </summary>
 	public class ScriptBacklog
 	{
-		public static ScriptBacklog CurrentScriptBacklog { get; set; } = new ScriptBacklog();
+		public static ScriptBacklog CurrentScriptBacklog { get; } = new ScriptBacklog();
 
 		public int BlockCount { get; private set; }
 
