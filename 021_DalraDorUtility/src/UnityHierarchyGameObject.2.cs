@@ -11,12 +11,9 @@ public partial class UnityHierarchyGameObject
 {
     public UnityHierarchyGameObject(UnityHierarchy owner, bool parsed, UnitySceneObject sceneObject) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityHierarchyGameObject>.NativeClassPtr))
     {
-        Owner = owner;
         Parsed = parsed;
         SceneObject = sceneObject;
     }
-
-    public UnityHierarchy Owner { get; }
 
     public bool Parsed { get; set; }
 

@@ -39,7 +39,7 @@ public partial class UnitySceneObject
         stream.Load(new Il2CppSystem.IO.StringReader(string.Join('\n', lines.Skip(1))));
         var documents = stream.GetEnumerator();
         var root = documents != null && documents.MoveNext() ? documents.Current.RootNode : null;
-        Document = new YamlObjectDocument(this, new YamlSceneDocument(UnityScene, root));
+        Document = new YamlObjectDocument(new YamlSceneDocument(UnityScene, root));
         return true;
     }
 }

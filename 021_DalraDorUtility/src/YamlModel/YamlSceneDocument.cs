@@ -39,13 +39,10 @@ public class YamlSceneDocument
 /// <summary>The document of a scene object, as the object holds it.</summary>
 public class YamlObjectDocument
 {
-    public YamlObjectDocument(UnitySceneObject owner, YamlSceneDocument document)
+    public YamlObjectDocument(YamlSceneDocument document)
     {
-        Owner = owner;
         Document = document;
     }
-
-    public UnitySceneObject Owner { get; }
 
     public YamlSceneDocument Document { get; }
 }
