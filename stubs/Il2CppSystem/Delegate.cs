@@ -9,7 +9,6 @@ namespace Il2CppSystem;
 public class Delegate : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_Combine_Public_Static_Delegate_Delegate_Delegate_0;
-
     private static readonly IntPtr NativeMethodInfoPtr_Remove_Public_Static_Delegate_Delegate_Delegate_0;
 
     static Delegate()

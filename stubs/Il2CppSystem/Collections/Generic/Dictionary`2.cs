@@ -4,7 +4,6 @@
 // entries; a walk (GetEnumerator) goes over the host's entries.
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem.Collections.Generic;
 
