@@ -25,14 +25,11 @@ public class CsImage : Il2CppSystem.Object
     public CsImage(Sprite sprite, BlockInfo blockInfo, Material material) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CsImage>.NativeClassPtr))
     {
         Sprite = sprite;
-        BlockInfo = blockInfo;
         Material = material;
         Attribute = new ImageAttribute { Anchor = sprite.pivot };
     }
 
     public Sprite Sprite { get; }
-
-    public BlockInfo BlockInfo { get; }
 
     public Material Material { get; }
 

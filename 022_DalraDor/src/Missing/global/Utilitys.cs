@@ -6,11 +6,6 @@ public static class Utilitys
     /// </summary>
     public static string ToSingleString(this Il2CppSystem.Collections.Generic.List<string> list)
     {
-        var parts = new string[list.Count];
-        for (var i = 0; i < parts.Length; i++)
-        {
-            parts[i] = list[i];
-        }
-        return string.Join("/", parts);
+        return string.Join("/", list.ToArray());
     }
 }
