@@ -140,7 +140,6 @@ public class LP02ATActive : Il2CppSystem.Object
 	public unsafe Vector2 countDownPos
 	{
 		get { return *FieldAddress<Vector2>(this, NativeFieldInfoPtr_countDownPos); }
-		set { *FieldAddress<Vector2>(this, NativeFieldInfoPtr_countDownPos) = value; }
 	}
 
 	public unsafe float nowTensionValue
@@ -152,7 +151,6 @@ public class LP02ATActive : Il2CppSystem.Object
 	public unsafe long nowMission
 	{
 		get { return *FieldAddress<long>(this, NativeFieldInfoPtr_nowMission); }
-		set { *FieldAddress<long>(this, NativeFieldInfoPtr_nowMission) = value; }
 	}
 
 	public unsafe bool isOperation

@@ -21,19 +21,7 @@ public class FontData : Il2CppSystem.Object
     {
     }
 
-    public unsafe string rubyFontName
-    {
-        get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rubyFontName)));
-        set
-        {
-            IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rubyFontName), IL2CPP.ManagedStringToIl2Cpp(value));
-        }
-    }
+    public unsafe string rubyFontName => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rubyFontName)));
 
-    public unsafe int rubyDisplayPos
-    {
-        get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rubyDisplayPos));
-        set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rubyDisplayPos)) = value;
-    }
+    public unsafe int rubyDisplayPos => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rubyDisplayPos));
 }
