@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using TMPro;
 
 public class TextMeshProUGUIVer2 : TextMeshProUGUI
