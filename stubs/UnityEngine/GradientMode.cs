@@ -3,7 +3,4 @@ namespace UnityEngine;
 
 public enum GradientMode
 {
-    Blend,
-    Fixed,
-    PerceptualBlend
 }

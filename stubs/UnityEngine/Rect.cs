@@ -26,13 +26,13 @@ public struct Rect
 
     public override int GetHashCode() => (m_XMin, m_YMin, m_Width, m_Height).GetHashCode();
 
-    public float x { get => m_XMin; set => m_XMin = value; }
+    public float x => m_XMin;
 
-    public float y { get => m_YMin; set => m_YMin = value; }
+    public float y => m_YMin;
 
-    public float width { get => m_Width; set => m_Width = value; }
+    public float width => m_Width;
 
-    public float height { get => m_Height; set => m_Height = value; }
+    public float height => m_Height;
 
     public Vector2 position
     {

@@ -11,7 +11,6 @@ public class Shader : Object
     }
 
     private static readonly System.Collections.Generic.Dictionary<string, int> Ids = new();
-    private static readonly System.Collections.Generic.Dictionary<int, float> GlobalFloats = new();
 
     /// <summary>The loaded shader of that name, or null.</summary>
     public static Shader Find(string name)
@@ -24,8 +23,8 @@ public class Shader : Object
         lock (Ids) return Ids.TryGetValue(name, out var id) ? id : Ids[name] = Ids.Count + 1;
     }
 
+    // Nothing here reads a global shader value.
     public static void SetGlobalFloat(int nameID, float value)
     {
-        lock (GlobalFloats) GlobalFloats[nameID] = value;
     }
 }

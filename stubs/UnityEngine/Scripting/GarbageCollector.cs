@@ -5,8 +5,5 @@ public static class GarbageCollector
 {
     public enum Mode
     {
-        Disabled,
-        Enabled,
-        Manual,
     }
 }

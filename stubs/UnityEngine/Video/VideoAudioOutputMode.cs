@@ -3,8 +3,4 @@ namespace UnityEngine.Video;
 
 public enum VideoAudioOutputMode
 {
-    None,
-    AudioSource,
-    Direct,
-    APIOnly
 }

@@ -3,9 +3,4 @@ namespace UnityEngine.Video;
 
 public enum VideoRenderMode
 {
-    CameraFarPlane,
-    CameraNearPlane,
-    RenderTexture,
-    MaterialOverride,
-    APIOnly
 }
