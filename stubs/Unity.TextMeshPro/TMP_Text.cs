@@ -27,7 +27,7 @@ public class TMP_Text : MonoBehaviour
     public RectTransform rectTransform => GetComponent<RectTransform>() ?? gameObject.AddComponent<RectTransform>();
 
     /// <summary>Rebuilds the text's mesh; no mesh is drawn here.</summary>
-    public void ForceMeshUpdate(bool ignoreActiveState = false, bool forceTextReparsing = false)
+    public void ForceMeshUpdate(bool ignoreActiveState, bool forceTextReparsing)
     {
     }
 }

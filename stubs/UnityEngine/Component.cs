@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's UnityEngine.Component: a part of a GameObject.
 using System;
+using System.Collections.Generic;
 
 namespace UnityEngine;
 
@@ -18,12 +19,12 @@ public class Component : Object
     /// <summary>The T components of this object and of the objects below it, depth first.</summary>
     public T[] GetComponentsInChildren<T>() where T : Component
     {
-        var found = new System.Collections.Generic.List<T>();
+        var found = new List<T>();
         Collect(gameObject, found);
         return found.ToArray();
     }
 
-    private static void Collect<T>(GameObject go, System.Collections.Generic.List<T> found) where T : Component
+    private static void Collect<T>(GameObject go, List<T> found) where T : Component
     {
         if (go == null)
             return;

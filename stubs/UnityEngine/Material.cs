@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's UnityEngine.Material: a shader with its main texture. A copy takes the
 // source's name, shader and texture.
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine;
@@ -22,9 +23,9 @@ public class Material : Object
 
     public Texture mainTexture { get; set; }
 
-    private readonly System.Collections.Generic.Dictionary<string, float> values = new();
+    private readonly Dictionary<string, float> values = new();
 
-    private readonly System.Collections.Generic.Dictionary<string, Vector4> vectors = new();
+    private readonly Dictionary<string, Vector4> vectors = new();
 
     public void SetVector(string name, Vector4 value) => vectors[name] = value;
 

@@ -8,6 +8,7 @@ namespace UnityEngine;
 public class Mesh : Object
 {
     private Vector2[] uvs = [];
+    private int[] indices = [];
 
     public Mesh(IntPtr pointer) : base(pointer)
     {
@@ -26,8 +27,6 @@ public class Mesh : Object
     public Vector3[] vertices { get; private set; } = [];
 
     public Vector3[] normals { get; private set; } = [];
-
-    private int[] indices = [];
 
     public void SetVertices(Il2CppSystem.Collections.Generic.List<Vector3> inVertices) => vertices = inVertices.ToArray();
 

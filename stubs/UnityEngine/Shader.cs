@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's UnityEngine.Shader: a named shader (an asset, as a bundle holds one).
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace UnityEngine;
@@ -10,7 +11,7 @@ public class Shader : Object
     {
     }
 
-    private static readonly System.Collections.Generic.Dictionary<string, int> Ids = new();
+    private static readonly Dictionary<string, int> Ids = new();
 
     /// <summary>The loaded shader of that name, or null.</summary>
     public static Shader Find(string name)

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's UnityEngine.Transform: an object's place in the scene, reached through the pointer it wraps.
 using System;
+using System.Collections.Generic;
 
 namespace UnityEngine;
 
@@ -9,7 +10,7 @@ public class Transform : Component
     {
     }
 
-    private readonly System.Collections.Generic.List<Transform> children = new();
+    private readonly List<Transform> children = new();
 
     public Transform parent { get; private set; }
 

@@ -3,6 +3,7 @@
 // keeps the coroutine waiting until the request is done.
 using System;
 using System.Collections;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine.Networking;
 
@@ -12,8 +13,7 @@ public class UnityWebRequestAsyncOperation : AsyncOperation, IEnumerator
     {
     }
 
-    internal UnityWebRequestAsyncOperation(UnityWebRequest request) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
-        Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityWebRequestAsyncOperation>.NativeClassPtr))
+    internal UnityWebRequestAsyncOperation(UnityWebRequest request) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityWebRequestAsyncOperation>.NativeClassPtr))
     {
         webRequest = request;
     }

@@ -8,8 +8,8 @@ public static class SceneManager
 {
     public static event Action<Scene, LoadSceneMode> sceneLoaded;
 
-    public static void LoadScene(string sceneName, LoadSceneMode mode = LoadSceneMode.Single)
+    public static void LoadScene(string sceneName)
     {
-        sceneLoaded?.Invoke(new Scene { name = sceneName }, mode);
+        sceneLoaded?.Invoke(new Scene { name = sceneName }, LoadSceneMode.Single);
     }
 }
