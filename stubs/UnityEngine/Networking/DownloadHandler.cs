@@ -12,15 +12,16 @@ public class DownloadHandler : Il2CppSystem.Object
 
     public byte[] data => GetData();
 
-    public string text => GetText();
+    public string text
+    {
+        get
+        {
+            var bytes = GetData();
+            return bytes == null ? null : Encoding.UTF8.GetString(bytes);
+        }
+    }
 
     protected virtual byte[] GetData() => null;
-
-    protected virtual string GetText()
-    {
-        var bytes = GetData();
-        return bytes == null ? null : Encoding.UTF8.GetString(bytes);
-    }
 
     /// <summary>Takes one piece of the body; false stops the request.</summary>
     protected virtual bool ReceiveData(byte[] data, int dataLength) => true;
