@@ -14,15 +14,9 @@ public class RenderTexture : Texture
     {
         this.width = width;
         this.height = height;
-        this.depth = depth;
-        this.format = format;
     }
 
     public int width { get; }
 
     public int height { get; }
-
-    public int depth { get; }
-
-    public RenderTextureFormat format { get; }
 }
