@@ -12,11 +12,5 @@ public class RenderTexture : Texture
 
     public RenderTexture(int width, int height, int depth, RenderTextureFormat format) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenderTexture>.NativeClassPtr))
     {
-        this.width = width;
-        this.height = height;
     }
-
-    public int width { get; }
-
-    public int height { get; }
 }
