@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's UnityEngine.Shader: a named shader (an asset, as a bundle holds one).
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace UnityEngine;
@@ -10,8 +11,7 @@ public class Shader : Object
     {
     }
 
-    private static readonly System.Collections.Generic.Dictionary<string, int> Ids = new();
-    private static readonly System.Collections.Generic.Dictionary<int, float> GlobalFloats = new();
+    private static readonly Dictionary<string, int> Ids = new();
 
     /// <summary>The loaded shader of that name, or null.</summary>
     public static Shader Find(string name)
@@ -24,8 +24,8 @@ public class Shader : Object
         lock (Ids) return Ids.TryGetValue(name, out var id) ? id : Ids[name] = Ids.Count + 1;
     }
 
+    // Nothing here reads a global shader value.
     public static void SetGlobalFloat(int nameID, float value)
     {
-        lock (GlobalFloats) GlobalFloats[nameID] = value;
     }
 }
