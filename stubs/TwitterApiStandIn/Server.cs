@@ -76,6 +76,8 @@ public sealed class Server : IDisposable
     {
         var request = context.Request;
         var response = context.Response;
+        // Each answer closes its connection, so no client keeps one to a server that a later one on the same port replaces.
+        response.KeepAlive = false;
         try
         {
             var parameters = Parameters(request);
