@@ -51,8 +51,6 @@ public class AddOnTests
         game.activeMain.soundChart = New<LP02ATActive.Chart>();
         var ui = new UIManager();
         ui.Initialize(game);
-        foreach (UIManager.UI part in Enum.GetValues<UIManager.UI>())
-            ui.uiContents[part] = New<UIBase>();
         return (ui, game);
     }
 
@@ -60,18 +58,14 @@ public class AddOnTests
         IL2CPP.Calls.Where(c => c.Instance == obj.Pointer && c.Method == method).ToList();
 
     [Fact]
-    public void Initialize_makes_empty_maps_and_a_packing_and_Update_drives_every_part()
+    public void Initialize_makes_a_packing_and_one_part_per_UI_value_and_Update_drives_every_part()
     {
-        var game = New<LP02MiniGameMain>();
-        var ui = new UIManager();
-        ui.Initialize(game);
+        var (ui, game) = Start();
         Assert.Same(game, ui.mainGame);
-        Assert.Empty(ui.uiContents);
         Assert.Empty(ui.imageMap);
         Assert.NotNull(ui.imgPacking);
-        Assert.Throws<KeyNotFoundException>(() => ui.Update(0.5f));
-
-        (ui, _) = Start();
+        Assert.Equal(Enum.GetValues<UIManager.UI>(), ui.uiContents.Keys);
+        Assert.All(ui.uiContents, part => Assert.Equal("UI" + part.Key, part.Value.GetType().Name));
         ui.Update(0.5f);
         Assert.All(ui.uiContents.Values, part => Assert.Equal(0.5f, Assert.Single(CallsOn(part, "Update")).Args[0]));
     }
@@ -104,8 +98,9 @@ public class AddOnTests
     {
         var (ui, game) = Start();
         var countDown = ui.GetUI(UIManager.UI.CountDown);
+        var made = IL2CPP.Calls.Count;
         ui.CountDown(4);
-        Assert.DoesNotContain(IL2CPP.Calls, c => c.Instance == countDown.Pointer || c.Instance == game.soundControl.Pointer);
+        Assert.DoesNotContain(IL2CPP.Calls.Skip(made), c => c.Instance == countDown.Pointer || c.Instance == game.soundControl.Pointer);
         ui.CountDown(3);
         Assert.Equal(1f, Assert.Single(CallsOn(countDown, "SetAlpha")).Args[0]);
         Assert.Equal(true, Assert.Single(CallsOn(countDown, "SetDisp")).Args[0]);

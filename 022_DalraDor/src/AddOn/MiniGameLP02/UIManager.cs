@@ -93,6 +93,20 @@ namespace DalraDor.AddOn.MiniGameLP02
             uiContents = new Dictionary<UI, UIBase>();
             imageMap = new Dictionary<string, AtxImage>();
             imgPacking = new CsGraphicMeshPacking();
+            uiContents[UI.TopMask] = new UITopMask(this);
+            uiContents[UI.Main] = new UIMain(this);
+            uiContents[UI.Bg] = new UIBg(this);
+            uiContents[UI.Chain] = new UIChain(this);
+            uiContents[UI.CountDown] = new UICountDown(this);
+            uiContents[UI.Time] = new UITime(this);
+            uiContents[UI.Score] = new UIScore(this);
+            uiContents[UI.Tension] = new UITension(this);
+            uiContents[UI.Point] = new UIPoint(this);
+            uiContents[UI.Bomb] = new UIBomb(this);
+            uiContents[UI.HitMark] = new UIHitMark(this);
+            uiContents[UI.MissionGauge] = new UIMissionGauge(this);
+            uiContents[UI.Bonus] = new UIBonus(this);
+            uiContents[UI.Result] = new UIResult(this);
         }
 
         public void Dispose()
@@ -114,8 +128,8 @@ namespace DalraDor.AddOn.MiniGameLP02
 
         public void Update(float delta)
         {
-            // Walks every UI value from TopMask to Result in order, so uiContents must hold an
-            // entry for each of them or the lookup throws.
+            // Walks every UI value from TopMask to Result in order, one part each as Initialize
+            // made them.
             for (var i = 0; i < (int)UI.Result + 1; i++) GetUI((UI)i).Update(delta);
         }
 
