@@ -222,10 +222,12 @@ public class AssemblyCSharpScriptTests
     }
 
     [Fact]
-    public void LuaContainerLoadsItsUiScriptCopiesTheYamlGlobalsAndItsQueuedSetUpReadsTheLayout()
+    public void LuaContainerLoadsItsUiScriptCopiesTheYamlGlobalsAndItsQueuedSetUpReadsTheLayoutAndEachElementsTable()
     {
         var script = New<LuaScript>();
         var container = LuaContainer(script);
+        container.Objects = new Il2CppSystem.Collections.Generic.Dictionary<string, IObjectUI>();
+        container.Arrays = new Il2CppSystem.Collections.Generic.Dictionary<string, IArrayUI>();
         var lua = container.luaManager;
         var (yaml, api, state, globals, title) = (New<LuaScript.YamlGlobals>(), New<LuaAPI>(), New<MoonSharp.Interpreter.Script>(), New<Table>(), New<DynValue>());
         var (queue, task, data, min, minValue) = (New<LuaTaskQueue>(), New<LuaTask>(), New<Table>(), New<Table>(), New<DynValue>());
@@ -255,14 +257,24 @@ public class AssemblyCSharpScriptTests
 
         IL2CPP.SetNativeBody(ClassOf<LuaTask>(), "get_Script", _ => script);
         IL2CPP.SetNativeBody(ClassOf<LuaScript>(), "get_LuaData", _ => data);
-        IL2CPP.SetNativeBody(ClassOf<Table>(), "Get", call => call.Instance == data.Pointer && (string)call.Args[0] == "LayoutMin" ? minValue : null);
-        IL2CPP.SetNativeBody(ClassOf<DynValue>(), "get_Table", call => call.Instance == minValue.Pointer ? min : null);
+        // The script's element "Button" (the host's Objects entry) has a table under its key.
+        var (element, buttonValue, button, animator) = (New<LuaObjectUI>(), New<DynValue>(), New<Table>(), New<AnimatorUI>());
+        animator.parameter = New<AnimatorParameter>();
+        var moves = 0;
+        IL2CPP.SetNativeBody(ClassOf<Il2CppSystem.Collections.Generic.Dictionary<string, IObjectUI>>(), "GetEnumerator", _ => New<Il2CppSystem.Collections.Generic.Dictionary<string, IObjectUI>.Enumerator>());
+        IL2CPP.SetNativeBody(ClassOf<Il2CppSystem.Collections.Generic.Dictionary<string, IObjectUI>.Enumerator>(), "MoveNext", _ => moves++ == 0);
+        IL2CPP.SetNativeBody(ClassOf<Il2CppSystem.Collections.Generic.Dictionary<string, IObjectUI>.Enumerator>(), "get_Current", _ => HostEntries.New("Button", (IObjectUI)element));
+        IL2CPP.SetNativeBody(ClassOf<LuaObjectUI>(), "get_Animator", _ => animator);
+        IL2CPP.SetNativeBody(ClassOf<Table>(), "Get", call => call.Instance != data.Pointer ? null : (string)call.Args[0] switch { "LayoutMin" => minValue, "Button" => buttonValue, _ => null });
+        IL2CPP.SetNativeBody(ClassOf<DynValue>(), "get_Table", call => call.Instance == minValue.Pointer ? min : call.Instance == buttonValue.Pointer ? button : null);
         IL2CPP.SetNativeBody("DalraDor.Script.LuaTableExtension", "GetFloat", call =>
             call.Args[0] == min ? (string)call.Args[1] == "Width" ? 320f : 180f : call.Args[2]);
+        IL2CPP.SetNativeBody("DalraDor.Script.LuaTableExtension", "GetInt", call => call.Args[0] == button && (string)call.Args[1] == "group" ? 3 : call.Args[2]);
         new HostAction(((Il2CppObjectBase)enqueued[1]).Pointer).Invoke(task);
 
         Assert.Same(data, container.luaGlobalTable);
         Assert.Equal((320f, 180f, 0f, 0f), (container.minWidth, container.minHeight, container.preferredWidth, container.flexibleHeight));
+        Assert.Equal(3, element.group);
     }
 
     [Fact]

@@ -34,7 +34,6 @@ public class UnitySceneTests
     private static readonly Dictionary<IntPtr, long> Streams = new();
     private static readonly Dictionary<IntPtr, (object[] Items, int At)> Enumerators = new();
     private static readonly Dictionary<IntPtr, (YamlNode Key, YamlNode Value)[]> Mappings = new();
-    private static readonly Dictionary<IntPtr, (YamlNode Key, YamlNode Value)> Entries = new();
     private static readonly Dictionary<long, YamlNode> Roots = new()
     {
         [300] = Map(("GameObject", Map(("m_Name", Text("Child")), ("m_Component", new YamlSequenceNode(Map(("component", Ref(301)))))))),
@@ -89,15 +88,8 @@ public class UnitySceneTests
         IL2CPP.SetNativeBody(yaml + "YamlMappingNode", "GetEnumerator", c =>
         {
             lock (Mappings)
-                return Enumerate<Il2CppSystem.Collections.Generic.KeyValuePair<YamlNode, YamlNode>>(Mappings[c.Instance].Select(x =>
-                {
-                    var entry = new Il2CppSystem.Collections.Generic.KeyValuePair<YamlNode, YamlNode>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<YamlNode, YamlNode>>.NativeClassPtr));
-                    lock (Entries) Entries[IL2CPP.il2cpp_object_unbox(entry.Pointer)] = x;
-                    return entry;
-                }).ToArray());
+                return Enumerate<Il2CppSystem.Collections.Generic.KeyValuePair<YamlNode, YamlNode>>(Mappings[c.Instance].Select(x => HostEntries.New(x.Key, x.Value)).ToArray());
         });
-        IL2CPP.SetNativeBody("System.Collections.Generic.KeyValuePair`2", "get_Key", c => { lock (Entries) return Entries[c.Instance].Key; });
-        IL2CPP.SetNativeBody("System.Collections.Generic.KeyValuePair`2", "get_Value", c => { lock (Entries) return Entries[c.Instance].Value; });
     }
 
     /// <summary>A mapping node of the host, holding the entries given.</summary>

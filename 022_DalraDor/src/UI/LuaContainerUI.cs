@@ -200,6 +200,8 @@ public class LuaContainerUI : UIContainer
             background.effect.glareSize = bg.GetFloat(BackgroundEffect.GlareSizeKey, background.effect.glareSize);
             background.effect.glareThreshold = bg.GetFloat(BackgroundEffect.GlareThresholdKey, background.effect.glareThreshold);
         });
+        SetupObjects(Objects, task);
+        SetupObjects(Arrays, task);
     }
 
     /// <summary>
