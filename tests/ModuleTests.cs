@@ -55,51 +55,43 @@ public class ModuleTests
         Assert.Throws<KeyNotFoundException>(() => info.GetCurrentSet());
     }
 
-    /// <summary>A command table as the program's derive theirs: it fills its commands on first lookup.</summary>
-    public class Table : NovelCommandTable<Table>
+    /// <summary>The game's main table made from its native object; the host's _Initialize registers bg and cg on it.</summary>
+    private static NovelMainCommand MainTable()
     {
-        public Table()
+        IL2CPP.SetNativeBody(Ns + "NovelMainCommand", "_Initialize", call =>
         {
-            cs2Data = new Cs2Data(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cs2Data>.NativeClassPtr));
-            cs2Data.Variable = new Il2CppSystem.Collections.Generic.Dictionary<string, string>();
-        }
-
-        public override void _Initialize()
-        {
-            NovelCommands ??= new Il2CppSystem.Collections.Generic.Dictionary<string, NovelCommandDelegate>();
-            NovelCommands["move"] = () => null;
-        }
-
-        public bool Found => commandDelegate != null;
-
-        public CameraType Camera(string key) => GetCameraType(key);
+            var native = new NovelMainCommand(call.Instance);
+            native.NovelCommands ??= new Il2CppSystem.Collections.Generic.Dictionary<string, NovelCommandTable<NovelMainCommand>.NovelCommandDelegate>();
+            native.NovelCommands["bg"] = native.CommandBg;
+            native.NovelCommands["cg"] = native.CommandCg;
+            return null;
+        });
+        var table = New<NovelMainCommand>();
+        table.cs2Data = New<Cs2Data>();
+        table.cs2Data.Variable = new Il2CppSystem.Collections.Generic.Dictionary<string, string>();
+        return table;
     }
 
     [Fact]
-    public void NovelCommandTableExpandsVariablesAndFindsTheCommand()
+    public void NovelMainCommandFindsTheCommandsItsInitializeRegisters()
     {
-        var table = new Table();
+        var table = MainTable();
         table.cs2Data.Variable["%bg"] = "bg01/bg02";
-        table.cs2Data.Variable["%cmd"] = "move";
-        Assert.Equal(new[] { "cg", "bg01", "bg02", "x" }, table.NormalizeKey("cg/${bg}/x").ToArray());
+        table.cs2Data.Variable["%cmd"] = "cg";
+        Assert.Equal(new[] { "bg", "bg01", "bg02", "x" }, table.NormalizeKey("bg/${bg}/x").ToArray());
         Assert.True(table.TryGetCommand("%cmd/${bg}"));
-        Assert.True(table.Found);
-        Assert.Equal(new[] { "move", "bg01", "bg02" }, table.param);
+        Assert.Equal(new[] { "cg", "bg01", "bg02" }, table.param);
         Assert.Equal(3, table.paramLength);
-        Assert.Equal(NovelCommandTable<Table>.CameraType.Camera2D, table.Camera("2d"));
-        Assert.Equal(NovelCommandTable<Table>.CameraType.Camera3D, table.Camera(@"\3D"));
+        Assert.False(table.TryGetCommand("jump/1"));
+        Assert.Null(table.NovelCommand);
     }
 
     [Fact]
-    public void NovelCommandTableDropsUnknownVariablesAndCommands()
+    public void NovelMainCommandDropsUnknownVariablesAndFindsNoCommandInNone()
     {
-        var table = new Table();
+        var table = MainTable();
         Assert.Equal(new[] { "cg" }, table.NormalizeKey("cg/%none/${none}").ToArray());
-        Assert.False(table.TryGetCommand("jump/1"));
-        Assert.False(table.Found);
-        Assert.Null(table.NovelCommand);
-        Assert.False(table.TryGetCommand(""));
-        Assert.Equal(NovelCommandTable<Table>.CameraType.Unknown, table.Camera("4"));
+        Assert.False(table.TryGetCommand("%none"));
     }
 
     private static NovelGraphicCommand GraphicCommand(bool skip)

@@ -5,6 +5,10 @@ using System;
 using global::DalraDor.Command;
 using global::DalraDor.Controller;
 
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
 using static Utilitys;
 
 public class NovelCommandTable<T> : Il2CppSystem.Object where T : class, new()
@@ -12,6 +16,17 @@ public class NovelCommandTable<T> : Il2CppSystem.Object where T : class, new()
     public static char[] ParamSeparatorSpace;
     public static char[] ParamSeparatorComma;
     public static char[] ParamSeparatorHyphen;
+
+    private static readonly IntPtr NativeFieldInfoPtr_NovelCommands;
+
+    static NovelCommandTable()
+    {
+        // The native table is the generic class closed over the table's own native class.
+        var definition = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DalraDor.Module.DalraDor2", "NovelCommandTable`1")));
+        var argument = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
+        Il2CppClassPointerStore<NovelCommandTable<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(definition.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { argument })).TypeHandle.value);
+        NativeFieldInfoPtr_NovelCommands = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NovelCommandTable<T>>.NativeClassPtr, "NovelCommands");
+    }
 
     public Cs2Player cs2Player;
     public Cs2Data cs2Data;
@@ -124,7 +139,7 @@ public class NovelCommandTable<T> : Il2CppSystem.Object where T : class, new()
 
     public virtual bool TryGetCommand(string command)
     {
-        // Runs before any lookup so a derived table can fill NovelCommands first.
+        // Runs before any lookup so the table fills NovelCommands first (the game's tables in the host).
         this._Initialize();
 
         this.param = this.NormalizeKey(command).ToArray();
@@ -148,7 +163,16 @@ public class NovelCommandTable<T> : Il2CppSystem.Object where T : class, new()
 
     public delegate NovelCommandModel NovelCommandDelegate();
 
-    protected Il2CppSystem.Collections.Generic.Dictionary<string, NovelCommandDelegate> NovelCommands;
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, NovelCommandDelegate> NovelCommands
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NovelCommands));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, NovelCommandDelegate>>(value);
+        }
+        set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NovelCommands)), IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
     protected NovelCommandDelegate commandDelegate;
 
     public enum CameraType
