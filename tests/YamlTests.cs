@@ -53,6 +53,12 @@ public class YamlTests
         return IL2CPP.Calls.LastOrDefault(c => c.Instance == instance && c.Class == className && c.Method == ".ctor")?.Args[0] as string;
     }
 
+    /// <summary>The nodes of a walk through a <see cref="YamlNode"/> reference, read from the native list it hands back.</summary>
+    private static IEnumerable<IntPtr> Walk(YamlNode node, RecursionLevel level)
+    {
+        return node.SafeAllNodes(level).Cast<Il2CppSystem.Collections.Generic.List<YamlNode>>().ToArray().Select(n => n.Pointer);
+    }
+
     private static RecursionLevel Level(int maximum)
     {
         return new RecursionLevel(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RecursionLevel>.NativeClassPtr)) { _Maximum_k__BackingField = maximum };
@@ -137,7 +143,7 @@ public class YamlTests
         var node = new YamlSequenceNode(a, inner);
         var level = Level(10);
 
-        Assert.Equal(new[] { node.Pointer, a.Pointer, inner.Pointer, b.Pointer }, node.SafeAllNodes(level).Select(n => n.Pointer));
+        Assert.Equal(new[] { node.Pointer, a.Pointer, inner.Pointer, b.Pointer }, Walk(node, level));
         Assert.Equal(0, level.current);
     }
 
@@ -150,7 +156,7 @@ public class YamlTests
         node.Add(node);
         var level = Level(3);
 
-        Assert.Equal(new[] { node.Pointer, node.Children[0].Pointer, inner.Pointer }, node.SafeAllNodes(level).Select(n => n.Pointer));
+        Assert.Equal(new[] { node.Pointer, node.Children[0].Pointer, inner.Pointer }, Walk(node, level));
         Assert.Equal(0, level.current);
         Assert.Throws<InvalidOperationException>(() => node.ToString(Level(3)));
     }

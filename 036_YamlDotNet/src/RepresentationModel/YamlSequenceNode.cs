@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
 using YamlDotNet.Core;
 using YamlDotNet.Core.Events;
 using YamlDotNet.Serialization;
@@ -231,13 +232,27 @@ namespace YamlDotNet.RepresentationModel
 		}
 
 		/// <summary>
-		/// This is a lazy iterator. The depth is raised when enumeration starts and lowered only
-		/// once every child has been enumerated. A sequence met again in the same walk (one that
-		/// contains itself) is not walked again.
+		/// Walks the node and its descendants into a native list, handed back as the enumerable the
+		/// proxy declares. A sequence met again in the same walk (one that contains itself) is not
+		/// walked again.
 		/// </summary>
-		public IEnumerable<YamlNode> SafeAllNodes(RecursionLevel level, HashSet<IntPtr>? seen = null)
+		public override Il2CppSystem.Collections.Generic.IEnumerable<YamlNode> SafeAllNodes(RecursionLevel level)
 		{
-			if (!(seen ??= new HashSet<IntPtr>()).Add(Pointer))
+			var nodes = new Il2CppSystem.Collections.Generic.List<YamlNode>();
+			foreach (var node in Walk(level, new HashSet<IntPtr>()))
+			{
+				nodes.Add(node);
+			}
+			return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<YamlNode>>(nodes.Pointer);
+		}
+
+		/// <summary>
+		/// The depth is raised when the walk of this sequence starts and lowered once every child
+		/// has been walked.
+		/// </summary>
+		private IEnumerable<YamlNode> Walk(RecursionLevel level, HashSet<IntPtr> seen)
+		{
+			if (!seen.Add(Pointer))
 			{
 				yield break;
 			}
@@ -250,7 +265,7 @@ namespace YamlDotNet.RepresentationModel
 			{
 				// A child sequence is walked here; a node of another kind is a proxy whose own walk
 				// is the host's, so it stands for itself.
-				foreach (var node in child is YamlSequenceNode sequence ? sequence.SafeAllNodes(level, seen) : [child])
+				foreach (var node in child is YamlSequenceNode sequence ? sequence.Walk(level, seen) : [child])
 				{
 					yield return node;
 				}
