@@ -15,19 +15,20 @@ namespace Tests;
 /// <summary>
 /// 021's hand-written jobs: the Unity scene reader and the scene hierarchy. A document's header is read here; its
 /// YAML body goes to YamlDotNet, whose nodes are the host's, so these tests answer for the host where a step's
-/// result comes from it: an object's name and text, and the nodes of its body, are the ones the scene below gives.
+/// result comes from it: an object's text and the nodes of its body are the ones the scene below gives, and its name is
+/// set from its body's m_Name.
 /// </summary>
 public class UnitySceneTests
 {
     private const string Header = "%YAML 1.1\n%TAG !u! tag:unity3d.com,2011:\n";
 
-    private static readonly Dictionary<long, (string Name, string Text)> Objects = new()
+    private static readonly Dictionary<long, string> Objects = new()
     {
-        [300] = ("Child", "--- !u!1 &300\nGameObject:\n  m_Name: Child\n  m_Component:\n  - component: {fileID: 301}\n"),
-        [301] = (null, "--- !u!4 &301\nTransform:\n  m_GameObject: {fileID: 300}\n  m_Father: {fileID: 101}\n  m_Children: []\n  m_RootOrder: 0\n"),
-        [100] = ("Root", "--- !u!1 &100\nGameObject:\n  m_Name: Root\n  m_Component:\n  - component: {fileID: 101}\n"),
-        [101] = (null, "--- !u!4 &101\nTransform:\n  m_GameObject: {fileID: 100}\n  m_Father: {fileID: 0}\n  m_Children:\n  - {fileID: 301}\n  m_RootOrder: 0\n"),
-        [200] = ("Root", "--- !u!1 &200 stripped\nGameObject:\n  m_CorrespondingSourceObject: {fileID: 100}\n"),
+        [300] = "--- !u!1 &300\nGameObject:\n  m_Name: Child\n  m_Component:\n  - component: {fileID: 301}\n",
+        [301] = "--- !u!4 &301\nTransform:\n  m_GameObject: {fileID: 300}\n  m_Father: {fileID: 101}\n  m_Children: []\n  m_RootOrder: 0\n",
+        [100] = "--- !u!1 &100\nGameObject:\n  m_Name: Root\n  m_Component:\n  - component: {fileID: 101}\n",
+        [101] = "--- !u!4 &101\nTransform:\n  m_GameObject: {fileID: 100}\n  m_Father: {fileID: 0}\n  m_Children:\n  - {fileID: 301}\n  m_RootOrder: 0\n",
+        [200] = "--- !u!1 &200 stripped\nGameObject:\n  m_CorrespondingSourceObject: {fileID: 100}\n",
     };
 
     private static readonly List<string> Bodies = new();
@@ -49,8 +50,14 @@ public class UnitySceneTests
     static UnitySceneTests()
     {
         const string sceneObject = "DalraDor.Utility.UnitySceneObject";
-        IL2CPP.SetNativeBody(sceneObject, "get_Name", c => Objects.GetValueOrDefault(Il2CppObjectPool.Get<UnitySceneObject>(c.Instance).anchor).Name);
-        IL2CPP.SetNativeBody(sceneObject, "ToString", c => Objects[Il2CppObjectPool.Get<UnitySceneObject>(c.Instance).anchor].Text.TrimEnd('\n'));
+        IL2CPP.SetNativeBody(sceneObject, "SetName", c =>
+        {
+            var o = Il2CppObjectPool.Get<UnitySceneObject>(c.Instance);
+            o._Name_k__BackingField = o.Document.Document.RootNode[o.RawType, YamlNodeType.Mapping]?["m_Name", YamlNodeType.Scalar]?.AsScalar.Value;
+            return true;
+        });
+        IL2CPP.SetNativeBody(sceneObject, "get_Name", c => Il2CppObjectPool.Get<UnitySceneObject>(c.Instance)._Name_k__BackingField);
+        IL2CPP.SetNativeBody(sceneObject, "ToString", c => Objects[Il2CppObjectPool.Get<UnitySceneObject>(c.Instance).anchor].TrimEnd('\n'));
         const string yaml = "YamlDotNet.RepresentationModel.";
         IL2CPP.SetNativeBody(yaml + "YamlStream", "Load", c =>
         {
@@ -58,7 +65,7 @@ public class UnitySceneTests
             lock (Bodies)
             {
                 Bodies.Add(body);
-                Streams[c.Instance] = Objects.Single(x => x.Value.Text.EndsWith("\n" + body)).Key;
+                Streams[c.Instance] = Objects.Single(x => x.Value.EndsWith("\n" + body)).Key;
             }
             return null;
         });
@@ -131,7 +138,7 @@ public class UnitySceneTests
         this.output = output;
     }
 
-    private static string Scene => Header + string.Concat(Objects.Values.Select(x => x.Text));
+    private static string Scene => Header + string.Concat(Objects.Values);
 
     private static string WriteScene(string text)
     {
@@ -169,8 +176,8 @@ public class UnitySceneTests
     [Fact]
     public void LoadRefusesTextThatIsNoUnityScene()
     {
-        var noHeader = WriteScene(string.Concat(Objects.Values.Select(x => x.Text)));
-        var otherTag = WriteScene("%YAML 1.1\n%TAG !x! tag:example.com,2011:\n" + Objects[100].Text);
+        var noHeader = WriteScene(string.Concat(Objects.Values));
+        var otherTag = WriteScene("%YAML 1.1\n%TAG !x! tag:example.com,2011:\n" + Objects[100]);
         var badDocument = WriteScene(Header + "--- !u!one &1\nGameObject:\n");
         var scenes = new[] { new UnityScene(), new UnityScene(), new UnityScene(), new UnityScene() };
 
@@ -191,7 +198,7 @@ public class UnitySceneTests
     [Fact]
     public void LoadRefusesARepeatedAnchor()
     {
-        var path = WriteScene(Header + Objects[100].Text + Objects[100].Text);
+        var path = WriteScene(Header + Objects[100] + Objects[100]);
 
         Assert.Throws<ArgumentException>(() => new UnityScene().Load(path));
     }

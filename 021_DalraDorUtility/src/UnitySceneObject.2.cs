@@ -40,6 +40,8 @@ public partial class UnitySceneObject
         var documents = stream.GetEnumerator();
         var root = documents != null && documents.MoveNext() ? documents.Current.RootNode : null;
         Document = new YamlObjectDocument(new YamlSceneDocument(UnityScene, root));
+        // The host sets Name from the document's m_Name.
+        SetName();
         return true;
     }
 }
