@@ -60,6 +60,18 @@ public class UniTaskTests
         Assert.Same(source, ctor.Args[1]);
     }
 
+    [Fact]
+    public void ReactivePropertyOfStringsHandsTheHostTheSeedsText()
+    {
+        var source = new IUniTaskAsyncEnumerable<string>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IUniTaskAsyncEnumerable<string>>.NativeClassPtr));
+
+        var property = source.ToReadOnlyAsyncReactiveProperty("start", CancellationToken.None);
+
+        var ctor = Assert.Single(IL2CPP.Calls, c => c.Instance == property.Pointer);
+        Assert.Equal("start", IL2CPP.Il2CppStringToManaged(Assert.IsType<IntPtr>(ctor.Args[0])));
+        Assert.Same(source, ctor.Args[1]);
+    }
+
     private static async Task<T> Await<T>(UniTask<T> task) => await task;
 
     [Fact]

@@ -30,8 +30,8 @@ public class ReadOnlyAsyncReactiveProperty<T> : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReadOnlyAsyncReactiveProperty<T>>.NativeClassPtr))
     {
         void** args = stackalloc void*[3];
-        // A value is passed by the address of its data, an object by its native pointer.
-        args[0] = typeof(T).IsValueType ? Unsafe.AsPointer(ref initialValue) : (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)initialValue);
+        // A value is passed by the address of its data, a string as a native string, an object by its native pointer.
+        args[0] = typeof(T).IsValueType ? Unsafe.AsPointer(ref initialValue) : initialValue is string text ? (void*)IL2CPP.ManagedStringToIl2Cpp(text) : (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)initialValue);
         args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(source);
         args[2] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_T_IUniTaskAsyncEnumerable_1_T_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
