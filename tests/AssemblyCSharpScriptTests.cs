@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Cysharp.Threading.Tasks;
@@ -41,19 +44,28 @@ public class AssemblyCSharpScriptTests
         }
     }
 
-    private class Publisher : IDistributedPublisher<string, ParamObject>
-    {
-        public (string Key, ParamObject Message, CancellationToken Token)? Seen;
+    private static readonly TimeSpan Wait = TimeSpan.FromSeconds(10);
 
-        public UniTask PublishAsync(string key, ParamObject message, CancellationToken cancellationToken = default)
-        {
-            Seen = (key, message, cancellationToken);
-            return new UniTask(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UniTask>.NativeClassPtr));
-        }
+    /// <summary>
+    /// A host address the host answers with 127.0.0.1 and the listener's port; the host builds a published
+    /// message as "key:command".
+    /// </summary>
+    private static HostAddress HostAt(TcpListener listener)
+    {
+        var host = new HostAddress();
+        IL2CPP.SetNativeBody(ClassOf<HostAddress>(), "get_Address", call => call.Instance == host.Pointer ? "127.0.0.1" : null);
+        IL2CPP.SetNativeBody(ClassOf<HostAddress>(), "get_Port", call => call.Instance == host.Pointer ? ((IPEndPoint)listener.LocalEndpoint).Port : null);
+        IL2CPP.SetNativeBody("MessagePipe.Interprocess.MessageBuilder", "BuildPubSubMessage", call =>
+            new Il2CppStructArray<byte>(Encoding.UTF8.GetBytes(IL2CPP.Il2CppStringToManaged((IntPtr)call.Args[0]) + ":" + ((ParamObject)call.Args[1]).Command)));
+        return host;
     }
 
-    private static void SetPublisher(ProviderClient<string, ParamObject> client, IDistributedPublisher<string, ParamObject> publisher) =>
-        typeof(ProviderClient<string, ParamObject>).GetProperty("Publisher").SetValue(client, publisher);
+    private static async Task<string> Received(TcpClient peer, int length)
+    {
+        var bytes = new byte[length];
+        await peer.GetStream().ReadExactlyAsync(bytes).AsTask().WaitAsync(Wait);
+        return Encoding.UTF8.GetString(bytes);
+    }
 
     private static HostAddress HostOf(ProviderBase<string, ParamObject> provider) =>
         (HostAddress)typeof(ProviderBase<string, ParamObject>).GetField("_host", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(provider);
@@ -149,9 +161,25 @@ public class AssemblyCSharpScriptTests
     }
 
     [Fact]
-    public async Task ProviderSetPortsMakeItsServerAndClientAndPublishGoesThroughTheServer()
+    public async Task ClientStartConnectsToItsHostAndPublishSendsKeyAndMessageThere()
     {
-        var mine = new HostAddress();
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var client = new ProviderClient<string, ParamObject>(HostAt(listener));
+
+        Assert.True(client.Start());
+        using var peer = await listener.AcceptTcpClientAsync().WaitAsync(Wait);
+        await client.PublishAsync("room", new ParamObject("me") { Command = "go" }, CancellationToken.None);
+        Assert.Equal("room:go", await Received(peer, 7));
+        listener.Stop();
+    }
+
+    [Fact]
+    public async Task ProviderSetPortsMakeItsServerAndClientAndPublishGoesThroughTheStartedServer()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        var mine = HostAt(listener);
         var target = new HostAddress();
         var set = new ProviderSet<string, ParamObject>();
         set.SetMyPort(mine);
@@ -161,13 +189,12 @@ public class AssemblyCSharpScriptTests
         Assert.Contains(IL2CPP.Calls.ToArray(), c => c.Instance == server.Pointer && c.Method == ".ctor" && c.Args.Length == 1 && ReferenceEquals(c.Args[0], mine));
         Assert.Same(target, HostOf(set.Client));
 
-        var publisher = new Publisher();
-        SetPublisher(server, publisher);
-        var message = new ParamObject("me") { Command = "go" };
-        await set.PublishAsync("room", message);
-        Assert.Equal("room", publisher.Seen?.Key);
-        Assert.Same(message, publisher.Seen?.Message);
-        Assert.False(publisher.Seen?.Token.IsCancellationRequested);
+        server.Start();
+        Assert.Contains(IL2CPP.Calls.ToArray(), c => c.Instance == server.Pointer && c.Method == "Start");
+        using var peer = await listener.AcceptTcpClientAsync().WaitAsync(Wait);
+        await set.PublishAsync("hall", new ParamObject("me") { Command = "stop" });
+        Assert.Equal("hall:stop", await Received(peer, 9));
+        listener.Stop();
     }
 
     [Fact]
@@ -204,7 +231,6 @@ public class AssemblyCSharpScriptTests
 
         var client = new ProviderClient<string, ParamObject>(new HostAddress());
         await Assert.ThrowsAsync<NullReferenceException>(() => client.PublishAsync("room", new ParamObject(), CancellationToken.None));
-        Assert.True(client.Start());
         Assert.False(new ProviderClient<string, ParamObject>().Start());
     }
 

@@ -69,6 +69,21 @@ public abstract class MessageBuilder : Object
 	}
 	
 	/// <summary>
+	/// Builds the publish/subscribe message of a key and a message wholly in native code: a value by
+	/// the address of its data, a string as a native string, an object by its pointer.
+	/// </summary>
+	public static unsafe Il2CppStructArray<byte> BuildPubSubMessage<TKey, TMessaege>(TKey key, TMessaege message, MessagePack.MessagePackSerializerOptions options)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[(int) 3];
+		*args = typeof(TKey).IsValueType ? (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref key) : key is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)key);
+		args[1] = typeof(TMessaege).IsValueType ? (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref message) : message is string body ? IL2CPP.ManagedStringToIl2Cpp(body) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)message);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(options);
+		System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_BuildPubSubMessage_Public_Static_Il2CppStructArray_1_Byte_TKey_TMessaege_MessagePackSerializerOptions_0<TKey, TMessaege>.Pointer, System.IntPtr.Zero, (void**) args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result == System.IntPtr.Zero ? null : new Il2CppStructArray<byte>(result);
+	}
+
+	/// <summary>
 	/// Decodes a publish/subscribe message from a whole buffer; a null buffer is passed through as
 	/// a zero pointer and left to native code to handle.
 	/// </summary>

@@ -1,4 +1,6 @@
 using System;
+using System.Threading;
+using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -8,9 +10,9 @@ namespace MessagePipe.Interprocess;
 
 /// <summary>
 /// Managed proxy for the native TCP publisher; construction and the worker field forward to native
-/// code in the same way as the named-pipe handler.
+/// code in the same way as the named-pipe handler. Publishing goes through the worker it keeps.
 /// </summary>
-public sealed class TcpDistributedPublisher<TKey, TMessage> : Il2CppSystem.Object
+public sealed class TcpDistributedPublisher<TKey, TMessage> : Il2CppSystem.Object, IDistributedPublisher<TKey, TMessage>
 {
 	/// <summary>
 	/// Runs once per closed key and message pair, setting the native class pointer before any
@@ -46,6 +48,15 @@ public sealed class TcpDistributedPublisher<TKey, TMessage> : Il2CppSystem.Objec
 		IL2CPP.il2cpp_runtime_invoke(TcpDistributedPublisher<TKey, TMessage>.NativeMethodInfoPtr__ctor_Public_Void_TcpWorker_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Native constructor exceptions are rethrown here as managed exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
+		this.worker = worker;
+	}
+
+	/// <summary>
+	/// Sends the key and message to the worker's host; done once they are sent.
+	/// </summary>
+	public async UniTask PublishAsync(TKey key, TMessage message, CancellationToken cancellationToken = default)
+	{
+		await worker.Publish(key, message, cancellationToken);
 	}
 
 	public TcpDistributedPublisher(IntPtr pointer) : base(pointer)

@@ -6,6 +6,7 @@ using DalraDor.MessagePackShare;
 using UnityEngine;
 using Cysharp.Threading.Tasks;
 using MessagePipe;
+using MessagePipe.Interprocess;
 
 namespace DalraDor.MessagePipe;
 
@@ -31,14 +32,16 @@ public class ProviderClient<TKey, TMessage> : ProviderBase<TKey, TMessage>
 
     public override bool Start()
     {
-        return base.Start();
+        if (!base.Start())
+            return false;
+        Publisher = new TcpDistributedPublisher<TKey, TMessage>(_worker);
+        return true;
     }
 
     public async Task PublishAsync(TKey key, TMessage message, CancellationToken token)
     {
-        // Publisher is never assigned in this class; it must be set before this call, or a
-        // NullReferenceException is thrown. The token is forwarded so cancellation stops the
-        // publish.
+        // Publisher is made by Start; before it, a NullReferenceException is thrown. The token is
+        // forwarded so cancellation stops the publish.
         await this.Publisher.PublishAsync(key, message, token);
     }
 }

@@ -14,7 +14,7 @@ namespace DalraDor.MessagePipe
     /// <summary>
     /// Server-side provider over the runtime class of the same name, closed over TKey and TMessage.
     /// Every member forwards to the runtime object behind this wrapper, so state lives there and
-    /// not in managed fields.
+    /// not in managed fields, save the host and the connection that the base classes keep.
     /// </summary>
     public class ProviderServer<TKey, TMessage> : ProviderClient<TKey, TMessage>
     {
@@ -121,10 +121,16 @@ namespace DalraDor.MessagePipe
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(host);
             IL2CPP.il2cpp_runtime_invoke(ProviderServer<TKey, TMessage>.NativeMethodInfoPtr__ctor_Public_Void_HostAddress_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
+            // The base class keeps the host too, as the client's constructor does, for Start to
+            // connect to.
+            this._host = host;
         }
 
         public override unsafe bool Start()
         {
+            // The base connects the publisher to the host; the rest of the server's start is the
+            // runtime's, and its answer is the result.
+            base.Start();
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = default(void**);

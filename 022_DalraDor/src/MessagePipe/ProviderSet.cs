@@ -32,8 +32,8 @@ namespace DalraDor.MessagePipe
         }
 
         /// <summary>
-        /// Delivery goes only through Server, so SetMyPort must run first or this throws a
-        /// NullReferenceException.
+        /// Delivery goes only through Server, so SetMyPort and the server's Start must run first or
+        /// this throws a NullReferenceException.
         /// </summary>
         public async Task PublishAsync(
             TKey key, TMessage message)
