@@ -103,7 +103,7 @@ namespace DalraDor.File
             args[1] = IL2CPP.ManagedStringToIl2Cpp(wildcard);
             // A value-type argument is passed as a pointer to its data, so the boxed Nullable is
             // unboxed rather than passed as an object.
-            args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(option));
+            args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(option ?? new Il2CppSystem.Nullable<SearchOption>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<SearchOption>>.NativeClassPtr))));
             nint result = IL2CPP.il2cpp_runtime_invoke(Utility.NativeMethodInfoPtr_EnumerateFiles_Public_Static_Il2CppStringArray_String_String_Nullable_1_SearchOption_0, (nint)0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result becomes null. Otherwise the native string array is wrapped through the
