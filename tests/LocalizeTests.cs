@@ -29,6 +29,17 @@ public class LocalizeTests
     }
 
     [Fact]
+    public void SetupFromFileReadsEveryPairOfAFileWithLoneNewlines()
+    {
+        var paths = new LocalizePath(LanguageType.CN);
+
+        Assert.True(paths.SetupFromFile("\"a.png\" \"cn/a.png\"\n\"b.png\" \"cn/b.png\"\n"));
+
+        Assert.Equal(["a.png", "b.png"], paths.ConvertPaths.Keys.ToArray());
+        Assert.Empty(Errors(paths));
+    }
+
+    [Fact]
     public void ConvertPathGivesNullForAPathWithoutLocalization()
     {
         var paths = new LocalizePath(LanguageType.EN);

@@ -122,9 +122,11 @@ namespace DalraDor.Localize
             AddPath(path.ToString(), localize.ToString());
 
             // A carriage return is taken as the start of a two-character line break and skipped;
-            // any other character ends reading.
+            // a lone newline is skipped; any other character ends reading.
             if (reader.Peek() == '\r')
                 reader.AddPosition(2);
+            else if (reader.Peek() == '\n')
+                reader.AddPosition(1);
             else
                 reader.End();
 
