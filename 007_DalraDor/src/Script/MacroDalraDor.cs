@@ -474,10 +474,10 @@ public unsafe class MacroDalraDor : Macro
 			get
 			{
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                // The getter result is boxed. Unboxing happens before the exception check, so a
-                // native throw is raised only after this read.
-                bool result = *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MacroDalraDor.MacroBlock.NativeMethodInfoPtr_get_IsParam_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out var exc));
+                // The getter result is boxed and is unboxed only after the exception check.
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MacroDalraDor.MacroBlock.NativeMethodInfoPtr_get_IsParam_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
+                bool result = *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
                 return result;
 			}
 		}
@@ -490,8 +490,9 @@ public unsafe class MacroDalraDor : Macro
 			get
 			{
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                int result = *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MacroDalraDor.MacroBlock.NativeMethodInfoPtr_get_ParamIndex_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out var exc));
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MacroDalraDor.MacroBlock.NativeMethodInfoPtr_get_ParamIndex_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
+                int result = *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
                 return result;
 			}
 		}
@@ -650,8 +651,9 @@ public unsafe class MacroDalraDor : Macro
 			get
 			{
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                int result = *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MacroDalraDor.MacroLine.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out var exc));
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MacroDalraDor.MacroLine.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
+                int result = *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
                 return result;
 			}
 		}
@@ -812,8 +814,9 @@ public unsafe class MacroDalraDor : Macro
 			{
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                 // The int result is boxed and unboxed after the call.
-                int result = *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MacroDalraDor.MacroDefine.NativeMethodInfoPtr_get_DefineLine_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out var exc));
+                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MacroDalraDor.MacroDefine.NativeMethodInfoPtr_get_DefineLine_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
+                int result = *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
                 return result;
 			}
 		}
