@@ -160,7 +160,16 @@ public class ScriptTests : IDisposable
     /// <summary>A script task whose steps the test takes one at a time.</summary>
     private sealed class SteppedTask : ScriptTask
     {
+        public int Ends;
+
         public void Step() => PlayStep();
+
+        /// <summary>Counts the ends; a third clears the wait, so that a play that runs on past its end returns.</summary>
+        public override void EndTask()
+        {
+            if (++Ends == 3)
+                IsInputWait = false;
+        }
     }
 
     private static LabelBlocks.Block Block(string name, int start, int count) =>
@@ -191,6 +200,17 @@ public class ScriptTests : IDisposable
         Assert.Equal("main", ScriptTask.strCurrentLabel);
         Assert.Equal("@stop", ScriptTask.strCurrentLine);
         Assert.Equal(1, ScriptLines.ColorColumn);
+    }
+
+    [Fact]
+    public void ScriptTaskPlayStopsOnceItsScriptHasEnded()
+    {
+        var (task, called) = Script("@msg a");
+        task.IsInputWait = true;
+        task.Play();
+        Assert.True(task.IsEnd);
+        Assert.Equal(1, task.Ends);
+        Assert.Equal(new[] { "@msg a" }, called);
     }
 
     [Fact]

@@ -211,9 +211,9 @@ namespace DalraDor.Script
 		/// </summary>
 		public virtual void Play()
 		{
-			// Lines are run back to back for as long as IsPlayWait holds; the loop only ends once
-			// a line or a subclass clears that condition.
-			while (IsPlayWait)
+			// Lines are run back to back for as long as IsPlayWait holds; the loop ends once
+			// a line or a subclass clears that condition, or the task has ended.
+			while (IsPlayWait && !IsEnd)
 			{
 				PlayStep();
 			}
