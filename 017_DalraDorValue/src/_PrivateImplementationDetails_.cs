@@ -66,7 +66,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     // Nested Types
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 20)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=20")]
     public struct ValueTypeNInternalSealedUnique
     {

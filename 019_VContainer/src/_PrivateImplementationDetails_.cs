@@ -54,7 +54,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// Explicit layout with no managed fields; the size comes from the native type named in the
 	/// attribute.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 151)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=151")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -66,7 +66,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 180)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=180")]
 	public struct ValueTypeNPrivateSealed1
 	{

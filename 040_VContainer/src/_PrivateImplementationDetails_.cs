@@ -52,7 +52,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	{
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 4055)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=4055")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -63,7 +63,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 6788)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6788")]
 	public struct ValueTypeNPrivateSealed1
 	{

@@ -144,7 +144,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 		}
 	}
 
-	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 2498)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2498")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -156,7 +156,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 		}
 	}
 
-	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit)]
+	[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Explicit, Size = 3301)]
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3301")]
 	public struct ValueTypeNPrivateSealed1
 	{
