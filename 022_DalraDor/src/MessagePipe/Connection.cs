@@ -479,10 +479,9 @@ namespace DalraDor.MessagePipe
         }
 
         /// <summary>
-        /// The method info comes from the store nested in Connection&lt;T&gt;. Its generic argument
-        /// is therefore T, both for the declaring class and for the method, and it is invoked on
-        /// this instance. Calling it with T equal to TMessage keeps the method's declaring class
-        /// and this object's class the same.
+        /// The method info comes from the store nested in this class and closed over T. Its
+        /// declaring class is this object's class, its method argument is T, and it is invoked on
+        /// this instance.
         /// </summary>
         public unsafe void SerializeTag<T>(global::DalraDor.MessagePackShare.ParamObject data)
         {
@@ -491,25 +490,25 @@ namespace DalraDor.MessagePipe
             IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
             // The store's static Pointer is read here, which builds the closed method info on the
             // first call for each T.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Connection<T>.MethodInfoStoreGeneric_SerializeTag_Private_Void_ParamObject_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Connection<TMessage>.MethodInfoStoreGeneric_SerializeTag_Private_Void_ParamObject_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
         /// <summary>
-        /// Forwards to the native DeserializeTag, closed over T through the Connection&lt;T&gt;
-        /// store in the same way as SerializeTag.
+        /// Forwards to the native DeserializeTag, closed over T through its generic store in the
+        /// same way as SerializeTag.
         /// </summary>
         public unsafe void DeserializeTag<T>(global::DalraDor.MessagePackShare.ParamObject data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
             IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Connection<T>.MethodInfoStoreGeneric_DeserializeTag_Private_Void_ParamObject_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Connection<TMessage>.MethodInfoStoreGeneric_DeserializeTag_Private_Void_ParamObject_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
         /// <summary>
-        /// Forwards to the native SerializeTagProto, closed over T through the Connection&lt;T&gt;
+        /// Forwards to the native SerializeTagProto, closed over T through its generic
         /// store.
         /// </summary>
         public unsafe void SerializeTagProto<T>(global::DalraDor.MessagePackShare.ParamObject data)
@@ -517,20 +516,20 @@ namespace DalraDor.MessagePipe
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
             IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Connection<T>.MethodInfoStoreGeneric_SerializeTagProto_Private_Void_ParamObject_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Connection<TMessage>.MethodInfoStoreGeneric_SerializeTagProto_Private_Void_ParamObject_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
         /// <summary>
         /// Forwards to the native DeserializeTagProto, closed over T through the
-        /// Connection&lt;T&gt; store.
+        /// generic store.
         /// </summary>
         public unsafe void DeserializeTagProto<T>(global::DalraDor.MessagePackShare.ParamObject data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
             IntPtr* ptr = stackalloc IntPtr[1]; *ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Connection<T>.MethodInfoStoreGeneric_DeserializeTagProto_Private_Void_ParamObject_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Connection<TMessage>.MethodInfoStoreGeneric_DeserializeTagProto_Private_Void_ParamObject_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -1889,55 +1888,55 @@ namespace DalraDor.MessagePipe
         }
 
         /// <summary>
-        /// Lazily holds the native method info for SerializeTag instantiated with TMessage. The
+        /// Lazily holds the native method info for SerializeTag instantiated with T. The
         /// static initializer runs on first access to Pointer, once per closed type. Reading the
         /// outer class's static field first triggers the outer static constructor, so the open
         /// method pointer is set before it is used here.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_SerializeTag_Private_Void_ParamObject_0
+        private sealed class MethodInfoStoreGeneric_SerializeTag_Private_Void_ParamObject_0<T>
         {
             /// <summary>
             /// The chain goes from the method info pointer to a reflection MethodInfo, closes it
-            /// with MakeGenericMethod over TMessage's native type, and converts it back to a method
+            /// with MakeGenericMethod over T's native type, and converts it back to a method
             /// info pointer that runtime_invoke accepts. Invoking the open method pointer directly
             /// would call the method without a type argument.
             /// </summary>
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Connection<TMessage>.NativeMethodInfoPtr_SerializeTag_Private_Void_ParamObject_0, Il2CppClassPointerStore<Connection<TMessage>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>(new Il2CppSystem.Type[]
             {
-                Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMessage>.NativeClassPtr))
+                Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
             }))));
         }
 
         /// <summary>
-        /// Same lazy scheme as the SerializeTag store, for DeserializeTag closed over TMessage.
+        /// Same lazy scheme as the SerializeTag store, for DeserializeTag closed over T.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_DeserializeTag_Private_Void_ParamObject_0
+        private sealed class MethodInfoStoreGeneric_DeserializeTag_Private_Void_ParamObject_0<T>
         {
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Connection<TMessage>.NativeMethodInfoPtr_DeserializeTag_Private_Void_ParamObject_0, Il2CppClassPointerStore<Connection<TMessage>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>(new Il2CppSystem.Type[]
             {
-                Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMessage>.NativeClassPtr))
+                Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
             }))));
         }
 
         /// <summary>
-        /// Same lazy scheme, for SerializeTagProto closed over TMessage.
+        /// Same lazy scheme, for SerializeTagProto closed over T.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_SerializeTagProto_Private_Void_ParamObject_0
+        private sealed class MethodInfoStoreGeneric_SerializeTagProto_Private_Void_ParamObject_0<T>
         {
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Connection<TMessage>.NativeMethodInfoPtr_SerializeTagProto_Private_Void_ParamObject_0, Il2CppClassPointerStore<Connection<TMessage>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>(new Il2CppSystem.Type[]
             {
-                Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMessage>.NativeClassPtr))
+                Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
             }))));
         }
 
         /// <summary>
-        /// Same lazy scheme, for DeserializeTagProto closed over TMessage.
+        /// Same lazy scheme, for DeserializeTagProto closed over T.
         /// </summary>
-        private sealed class MethodInfoStoreGeneric_DeserializeTagProto_Private_Void_ParamObject_0
+        private sealed class MethodInfoStoreGeneric_DeserializeTagProto_Private_Void_ParamObject_0<T>
         {
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Connection<TMessage>.NativeMethodInfoPtr_DeserializeTagProto_Private_Void_ParamObject_0, Il2CppClassPointerStore<Connection<TMessage>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>(new Il2CppSystem.Type[]
             {
-                Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMessage>.NativeClassPtr))
+                Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
             }))));
         }
 
