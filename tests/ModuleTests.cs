@@ -140,7 +140,7 @@ public class ModuleTests
         command.CommandSpeed(default, new[] { "ch1" }, "p", "10", "ext");
         command.CommandPl(default, new[] { "ch1" }, "plane", "10");
         Assert.Equal(new[] { "Clear", "GraphicPlane" }, CallsOf(command).Select(c => c.Method));
-        Assert.Equal("ext", CallsOf(command)[0].Args[1]);
+        Assert.Equal("p", CallsOf(command)[0].Args[2]);
         Assert.Equal("plane", CallsOf(command)[1].Args[2]);
     }
 

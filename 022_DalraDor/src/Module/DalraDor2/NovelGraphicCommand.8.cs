@@ -16,7 +16,7 @@ namespace DalraDor.Module.DalraDor2
 			bool flag = base.UsingSkip();
 			if (flag)
 			{
-				this.Clear(gtype, extend);
+				this.Clear(gtype, keylist, p);
 			}
 			else
 			{
