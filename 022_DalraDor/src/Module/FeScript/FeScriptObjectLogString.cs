@@ -64,6 +64,9 @@ namespace DalraDor.Module.FeScript
         //カレントフォントキー
         string currentFont = "Default";
 
+        //設定更新中か
+        bool inUpdateConfig = false;
+
         //アウトライン色
         Color32 OutlineColor = new Color32(255, 255, 255, 255);
 
@@ -367,7 +370,8 @@ namespace DalraDor.Module.FeScript
         {
             // テキスト表示状態の初期化
 
-            UpdateConfig();
+            if(!inUpdateConfig)
+                UpdateConfig();
 
             needReset = true;
             // The far margin is always the near margin plus one character width and one line
@@ -451,7 +455,15 @@ namespace DalraDor.Module.FeScript
 
             SetMargin(config.textSpace.basePositionX, config.textSpace.basePositionY,
                 (marginX1 + config.textSpace.charaWidth), (marginY1 + config.textSpace.lineHeight));
-            Reset();
+            inUpdateConfig = true;
+            try
+            {
+                Reset();
+            }
+            finally
+            {
+                inUpdateConfig = false;
+            }
         }
 
         public override void Sleep()
