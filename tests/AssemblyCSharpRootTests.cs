@@ -325,11 +325,27 @@ public class AssemblyCSharpRootTests
 
         Assert.Equal("cached_Dif3", DalraDor.Resources.ReferImageFile);
         Assert.Same(flip, DalraDor.Resources.ReferFlip);
-        Assert.Equal([new RectInt(110, -54, -110, 54)], host.Image.RectangleList);
+        Assert.Equal([new RectInt(110, -54, -220, 108)], host.Image.RectangleList);
         var sprite = Assert.Single(UnityEngine.Resources.FindObjectsOfTypeAll<SpriteRenderer>(), r => r.sprite?.texture == host.Texture && r.sprite.rect == new Rect(640f, 360f, 200f, 100f));
         Assert.True(sprite.flipX);
         Assert.Equal(new Vector2(0f, 1f), sprite.sprite.pivot);
         Assert.DoesNotContain(IL2CPP.Calls, c => c.Instance == host.Assets.Pointer);
+    }
+
+    [Fact]
+    public void OldAtxImagePlacesABlockOnTheCanvasTopAtTheScreenTop()
+    {
+        var host = NewAtxHost();
+        host.Block.PositionY = 0;
+        var atx = New(p => new AtxImage(p));
+        var info = NewAtxInfo(0);
+        IL2CPP.SetNativeBody("DalraDor.AtxImage", "FindInfo", c => c.Instance == atx.Pointer ? info : null);
+        IL2CPP.SetNativeBody("DalraDor.AtxImage", "get_Item", c => c.Instance == atx.Pointer ? info : null);
+
+        Assert.True(host.Image.LoadImage(atx, "top", 0));
+
+        // The image's y runs downward, the screen's upward from its centre: line 0 of 720 is y 360.
+        Assert.Equal([new RectInt(110, 306, -220, 108)], host.Image.RectangleList);
     }
 
     [Fact]

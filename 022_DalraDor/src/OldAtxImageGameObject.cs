@@ -328,7 +328,7 @@ public class OldAtxImageGameObject : MonoBehaviour
     {
         var pos = new Vector3(
             (float)blockInfo.PositionX / canvasInfo.CanvasWidth,
-            1.0f - (float)blockInfo.PositionY / canvasInfo.CanvasHeight, 0);
+            (float)blockInfo.PositionY / canvasInfo.CanvasHeight, 0);
 
         var result = new AdjustPositionInfo();
 
@@ -368,8 +368,8 @@ public class OldAtxImageGameObject : MonoBehaviour
         rectangleList.Add(new RectInt(
             (int)(posInfo.position.x - posInfo.offset.x),
             (int)(posInfo.position.y - posInfo.offset.y),
-            (int)(posInfo.position.x + posInfo.offset.x),
-            (int)(posInfo.position.y + posInfo.offset.y)));
+            (int)(posInfo.position.x + posInfo.offset.x) - (int)(posInfo.position.x - posInfo.offset.x),
+            (int)(posInfo.position.y + posInfo.offset.y) - (int)(posInfo.position.y - posInfo.offset.y)));
     }
 
     #region Mask
