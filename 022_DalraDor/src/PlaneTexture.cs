@@ -53,14 +53,14 @@ public class PlaneTexture : Il2CppSystem.Object
 	/// </summary>
 	public unsafe Vector3 Position
 	{
-		get { return *(Vector3*)FieldAddress(NativeFieldInfoPtr_Position); }
-		set { *(Vector3*)FieldAddress(NativeFieldInfoPtr_Position) = value; }
+		get { return *(Vector2*)FieldAddress(NativeFieldInfoPtr_Position); }
+		set { *(Vector2*)FieldAddress(NativeFieldInfoPtr_Position) = (Vector2)value; }
 	}
 
 	public unsafe Vector3 Size
 	{
-		get { return *(Vector3*)FieldAddress(NativeFieldInfoPtr_Size); }
-		set { *(Vector3*)FieldAddress(NativeFieldInfoPtr_Size) = value; }
+		get { return *(Vector2*)FieldAddress(NativeFieldInfoPtr_Size); }
+		set { *(Vector2*)FieldAddress(NativeFieldInfoPtr_Size) = (Vector2)value; }
 	}
 
 	public unsafe RenderTexture Texture
