@@ -59,7 +59,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     public _PrivateImplementationDetails_(System.IntPtr pointer) : base(pointer) { }
 
     // Nested types
-    [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 512)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=512")]
     public struct ValueTypeNPrivateSealedUnique
     {
@@ -85,8 +85,8 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         {
             _PrivateImplementationDetails_.ValueTypeNPrivateSealedUnique local;
             // The runtime copies as many bytes as the native field type holds, which the runtime
-            // name gives as 512; the managed struct declares no fields and no size, so the local
-            // must be at least that large for the copy to stay inside it.
+            // name gives as 512; the managed struct declares no fields but a size of 512, so the
+            // local is at least that large for the copy to stay inside it.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__05C64B887A4D766EEB5842345D6B609A0E3A91C9, &local);
             return local;
         }
