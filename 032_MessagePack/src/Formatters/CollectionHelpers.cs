@@ -20,6 +20,7 @@ public abstract partial class CollectionHelpers<TCollection, TEqualityComparer> 
 	static CollectionHelpers()
 	{
 		Il2CppClassPointerStore<CollectionHelpers<TCollection, TEqualityComparer>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("MessagePack.dll", "MessagePack.Formatters", "CollectionHelpers`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TCollection>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEqualityComparer>.NativeClassPtr)) })).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CollectionHelpers<TCollection, TEqualityComparer>>.NativeClassPtr);
 		NativeFieldInfoPtr_collectionCreator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CollectionHelpers<TCollection, TEqualityComparer>>.NativeClassPtr, "collectionCreator");
 		// Methods are looked up by metadata token, which only matches the exact native assembly
 		// these bindings were built against.

@@ -28,6 +28,7 @@ public abstract class GeneratedResolverGetFormatterHelper : Il2CppSystem.Object
 	static GeneratedResolverGetFormatterHelper()
 	{
 		Il2CppClassPointerStore<GeneratedResolverGetFormatterHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "MessagePack.Resolvers", "GeneratedResolverGetFormatterHelper");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GeneratedResolverGetFormatterHelper>.NativeClassPtr);
 		GeneratedResolverGetFormatterHelper.NativeFieldInfoPtr_lookup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GeneratedResolverGetFormatterHelper>.NativeClassPtr, "lookup");
 		GeneratedResolverGetFormatterHelper.NativeMethodInfoPtr_GetFormatter_Internal_Static_Object_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneratedResolverGetFormatterHelper>.NativeClassPtr, 100663502);
 	}

@@ -96,6 +96,7 @@ public partial class DataContract : Il2CppSystem.Object
 			// DataContract's own pointer must already be registered when this runs.
 			Il2CppClassPointerStore<DataContractCriticalHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataContract>.NativeClassPtr, "DataContractCriticalHelper");
 			IntPtr nativeClassPtr = Il2CppClassPointerStore<DataContractCriticalHelper>.NativeClassPtr;
+			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
 
 			// Field handles are looked up by name on the class resolved above, so they must stay
 			// after that assignment.

@@ -17,6 +17,7 @@ namespace Il2CppSystem.Runtime.Serialization
         static ExtensionDataReader()
         {
             Il2CppClassPointerStore<global::Il2CppSystem.Runtime.Serialization.ExtensionDataReader>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.Runtime.Serialization.dll", "System.Runtime.Serialization", "ExtensionDataReader");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.Serialization.ExtensionDataReader>.NativeClassPtr);
             NativeFieldInfoPtr_cache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.Serialization.ExtensionDataReader>.NativeClassPtr, "cache");
             NativeFieldInfoPtr_elements = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.Serialization.ExtensionDataReader>.NativeClassPtr, "elements");
             NativeFieldInfoPtr_element = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.Serialization.ExtensionDataReader>.NativeClassPtr, "element");
