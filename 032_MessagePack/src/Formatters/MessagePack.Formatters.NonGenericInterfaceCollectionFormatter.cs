@@ -89,7 +89,8 @@ public sealed partial class NonGenericInterfaceCollectionFormatter : Il2CppSyste
     public unsafe NonGenericInterfaceCollectionFormatter()
         : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<NonGenericInterfaceCollectionFormatter>.NativeClassPtr))
     {
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out _));
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

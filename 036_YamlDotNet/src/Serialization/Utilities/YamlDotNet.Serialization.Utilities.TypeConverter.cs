@@ -108,7 +108,8 @@ public abstract class TypeConverter : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TypeConverter.__c__6<TConvertible, TConverter>>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(TypeConverter.__c__6<TConvertible, TConverter>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr));
+			IL2CPP.il2cpp_runtime_invoke(TypeConverter.__c__6<TConvertible, TConverter>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		public unsafe bool _RegisterTypeConverter_b__6_0(TypeConverterAttribute a)
