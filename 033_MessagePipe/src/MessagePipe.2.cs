@@ -42,6 +42,7 @@ public class IBufferedAsyncSubscriber<TMessage> : Il2CppObjectBase
 		// marshalled.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
+		if ((object)cancellationToken == null) cancellationToken = new Il2CppSystem.Threading.CancellationToken(System.Threading.CancellationToken.None);
 		// The argument slots must match the native parameter order: handler, then token. They live
 		// on the stack only for the duration of the invoke call.
 		nint* ptr = stackalloc nint[2]
@@ -66,6 +67,7 @@ public class IBufferedAsyncSubscriber<TMessage> : Il2CppObjectBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
+		if ((object)cancellationToken == null) cancellationToken = new Il2CppSystem.Threading.CancellationToken(System.Threading.CancellationToken.None);
 		// The three slots follow the native parameter order: handler, filters, then token.
 		// Reordering them would pass arguments to the wrong parameters without any error.
 		nint* ptr = stackalloc nint[3]

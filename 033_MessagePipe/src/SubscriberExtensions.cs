@@ -535,11 +535,12 @@ public static partial class SubscriberExtensions
         internal static System.IntPtr Pointer;
     }
     /// <summary>
-    /// The token is passed by pointer to its unboxed struct data, so the wrapper must not be null;
-    /// Il2CppObjectBaseToPtrNotNull throws on a null wrapper before anything is invoked.
+    /// The token is passed by pointer to its unboxed struct data, so a null wrapper is first
+    /// replaced with a new zeroed token before anything is invoked.
     /// </summary>
     public unsafe static Cysharp.Threading.Tasks.UniTask<Il2CppSystem.IDisposable> SubscribeAsync<TMessage>(this IBufferedAsyncSubscriber<TMessage> subscriber, Il2CppSystem.Func<TMessage, Il2CppSystem.Threading.CancellationToken, Cysharp.Threading.Tasks.UniTask> handler, Il2CppSystem.Threading.CancellationToken cancellationToken = default)
     {
+        if ((object)cancellationToken == null) cancellationToken = new Il2CppSystem.Threading.CancellationToken(System.Threading.CancellationToken.None);
         var ret = MethodInfoStoreGeneric_SubscribeAsync_Public_Static_UniTask_1_IDisposable_IBufferedAsyncSubscriber_1_TMessage_Func_3_TMessage_CancellationToken_UniTask_CancellationToken_0<TMessage>.Pointer;
         IntPtr* __args = stackalloc IntPtr[3];
         __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(subscriber);
@@ -564,6 +565,7 @@ public static partial class SubscriberExtensions
     /// </summary>
     public unsafe static Cysharp.Threading.Tasks.UniTask<Il2CppSystem.IDisposable> SubscribeAsync<TMessage>(this IBufferedAsyncSubscriber<TMessage> subscriber, Il2CppSystem.Func<TMessage, Il2CppSystem.Threading.CancellationToken, Cysharp.Threading.Tasks.UniTask> handler, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AsyncMessageHandlerFilter<TMessage>> filters, Il2CppSystem.Threading.CancellationToken cancellationToken = default)
     {
+        if ((object)cancellationToken == null) cancellationToken = new Il2CppSystem.Threading.CancellationToken(System.Threading.CancellationToken.None);
         var ret = MethodInfoStoreGeneric_SubscribeAsync_Public_Static_UniTask_1_IDisposable_IBufferedAsyncSubscriber_1_TMessage_Func_3_TMessage_CancellationToken_UniTask_Il2CppReferenceArray_1_AsyncMessageHandlerFilter_1_TMessage_CancellationToken_0<TMessage>.Pointer;
         IntPtr* __args = stackalloc IntPtr[4];
         __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(subscriber);
@@ -579,11 +581,11 @@ public static partial class SubscriberExtensions
         internal static System.IntPtr Pointer;
     }
     /// <summary>
-    /// Same as the first SubscribeAsync, plus a predicate. The token must be a non-null wrapper for
-    /// the same unboxing reason.
+    /// Same as the first SubscribeAsync, plus a predicate.
     /// </summary>
     public unsafe static Cysharp.Threading.Tasks.UniTask<Il2CppSystem.IDisposable> SubscribeAsync<TMessage>(this IBufferedAsyncSubscriber<TMessage> subscriber, Il2CppSystem.Func<TMessage, Il2CppSystem.Threading.CancellationToken, Cysharp.Threading.Tasks.UniTask> handler, Il2CppSystem.Func<TMessage, bool> predicate, Il2CppSystem.Threading.CancellationToken cancellationToken = default)
     {
+        if ((object)cancellationToken == null) cancellationToken = new Il2CppSystem.Threading.CancellationToken(System.Threading.CancellationToken.None);
         var ret = MethodInfoStoreGeneric_SubscribeAsync_Public_Static_UniTask_1_IDisposable_IBufferedAsyncSubscriber_1_TMessage_Func_3_TMessage_CancellationToken_UniTask_Func_2_TMessage_Boolean_CancellationToken_0<TMessage>.Pointer;
         IntPtr* __args = stackalloc IntPtr[4];
         __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(subscriber);
@@ -604,6 +606,7 @@ public static partial class SubscriberExtensions
     /// </summary>
     public unsafe static Cysharp.Threading.Tasks.UniTask<Il2CppSystem.IDisposable> SubscribeAsync<TMessage>(this IBufferedAsyncSubscriber<TMessage> subscriber, Il2CppSystem.Func<TMessage, Il2CppSystem.Threading.CancellationToken, Cysharp.Threading.Tasks.UniTask> handler, Il2CppSystem.Func<TMessage, bool> predicate, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AsyncMessageHandlerFilter<TMessage>> filters, Il2CppSystem.Threading.CancellationToken cancellationToken = default)
     {
+        if ((object)cancellationToken == null) cancellationToken = new Il2CppSystem.Threading.CancellationToken(System.Threading.CancellationToken.None);
         var ret = MethodInfoStoreGeneric_SubscribeAsync_Public_Static_UniTask_1_IDisposable_IBufferedAsyncSubscriber_1_TMessage_Func_3_TMessage_CancellationToken_UniTask_Func_2_TMessage_Boolean_Il2CppReferenceArray_1_AsyncMessageHandlerFilter_1_TMessage_CancellationToken_0<TMessage>.Pointer;
         IntPtr* __args = stackalloc IntPtr[5];
         __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(subscriber);
