@@ -60,7 +60,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// Explicit layout with a nested-type lookup lets the blob type match the native one; the sizes
 	/// 3179 and 6711 come from the native type names.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 3179)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3179")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -70,7 +70,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 6711)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6711")]
 	public struct ValueTypeNPrivateSealed1
 	{
