@@ -63,6 +63,20 @@ public class InterprocessTests
     }
 
     [Fact]
+    public async Task TcpReceiveFailsWithTheSocketsErrorWhenThePeerResets()
+    {
+        var (client, peer, listener) = await Connected();
+        var receive = Of(client.ReceiveAsync(new Il2CppStructArray<byte>(new byte[4]), 0, 4));
+        // No linger: the peer's socket closes with a reset.
+        peer.Client.LingerState = new LingerOption(true, 0);
+        peer.Client.Close();
+        var error = await Assert.ThrowsAsync<SocketException>(() => receive);
+        Assert.Equal(SocketError.ConnectionReset, error.SocketErrorCode);
+        client.Dispose();
+        listener.Stop();
+    }
+
+    [Fact]
     public void TcpConnectWhereNothingListensFailsWithTheSocketsError()
     {
         // The port stays bound, without listening, so no other test's listener can take it meanwhile.

@@ -34,7 +34,7 @@ public sealed class SocketTcpClient : Il2CppSystem.Object
         var tcs = new UniTaskCompletionSource<int>();
         // Sends the whole buffer from offset zero; the result is the byte count EndSend reports,
         // which can be less than buffer.Length.
-        socket.BeginSend(buffer, 0, buffer.Length, SocketFlags.None, new System.Action<Il2CppSystem.IAsyncResult>(x => tcs.TrySetResult(socket.EndSend(x))), null);
+        socket.BeginSend(buffer, 0, buffer.Length, SocketFlags.None, new System.Action<Il2CppSystem.IAsyncResult>(x => { try { tcs.TrySetResult(socket.EndSend(x)); } catch (System.Exception e) { tcs.TrySetException(e); } }), null);
         return tcs.Task;
     }
 
@@ -42,7 +42,7 @@ public sealed class SocketTcpClient : Il2CppSystem.Object
     {
         var tcs = new UniTaskCompletionSource<int>();
         // A result of zero from EndReceive means the peer closed the connection.
-        socket.BeginReceive(buffer, offset, count, SocketFlags.None, new System.Action<Il2CppSystem.IAsyncResult>(x => tcs.TrySetResult(socket.EndReceive(x))), null);
+        socket.BeginReceive(buffer, offset, count, SocketFlags.None, new System.Action<Il2CppSystem.IAsyncResult>(x => { try { tcs.TrySetResult(socket.EndReceive(x)); } catch (System.Exception e) { tcs.TrySetException(e); } }), null);
         return tcs.Task;
     }
 
