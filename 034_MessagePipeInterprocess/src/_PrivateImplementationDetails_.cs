@@ -32,10 +32,10 @@ _PrivateImplementationDetails_.NativeFieldInfoPtr_B8C5F4BDB3ACF4BEBF37F1B31B9323
     }
 
     /// <summary>
-    /// Explicit layout with no fields; the native type name carries the byte size, 1542 here, so
-    /// the managed struct only identifies the native type.
+    /// Explicit layout with no fields; the native type name carries the byte size, 1542 here, and
+    /// the managed struct declares the same size so native copies fit.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1542)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1542")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -48,7 +48,7 @@ _PrivateImplementationDetails_.NativeFieldInfoPtr_B8C5F4BDB3ACF4BEBF37F1B31B9323
     /// <summary>
     /// Same scheme as the previous struct, for a 1733-byte block.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1733)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1733")]
     public struct ValueTypeNPrivateSealed1
     {
