@@ -33,7 +33,7 @@ public class ITrackingRegistrationLocationSelectionSyntax<TBaseRegistrationType>
 			void** ptr = null;
 			// The method takes no arguments, so the argument array is null. The virtual lookup
 			// picks the override of the object's runtime class.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITrackingRegistrationLocationSelectionSyntax<TRegistrationType>.MethodInfoStoreGeneric_InsteadOf_Public_Abstract_Virtual_New_Void_0.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITrackingRegistrationLocationSelectionSyntax<TBaseRegistrationType>.MethodInfoStoreGeneric_InsteadOf_Public_Abstract_Virtual_New_Void_0<TRegistrationType>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		}
 		// A native exception raised by the call is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -41,12 +41,12 @@ public class ITrackingRegistrationLocationSelectionSyntax<TBaseRegistrationType>
 
 	private static readonly IntPtr NativeMethodInfoPtr_InsteadOf_Public_Abstract_Virtual_New_Void_0;
 
-	private sealed class MethodInfoStoreGeneric_InsteadOf_Public_Abstract_Virtual_New_Void_0
+	private sealed class MethodInfoStoreGeneric_InsteadOf_Public_Abstract_Virtual_New_Void_0<TRegistrationType>
 	{
 		/// <summary>
-		/// Builds the closed native generic method once per closing type and caches its pointer in
-		/// this nested class's static field on first use.
+		/// Builds the native generic method closed over TRegistrationType once per closing type and
+		/// caches its pointer in this nested class's static field on first use.
 		/// </summary>
-		internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ITrackingRegistrationLocationSelectionSyntax<TBaseRegistrationType>.NativeMethodInfoPtr_InsteadOf_Public_Abstract_Virtual_New_Void_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ITrackingRegistrationLocationSelectionSyntax<TBaseRegistrationType>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{ Il2CppSystem.Type.internal_from_handle((Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TBaseRegistrationType>.NativeClassPtr))) }))));
+		internal static IntPtr Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(ITrackingRegistrationLocationSelectionSyntax<TBaseRegistrationType>.NativeMethodInfoPtr_InsteadOf_Public_Abstract_Virtual_New_Void_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<ITrackingRegistrationLocationSelectionSyntax<TBaseRegistrationType>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{ Il2CppSystem.Type.internal_from_handle((Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRegistrationType>.NativeClassPtr))) }))));
 	}
 }
