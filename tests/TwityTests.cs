@@ -174,7 +174,7 @@ public sealed class TwityTests : IDisposable
 
             Assert.Equal("locations", filter.GetKey());
             Assert.Equal("-122.75,36.8,-121.75,37.8,2.25,48.5,2.5,49", filter.GetValue());
-            Assert.Equal("0.0,0.0,180.0,90.0,0.0,-90.0,-180.0,0.0", new FilterLocations().GetValue());
+            Assert.Equal("-180.0,-90.0,180.0,90.0", new FilterLocations().GetValue());
         }
         finally
         {

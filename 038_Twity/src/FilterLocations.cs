@@ -62,7 +62,7 @@ namespace Twity
             else
             {
                 // set to whole globe
-                builder.Append("0.0,0.0,180.0,90.0,0.0,-90.0,-180.0,0.0");
+                builder.Append("-180.0,-90.0,180.0,90.0");
             }
             return builder.ToString();
         }
