@@ -90,14 +90,14 @@ public class OldAtxImageGameObject : MonoBehaviour
                 {
                     // Built before the cache lookup because both the cached and the freshly loaded
                     // paths take the same candidate list.
-                    var dif2 = MakeDifImageFileArray(dif);
+                    var difImageFiles = MakeDifImageFileArray(dif);
 
                     // キャッシュから優先的に探す
                     var atxImage = OwnerGraphic.CacheManager.GetItem(baseName);
 
                     if (!atxImage.IsInvalid())
                     {
-                        MakeSprites(atxImage, dif2, flip);
+                        MakeSprites(atxImage, difImageFiles, flip);
                         result = true;
                     }
                     else
@@ -117,7 +117,7 @@ public class OldAtxImageGameObject : MonoBehaviour
                             // later call with the same base name is served by the cache.
                             OwnerGraphic.CacheManager.SetItem(image);
 
-                            MakeSprites(image, dif2, flip);
+                            MakeSprites(image, difImageFiles, flip);
 
                             result = true;
                         }
@@ -309,13 +309,13 @@ public class OldAtxImageGameObject : MonoBehaviour
 
     private CsImage CreateSprite(Texture2D texture, BlockInfo blockInfo, Vector2 anchor, Material overrideMaterial)
     {
-        var hogeArt = new GameObject();
+        var artObject = new GameObject();
 
         var artSprite = Sprite.Create(texture, blockInfo, anchor);
 
         var csImage = new CsImage(artSprite, blockInfo, overrideMaterial);
 
-        csImage.transform = hogeArt.transform;
+        csImage.transform = artObject.transform;
 
         return csImage;
     }
