@@ -29,14 +29,14 @@ namespace DalraDor
         public void Initialize(CsColorPlane plane)
         {
             this.OwnerPlane = plane;
-            List<Vector3> value = new Il2CppSystem.Collections.Generic.List<Vector3>();
-            List<Vector2> value2 = new Il2CppSystem.Collections.Generic.List<Vector2>();
-            List<Material> value3 = new Il2CppSystem.Collections.Generic.List<Material>();
+            List<Vector3> vertices = new Il2CppSystem.Collections.Generic.List<Vector3>();
+            List<Vector2> uvs = new Il2CppSystem.Collections.Generic.List<Vector2>();
+            List<Material> materials = new Il2CppSystem.Collections.Generic.List<Material>();
             CsMeshRenderer.Initialize(this.gameObject, out this.mMeshFilter, out this.mMeshRenderer, out Mesh mesh);
             this.Mesh = mesh;
-            this.Materials = value3;
-            this.UVs = value2;
-            this.Vertices = value;
+            this.Materials = materials;
+            this.UVs = uvs;
+            this.Vertices = vertices;
             // Nothing is built until a caller fills Vertices and UVs and sets this flag.
             this.isUpdateMesh = false;
             this.Color = this.OwnerPlane.Color;
