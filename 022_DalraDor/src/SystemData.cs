@@ -110,21 +110,21 @@ namespace DalraDor
 
 		private void SetFrameRate()
 		{
-			int num = this.system.OperationRegister.Get(0);
+			int frameRate = this.system.OperationRegister.Get(0);
 			// -1 in register 0 means leave Unity's target frame rate as it is; any other value is
 			// applied as-is.
-			if (num != -1)
+			if (frameRate != -1)
 			{
-				Application.targetFrameRate = num;
+				Application.targetFrameRate = frameRate;
 			}
 		}
 
 		public void LoadSystemData()
 		{
-			int num = this.system.OperationRegister.Get(0);
-			if (num != -1)
+			int frameRate = this.system.OperationRegister.Get(0);
+			if (frameRate != -1)
 			{
-				Application.targetFrameRate = num;
+				Application.targetFrameRate = frameRate;
 			}
 		}
 
