@@ -180,34 +180,34 @@ public partial class NovelMainCommand : NovelCommandTable<NovelMainCommand>
 				{
 					__4__this.core.save.textField[model.file] = new SaveTextField();
 				}
-				SaveTextField saveTextField2 = __4__this.core.save.textField[model.file];
+				SaveTextField textField = __4__this.core.save.textField[model.file];
 				// The slot is counted from HSTART, so start == HSTART writes index 0. The array
-				// must hold num + 1 entries, and a start below HSTART gives a negative index.
-				int num = start - NovelCommandStart.HSTART;
-				int num2 = num + 1;
-				Il2CppStructArray<uint> val = saveTextField2.view;
-				if (val == null)
+				// must hold slot + 1 entries, and a start below HSTART gives a negative index.
+				int slot = start - NovelCommandStart.HSTART;
+				int length = slot + 1;
+				Il2CppStructArray<uint> view = textField.view;
+				if (view == null)
 				{
-					val = new Il2CppStructArray<uint>((long)num2);
+					view = new Il2CppStructArray<uint>((long)length);
 				}
 				else
 				{
-					int num3 = val.Length;
+					int oldLength = view.Length;
 					// The view array only grows to fit the slot. Existing entries are copied over
 					// and never dropped, and the array is never shrunk.
-					if (num3 < num2)
+					if (oldLength < length)
 					{
-						Il2CppStructArray<uint> val2 = new Il2CppStructArray<uint>((long)num2);
-						if (num3 < 0)
+						Il2CppStructArray<uint> grownView = new Il2CppStructArray<uint>((long)length);
+						if (oldLength < 0)
 						{
-							num3 = 0;
+							oldLength = 0;
 						}
-						val.CopyTo(val2, 0, num3);
-						val = val2;
+						view.CopyTo(grownView, 0, oldLength);
+						view = grownView;
 					}
 				}
-				val[num] = __4__this.musicTitleID;
-				saveTextField2.view = val;
+				view[slot] = __4__this.musicTitleID;
+				textField.view = view;
 				__4__this.textString = GlobalTextBook.instance.GetText(__4__this.musicTitleID);
 				CGEventListener cGEventListener = __4__this.movie.movieControl.gameObject.EnsureComponent<CGEventListener>();
 				int cgID = __4__this.movie.cgID;
