@@ -249,20 +249,20 @@ namespace DalraDor.Module.FeScript
             string block;
             unsafe
             {
-                fixed (byte* l = &FileDatabase.cacheDataBin[0])
+                fixed (byte* cacheData = &FileDatabase.cacheDataBin[0])
                 {
                     // The file key is filePosition without its eight-digit line suffix, plus
                     // ".bin". Taking &array[0] throws on an empty array, so cacheDataBin and every
                     // encoded string here must be non-empty.
-                    fixed (byte* f = &Encoding.UTF8.GetBytes(filePosition.Substring(0, filePosition.Length - 8) + ".bin")[0])
+                    fixed (byte* binFileName = &Encoding.UTF8.GetBytes(filePosition.Substring(0, filePosition.Length - 8) + ".bin")[0])
                     {
-                        jsonFileCache = comCacheManager.LoadJsonFileCache("cat", l, f, false, (nint)FileDatabase.GetPointer(),
+                        jsonFileCache = comCacheManager.LoadJsonFileCache("cat", cacheData, binFileName, false, (nint)FileDatabase.GetPointer(),
                             FileDatabase.cacheDataBin.Length, "WORK_UTF8J");
-                        fixed (byte* g = &Encoding.UTF8.GetBytes(comCacheManager.GetJsonValue(jsonFileCache, global::DalraDor.Script.ScriptConst.VALUE_TB, false))[0])
+                        fixed (byte* blockKey = &Encoding.UTF8.GetBytes(comCacheManager.GetJsonValue(jsonFileCache, global::DalraDor.Script.ScriptConst.VALUE_TB, false))[0])
                         {
-                            fixed (byte* gArray = &Encoding.UTF8.GetBytes(jsonFileCache.fileName)[0])
+                            fixed (byte* jsonFileName = &Encoding.UTF8.GetBytes(jsonFileCache.fileName)[0])
                             {
-                                block = comCacheManager.LoadBlockData("cat", l, gArray, comCacheManager.GetJsonValue(jsonFileCache,
+                                block = comCacheManager.LoadBlockData("cat", cacheData, jsonFileName, comCacheManager.GetJsonValue(jsonFileCache,
                                     global::DalraDor.Script.ScriptConst.VALUE_TB, false), (nint)FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
                             }
                         }
@@ -276,11 +276,11 @@ namespace DalraDor.Module.FeScript
                         }
                         else
                         {
-                            fixed (byte* k = &Encoding.UTF8.GetBytes(filePosition)[0])
+                            fixed (byte* positionKey = &Encoding.UTF8.GetBytes(filePosition)[0])
                             {
-                                fixed (byte* kArray = &Encoding.UTF8.GetBytes(jsonFileCache.fileName)[0])
+                                fixed (byte* jsonFileName = &Encoding.UTF8.GetBytes(jsonFileCache.fileName)[0])
                                 {
-                                    filePosition = comCacheManager.LoadBlockData("cat", l, kArray, comCacheManager.GetJsonValue(jsonFileCache,
+                                    filePosition = comCacheManager.LoadBlockData("cat", cacheData, jsonFileName, comCacheManager.GetJsonValue(jsonFileCache,
                                         global::DalraDor.Script.ScriptConst.VALUE_TC, false), (nint)FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
                                 }
                             }
@@ -295,11 +295,11 @@ namespace DalraDor.Module.FeScript
                         }
                         else
                         {
-                            fixed (byte* h = &Encoding.UTF8.GetBytes(filePosition)[0])
+                            fixed (byte* positionKey = &Encoding.UTF8.GetBytes(filePosition)[0])
                             {
-                                fixed (byte* hArray = &Encoding.UTF8.GetBytes(jsonFileCache.fileName)[0])
+                                fixed (byte* jsonFileName = &Encoding.UTF8.GetBytes(jsonFileCache.fileName)[0])
                                 {
-                                    fileSize = comCacheManager.LoadBlockData("cat", l, hArray, comCacheManager.GetJsonValue(jsonFileCache,
+                                    fileSize = comCacheManager.LoadBlockData("cat", cacheData, jsonFileName, comCacheManager.GetJsonValue(jsonFileCache,
                                         global::DalraDor.Script.ScriptConst.VALUE_TC, false), (nint)FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
                                     // When out of range, the end key is the start line plus
                                     // textCount minus one, written back as eight hex digits. Start
