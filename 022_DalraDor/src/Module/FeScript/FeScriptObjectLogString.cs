@@ -256,14 +256,14 @@ namespace DalraDor.Module.FeScript
                     // encoded string here must be non-empty.
                     fixed (byte* binFileName = &Encoding.UTF8.GetBytes(filePosition.Substring(0, filePosition.Length - 8) + ".bin")[0])
                     {
-                        jsonFileCache = comCacheManager.LoadJsonFileCache("cat", cacheData, binFileName, false, (nint)FileDatabase.GetPointer(),
+                        jsonFileCache = comCacheManager.LoadJsonFileCache("cat", cacheData, binFileName, false, FileDatabase.GetPointer(),
                             FileDatabase.cacheDataBin.Length, "WORK_UTF8J");
                         fixed (byte* blockKey = &Encoding.UTF8.GetBytes(comCacheManager.GetJsonValue(jsonFileCache, global::DalraDor.Script.ScriptConst.VALUE_TB, false))[0])
                         {
                             fixed (byte* jsonFileName = &Encoding.UTF8.GetBytes(jsonFileCache.fileName)[0])
                             {
                                 block = comCacheManager.LoadBlockData("cat", cacheData, jsonFileName, comCacheManager.GetJsonValue(jsonFileCache,
-                                    global::DalraDor.Script.ScriptConst.VALUE_TB, false), (nint)FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
+                                    global::DalraDor.Script.ScriptConst.VALUE_TB, false), FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
                             }
                         }
                         titleBlockLineList = comCacheManager.LoadBlock(block);
@@ -281,7 +281,7 @@ namespace DalraDor.Module.FeScript
                                 fixed (byte* jsonFileName = &Encoding.UTF8.GetBytes(jsonFileCache.fileName)[0])
                                 {
                                     filePosition = comCacheManager.LoadBlockData("cat", cacheData, jsonFileName, comCacheManager.GetJsonValue(jsonFileCache,
-                                        global::DalraDor.Script.ScriptConst.VALUE_TC, false), (nint)FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
+                                        global::DalraDor.Script.ScriptConst.VALUE_TC, false), FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
                                 }
                             }
                         }
@@ -300,7 +300,7 @@ namespace DalraDor.Module.FeScript
                                 fixed (byte* jsonFileName = &Encoding.UTF8.GetBytes(jsonFileCache.fileName)[0])
                                 {
                                     fileSize = comCacheManager.LoadBlockData("cat", cacheData, jsonFileName, comCacheManager.GetJsonValue(jsonFileCache,
-                                        global::DalraDor.Script.ScriptConst.VALUE_TC, false), (nint)FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
+                                        global::DalraDor.Script.ScriptConst.VALUE_TC, false), FileDatabase.GetPointer(), FileDatabase.cacheDataBin.Length);
                                     // When out of range, the end key is the start line plus
                                     // textCount minus one, written back as eight hex digits. Start
                                     // 0x10 with 5 characters gives "00000014".
