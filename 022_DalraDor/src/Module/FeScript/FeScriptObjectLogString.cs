@@ -223,16 +223,16 @@ namespace DalraDor.Module.FeScript
                     // The font size comes from the localize key
                     // "<fontSizeKeyName>_<catTextFamily>".
                     int fs = Convert.ToInt32(comLocalizeManager.GetFontSize(novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>().fontSizeKeyName + "_" + novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>().catTextFamily));
-                    ((TextMeshProUGUI)(novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>())).fontSize = fs;
+                    novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>().fontSize = fs;
                     // The component's outlineWidth is scaled by the font size, so 0.1 at size 42
                     // gives 4.2. The result is also written into the font material's outline width
                     // property. Zero leaves both untouched.
                     if(novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>().outlineWidth != 0)
                     {
-                        ((TextMeshProUGUI)(novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>())).outlineWidth =
+                        novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>().outlineWidth =
                             ((float)fs * novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>().outlineWidth);
-                        ((TextMeshProUGUI)(novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>())).fontMaterial.SetFloat(ShaderUtilities.ID_OutlineWidth,
-                            ((TextMeshProUGUI)(novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>())).outlineWidth);
+                        novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>().fontMaterial.SetFloat(ShaderUtilities.ID_OutlineWidth,
+                            novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>().outlineWidth);
                     }
                 }
             }
@@ -398,13 +398,13 @@ namespace DalraDor.Module.FeScript
             {
                 if(novelLayer.ver2)
                 {
-                    ((TextMeshProUGUI)(novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>())).font =
+                    novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>().font =
                         FontUtility.ToFont(comFeScriptCommon.GetFontData(fontKeyName));
-                    ((TextMeshProUGUI)(novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>())).fontSharedMaterial =
+                    novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>().fontSharedMaterial =
                         FontUtility.ToFont(comFeScriptCommon.GetFontData(fontKeyName)).material;
-                    ((TextMeshProUGUI)(novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>())).rectTransform.localScale =
+                    novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>().rectTransform.localScale =
                         new Vector3((float)0.99/(float)2048, (float)0.99/(float)2048);
-                    ((TextMeshProUGUI)(novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>())).spacing = (float)0.165;
+                    novelLayer.gameObject.GetComponent<TextMeshProUGUIVer2>().spacing = (float)0.165;
                     continue;
                 }
                 RubyTextMeshProUGUI rubyTextMeshProUGUI = novelLayer.gameObject.GetComponent<RubyTextMeshProUGUI>();
