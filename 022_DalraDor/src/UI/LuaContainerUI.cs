@@ -4,7 +4,6 @@ using DalraDor.Script;
 using DalraDor.UnityUtility;
 using MoonSharp.Interpreter;
 using UnityEngine;
-using Object = MoonSharp.Interpreter.Table;
 
 namespace DalraDor.UI;
 
@@ -36,7 +35,7 @@ public class LuaContainerUI : UIContainer
     /// <summary>
     /// data
     /// </summary>
-    public Object luaGlobalTable;
+    public Table luaGlobalTable;
 
     /// <inheritdoc />
     public LuaContainerUI(UIManager manager) : base(manager)
@@ -147,7 +146,7 @@ public class LuaContainerUI : UIContainer
     { 
         // The "as" cast gives null when LuaData is not a table. Each UpdateLuaTable call below
         // then receives that null.
-        luaGlobalTable = ((LuaScript)task.Script).LuaData as Object;
+        luaGlobalTable = ((LuaScript)task.Script).LuaData as Table;
         // Each nested call is given the table found under that key. Fields missing from the table
         // fall back to the given default, which here is 0 for the layout sizes.
         UpdateLuaTable(luaGlobalTable, @"LayoutMin", ui =>
@@ -398,7 +397,7 @@ public class LuaContainerUI : UIContainer
     /// Reads luaGlobalTable directly, so it needs SetupLuaTable to have run. The result is null
     /// when the value under this name is not a table.
     /// </summary>
-    public Object GetLuaTable(string name)
+    public Table GetLuaTable(string name)
     {
         return luaGlobalTable.Get(name).Table;
     }
