@@ -156,9 +156,7 @@ public class OldAtxImageGameObject : MonoBehaviour
     private static string GetBaseName(string name)
     {
         // 基本ファイル名を取得
-        var baseName = Regex.Replace(name, "_Dif([0-9]+)$", "");
-
-        return baseName;
+        return Regex.Replace(name, "_Dif([0-9]+)$", "");
     }
 
     /// <summary>

@@ -61,8 +61,7 @@ namespace DalraDor.MessagePipe
         /// </summary>
         private System.Threading.CancellationToken CreateCancellationToken()
         {
-            var tokenSource = new CancellationTokenSource();
-            return tokenSource.Token;
+            return new CancellationTokenSource().Token;
         }
     }
 }

@@ -225,9 +225,7 @@ namespace DalraDor.AddOn.MiniGameLP02
 
         public bool IsOnCursor(Vector2 vec)
         {
-            bool result;
-            result = GetUI(UI.Main).IsOnCursor(vec);
-            return result;
+            return GetUI(UI.Main).IsOnCursor(vec);
         }
 
         public void Action(int LPAct, Vector2 vec, int longtype, int cursorSE = -1)

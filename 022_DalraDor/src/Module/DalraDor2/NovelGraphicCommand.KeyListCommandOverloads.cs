@@ -13,8 +13,7 @@ namespace DalraDor.Module.DalraDor2
 		{
 			// When skipping, the transition is not animated: the final state is applied straight
 			// away.
-			bool flag = base.UsingSkip();
-			if (flag)
+			if (base.UsingSkip())
 			{
 				this.Clear(gtype, keylist, p);
 			}
@@ -31,8 +30,7 @@ namespace DalraDor.Module.DalraDor2
 
 		public void CommandPl(GraphicType gtype, string[] keylist, string planeKey, string speed)
 		{
-			bool flag = base.UsingSkip();
-			if (flag)
+			if (base.UsingSkip())
 			{
 				this.GraphicPlane(gtype, keylist, planeKey);
 			}
