@@ -62,7 +62,7 @@ namespace DalraDor
 			public Il2CppSystem.Collections.Generic.List<int> triangles;
 
 			public Il2CppSystem.Collections.Generic.List<Color> col;
-			#region Cs2Particle.Cs2ParticleMesh
+			#region Mesh
 
 			/// <summary>
 			/// Only this class can assign the mesh; other code reads it and cannot swap it.
