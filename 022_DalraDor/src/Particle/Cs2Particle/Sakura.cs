@@ -15,7 +15,7 @@ namespace DalraDor.Particle.Cs2Particle
 
 		public override void Init(Cs2ParticleBase.INITPARAM p)
 		{
-			// One state record per petal; a p.num of zero gives an empty array.
+			// One state record per petal; a p.count of zero gives an empty array.
 			Sakura.PARAM_T[] paramArray = new Sakura.PARAM_T[p.count];
 			for (int i = 0; i < p.count; i++)
 			{
