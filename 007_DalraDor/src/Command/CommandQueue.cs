@@ -166,8 +166,7 @@ public class CommandQueue : Il2CppSystem.Object
 				return commandBlock.Models[0];
 			}
 		}
-		CommandModel result = new CommandModel(CommandType.End);
-		return result;
+		return new CommandModel(CommandType.End);
 	}
 
 	public SortedDictionary<int, CommandQueue.CommandBlock> commandBlocks = new SortedDictionary<int, CommandQueue.CommandBlock>();

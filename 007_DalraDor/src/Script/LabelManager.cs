@@ -404,8 +404,7 @@ namespace DalraDor.Script
             // keys already present.
             this.fileIndexedDic.Clear();
             this.EnumerateFiles(this.labels);
-            var stateOf = this.BinaryStore(buffer, this.labels);
-            return stateOf;
+            return this.BinaryStore(buffer, this.labels);
         }
 
         /// <summary>
