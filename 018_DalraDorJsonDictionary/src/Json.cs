@@ -9,14 +9,12 @@ namespace DalraDor.JsonDictionary
         {
             // File.ReadAllText throws when the path is missing or unreadable; nothing here catches
             // it.
-            var json = JsonUtility.FromJson<JsonObject>(File.ReadAllText(path));
-            return json;
+            return JsonUtility.FromJson<JsonObject>(File.ReadAllText(path));
         }
     
         public static JsonObject ParseJson(string jsonString)
         {
-            var json = JsonUtility.FromJson<JsonObject>(jsonString);
-            return json;
+            return JsonUtility.FromJson<JsonObject>(jsonString);
         }
     }
 }
