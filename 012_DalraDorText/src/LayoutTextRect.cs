@@ -246,8 +246,7 @@ namespace DalraDor.Text
 			// so the per-line dumps stay out of this file. For example "x before line[3]" is
 			// dropped and "before line[3] x" is kept. _LogOutput writes every entry.
 			var reg = new Regex(@".*(?:(before|after) line\[\d+\]|remainder)$");
-			var result = string.Join("\n", logTexts.Where(t => !reg.IsMatch(t)).ToArray());
-			FileUtility.ToSaveText(path, result);
+			FileUtility.ToSaveText(path, string.Join("\n", logTexts.Where(t => !reg.IsMatch(t)).ToArray()));
 		}
 
 		public virtual void Clear()
