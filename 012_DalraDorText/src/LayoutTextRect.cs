@@ -604,9 +604,9 @@ namespace DalraDor.Text
 			}
 		}
 
-		private void AddLayoutTextLine(SeparateNormal textLine)
+		private void AddLayoutTextLine(SeparateNormal separateNormal)
 		{
-			Current.SetText(textLine);
+			Current.SetText(separateNormal);
 			FeedOverflow();
 		}
 
