@@ -202,8 +202,8 @@ public class UnityHierarchy
         // attached to nothing.
         if (transform.Document.Document.RootNode is YamlMappingNode transRoot)
             if (transRoot["Transform", YamlNodeType.Mapping]["m_Father", YamlNodeType.Mapping]["fileID", YamlNodeType.Scalar] is YamlScalarNode fatherNode)
-                if (GetRootTransform().Children.FirstOrDefault(x => x.ParentName == refPath)?.Children.FirstOrDefault(x => x.ParentName == gameObject.Name) is { } test)
-                    transformParent = test.gameObjects.First(x => x.Value.SceneObject.Document.Document != null && string.Equals(x.Value.SceneObject.Document.Document.Find(fatherNode.IntValue)?.FileId, fatherNode.Value)).Value.Hierarchy;
+                if (GetRootTransform().Children.FirstOrDefault(x => x.ParentName == refPath)?.Children.FirstOrDefault(x => x.ParentName == gameObject.Name) is { } sameNameHierarchy)
+                    transformParent = sameNameHierarchy.gameObjects.First(x => x.Value.SceneObject.Document.Document != null && string.Equals(x.Value.SceneObject.Document.Document.Find(fatherNode.IntValue)?.FileId, fatherNode.Value)).Value.Hierarchy;
                 else
                     transformParent = Parent;
         var currUnityHierarchy = new UnityHierarchy
@@ -303,9 +303,9 @@ public class UnityHierarchy
                             continue;
 
                         if (requireNode["m_Component", YamlNodeType.Sequence] is YamlSequenceNode sequenceNode)
-                            foreach (var node1 in sequenceNode)
+                            foreach (var componentEntry in sequenceNode)
                             {
-                                if (node1 is YamlMappingNode mappingNode)
+                                if (componentEntry is YamlMappingNode mappingNode)
                                 {
                                     if (last.Document.Document.Find(mappingNode["component", YamlNodeType.Mapping]["fileID", YamlNodeType.Scalar].AsFileId()) is not { } transformObject2)
                                         continue;
@@ -323,8 +323,8 @@ public class UnityHierarchy
                                         continue;
                                     UnityHierarchy parenthierarchy = null;
                                     if (transform2["m_Father", YamlNodeType.Mapping]["fileID", YamlNodeType.Scalar] is YamlScalarNode fatherNode)
-                                        if (Children.FirstOrDefault(x => x.ParentName == Parent?.ParentName)?.Children.FirstOrDefault(x => x.ParentName == transformObject.Name) is { } test)
-                                            parenthierarchy = test.gameObjects.First(x => x.Value.SceneObject.Document.Document != null && string.Equals(x.Value.SceneObject.Document.Document.Find(fatherNode.IntValue)?.FileId, fatherNode.Value)).Value.Hierarchy;
+                                        if (Children.FirstOrDefault(x => x.ParentName == Parent?.ParentName)?.Children.FirstOrDefault(x => x.ParentName == transformObject.Name) is { } sameNameHierarchy)
+                                            parenthierarchy = sameNameHierarchy.gameObjects.First(x => x.Value.SceneObject.Document.Document != null && string.Equals(x.Value.SceneObject.Document.Document.Find(fatherNode.IntValue)?.FileId, fatherNode.Value)).Value.Hierarchy;
                                         else
                                             parenthierarchy = this;
 
