@@ -10,7 +10,7 @@ namespace Cysharp.Threading.Tasks;
 
 public static partial class UniTaskExtensions
 {
-    #region 1
+    #region ContinueWith
     /// <summary>
     /// Chains a continuation onto a UniTask&lt;T&gt; by invoking the game runtime's own
     /// ContinueWith overload; the result is whatever task that method returns, wrapped as
@@ -106,7 +106,7 @@ public static partial class UniTaskExtensions
     }
     #endregion
 
-    #region 2
+    #region Unwrap
     /// <summary>
     /// Flattens a task whose result is another task into one task of the inner result; only one
     /// argument slot is needed.
@@ -197,7 +197,7 @@ public static partial class UniTaskExtensions
     }
     #endregion
 
-    #region 3
+    #region GetAwaiter
     /// <summary>
     /// Lets an array of UniTask&lt;T&gt; be awaited directly; the awaiter yields the element
     /// results as an array. The array is a reference type, so it is passed by object pointer with
