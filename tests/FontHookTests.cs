@@ -66,7 +66,7 @@ public class FontHookTests
     }
 
     [Fact]
-    public void Job1_TheCnFontLoadsFromThePluginFolder()
+    public void TheCnFontLoadsFromThePluginFolder()
     {
         var text = NewText(GameFont("JP Gothic SDF"));
 
@@ -75,7 +75,7 @@ public class FontHookTests
     }
 
     [Fact]
-    public void Job1_AMissingBundleOrFontIsLogged()
+    public void AMissingBundleOrFontIsLogged()
     {
         Assert.Equal(new[] { "TMP_FontAsset not found: hook_cn SDF", "CN font load failed." },
             Load(Folder("UnityEngine.Texture2D: hook_cn SDF\n")));
@@ -87,7 +87,7 @@ public class FontHookTests
     }
 
     [Fact]
-    public void Job2_EveryTextEndsOnTheCnFontOnceInTheFallbacks()
+    public void EveryTextEndsOnTheCnFontOnceInTheFallbacks()
     {
         var gothic = GameFont("JP Gothic SDF");
         var mincho = GameFont("JP Mincho SDF");
@@ -109,7 +109,7 @@ public class FontHookTests
     }
 
     [Fact]
-    public void Job3_ACnFontWithoutMaterialGetsALiveFontsMaterialWithItsOwnAtlas()
+    public void ACnFontWithoutMaterialGetsALiveFontsMaterialWithItsOwnAtlas()
     {
         var live = GameFont("JP Gothic SDF");
         var text = NewText(live);
@@ -130,7 +130,7 @@ public class FontHookTests
     }
 
     [Fact]
-    public void Job4_ATextMadeAfterLoadSwitchesOnEachTrigger()
+    public void ATextMadeAfterLoadSwitchesOnEachTrigger()
     {
         var gothic = GameFont("JP Gothic SDF");
         var font = new GameObject("font").AddComponent<TextMeshProFont>();
