@@ -11,10 +11,10 @@ public struct Quaternion
     /// <summary>The rotation by z, then x, then y degrees, as the engine composes it.</summary>
     public static Quaternion Euler(Vector3 euler)
     {
-        float Rad(float d) => d * (float)System.Math.PI / 360f;
-        float cx = (float)System.Math.Cos(Rad(euler.x)), sx = (float)System.Math.Sin(Rad(euler.x));
-        float cy = (float)System.Math.Cos(Rad(euler.y)), sy = (float)System.Math.Sin(Rad(euler.y));
-        float cz = (float)System.Math.Cos(Rad(euler.z)), sz = (float)System.Math.Sin(Rad(euler.z));
+        float HalfRadians(float d) => d * (float)System.Math.PI / 360f;
+        float cx = (float)System.Math.Cos(HalfRadians(euler.x)), sx = (float)System.Math.Sin(HalfRadians(euler.x));
+        float cy = (float)System.Math.Cos(HalfRadians(euler.y)), sy = (float)System.Math.Sin(HalfRadians(euler.y));
+        float cz = (float)System.Math.Cos(HalfRadians(euler.z)), sz = (float)System.Math.Sin(HalfRadians(euler.z));
         return new Quaternion(sx * cy * cz + cx * sy * sz, cx * sy * cz - sx * cy * sz, cx * cy * sz - sx * sy * cz, cx * cy * cz + sx * sy * sz);
     }
 
