@@ -29,6 +29,10 @@ public class UnitySceneTests
         [100] = "--- !u!1 &100\nGameObject:\n  m_Name: Root\n  m_Component:\n  - component: {fileID: 101}\n",
         [101] = "--- !u!4 &101\nTransform:\n  m_GameObject: {fileID: 100}\n  m_Father: {fileID: 0}\n  m_Children:\n  - {fileID: 301}\n  m_RootOrder: 0\n",
         [200] = "--- !u!1 &200 stripped\nGameObject:\n  m_CorrespondingSourceObject: {fileID: 100}\n",
+        [500] = "--- !u!1 &500\nGameObject:\n  m_Name: Twin\n  m_Component:\n  - component: {fileID: 501}\n",
+        [501] = "--- !u!4 &501\nTransform:\n  m_GameObject: {fileID: 500}\n  m_Father: {fileID: 0}\n  m_Children:\n  - {fileID: 601}\n  m_RootOrder: 0\n",
+        [600] = "--- !u!1 &600\nGameObject:\n  m_Name: Twin\n  m_Component:\n  - component: {fileID: 601}\n",
+        [601] = "--- !u!4 &601\nTransform:\n  m_GameObject: {fileID: 600}\n  m_Father: {fileID: 501}\n  m_Children: []\n  m_RootOrder: 0\n",
     };
 
     private static readonly List<string> Bodies = new();
@@ -42,6 +46,10 @@ public class UnitySceneTests
         [100] = Map(("GameObject", Map(("m_Name", Text("Root")), ("m_Component", new YamlSequenceNode(Map(("component", Ref(101)))))))),
         [101] = Map(("Transform", Map(("m_GameObject", Ref(100)), ("m_Father", Ref(0)), ("m_Children", new YamlSequenceNode(Ref(301))), ("m_RootOrder", Text("0"))))),
         [200] = Map(("GameObject", Map(("m_CorrespondingSourceObject", Ref(100))))),
+        [500] = Map(("GameObject", Map(("m_Name", Text("Twin")), ("m_Component", new YamlSequenceNode(Map(("component", Ref(501)))))))),
+        [501] = Map(("Transform", Map(("m_GameObject", Ref(500)), ("m_Father", Ref(0)), ("m_Children", new YamlSequenceNode(Ref(601))), ("m_RootOrder", Text("0"))))),
+        [600] = Map(("GameObject", Map(("m_Name", Text("Twin")), ("m_Component", new YamlSequenceNode(Map(("component", Ref(601)))))))),
+        [601] = Map(("Transform", Map(("m_GameObject", Ref(600)), ("m_Father", Ref(501)), ("m_Children", new YamlSequenceNode()), ("m_RootOrder", Text("0"))))),
     };
 
     private readonly ITestOutputHelper output;
@@ -130,7 +138,9 @@ public class UnitySceneTests
         this.output = output;
     }
 
-    private static string Scene => Header + string.Concat(Objects.Values);
+    private static string Scene => SceneOf(300, 301, 100, 101, 200);
+
+    private static string SceneOf(params long[] ids) => Header + string.Concat(ids.Select(x => Objects[x]));
 
     private static string WriteScene(string text)
     {
@@ -225,5 +235,17 @@ public class UnitySceneTests
         Assert.Null(hierarchy.UnityScene);
         Assert.Equal(" (0)> RootTransform\n", hierarchy.ToString());
         Assert.False(hierarchy.Setup(null));
+    }
+
+    [Fact]
+    public void SetupAgainOverANodeNamedLikeItsParentEnds()
+    {
+        var hierarchy = new UnityHierarchy();
+        Assert.True(hierarchy.Setup(UnityScene.LoadFile(WriteScene(SceneOf(500, 501, 600, 601)))));
+        Assert.Equal("Twin", Assert.Single(Assert.Single(hierarchy.Children).Children).ParentName);
+
+        // The GameObject "Twin" finds the node Twin > Twin already there, whose GameObjects resolve none of the
+        // fathers: its node is attached to nothing, and the set-up goes on.
+        Assert.True(hierarchy.Setup(UnityScene.LoadFile(WriteScene(SceneOf(500, 501, 600, 601)))));
     }
 }

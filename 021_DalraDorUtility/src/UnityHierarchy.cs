@@ -198,12 +198,12 @@ public class UnityHierarchy
         var currUnityHierarchyGameObject = gameObjects[fileId];
         UnityHierarchy transformParent = null;
         // The nested ifs have no braces, so the else belongs to the innermost if. When the father
-        // scalar or the transform root is missing, transformParent stays null and the new node is
-        // attached to nothing.
+        // scalar or the transform root is missing, or no GameObject of the same-name node resolves
+        // the father, transformParent stays null and the new node is attached to nothing.
         if (transform.Document.Document.RootNode is YamlMappingNode transRoot)
             if (transRoot["Transform", YamlNodeType.Mapping]["m_Father", YamlNodeType.Mapping]["fileID", YamlNodeType.Scalar] is YamlScalarNode fatherNode)
                 if (GetRootTransform().Children.FirstOrDefault(x => x.ParentName == refPath)?.Children.FirstOrDefault(x => x.ParentName == gameObject.Name) is { } sameNameHierarchy)
-                    transformParent = sameNameHierarchy.gameObjects.First(x => x.Value.SceneObject.Document.Document != null && string.Equals(x.Value.SceneObject.Document.Document.Find(fatherNode.IntValue)?.FileId, fatherNode.Value)).Value.Hierarchy;
+                    transformParent = sameNameHierarchy.gameObjects.FirstOrDefault(x => x.Value.SceneObject.Document.Document != null && string.Equals(x.Value.SceneObject.Document.Document.Find(fatherNode.IntValue)?.FileId, fatherNode.Value)).Value?.Hierarchy;
                 else
                     transformParent = Parent;
         var currUnityHierarchy = new UnityHierarchy
@@ -324,7 +324,7 @@ public class UnityHierarchy
                                     UnityHierarchy parenthierarchy = null;
                                     if (transform2["m_Father", YamlNodeType.Mapping]["fileID", YamlNodeType.Scalar] is YamlScalarNode fatherNode)
                                         if (Children.FirstOrDefault(x => x.ParentName == Parent?.ParentName)?.Children.FirstOrDefault(x => x.ParentName == transformObject.Name) is { } sameNameHierarchy)
-                                            parenthierarchy = sameNameHierarchy.gameObjects.First(x => x.Value.SceneObject.Document.Document != null && string.Equals(x.Value.SceneObject.Document.Document.Find(fatherNode.IntValue)?.FileId, fatherNode.Value)).Value.Hierarchy;
+                                            parenthierarchy = sameNameHierarchy.gameObjects.FirstOrDefault(x => x.Value.SceneObject.Document.Document != null && string.Equals(x.Value.SceneObject.Document.Document.Find(fatherNode.IntValue)?.FileId, fatherNode.Value)).Value?.Hierarchy;
                                         else
                                             parenthierarchy = this;
 
