@@ -138,6 +138,16 @@ public class ScriptTests : IDisposable
     }
 
     [Fact]
+    public void LabelCacheOfAnotherHeaderDoesNotCountAsLoaded()
+    {
+        using var other = new DalraDor.Utility.BinaryBuffer(16, false);
+        other.WriteString("other");
+        var labels = new LabelManager(tag);
+        Assert.False(labels.Load(other.ToArray()));
+        Assert.False(labels.IsLoadOK);
+    }
+
+    [Fact]
     public void LoadingWaitWaitsForTheBackgroundScan()
     {
         Write("a.txt", "*#late@x");

@@ -366,12 +366,14 @@ namespace DalraDor.Script
         /// <returns></returns>
         public bool Load(Il2CppStructArray<byte> data)
         {
+            bool result;
             using (var fileBuffer = new BinaryBuffer(data))
             {
-                this.Load(fileBuffer);
+                result = this.Load(fileBuffer);
             }
-            this.IsLoadOK = true;
-            return true;
+            // Only a cache that was read counts as loaded.
+            this.IsLoadOK |= result;
+            return result;
         }
         /// <summary>
         /// 从缓冲区加载标签数据
