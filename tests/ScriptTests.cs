@@ -20,6 +20,8 @@ public class ScriptTests : IDisposable
     // The host's answer for a tag's file path: the tag's temp folder; a gated tag waits for its gate first.
     private static readonly ConcurrentDictionary<IntPtr, string> Roots = new();
     private static readonly ConcurrentDictionary<IntPtr, ManualResetEventSlim> Gates = new();
+    // The host's label keeps the path it was made with.
+    private static readonly ConcurrentDictionary<IntPtr, string> LabelPaths = new();
 
     private readonly string root = Path.Combine(Path.GetTempPath(), "scripttests_" + Guid.NewGuid().ToString("N"));
     private readonly FileTag tag = new FileTag("script");
@@ -32,6 +34,12 @@ public class ScriptTests : IDisposable
                 gate.Wait();
             return Roots.TryGetValue(call.Instance, out var dir) ? Path.Combine(dir, (string)call.Args[0]) : null;
         });
+        IL2CPP.SetNativeBody("DalraDor.Script.LabelInfo", ".ctor", call =>
+        {
+            LabelPaths[call.Instance] = (string)call.Args[1];
+            return null;
+        });
+        IL2CPP.SetNativeBody("DalraDor.Script.LabelInfo", "get_FilePath", call => LabelPaths.TryGetValue(call.Instance, out var path) ? path : null);
     }
 
     public ScriptTests()
@@ -135,6 +143,18 @@ public class ScriptTests : IDisposable
         var labels = new LabelManager(tag);
         Assert.False(labels.BinaryLoad(new DalraDor.Utility.BinaryBuffer(other.ToArray())));
         Assert.Empty(labels.GetLabels());
+    }
+
+    [Fact]
+    public void LabelCacheKeepsEachLabelsFileIndex()
+    {
+        var labels = Scanned();
+        string cache = Path.Combine(root, "labels.bin");
+        Assert.True(labels.Save(cache));
+        var loaded = new LabelManager(tag);
+        Assert.True(loaded.Load(System.IO.File.ReadAllBytes(cache)));
+        // a.txt is file 0, b.txt file 1; #START of b.txt replaced the one of a.txt.
+        Assert.Equal(new[] { 1, 0, 0, 1 }, new[] { "#END", "#INTRO", "#OPEN", "#START" }.Select(name => loaded.FindLabel(name).fileIndex));
     }
 
     [Fact]

@@ -421,6 +421,17 @@ namespace DalraDor.Script
                 // twice in the list throws here.
                 this.fileIndexedDic.Add(this.fileList[i], i);
             }
+            // A scanned label holds the path it was read from: the tag's path of a listed file, or
+            // that path lower-cased. It takes that file's index; a label read from the cache holds
+            // no path and keeps the index it was stored with.
+            foreach (var file in this.fileIndexedDic)
+            {
+                var path = this.fileTag.GetFilePath(file.Key);
+                foreach (var info in labelList.Values.Where(l => l.FilePath is string p && (p == path || p == path.ToLower())))
+                {
+                    info.fileIndex = file.Value;
+                }
+            }
         }
 
         /// <summary>
