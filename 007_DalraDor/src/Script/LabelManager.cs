@@ -366,12 +366,14 @@ namespace DalraDor.Script
         /// <returns></returns>
         public bool Load(Il2CppStructArray<byte> data)
         {
+            bool result;
             using (var fileBuffer = new BinaryBuffer(data))
             {
-                this.Load(fileBuffer);
+                result = this.Load(fileBuffer);
             }
-            this.IsLoadOK = true;
-            return true;
+            // Only a cache that was read counts as loaded.
+            this.IsLoadOK |= result;
+            return result;
         }
         /// <summary>
         /// 从缓冲区加载标签数据
@@ -418,6 +420,17 @@ namespace DalraDor.Script
                 // Each file's position in fileList becomes its index. A file name that appears
                 // twice in the list throws here.
                 this.fileIndexedDic.Add(this.fileList[i], i);
+            }
+            // A scanned label holds the path it was read from: the tag's path of a listed file, or
+            // that path lower-cased. It takes that file's index; a label read from the cache holds
+            // no path and keeps the index it was stored with.
+            foreach (var file in this.fileIndexedDic)
+            {
+                var path = this.fileTag.GetFilePath(file.Key);
+                foreach (var info in labelList.Values.Where(l => l.FilePath is string p && (p == path || p == path.ToLower())))
+                {
+                    info.fileIndex = file.Value;
+                }
             }
         }
 
