@@ -77,6 +77,21 @@ public class InterprocessTests
     }
 
     [Fact]
+    public async Task TcpReceiveOnAnIdleConnectionEndsCancelledWhenItsTokenIsCancelled()
+    {
+        var (client, peer, listener) = await Connected();
+        using (peer)
+        {
+            using var source = new System.Threading.CancellationTokenSource();
+            var receive = Of(client.ReceiveAsync(new Il2CppStructArray<byte>(new byte[4]), 0, 4, new Il2CppSystem.Threading.CancellationToken(source.Token)));
+            source.Cancel();
+            await Assert.ThrowsAnyAsync<OperationCanceledException>(() => receive);
+            client.Dispose();
+        }
+        listener.Stop();
+    }
+
+    [Fact]
     public void TcpConnectWhereNothingListensFailsWithTheSocketsError()
     {
         // The port stays bound, without listening, so no other test's listener can take it meanwhile.

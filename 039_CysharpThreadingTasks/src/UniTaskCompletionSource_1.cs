@@ -40,6 +40,11 @@ public class UniTaskCompletionSource<T> : Il2CppSystem.Object
         return completion.TrySetException(exception);
     }
 
+    public bool TrySetCanceled(System.Threading.CancellationToken cancellationToken = default)
+    {
+        return completion.TrySetCanceled(cancellationToken);
+    }
+
     public T GetResult()
     {
         return completion.Task.GetAwaiter().GetResult();

@@ -41,8 +41,11 @@ public sealed class SocketTcpClient : Il2CppSystem.Object
     public unsafe Cysharp.Threading.Tasks.UniTask<int> ReceiveAsync(Il2CppStructArray<byte> buffer, int offset, int count, Il2CppSystem.Threading.CancellationToken cancellationToken = default)
     {
         var tcs = new UniTaskCompletionSource<int>();
+        // Cancelling the token cancels the task; the registration ends when the receive completes.
+        var token = cancellationToken?.Token ?? default;
+        var registration = token.Register(() => tcs.TrySetCanceled(token));
         // A result of zero from EndReceive means the peer closed the connection.
-        socket.BeginReceive(buffer, offset, count, SocketFlags.None, new System.Action<Il2CppSystem.IAsyncResult>(x => { try { tcs.TrySetResult(socket.EndReceive(x)); } catch (System.Exception e) { tcs.TrySetException(e); } }), null);
+        socket.BeginReceive(buffer, offset, count, SocketFlags.None, new System.Action<Il2CppSystem.IAsyncResult>(x => { registration.Dispose(); try { tcs.TrySetResult(socket.EndReceive(x)); } catch (System.Exception e) { tcs.TrySetException(e); } }), null);
         return tcs.Task;
     }
 
