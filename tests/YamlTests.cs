@@ -199,6 +199,21 @@ public class YamlTests
     }
 
     [Fact]
+    public void LoadHandsItsSequenceStartAndADocumentStateToTheHostsNodeLoad()
+    {
+        var start = Event<SequenceStart>();
+        var node = new YamlSequenceNode();
+        var before = IL2CPP.Calls.Count;
+
+        node.YamlDotNet_Serialization_IYamlConvertible_Read(Parser(start, Event<Scalar>(), Event<SequenceEnd>()), null, null);
+
+        // The host's YamlNode.Load takes the event's tag and anchor and registers the anchor with the state.
+        var load = Assert.Single(IL2CPP.Calls.Skip(before), c => c.Instance == node.Pointer && c.Method == "Load");
+        Assert.Same(start, load.Args[0]);
+        Assert.IsType<DocumentLoadingState>(load.Args[1]);
+    }
+
+    [Fact]
     public void LoadRefusesEventsThatDoNotStartASequence()
     {
         var first = Event<MappingEnd>();

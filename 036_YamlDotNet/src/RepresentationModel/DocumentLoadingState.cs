@@ -8,15 +8,25 @@ public class DocumentLoadingState : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_ResolveAlias_Public_Void_byref_YamlNode_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     static DocumentLoadingState()
     {
         Il2CppClassPointerStore<DocumentLoadingState>.NativeClassPtr = IL2CPP.GetIl2CppClass("YamlDotNet.dll", "YamlDotNet.RepresentationModel", "DocumentLoadingState");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DocumentLoadingState>.NativeClassPtr);
         NativeMethodInfoPtr_ResolveAlias_Public_Void_byref_YamlNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DocumentLoadingState>.NativeClassPtr, false, "ResolveAlias", "System.Void", "YamlDotNet.RepresentationModel.YamlNode&");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DocumentLoadingState>.NativeClassPtr, false, ".ctor", "System.Void");
     }
 
     public DocumentLoadingState(IntPtr pointer) : base(pointer)
     {
+    }
+
+    public unsafe DocumentLoadingState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DocumentLoadingState>.NativeClassPtr))
+    {
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

@@ -59,6 +59,8 @@ namespace YamlDotNet.RepresentationModel
 		private void Load(YamlDotNet.Core.IParser parser, DocumentLoadingState state)
 		{
 			var seq = parser.Expect<YamlDotNet.Core.Events.SequenceStart>();
+			// The node takes the event's tag and anchor, and its anchor is registered with the state.
+			Load(seq, state);
 
 			// The parsed style is kept so the node is written back with the same style.
 			Style = seq.Style;
@@ -315,7 +317,7 @@ namespace YamlDotNet.RepresentationModel
 		public void YamlDotNet_Serialization_IYamlConvertible_Read(YamlDotNet.Core.IParser parser, Il2CppSystem.Type expectedType, ObjectDeserializer nestedObjectDeserializer)
 #nullable disable
 		{
-			Load(parser, null);
+			Load(parser, new DocumentLoadingState());
 		}
 #nullable enable
 
