@@ -36,6 +36,12 @@ namespace MessagePipe.Interprocess
         {
         }
 
+        public MessagePipeInterprocessUdpOptions(string host, int port) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MessagePipeInterprocessUdpOptions>.NativeClassPtr))
+        {
+            Host = host;
+            Port = port;
+        }
+
         public string Host { get; }
         /// <summary>
         /// Host and Port have no setter, so they can only be assigned inside this class.
