@@ -165,6 +165,28 @@ public class FileTests : IDisposable
     }
 
     [Fact]
+    public void CopyAfterClearCopiesOnlyTheFilesAddedSince()
+    {
+        string a = Write("one/a.txt", "aaa");
+        string b = Write("two/b.txt", "bb");
+        var progress = new CopyProgress { DestinationDirectory = Path.Combine(root, "dst1") };
+        progress.SetSourceDirectory(Path.Combine(root, "one"));
+        progress.AddFile(a);
+        Assert.True(progress.StartCopy());
+
+        progress.Clear();
+        progress.DestinationDirectory = Path.Combine(root, "dst2");
+        progress.SetSourceDirectory(Path.Combine(root, "two"));
+        progress.AddFile(b);
+
+        Assert.Equal(1, progress.Count);
+        Assert.True(progress.StartCopy());
+        Assert.Equal(2, progress.TotalFileSize);
+        Assert.Equal(2, progress.CopyFileSize);
+        Assert.Equal(new[] { "b.txt" }, Directory.GetFiles(Path.Combine(root, "dst2")).Select(Path.GetFileName));
+    }
+
+    [Fact]
     public void CopyRefusesFilesOutsideTheSourceAndMissingFolders()
     {
         string source = Path.Combine(root, "src");

@@ -82,6 +82,7 @@ namespace DalraDor.File
             currentInfo = null;
             IsInProgress = false;
             CopyFileSize = 0;
+            CopyFiles.Clear();
             ClearError();
         }
 
@@ -125,8 +126,8 @@ namespace DalraDor.File
 
 
             CopyFiles.Add(info);
-            // TotalFileSize is accumulated only here and reset by Clear; CopyFiles itself is not
-            // cleared there, so sizes and list can drift apart after Clear.
+            // TotalFileSize is accumulated only here and reset by Clear, which empties CopyFiles
+            // with it.
             TotalFileSize += info._FileSize_k__BackingField;
             return true;
         }
