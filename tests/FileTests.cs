@@ -165,6 +165,19 @@ public class FileTests : IDisposable
     }
 
     [Fact]
+    public void CopyTakesTheRelativePathWhenTheSourceEndsWithASeparator()
+    {
+        string a = Write("src/sub/a.txt", "aaa");
+        var progress = new CopyProgress { DestinationDirectory = Path.Combine(root, "dst") };
+
+        Assert.True(progress.SetSourceDirectory(Path.Combine(root, "src") + "/"));
+        Assert.True(progress.AddFile(a));
+        Assert.True(progress.StartCopy());
+
+        Assert.Equal("aaa", System.IO.File.ReadAllText(Path.Combine(root, "dst/sub/a.txt")));
+    }
+
+    [Fact]
     public void CopyAfterClearCopiesOnlyTheFilesAddedSince()
     {
         string a = Write("one/a.txt", "aaa");

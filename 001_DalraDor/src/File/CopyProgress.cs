@@ -213,11 +213,10 @@ namespace DalraDor.File
 
         private string GetRelativePath(string path)
         {
-            // Assumes path starts with SourceDirectory exactly as stored and one separator
-            // follows, so the +1 skips that separator; with source "C:/a" and file "C:/a/b/c.txt"
-            // this yields "b/c.txt". A trailing separator on SourceDirectory would cut off the
-            // first character.
-            return path.NormalizePath().Substring(SourceDirectory.Length + 1);
+            // Assumes path starts with SourceDirectory, less any trailing separator, and one
+            // separator follows, so the +1 skips that separator; with source "C:/a" or "C:/a/" and
+            // file "C:/a/b/c.txt" this yields "b/c.txt".
+            return path.NormalizePath().Substring(SourceDirectory.NormalizePath().TrimEnd('/').Length + 1);
         }
 
         private bool CopyFile(string relativePath)
