@@ -165,6 +165,22 @@ public class FileTests : IDisposable
     }
 
     [Fact]
+    public void StartCopyReportsAFileThatCouldNotBeCopied()
+    {
+        string gone = Write("src/gone.txt", "x");
+        string kept = Write("src/kept.txt", "kept");
+        var progress = new CopyProgress { DestinationDirectory = Path.Combine(root, "dst") };
+        progress.SetSourceDirectory(Path.Combine(root, "src"));
+        progress.AddFile(gone);
+        progress.AddFile(kept);
+        System.IO.File.Delete(gone);
+
+        Assert.False(progress.StartCopy());
+        Assert.Contains("gone.txt", progress.LastError);
+        Assert.Equal(4, progress.CopyFileSize);
+    }
+
+    [Fact]
     public void CopyTakesTheRelativePathWhenTheSourceEndsWithASeparator()
     {
         string a = Write("src/sub/a.txt", "aaa");

@@ -155,14 +155,13 @@ namespace DalraDor.File
                 return false;
             }
             IsInProgress = true;
-            Copy();
-            return true;
+            return Copy();
         }
         public bool Copy()
         {
             bool isOK = true;
-            // Runs every remaining file in one call; a failed file is recorded only through the
-            // return value and the loop moves on to the next one.
+            // Runs every remaining file in one call; a failed file is recorded as an error and in
+            // the return value, and the loop moves on to the next one.
             while (true)
             {
                 if (currentInfo == null)
@@ -175,6 +174,7 @@ namespace DalraDor.File
                 if (!CopyFile(currentInfo._RelativePath_k__BackingField))
                 {
                     isOK = false;
+                    AddError("拷贝失败 => " + currentInfo._FilePath_k__BackingField);
                     // Clearing currentInfo makes the next pass fetch the following entry, so a
                     // failing file is never retried.
                     currentInfo = null; // 重置之后会继续拷贝下一个
