@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -70,6 +71,29 @@ public class FileTests : IDisposable
         Assert.Equal(new[] { "newest.mx2", "new.pack", "mid.mxpck", "old.pack" }, files.Take(4));
         // A trailer without a length and a file of no package type have no time: they come last.
         Assert.Equal(new[] { "readme.txt", "undated.mxpck" }, files.Skip(4).OrderBy(f => f));
+    }
+
+    [Fact]
+    public void GetPackagesReadsTheTrailerTimeWhateverTheMachinesCulture()
+    {
+        Pack("p/middle.pack", new DateTime(2022, 1, 1));
+        Stamped("p/older.mxpck", new DateTime(2021, 6, 1, 12, 30, 0));
+        Stamped("p/newer.mx2", new DateTime(2024, 2, 3, 4, 5, 6));
+        var culture = CultureInfo.CurrentCulture;
+        try
+        {
+            // Saudi Arabia counts years in the Umm al-Qura calendar, Thailand in the Buddhist one.
+            foreach (string name in new[] { "ar-SA", "th-TH" })
+            {
+                CultureInfo.CurrentCulture = new CultureInfo(name);
+                string[] files = PackageManager.InitializeInstance(root).GetPackages(Path.Combine(root, "p"));
+                Assert.Equal(new[] { "newer.mx2", "middle.pack", "older.mxpck" }, files);
+            }
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 
     [Fact]

@@ -162,7 +162,7 @@ namespace DalraDor.File
                             }
                             // The timestamp is the block's first 19 bytes, "yyyy/MM/dd HH:mm:ss".
                             string str_time = System.Text.Encoding.UTF8.GetString(buffer.AsSpan(0, 19).ToArray());
-                            last_write_time = DateTime.ParseExact(str_time, "yyyy/MM/dd HH:mm:ss", null);
+                            last_write_time = DateTime.ParseExact(str_time, "yyyy/MM/dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
                         }
                     }
 
