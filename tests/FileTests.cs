@@ -147,6 +147,27 @@ public class FileTests : IDisposable
     }
 
     [Fact]
+    public void SortingManyPackagesOfTheCurrentDataPathKeepsThemFirst()
+    {
+        Pack("a/one.pack", new DateTime(2020, 1, 1));
+        for (int i = 0; i < 16; i++)
+            Pack($"b/{i:D2}.pack", new DateTime(2020, 1, 1));
+        string pathA = Path.Combine(root, "dataA"), pathB = Path.Combine(root, "dataB");
+        foreach (bool raw in new[] { false, true })
+        {
+            var manager = PackageManager.InitializeInstance(pathB);
+            Assert.True(manager.OpenPackages(Path.Combine(root, "a"), pathA));
+            Assert.True(manager.OpenPackages(Path.Combine(root, "b")));
+
+            if (raw)
+                manager.SetRawFileDirectory(pathB);
+            else
+                manager.SortPackages();
+            Assert.Equal(Enumerable.Repeat(pathB, 16).Append(pathA), manager.PackageList.Select(p => p.CurrentPath));
+        }
+    }
+
+    [Fact]
     public void CopyCopiesEachFileToItsPlaceUnderTheDestination()
     {
         string source = Path.Combine(root, "src"), destination = Path.Combine(root, "dst");

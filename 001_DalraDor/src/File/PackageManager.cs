@@ -49,9 +49,10 @@ namespace DalraDor.File
 
             //按优先级排序重构
             PackageList.Sort((a, b) => {
-                // Only the entry whose CurrentPath equals CurrentDataPath is moved forward; all
-                // others compare equal, and List.Sort is unstable, so their relative order is not
-                // kept.
+                // Only the entries whose CurrentPath equals CurrentDataPath are moved forward;
+                // entries of one path compare equal, and List.Sort is unstable, so their relative
+                // order is not kept.
+                if (a.CurrentPath == b.CurrentPath) return 0;
                 if (a.CurrentPath == CurrentDataPath) return -1;
                 if (b.CurrentPath == CurrentDataPath) return 1;
                 return 0;
@@ -198,6 +199,7 @@ namespace DalraDor.File
         public void SortPackages()
         {
             PackageList.Sort((a, b) => {
+                if (a.CurrentPath == b.CurrentPath) return 0;
                 if (a.CurrentPath == CurrentDataPath) return -1;
                 if (b.CurrentPath == CurrentDataPath) return 1;
                 return 0;
