@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -73,6 +74,29 @@ public class FileTests : IDisposable
     }
 
     [Fact]
+    public void GetPackagesReadsTheTrailerTimeWhateverTheMachinesCulture()
+    {
+        Pack("p/middle.pack", new DateTime(2022, 1, 1));
+        Stamped("p/older.mxpck", new DateTime(2021, 6, 1, 12, 30, 0));
+        Stamped("p/newer.mx2", new DateTime(2024, 2, 3, 4, 5, 6));
+        var culture = CultureInfo.CurrentCulture;
+        try
+        {
+            // Saudi Arabia counts years in the Umm al-Qura calendar, Thailand in the Buddhist one.
+            foreach (string name in new[] { "ar-SA", "th-TH" })
+            {
+                CultureInfo.CurrentCulture = new CultureInfo(name);
+                string[] files = PackageManager.InitializeInstance(root).GetPackages(Path.Combine(root, "p"));
+                Assert.Equal(new[] { "newer.mx2", "middle.pack", "older.mxpck" }, files);
+            }
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
+    }
+
+    [Fact]
     public void OpenPackagesOpensEachInTurnAndStopsAtTheFirstFailure()
     {
         Stamped("p/first.mx2", new DateTime(2024, 1, 1));
@@ -123,6 +147,27 @@ public class FileTests : IDisposable
     }
 
     [Fact]
+    public void SortingManyPackagesOfTheCurrentDataPathKeepsThemFirst()
+    {
+        Pack("a/one.pack", new DateTime(2020, 1, 1));
+        for (int i = 0; i < 16; i++)
+            Pack($"b/{i:D2}.pack", new DateTime(2020, 1, 1));
+        string pathA = Path.Combine(root, "dataA"), pathB = Path.Combine(root, "dataB");
+        foreach (bool raw in new[] { false, true })
+        {
+            var manager = PackageManager.InitializeInstance(pathB);
+            Assert.True(manager.OpenPackages(Path.Combine(root, "a"), pathA));
+            Assert.True(manager.OpenPackages(Path.Combine(root, "b")));
+
+            if (raw)
+                manager.SetRawFileDirectory(pathB);
+            else
+                manager.SortPackages();
+            Assert.Equal(Enumerable.Repeat(pathB, 16).Append(pathA), manager.PackageList.Select(p => p.CurrentPath));
+        }
+    }
+
+    [Fact]
     public void CopyCopiesEachFileToItsPlaceUnderTheDestination()
     {
         string source = Path.Combine(root, "src"), destination = Path.Combine(root, "dst");
@@ -162,6 +207,57 @@ public class FileTests : IDisposable
         Assert.Equal("kept", System.IO.File.ReadAllText(Path.Combine(destination, "kept.txt")));
         Assert.False(System.IO.File.Exists(Path.Combine(destination, "gone.txt")));
         Assert.Equal(4, progress.CopyFileSize);
+    }
+
+    [Fact]
+    public void StartCopyReportsAFileThatCouldNotBeCopied()
+    {
+        string gone = Write("src/gone.txt", "x");
+        string kept = Write("src/kept.txt", "kept");
+        var progress = new CopyProgress { DestinationDirectory = Path.Combine(root, "dst") };
+        progress.SetSourceDirectory(Path.Combine(root, "src"));
+        progress.AddFile(gone);
+        progress.AddFile(kept);
+        System.IO.File.Delete(gone);
+
+        Assert.False(progress.StartCopy());
+        Assert.Contains("gone.txt", progress.LastError);
+        Assert.Equal(4, progress.CopyFileSize);
+    }
+
+    [Fact]
+    public void CopyTakesTheRelativePathWhenTheSourceEndsWithASeparator()
+    {
+        string a = Write("src/sub/a.txt", "aaa");
+        var progress = new CopyProgress { DestinationDirectory = Path.Combine(root, "dst") };
+
+        Assert.True(progress.SetSourceDirectory(Path.Combine(root, "src") + "/"));
+        Assert.True(progress.AddFile(a));
+        Assert.True(progress.StartCopy());
+
+        Assert.Equal("aaa", System.IO.File.ReadAllText(Path.Combine(root, "dst/sub/a.txt")));
+    }
+
+    [Fact]
+    public void CopyAfterClearCopiesOnlyTheFilesAddedSince()
+    {
+        string a = Write("one/a.txt", "aaa");
+        string b = Write("two/b.txt", "bb");
+        var progress = new CopyProgress { DestinationDirectory = Path.Combine(root, "dst1") };
+        progress.SetSourceDirectory(Path.Combine(root, "one"));
+        progress.AddFile(a);
+        Assert.True(progress.StartCopy());
+
+        progress.Clear();
+        progress.DestinationDirectory = Path.Combine(root, "dst2");
+        progress.SetSourceDirectory(Path.Combine(root, "two"));
+        progress.AddFile(b);
+
+        Assert.Equal(1, progress.Count);
+        Assert.True(progress.StartCopy());
+        Assert.Equal(2, progress.TotalFileSize);
+        Assert.Equal(2, progress.CopyFileSize);
+        Assert.Equal(new[] { "b.txt" }, Directory.GetFiles(Path.Combine(root, "dst2")).Select(Path.GetFileName));
     }
 
     [Fact]

@@ -82,6 +82,7 @@ namespace DalraDor.File
             currentInfo = null;
             IsInProgress = false;
             CopyFileSize = 0;
+            CopyFiles.Clear();
             ClearError();
         }
 
@@ -125,8 +126,8 @@ namespace DalraDor.File
 
 
             CopyFiles.Add(info);
-            // TotalFileSize is accumulated only here and reset by Clear; CopyFiles itself is not
-            // cleared there, so sizes and list can drift apart after Clear.
+            // TotalFileSize is accumulated only here and reset by Clear, which empties CopyFiles
+            // with it.
             TotalFileSize += info._FileSize_k__BackingField;
             return true;
         }
@@ -154,14 +155,13 @@ namespace DalraDor.File
                 return false;
             }
             IsInProgress = true;
-            Copy();
-            return true;
+            return Copy();
         }
         public bool Copy()
         {
             bool isOK = true;
-            // Runs every remaining file in one call; a failed file is recorded only through the
-            // return value and the loop moves on to the next one.
+            // Runs every remaining file in one call; a failed file is recorded as an error and in
+            // the return value, and the loop moves on to the next one.
             while (true)
             {
                 if (currentInfo == null)
@@ -174,6 +174,7 @@ namespace DalraDor.File
                 if (!CopyFile(currentInfo._RelativePath_k__BackingField))
                 {
                     isOK = false;
+                    AddError("拷贝失败 => " + currentInfo._FilePath_k__BackingField);
                     // Clearing currentInfo makes the next pass fetch the following entry, so a
                     // failing file is never retried.
                     currentInfo = null; // 重置之后会继续拷贝下一个
@@ -212,11 +213,10 @@ namespace DalraDor.File
 
         private string GetRelativePath(string path)
         {
-            // Assumes path starts with SourceDirectory exactly as stored and one separator
-            // follows, so the +1 skips that separator; with source "C:/a" and file "C:/a/b/c.txt"
-            // this yields "b/c.txt". A trailing separator on SourceDirectory would cut off the
-            // first character.
-            return path.NormalizePath().Substring(SourceDirectory.Length + 1);
+            // Assumes path starts with SourceDirectory, less any trailing separator, and one
+            // separator follows, so the +1 skips that separator; with source "C:/a" or "C:/a/" and
+            // file "C:/a/b/c.txt" this yields "b/c.txt".
+            return path.NormalizePath().Substring(SourceDirectory.NormalizePath().TrimEnd('/').Length + 1);
         }
 
         private bool CopyFile(string relativePath)

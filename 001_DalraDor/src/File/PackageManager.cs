@@ -49,9 +49,10 @@ namespace DalraDor.File
 
             //按优先级排序重构
             PackageList.Sort((a, b) => {
-                // Only the entry whose CurrentPath equals CurrentDataPath is moved forward; all
-                // others compare equal, and List.Sort is unstable, so their relative order is not
-                // kept.
+                // Only the entries whose CurrentPath equals CurrentDataPath are moved forward;
+                // entries of one path compare equal, and List.Sort is unstable, so their relative
+                // order is not kept.
+                if (a.CurrentPath == b.CurrentPath) return 0;
                 if (a.CurrentPath == CurrentDataPath) return -1;
                 if (b.CurrentPath == CurrentDataPath) return 1;
                 return 0;
@@ -162,7 +163,7 @@ namespace DalraDor.File
                             }
                             // The timestamp is the block's first 19 bytes, "yyyy/MM/dd HH:mm:ss".
                             string str_time = System.Text.Encoding.UTF8.GetString(buffer.AsSpan(0, 19).ToArray());
-                            last_write_time = DateTime.ParseExact(str_time, "yyyy/MM/dd HH:mm:ss", null);
+                            last_write_time = DateTime.ParseExact(str_time, "yyyy/MM/dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
                         }
                     }
 
@@ -198,6 +199,7 @@ namespace DalraDor.File
         public void SortPackages()
         {
             PackageList.Sort((a, b) => {
+                if (a.CurrentPath == b.CurrentPath) return 0;
                 if (a.CurrentPath == CurrentDataPath) return -1;
                 if (b.CurrentPath == CurrentDataPath) return 1;
                 return 0;
