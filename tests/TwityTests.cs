@@ -4,7 +4,11 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Text.Json;
+using System.Threading.Tasks;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Twity;
@@ -60,6 +64,38 @@ public sealed class TwityTests : IDisposable
             if (routine.Current is IEnumerator inner)
                 Run(inner);
         }
+    }
+
+    /// <summary>
+    /// Streams the pieces into a StreamingDownloadHandler from a listener of its own on 127.0.0.1, each piece a chunk
+    /// of its own a little after the one before, as the network may cut a stream; answers what the handler passed on.
+    /// </summary>
+    private static (StreamingDownloadHandler Handler, List<string> Posts, UnityWebRequest Request) StreamPieces(params byte[][] pieces)
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        var url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+        probe.Stop();
+        using var listener = new HttpListener();
+        listener.Prefixes.Add(url);
+        listener.Start();
+        _ = Task.Run(async () =>
+        {
+            var response = (await listener.GetContextAsync()).Response;
+            response.SendChunked = true;
+            foreach (var piece in pieces)
+            {
+                await response.OutputStream.WriteAsync(piece);
+                await response.OutputStream.FlushAsync();
+                await Task.Delay(50);
+            }
+            response.Close();
+        });
+        var posts = new List<string>();
+        var handler = new StreamingDownloadHandler(new Action<string, StreamMessageType>((message, type) => posts.Add(message)));
+        var request = new UnityWebRequest(url, UnityWebRequest.kHttpVerbGET) { downloadHandler = handler };
+        Run(request.SendWebRequest());
+        return (handler, posts, request);
     }
 
     private static Coordinate At(float lng, float lat)
@@ -198,6 +234,23 @@ public sealed class TwityTests : IDisposable
         var tweet = Assert.Single(received);
         Assert.Equal(StreamMessageType.Tweet, tweet.Type);
         Assert.Equal("Streamed by #twity", JsonDocument.Parse(tweet.Message).RootElement.GetProperty("text").GetString());
+        Assert.Equal(StreamMessageType.DisconnectMessage, handler.messageType);
+        Assert.Equal("Request aborted", request.error);
+    }
+
+    [Fact]
+    public void StreamingDownloadHandlerJoinsPostsThatChunksCutOrBundle()
+    {
+        // Cut inside the second post, within its first Japanese character: the first chunk holds a whole post and
+        // part of the next, the second the rest of it, another post, a keep-alive and a disconnect message.
+        var stream = Encoding.UTF8.GetBytes("{\"id_str\":\"1\",\"text\":\"First #twity\"}\r\n"
+            + "{\"id_str\":\"2\",\"text\":\"\u4e8c\u3064\u76ee #twity\"}\r\n{\"id_str\":\"3\",\"text\":\"Third #twity\"}\r\n\r\n"
+            + "{\"disconnect\":{\"code\":1,\"stream_name\":\"statuses/filter\",\"reason\":\"Shutdown\"}}\r\n");
+        var cut = Array.IndexOf(stream, (byte)0xE4) + 1;
+
+        var (handler, posts, request) = StreamPieces(stream[..cut], stream[cut..]);
+
+        Assert.Equal(["First #twity", "\u4e8c\u3064\u76ee #twity", "Third #twity"], posts.Select(p => JsonDocument.Parse(p).RootElement.GetProperty("text").GetString()));
         Assert.Equal(StreamMessageType.DisconnectMessage, handler.messageType);
         Assert.Equal("Request aborted", request.error);
     }

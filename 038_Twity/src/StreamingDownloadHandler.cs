@@ -10,12 +10,14 @@ using Twity.DataModels.Core;
 namespace Twity
 {
     /// <summary>
-    /// Sorts each chunk by substring and passes posts to the callback on the main thread.
+    /// Sorts each message of the stream by substring and passes posts to the callback on the main thread.
     /// </summary>
     public class StreamingDownloadHandler : DownloadHandlerScript
     {
         public TwitterStreamCallback callback;
         public StreamMessageType messageType = StreamMessageType.None;
+        private readonly Decoder decoder = Encoding.UTF8.GetDecoder();
+        private string pending = "";
 
         public StreamingDownloadHandler(TwitterStreamCallback callback)
         {
@@ -32,49 +34,60 @@ namespace Twity
             var buffer = new byte[dataLength];
             Array.Copy(data, buffer, dataLength);
 
-            string stringData = Encoding.UTF8.GetString(buffer);
+            // A chunk can end inside a character or a message, or hold several messages: what is left waits for the next.
+            var chars = new char[decoder.GetCharCount(buffer, 0, dataLength)];
+            decoder.GetChars(buffer, 0, dataLength, chars, 0);
+            pending += new string(chars);
 
-            CheckMessageType(stringData);
-
-            if (messageType == StreamMessageType.KeepAlive)
+            // The stream ends each message with "\r\n".
+            int end;
+            while ((end = pending.IndexOf("\r\n", StringComparison.Ordinal)) >= 0)
             {
-                return false;
-            }
+                string stringData = pending.Substring(0, end);
+                pending = pending.Substring(end + 2);
 
-            JObject parsedJson = null;
-            if (messageType == StreamMessageType.Tweet)
-            {
-                // Each chunk is parsed alone, so it must be one whole JSON object or Parse throws.
-                parsedJson = JObject.Parse(stringData);
+                CheckMessageType(stringData);
 
-                // issue the callback with the tweet
-                // have to force the callback on main thread
-                Dispatcher.Dispatch(this.callback, Tweet.LoadJson(parsedJson));
-                return true;
-            }
-            else if (messageType == StreamMessageType.DisconnectMessage)
-            {
-                parsedJson = JObject.Parse(stringData);
-
-
-                // Checking the property first keeps First() from throwing.
-                if ((parsedJson != null) && (parsedJson.Property("disconnect") != null))
+                if (messageType == StreamMessageType.KeepAlive)
                 {
-                    // 420 is rate limit, so we stop receiving and pause for 60s
-                    var disconnect = parsedJson.Properties().Where((obj) => obj.Name == "disconnect").First();
-                    int code = disconnect.First["code"].ToObject<int>();
-                    if (code == 420)
-                    {
-                        int waitTime = 60;
-                        Debug.Log("Disconnecting from stream. Rate limits are maxed out on the twitter side. Waiting " + waitTime + " seconds to reconnect.");
-                        // Blocks this thread for 60 × 1000 = 60000 ms before resuming.
-                        Thread.Sleep(waitTime * 1000);
-                        StreamClient.ResumeStreaming(StreamClient.resumeId);
-                    }
+                    return false;
                 }
 
-                // Returning false makes UnityWebRequest stop receiving for this request.
-                return false;
+                JObject parsedJson = null;
+                if (messageType == StreamMessageType.Tweet)
+                {
+                    // Each message is one whole JSON object.
+                    parsedJson = JObject.Parse(stringData);
+
+                    // issue the callback with the tweet
+                    // have to force the callback on main thread
+                    Dispatcher.Dispatch(this.callback, Tweet.LoadJson(parsedJson));
+                    continue;
+                }
+                else if (messageType == StreamMessageType.DisconnectMessage)
+                {
+                    parsedJson = JObject.Parse(stringData);
+
+
+                    // Checking the property first keeps First() from throwing.
+                    if ((parsedJson != null) && (parsedJson.Property("disconnect") != null))
+                    {
+                        // 420 is rate limit, so we stop receiving and pause for 60s
+                        var disconnect = parsedJson.Properties().Where((obj) => obj.Name == "disconnect").First();
+                        int code = disconnect.First["code"].ToObject<int>();
+                        if (code == 420)
+                        {
+                            int waitTime = 60;
+                            Debug.Log("Disconnecting from stream. Rate limits are maxed out on the twitter side. Waiting " + waitTime + " seconds to reconnect.");
+                            // Blocks this thread for 60 × 1000 = 60000 ms before resuming.
+                            Thread.Sleep(waitTime * 1000);
+                            StreamClient.ResumeStreaming(StreamClient.resumeId);
+                        }
+                    }
+
+                    // Returning false makes UnityWebRequest stop receiving for this request.
+                    return false;
+                }
             }
 
             return true;
@@ -82,7 +95,7 @@ namespace Twity
         
         private void CheckMessageType(String data)
         {
-            // "text" is tested first, so a chunk holding both words counts as a post.
+            // "text" is tested first, so a message holding both words counts as a post.
             if (data.Contains("text"))
             {
                 messageType = StreamMessageType.Tweet;

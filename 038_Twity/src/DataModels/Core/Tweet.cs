@@ -20,7 +20,7 @@ namespace Twity.DataModels.Core
         }
 
         /// <summary>
-        /// The tweet a stream chunk holds, as the one-line JSON text the stream callback takes.
+        /// The tweet a stream message holds, as the one-line JSON text the stream callback takes.
         /// </summary>
         public static string LoadJson(JObject json)
         {
