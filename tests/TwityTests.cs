@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
 using System.Net;
@@ -251,6 +252,18 @@ public sealed class TwityTests : IDisposable
         var (handler, posts, request) = StreamPieces(stream[..cut], stream[cut..]);
 
         Assert.Equal(["First #twity", "\u4e8c\u3064\u76ee #twity", "Third #twity"], posts.Select(p => JsonDocument.Parse(p).RootElement.GetProperty("text").GetString()));
+        Assert.Equal(StreamMessageType.DisconnectMessage, handler.messageType);
+        Assert.Equal("Request aborted", request.error);
+    }
+
+    [Fact]
+    public async Task StreamingDownloadHandlerStopsAtARateLimitWithoutHoldingUpItsThread()
+    {
+        var watch = Stopwatch.StartNew();
+        // Stepped on a pool thread: xunit's context on the test's own thread would wait out the resume 60 s later.
+        var (handler, _, request) = await Task.Run(() => StreamPieces(Encoding.UTF8.GetBytes("{\"disconnect\":{\"code\":420,\"stream_name\":\"statuses/filter\",\"reason\":\"Rate limited\"}}\r\n")));
+
+        Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "the stream was held up for " + watch.Elapsed);
         Assert.Equal(StreamMessageType.DisconnectMessage, handler.messageType);
         Assert.Equal("Request aborted", request.error);
     }

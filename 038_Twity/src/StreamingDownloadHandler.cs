@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using UnityEngine.Networking;
 using UnityEngine;
 using Newtonsoft.Json.Linq;
@@ -79,9 +80,14 @@ namespace Twity
                         {
                             int waitTime = 60;
                             Debug.Log("Disconnecting from stream. Rate limits are maxed out on the twitter side. Waiting " + waitTime + " seconds to reconnect.");
-                            // Blocks this thread for 60 × 1000 = 60000 ms before resuming.
-                            Thread.Sleep(waitTime * 1000);
-                            StreamClient.ResumeStreaming(StreamClient.resumeId);
+                            ResumeAfterWait();
+                            async void ResumeAfterWait()
+                            {
+                                // Waits 60 × 1000 = 60000 ms without holding up this thread, then resumes in its
+                                // synchronization context (the engine's main thread) if it has one.
+                                await Task.Delay(waitTime * 1000);
+                                StreamClient.ResumeStreaming(StreamClient.resumeId);
+                            }
                         }
                     }
 
