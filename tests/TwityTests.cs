@@ -192,6 +192,22 @@ public sealed class TwityTests : IDisposable
     }
 
     [Fact]
+    public void PostSendsItsParametersToTheJsonPath()
+    {
+        Run(Client.GetOauth2BearerToken(Callback));
+
+        Run(Client.Post("favorites/create", new Dictionary<string, string> { ["id"] = "20" }, Callback));
+
+        Assert.True(result.Success);
+        var echo = JsonDocument.Parse(result.Response).RootElement;
+        Assert.Equal("POST", echo.GetProperty("method").GetString());
+        Assert.Equal("/1.1/favorites/create.json", echo.GetProperty("path").GetString());
+        Assert.Equal("20", echo.GetProperty("parameters").GetProperty("id").GetString());
+        Assert.Contains(IL2CPP.Calls, c => c.Class == "Twity.Oauth" && c.Method == "GenerateHeaderWithAccessToken"
+            && (string)c.Args[1] == "POST" && (string)c.Args[2] == server.Url + "/1.1/favorites/create.json");
+    }
+
+    [Fact]
     public void GetWithoutABearerTokenCallsBackTheHttpError()
     {
         Run(Client.Get("statuses/user_timeline", null, Callback));

@@ -69,7 +69,7 @@ namespace Twity
 			}
 
 			// Initialize UnityWebRequest
-			UnityWebRequest request = new UnityWebRequest(Twity.Globals.APIEntryPoint + "/" + Globals.APIVersion + "/" + APIPath, UnityWebRequest.kHttpVerbPOST);
+			UnityWebRequest request = new UnityWebRequest(Twity.Globals.APIEntryPoint + "/" + Globals.APIVersion + "/" + APIPath + ".json", UnityWebRequest.kHttpVerbPOST);
 			// Execute the request after OAuth validation
 			yield return SendRequest(request, parameters, "POST", Twity.Globals.APIEntryPoint + "/" + Globals.APIVersion + "/" + APIPath, callback);
 		}
