@@ -163,9 +163,11 @@ public sealed class TwityTests : IDisposable
         Assert.StartsWith("RequestTokenError: HTTP/1.1 401 Unauthorized\n", result.Error);
         Assert.Null(Oauth.requestToken);
 
-        // A refused PIN gets no tokens back, and GenerateAccessToken has no branch for that: it throws.
         Oauth.consumerKey = "app key";
-        Assert.Throws<KeyNotFoundException>(() => Run(Client.GenerateAccessToken("", Callback)));
+        Run(Client.GenerateAccessToken("", Callback));
+
+        Assert.False(result.Success);
+        Assert.StartsWith("AccessTokenError: HTTP/1.1 401 Unauthorized\n", result.Error);
         Assert.Null(Oauth.accessToken);
     }
 

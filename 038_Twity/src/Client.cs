@@ -206,6 +206,13 @@ namespace Twity
             yield return request.SendWebRequest();
             string response = request.downloadHandler.text.Trim();
             
+            // Exit if a connection error or a data error has occurred
+            if (request.error != null)
+            {
+                callback.Invoke(null, false, ("AccessTokenError: " + request.error + "\n" + response));
+                yield break;
+            }
+
             Dictionary<string, string> responseParams = WebRequests.GetUrlParameters(response);
 
             Twity.Oauth.accessToken = responseParams["oauth_token"];
