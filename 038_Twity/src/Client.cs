@@ -69,7 +69,7 @@ namespace Twity
 			}
 
 			// Initialize UnityWebRequest
-			UnityWebRequest request = new UnityWebRequest(Twity.Globals.APIEntryPoint + "/" + Globals.APIVersion + "/" + APIPath, UnityWebRequest.kHttpVerbPOST);
+			UnityWebRequest request = new UnityWebRequest(Twity.Globals.APIEntryPoint + "/" + Globals.APIVersion + "/" + APIPath + ".json", UnityWebRequest.kHttpVerbPOST);
 			// Execute the request after OAuth validation
 			yield return SendRequest(request, parameters, "POST", Twity.Globals.APIEntryPoint + "/" + Globals.APIVersion + "/" + APIPath, callback);
 		}
@@ -206,6 +206,13 @@ namespace Twity
             yield return request.SendWebRequest();
             string response = request.downloadHandler.text.Trim();
             
+            // Exit if a connection error or a data error has occurred
+            if (request.error != null)
+            {
+                callback.Invoke(null, false, ("AccessTokenError: " + request.error + "\n" + response));
+                yield break;
+            }
+
             Dictionary<string, string> responseParams = WebRequests.GetUrlParameters(response);
 
             Twity.Oauth.accessToken = responseParams["oauth_token"];
